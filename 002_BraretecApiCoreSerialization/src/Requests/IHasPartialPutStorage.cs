@@ -1,0 +1,7 @@
+namespace Braretec.Api.Core.Serialization.Requests
+{
+    public interface IHasPartialPutStorage
+    {
+        PartialPutStorage Storage { get; }
+    }
+}

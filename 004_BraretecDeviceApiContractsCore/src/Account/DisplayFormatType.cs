@@ -1,0 +1,10 @@
+namespace Braretec.DeviceApi.Contracts.Core.Account
+{
+    public enum DisplayFormatType
+    {
+        Phone = 0,
+        Email,
+        Horizontal,
+        Vertical,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Braretec.DeviceApi.Contracts.Core.Account
+{
+    public enum LimitlessSubscriptionNotificationTypes
+    {
+        Wallet,
+        Info,
+        Profile
+    }
+}

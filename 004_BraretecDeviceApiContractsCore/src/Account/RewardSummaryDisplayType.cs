@@ -1,0 +1,10 @@
+namespace Braretec.DeviceApi.Contracts.Core.Account
+{
+    public enum RewardSummaryDisplayType
+    {
+        Available = 0,
+        Expirations,
+        Bonus,
+        Birthday
+    }
+}

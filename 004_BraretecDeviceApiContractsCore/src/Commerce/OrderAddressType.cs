@@ -1,0 +1,7 @@
+namespace Braretec.DeviceApi.Contracts.Core.Commerce
+{
+    public enum OrderAddressType
+    {
+        Billing
+    }
+}

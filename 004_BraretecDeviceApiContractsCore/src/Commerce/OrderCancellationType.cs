@@ -1,0 +1,9 @@
+namespace Braretec.DeviceApi.Contracts.Core.Commerce
+{
+    public enum OrderCancellationType
+    {
+        NotCancellable = 0,
+        Cancellable,
+        Refundable
+    }
+}

@@ -1,0 +1,12 @@
+namespace Braretec.DeviceApi.Contracts.Core.Commerce
+{
+    public enum OrderNotificationType
+    {
+        AllCurrentSubscriptionReservationsUsed = 0,
+        AllFutureSubscriptionReservationsUsed,
+        MovieIsNotEligibleForPurchaseWithSubscription,
+        ShowtimeIsAfterSubscriptionEndDate,
+        ShowtimeOverlapsAnExistingReservation,
+        LocationIsNotEligibleForPurchaseWithSubscription
+    }
+}

@@ -1,0 +1,7 @@
+namespace Braretec.DeviceApi.Contracts.Core.Commerce
+{
+    public class PaymentGatewayClientToken
+    {
+        public string Token { get; set; }
+    }
+}

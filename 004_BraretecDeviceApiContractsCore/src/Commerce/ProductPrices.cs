@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+
+namespace Braretec.DeviceApi.Contracts.Core.Commerce
+{
+    /// <summary>
+    /// Contains a collection of ProductPrices
+    /// </summary>
+    public class ProductPrices : List<ProductPrice>
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Braretec.DeviceApi.Contracts.Core
+{
+    public interface IUriBuilderFactory
+    {
+        IUriBuilder Create();
+    }
+}

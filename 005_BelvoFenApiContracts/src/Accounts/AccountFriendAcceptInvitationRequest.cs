@@ -1,0 +1,9 @@
+using System;
+
+namespace BelvoFen.Api.Contracts.Accounts
+{
+    public class AccountFriendAcceptInvitationRequest
+    {
+        public Guid InvitationToken { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelvoFen.Api.Contracts.Accounts
+{
+    public enum AccountVerificationRequestType
+    {
+        BirthYear
+    }
+}

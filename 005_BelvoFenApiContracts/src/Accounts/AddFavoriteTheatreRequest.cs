@@ -1,0 +1,8 @@
+using System;
+namespace BelvoFen.Api.Contracts.Accounts
+{
+    public class AddFavoriteTheatreRequest
+    {
+        public Int32 TheatreId { get; set; }
+    }
+}

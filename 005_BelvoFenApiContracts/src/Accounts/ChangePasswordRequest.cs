@@ -1,0 +1,9 @@
+using System;
+namespace BelvoFen.Api.Contracts.Accounts
+{
+    public class ChangePasswordRequest
+    {
+        public String NewPassword { get; set; }
+        public String OldPassword { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+namespace BelvoFen.Api.Contracts.Accounts
+{
+    public class ChangePasswordResponse
+    {
+        public String PlatformToken { get; set; }
+    }
+}

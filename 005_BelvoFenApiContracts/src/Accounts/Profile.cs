@@ -1,0 +1,7 @@
+namespace BelvoFen.Api.Contracts.Accounts
+{
+    public class Profile
+    {
+        public int CompletionPercentage { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelvoFen.Api.Contracts.Accounts
+{
+    public class RedeemPoints
+    {
+        public int PointsToRedeem { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace BelvoFen.Api.Contracts.Accounts
+{
+    public enum ReminderType
+    {
+        NowPlaying,
+        ComingSoon
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelvoFen.Api.Contracts.Accounts
+{
+    public class ResetPasswordRequest
+    {
+        public string Email { get; set; }
+    }
+}

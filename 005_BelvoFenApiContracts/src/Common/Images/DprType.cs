@@ -1,0 +1,12 @@
+using BelvoFen.Common.Enumerations;
+
+namespace BelvoFen.Api.Contracts.Common.Images
+{
+    public enum DprType
+    {
+        [StringValue("1.0")]
+        Default,
+        [StringValue("auto")]
+        Auto
+    }
+}

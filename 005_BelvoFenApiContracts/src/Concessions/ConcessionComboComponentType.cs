@@ -1,0 +1,8 @@
+namespace BelvoFen.Api.Contracts.Concessions
+{
+    public enum ConcessionComboComponentType
+    {
+        Concession,
+        Group
+    }
+}

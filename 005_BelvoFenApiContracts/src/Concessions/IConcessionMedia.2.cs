@@ -1,0 +1,9 @@
+using System;
+
+namespace BelvoFen.Api.Contracts.Concessions
+{
+    public interface IConcessionMedia
+    {
+        Uri Image { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelvoFen.Api.Contracts.Diagnostics
+{
+	public class DiagnosticContextRequest
+	{
+		private string Data { get; set; }
+	}
+}

@@ -1,0 +1,10 @@
+namespace BelvoFen.Api.Contracts.Movies
+{
+	public enum MediaGroupType_V1
+	{
+		Trailers,
+		MovieClips,
+		Interviews,
+		Images
+	}
+}

@@ -1,0 +1,8 @@
+namespace BelvoFen.Api.Contracts.Movies
+{
+	public enum MediaType_V1
+	{
+		Video,
+		StillImage
+	}
+}

@@ -1,0 +1,10 @@
+namespace BelvoFen.Api.Contracts.Movies
+{
+	public enum MovieStatusType
+	{
+		NotInTheatres,
+		NowPlaying,
+		ComingSoon,
+		AdvanceTickets
+	}
+}

@@ -1,0 +1,7 @@
+namespace BelvoFen.Api.Contracts.Orders
+{
+	public enum OrderAddressType
+	{
+		Billing
+	}
+}

@@ -1,0 +1,9 @@
+namespace BelvoFen.Api.Contracts.Orders
+{
+	public enum OrderCancellationType
+	{
+		NotCancellable,
+		Cancellable,
+		Refundable
+	}
+}

@@ -1,0 +1,9 @@
+namespace BelvoFen.Api.Contracts.Payment
+{
+	public enum PaymentTransactionStatus
+	{
+		Authorized,
+		Unauthorized,
+		Unknown
+	}
+}

@@ -1,0 +1,9 @@
+namespace BelvoFen.Api.Contracts.Subscriptions
+{
+	public enum SubscriptionReservationGroupType_V1
+	{
+		Current,
+		Future,
+		VisitTracking
+	}
+}

@@ -1,0 +1,8 @@
+namespace BelvoFen.Api.Contracts.Theatres
+{
+	public enum FoodAndBeverageDeliveryType
+	{
+		ExpressPickup,
+		DeliveryToSeat
+	}
+}

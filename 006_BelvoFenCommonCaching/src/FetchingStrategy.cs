@@ -1,0 +1,8 @@
+namespace BelvoFen.Common.Caching
+{
+    public enum FetchingStrategy
+    {
+        GetFromCache,
+        GetFromSource
+    }
+}

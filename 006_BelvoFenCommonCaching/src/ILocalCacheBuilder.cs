@@ -1,0 +1,7 @@
+namespace BelvoFen.Common.Caching
+{
+    public interface ILocalCacheBuilder
+    {
+        ICache Build(string name = "default");
+    }
+}

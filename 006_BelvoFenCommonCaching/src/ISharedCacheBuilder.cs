@@ -1,0 +1,8 @@
+namespace BelvoFen.Common.Caching
+{
+    public interface ISharedCacheBuilder
+    {
+        ICache Build();
+        IAsyncCache BuildAsync();
+    }
+}

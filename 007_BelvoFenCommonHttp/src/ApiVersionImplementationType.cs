@@ -1,0 +1,8 @@
+namespace BelvoFen.Common.Http
+{
+    public enum ApiVersionImplementationType
+    {
+        Header = 0,
+        Url = 1
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelvoFen.Common.Http
+{
+    public interface IAuthorizationToHeaderTranslator
+    {
+        (string, string) GetHeader(Authorization authorization);
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelvoFen.Common.Http
+{
+    public interface IDeserializer
+    {
+        T Deserialize<T>(string input);
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelvoFen.Common.Http
+{
+    public interface IFormUrlEncodableType
+    {
+        string Encode();
+    }
+}

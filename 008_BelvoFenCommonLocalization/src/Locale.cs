@@ -1,0 +1,7 @@
+namespace BelvoFen.Common.Localization
+{
+    public class Locale
+    {
+        public string Name { get; set; }
+    }
+}

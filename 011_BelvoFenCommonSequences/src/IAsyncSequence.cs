@@ -1,0 +1,10 @@
+using BelvoFen.Common.Metadata;
+using System.Threading.Tasks;
+
+namespace BelvoFen.Common.Sequences
+{
+    public interface IAsyncSequence
+    {
+        Task<SequenceResult> ExecuteAsync();
+    }
+}

@@ -1,0 +1,9 @@
+using BelvoFen.Common.Metadata;
+
+namespace BelvoFen.Common.Sequences
+{
+    public interface IHasContext
+    {
+        RequestContext Context { get; set; }
+    }
+}

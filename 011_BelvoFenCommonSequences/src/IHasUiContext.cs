@@ -1,0 +1,7 @@
+namespace BelvoFen.Common.Sequences
+{
+    public interface IHasUiContext
+    {
+        SequenceUiContext UiContext { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace CyroRen.Analytics
+{
+    public interface IAnalyticsService
+    {
+        string Name { get; }
+        string Vendor { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace CyroRen.Analytics
+{
+    public enum UserAction
+    {
+        SelectedItem,
+        SelectedDetail,
+        Refreshed
+    }
+}

@@ -1,0 +1,16 @@
+namespace CyroRen.Analytics
+{
+    public enum UserInterfaceItem
+    {
+        Menu,
+        View,
+        Movie,
+        Showtime,
+        Format,
+        Attribute,
+        Search,
+        Calendar,
+        Filter,
+        Alert
+    }
+}

@@ -1,0 +1,10 @@
+using BelvoFen.Api.Contracts.Movies;
+
+namespace CyroRen.ApplicationState.MoviesSearch
+{
+    public interface IMoviesSearchStateService
+    {
+        MovieCatalogSearchResult SelectedSearchProductSet { get; set; }
+    }
+
+}

@@ -1,0 +1,9 @@
+namespace CyroRen
+{
+    public enum BiometricType
+    {
+        None,
+        TouchId,
+        FaceId
+    }
+}

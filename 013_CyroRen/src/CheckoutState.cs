@@ -1,0 +1,15 @@
+namespace CyroRen
+{
+    public enum CheckoutState
+    {
+        SeatSelector,
+        Entourage,
+        AddMovieGoers,
+        PrivateRental,
+        AddPrivateRentalAttendence,
+        Concessions,
+        ExpressPickUp,
+        DeliveryToSeat,
+        None
+    }
+}

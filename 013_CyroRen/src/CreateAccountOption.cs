@@ -1,0 +1,11 @@
+namespace CyroRen
+{
+    public enum CreateAccountOption
+    {
+        PremiereSignUpModal,
+        InsiderSignUpModal,
+        AListSignUp,
+        ComparisonModal,
+        AListGifting
+    }
+}

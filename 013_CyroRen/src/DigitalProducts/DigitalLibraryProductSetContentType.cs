@@ -1,0 +1,7 @@
+namespace CyroRen.DigitalProducts
+{
+    public enum DigitalLibraryProductSetContentType
+    {
+        List,
+    }
+}

@@ -1,0 +1,8 @@
+namespace CyroRen.DigitalProducts
+{
+    public enum DigitalProductFilterType
+    {
+        Category,
+        MovieRating
+    }
+}

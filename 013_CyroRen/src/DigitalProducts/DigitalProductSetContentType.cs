@@ -1,0 +1,13 @@
+using System;
+
+namespace CyroRen.DigitalProducts
+{
+    public enum DigitalProductSetContentType
+    {
+        Playlist,
+        Category,
+
+        [Obsolete]
+        Unknown
+    }
+}

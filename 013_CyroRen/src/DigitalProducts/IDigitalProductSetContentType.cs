@@ -1,0 +1,9 @@
+namespace CyroRen.DigitalProducts
+{
+    public interface IDigitalProductSetContentType
+    {
+        string Identifier { get; }
+        string InternalIdentifier { get; }
+        string ExternalIdentifier { get; }
+    }
+}

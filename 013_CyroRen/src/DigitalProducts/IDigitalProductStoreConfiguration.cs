@@ -1,0 +1,11 @@
+using System.Globalization;
+
+namespace CyroRen.DigitalProducts
+{
+    public interface IDigitalProductStoreConfiguration
+    {
+        string Name { get; }
+        string Description { get; }
+        CultureInfo Culture { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace CyroRen.DigitalProducts.OnDemandVideo.Brivoria
+{
+    public interface IBrivoriaPlatformConfiguration
+    {
+        string DistributionChannel { get; }
+        string DeviceType { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace CyroRen.DigitalProducts.OnDemandVideo
+{
+    public enum DrmLicenseTokenPassingType
+    {
+        None,
+        Header,
+        QueryString,
+    }
+}

@@ -1,0 +1,7 @@
+namespace CyroRen.DigitalProducts.OnDemandVideo
+{
+    public interface IOnDemandVideoDigitalLibraryProductSetContentType : IDigitalProductSetContentType
+    {
+        DigitalLibraryProductSetContentType ContentType { get; }
+    }
+}

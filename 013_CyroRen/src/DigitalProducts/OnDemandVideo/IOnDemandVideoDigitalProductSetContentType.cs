@@ -1,0 +1,7 @@
+namespace CyroRen.DigitalProducts.OnDemandVideo
+{
+    public interface IOnDemandVideoDigitalProductSetContentType : IDigitalProductSetContentType
+    {
+        DigitalProductSetContentType ContentType { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace CyroRen.DigitalProducts.OnDemandVideo
+{
+    public enum OnDemandVideoQuality
+    {
+        StandardDefinition = 0,
+        HighDefinition = 1,
+        UltraHighDefinition = 2,
+    }
+}

@@ -1,0 +1,9 @@
+namespace CyroRen
+{
+    public enum ErrorType
+    {
+        Warning,
+        Error,
+        Fatal
+    }
+}

@@ -1,0 +1,72 @@
+/*
+ * Reads feature flag values by reflecting over the application settings service. The flag key is
+ * treated as a property name, and that property's value is cast to the requested type. The
+ * caller's default is returned when the lookup throws, and the login and logout hooks do nothing.
+ */
+using System;
+using System.Reflection;
+using Microsoft.Practices.ServiceLocation;
+using Braretec.DeviceApi.Contracts.Core.Account;
+using BelvoFen.Common.Logging;
+using CyroRen.ApplicationState;
+using CyroRen.Caching;
+
+namespace CyroRen
+{
+    public class FeatureFlagService : IFeatureFlagService
+    {
+        /// <summary>
+        /// Both dependencies are resolved from the service locator on every access rather than
+        /// stored.
+        /// </summary>
+        private ILogger _logger => ServiceLocator.Current.GetInstance<ILogger>();
+        private IApplicationSettingsService _applicationSettingsService =>
+            ServiceLocator.Current.GetInstance<IApplicationSettingsService>();
+
+        private object GetProperty(object obj, string name)
+        {
+            if (obj == null) return null;
+            if (string.IsNullOrEmpty(name)) return null;
+
+            try
+            {
+                var type = obj.GetType();
+                // GetRuntimeProperty returns null for a name with no exact, case-sensitive match;
+                // GetValue then throws, and the catch turns that into null.
+                var prop = type.GetRuntimeProperty(name);
+                return prop.GetValue(obj, null);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
+        public T GetFeatureFlag<T>(string key, T defaultValue)
+        {
+            try
+            {
+                if (_applicationSettingsService == null) return defaultValue;
+
+                // A null result makes this cast throw for a value type T, which returns
+                // defaultValue. For a reference type T the cast succeeds and null is returned.
+                var val = (T)GetProperty(_applicationSettingsService, key);
+                return val;
+            }
+            catch (Exception ex)
+            {
+                // don't throw error just return default value. 
+                return defaultValue;
+            }
+        }
+
+        public void LoginUser(string userId, string accountType)
+        {
+            // userId and accountType are not currently in use in the Feature Flag Logic.
+        }
+
+        public void LogoutUser()
+        {
+        }
+    }
+}

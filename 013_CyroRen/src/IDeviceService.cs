@@ -1,0 +1,9 @@
+using BelvoFen.Api.Contracts.Devices;
+
+namespace CyroRen
+{
+    public interface IDeviceService
+    {
+        Device GetDevice();
+    }
+}

@@ -1,0 +1,7 @@
+namespace CyroRen
+{
+    public interface IEnvironmentService
+    {
+        string EnvironmentName { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CyroRen
+{
+    public interface ISelectionParent<T> where T: class
+    {
+        void Selected(T item, string scope = null);
+    }
+}

@@ -1,0 +1,7 @@
+namespace CyroRen.Interaction
+{
+	public interface IApplicationDialogService
+	{
+		void Show(DialogUserInteraction interaction);
+	}
+}

@@ -1,0 +1,8 @@
+namespace CyroRen
+{
+    public enum InteractionActionType
+    {
+        Confirm,
+        Cancel
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace CyroRen.Interfaces
+{
+    public interface IDevicePlatformService
+    {
+        void BeginInvokeOnMainThread(Action action);
+    }
+}

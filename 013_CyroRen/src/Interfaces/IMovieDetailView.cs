@@ -1,0 +1,9 @@
+namespace CyroRen.Interfaces
+{
+	public interface IMovieDetailView
+	{
+		void NavigateToSignInPage();
+
+		void ShowTrailerVideo();
+	}
+}

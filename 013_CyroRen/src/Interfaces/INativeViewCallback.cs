@@ -1,0 +1,7 @@
+namespace CyroRen.Interfaces
+{
+    public interface INativeViewCallback
+    {
+        void OnFinish();
+    }
+}

@@ -1,0 +1,8 @@
+namespace CyroRen.Interfaces
+{
+	public interface IOnboarding
+	{
+		void GoToNextView();
+		void RemoteValidationFailed(string error);
+	}
+}

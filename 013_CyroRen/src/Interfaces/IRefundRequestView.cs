@@ -1,0 +1,10 @@
+using Braretec.DeviceApi.Contracts.Core.Commerce;
+
+namespace CyroRen.Interfaces
+{
+	public interface IRefundRequestView
+	{
+		void ReloadView();
+		void HandleRefundSubmissionSuccess(RefundOrder refundOrder);
+	}
+}

@@ -1,0 +1,8 @@
+namespace CyroRen.Interfaces
+{
+	public interface IResetPasswordView
+	{
+		void PasswordResetSuccess();
+		void PasswordResetError(string message);
+	}
+}

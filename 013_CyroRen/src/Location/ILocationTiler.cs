@@ -1,0 +1,9 @@
+using GeoCoordinatePortable;
+
+namespace CyroRen.Location
+{
+    public interface ILocationTiler
+    {
+        (string TileName, GeoCoordinate Centerpoint) GetTileAndCenterpoint(double latitude, double longitude);
+    }
+}

@@ -1,0 +1,9 @@
+/*
+ * Empty marker message announcing that the application has started.
+ */
+namespace CyroRen.Messaging.Messages
+{
+    public class ApplicationStartedMessage
+    {
+    }
+}

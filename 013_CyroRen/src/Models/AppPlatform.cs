@@ -1,0 +1,8 @@
+namespace CyroRen.Models
+{
+    public enum AppPlatform
+    {
+        Android = 0,
+        iOS
+    }
+}

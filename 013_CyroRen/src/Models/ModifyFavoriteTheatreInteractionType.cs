@@ -1,0 +1,9 @@
+namespace CyroRen.Models
+{
+	public enum ModifyFavoriteTheatreInteractionType
+	{
+		ManagePlan,
+		ChangeFavoriteTheatre,
+		Cancel
+	}
+}

@@ -1,0 +1,9 @@
+namespace CyroRen.Notifications
+{
+    public enum NotificationActionPriority
+    {
+        Primary,
+        Secondary,
+        Tertiary
+    }
+}

@@ -1,0 +1,10 @@
+namespace CyroRen.Notifications
+{
+    public enum NotificationActionType
+    {
+        None,
+        Navigation,
+        Url,
+        CustomAction
+    }
+}

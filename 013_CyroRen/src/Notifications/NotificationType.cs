@@ -1,0 +1,8 @@
+namespace CyroRen.Notifications
+{
+    public enum NotificationType
+    {
+        Account,
+        ProductDiscount
+    }
+}

@@ -1,0 +1,9 @@
+namespace CyroRen
+{
+    //ORDER MATTERS
+    public enum OnDemandBrowseCatalogViewModelDataType
+    {
+        Filter,
+        ProductSet
+    }
+}

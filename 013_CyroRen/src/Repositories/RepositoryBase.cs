@@ -1,0 +1,103 @@
+/*
+ * Gives repositories shared helpers: cache lookups gated by the fetching strategy, a stopwatch for
+ * timing calls, and access to the current authorization. StartTimer must run before
+ * LogExecutionTime, which stops, logs and resets the stopwatch. The stopwatch is a field, so every
+ * call on one instance uses the same one.
+ */
+namespace CyroRen.Repositories
+{
+	using System;
+	using System.Diagnostics;
+	using CyroRen.ApplicationState;
+	using BelvoFen.Common.Caching;
+	using BelvoFen.Common.Http;
+	using BelvoFen.Common.Logging;
+
+	public abstract class RepositoryBase
+	{
+		protected readonly IApplicationStateService _applicationStateService;
+		private readonly ILogger _logger;
+
+		private Stopwatch _stopwatch = new Stopwatch();
+
+		protected RepositoryBase(IApplicationStateService applicationStateService,
+										ILoggerFactory loggerFactory)
+		{
+			_applicationStateService = applicationStateService;
+			_logger = loggerFactory.Build(GetType());
+
+			_logger.Log(new LogMessage().ForMethod(nameof(RepositoryBase)).WithDescription("Repository created"));
+		}
+
+		/// <summary>
+		/// Reads the cache only under CacheOnly. A miss, or any other strategy, returns null, which
+		/// callers take as a cue to go to the network.
+		/// </summary>
+		protected Cachable<T> TryToGetResultsFromCacheAccordingToCachingStrategy<T>(ICache cache, string key, FetchingStrategy fetchingStrategy) where T : class
+		{
+			if (fetchingStrategy == FetchingStrategy.CacheOnly)
+			{
+				var cachedResult = cache.Get<T>(key);
+				if (cachedResult is object)
+				{
+					return new Cachable<T>(cachedResult, CacheResult.FromCache(cache.GetExpiration(key)));
+				}
+			}
+
+			return null;
+		}
+
+		/// <summary>
+		/// Reads the value under the stale-if-error key, but reports the expiration stored under
+		/// the expiration key, and marks the result as stale.
+		/// </summary>
+		protected Cachable<T> OnErrorTryToGetStaleResultsFromCache<T>(ICache cache, CacheKey cacheKey, FetchingStrategy fetchingStrategy) where T : class
+		{
+			// if resource is still stale after network call return the stale version
+			if (fetchingStrategy == FetchingStrategy.CacheOnly)
+			{
+				var cachedResult = cache.Get<T>(cacheKey.StaleIfErrorKey);
+				if (cachedResult is object)
+				{
+					return new Cachable<T>(cachedResult, CacheResult.FromStale(cache.GetExpiration(cacheKey.ExpirationKey)));
+				}
+			}
+
+			return null;
+		}
+
+		protected void StartTimer()
+		{
+			// Resetting a stopwatch that is still running drops time left over from a call that
+			// threw before it reached LogExecutionTime.
+			if (_stopwatch.IsRunning) _stopwatch.Reset();
+			_stopwatch.Start();
+		}
+
+		protected void LogExecutionTime()
+		{
+			_stopwatch.Stop();
+			_logger.Log(new LogMessage().ForMethod(nameof(LogExecutionTime)).WithDescription($"Completed in {_stopwatch.ElapsedMilliseconds}ms"));
+			// Resetting after logging makes the next StartTimer count from zero.
+			_stopwatch.Reset();
+		}
+
+		protected Authorization GetCurrentAuthorization()
+		{
+			return _applicationStateService.Authorization;
+		}
+
+		/// <summary>
+		/// The true flag turns any call to these empty methods into a compile error.
+		/// </summary>
+		[Obsolete("This check did not appear to be consistent. functionality deemed unnecessary.", true)]
+		protected void CheckNetwork()
+		{
+		}
+
+		[Obsolete("This check is already handle by HttpService.OnUnauthorized which is declared in the SecurityService constructor", true)]
+		protected void CheckAuthorization()
+		{
+		}
+	}
+}

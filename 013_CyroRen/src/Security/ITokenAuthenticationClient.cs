@@ -1,0 +1,7 @@
+namespace CyroRen.Security
+{
+	public interface ITokenAuthenticationClient
+	{
+		string Id { get; }
+	}
+}

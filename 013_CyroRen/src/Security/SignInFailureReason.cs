@@ -1,0 +1,9 @@
+namespace CyroRen.Security
+{
+	public enum SignInFailureReason
+	{
+		AccessDenied,
+		InvalidGrant,
+		Other
+	}
+}

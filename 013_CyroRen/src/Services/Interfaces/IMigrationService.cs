@@ -1,0 +1,7 @@
+namespace CyroRen.Services.Interfaces
+{
+    public interface IMigrationService
+    {
+        void PerformMigration();
+    }
+}

@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace CyroRen.Services.Interfaces
+{
+    public interface IStartupCacheService
+    {
+        Task Load();
+    }
+}

@@ -1,0 +1,14 @@
+namespace CyroRen.Types
+{
+    public enum BRARETECTodayTemplate
+    {
+        StubsGuestTemplate,
+        StubsSubscriptionTemplate,
+        StubsPremiereTemplate,
+        StubsInsiderTemplate,
+        MovieTemplate,
+        QRCodeTemplate,
+        StubsDashboardTemplate,
+        StubsTemplate
+    }
+}

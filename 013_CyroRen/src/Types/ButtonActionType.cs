@@ -1,0 +1,14 @@
+namespace CyroRen.Types
+{
+    public enum ButtonActionType
+    {
+        SignIn,
+        JoinNow,
+        UpgradeAccount,
+        RenewAccount,
+        GetTickets,
+        FindTheatre,
+        ViewTicket,
+        RewardAndBenefit
+    }
+}

@@ -1,0 +1,9 @@
+namespace CyroRen.Types
+{
+    public enum ButtonColor
+    {
+        White,
+        Red,
+        Transparent
+    }
+}

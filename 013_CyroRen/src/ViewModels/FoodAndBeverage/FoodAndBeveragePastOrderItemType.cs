@@ -1,0 +1,8 @@
+namespace CyroRen.ViewModels.FoodAndBeverage
+{
+    public enum FoodAndBeveragePastOrderItemType
+    {
+        FoodAndBeveragePastOrder,
+        MessageOnly
+    }
+}

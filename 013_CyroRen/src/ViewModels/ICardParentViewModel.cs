@@ -1,0 +1,7 @@
+namespace CyroRen.ViewModels
+{
+    public interface ICardParentViewModel
+    {
+        void HandleLink(string url, string title);
+    }
+}

@@ -1,0 +1,8 @@
+namespace CyroRen.ViewModels
+{
+    public enum RefundGroupType
+    {
+        Tickets,
+        Concessions
+    }
+}

@@ -1,0 +1,10 @@
+using System.Threading.Tasks;
+using BelvoFen.Common.Metadata;
+
+namespace CyroRen.Wallets
+{
+    public interface IOrderWalletProvider
+    {
+        Task<string> GetOrderWallet(string orderToken, RequestContext context = null);
+    }
+}

@@ -1,0 +1,9 @@
+namespace CyroRen.Droid.Views.Subscription
+{
+    public class SubscriptionPlanDescriptorView
+    {
+        public SubscriptionPlanDescriptorView()
+        {
+        }
+    }
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using Android.Runtime;
+using Java.Interop;
+using System.Collections;
+using Sdk.Altevio.Webservice.Models;
+
+namespace Sdk.Altevio.Webservice.Models {
+// Metadata.xml XPath class reference: path="/api/package[@name='sdk.altevio.webservice.models']/class[@name='MergedPlaylist']"
+[global::Android.Runtime.Register ("sdk/altevio/webservice/models/MergedPlaylist", DoNotGenerateAcw=true)]
+public class MergedPlaylist : global::Sdk.Altevio.Webservice.Models.MergedBase {
+
+	internal static new readonly JniPeerMembers _members = new XAPeerMembers ("sdk/altevio/webservice/models/MergedPlaylist", typeof (MergedPlaylist));
+
+	internal static new IntPtr class_ref {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
+	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+		get { return _members; }
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return _members.ManagedPeerType; }
+	}
+
+	protected MergedPlaylist (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+	{
+	}
+
+#pragma warning disable 0169
+	static Delegate cb_getQualifiedPlaylistItems;
+#pragma warning restore 0169
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='sdk.altevio.webservice.models']/class[@name='MergedPlaylist']/method[@name='getQualifiedPlaylistItems' and count(parameter)=0]"
+	public virtual global::System.Collections.Generic.IList<global::Sdk.Altevio.Webservice.Models.PlaylistItem> QualifiedPlaylistItems {
+		[Register ("getQualifiedPlaylistItems", "()Ljava/util/List;", "GetGetQualifiedPlaylistItemsHandler")]
+		get {
+			const string __id = "getQualifiedPlaylistItems.()Ljava/util/List;";
+			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+			return global::Android.Runtime.JavaList<global::Sdk.Altevio.Webservice.Models.PlaylistItem>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+#pragma warning disable 0169
+	static Delegate cb_mergeResponses;
+#pragma warning restore 0169
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='sdk.altevio.webservice.models']/class[@name='MergedPlaylist']/method[@name='mergeResponses' and count(parameter)=0]"
+	[Register ("mergeResponses", "()V", "GetMergeResponsesHandler")]
+	protected override void MergeResponses ()
+	{
+		const string __id = "mergeResponses.()V";
+		_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+	}
+
+	static IntPtr n_GetQualifiedPlaylistItems (IntPtr jnienv, IntPtr native__this)
+	{
+		global::Sdk.Altevio.Webservice.Models.MergedPlaylist __this = global::Java.Lang.Object.GetObject<global::Sdk.Altevio.Webservice.Models.MergedPlaylist> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		return global::Android.Runtime.JavaList<Sdk.Altevio.Webservice.Models.PlaylistItem>.ToLocalJniHandle (__this.QualifiedPlaylistItems);
+	}
+
+	static Delegate GetGetQualifiedPlaylistItemsHandler ()
+	{
+		if (cb_getQualifiedPlaylistItems == null)
+			cb_getQualifiedPlaylistItems = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetQualifiedPlaylistItems);
+		return cb_getQualifiedPlaylistItems;
+	}
+
+	static void n_MergeResponses (IntPtr jnienv, IntPtr native__this)
+	{
+		global::Sdk.Altevio.Webservice.Models.MergedPlaylist __this = global::Java.Lang.Object.GetObject<global::Sdk.Altevio.Webservice.Models.MergedPlaylist> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.MergeResponses ();
+	}
+
+	static Delegate GetMergeResponsesHandler ()
+	{
+		if (cb_mergeResponses == null)
+			cb_mergeResponses = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_MergeResponses);
+		return cb_mergeResponses;
+	}
+
+	// Metadata.xml XPath constructor reference: path="/api/package[@name='sdk.altevio.webservice.models']/class[@name='MergedPlaylist']/constructor[@name='MergedPlaylist' and count(parameter)=2 and parameter[1][@type='sdk.altevio.webservice.message.RetrievePlaylistMetadata.Response'] and parameter[2][@type='sdk.altevio.webservice.message.RetrievePlaylistContext.Response']]"
+	[Register (".ctor", "(Lsdk/altevio/webservice/message/RetrievePlaylistMetadata$Response;Lsdk/altevio/webservice/message/RetrievePlaylistContext$Response;)V", "")]
+	public unsafe MergedPlaylist (global::Sdk.Altevio.Webservice.Message.RetrievePlaylistMetadata.Response m, global::Sdk.Altevio.Webservice.Message.RetrievePlaylistContext.Response c)
+		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			return;
+
+		const string __id = "(Lsdk/altevio/webservice/message/RetrievePlaylistMetadata$Response;Lsdk/altevio/webservice/message/RetrievePlaylistContext$Response;)V";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue ((m == null) ? IntPtr.Zero : ((global::Java.Lang.Object) m).Handle);
+			__args [1] = new JniArgumentValue ((c == null) ? IntPtr.Zero : ((global::Java.Lang.Object) c).Handle);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+		} finally {
+			global::System.GC.KeepAlive (m);
+			global::System.GC.KeepAlive (c);
+		}
+	}
+
+}
+}

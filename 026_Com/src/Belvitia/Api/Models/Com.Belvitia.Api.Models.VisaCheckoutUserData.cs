@@ -1,0 +1,8 @@
+using Android.Runtime;
+
+namespace Com.Belvitia.Api.Models
+{
+    public partial class VisaCheckoutUserData
+    {
+    }
+}

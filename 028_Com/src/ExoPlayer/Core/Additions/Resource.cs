@@ -1,0 +1,8 @@
+namespace ExoPlayer.Core.Additions;
+
+public class Resource
+{
+    public Resource()
+    {
+    }
+}
