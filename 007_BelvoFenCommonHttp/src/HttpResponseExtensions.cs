@@ -61,6 +61,17 @@ namespace BelvoFen.Common.Http
             return await Parse<TReturn, TError>(response, deserializer).ConfigureAwait(false);
         }
 
+        public static Task<(ApiResult result, TReturn model)> Parse<TReturn>(this HttpResponseMessage response)
+            where TReturn : class
+        {
+            return Parse<TReturn, ApiErrorCollection>(response);
+        }
+
+        public static Task<ApiResult> ParseResultOnly(this HttpResponseMessage response)
+        {
+            return ParseResultOnly<ApiErrorCollection>(response);
+        }
+
         public static async Task<ApiResult> ParseResultOnly<TError>(this HttpResponseMessage response)
             where TError : class, IApiErrorCollection
         {

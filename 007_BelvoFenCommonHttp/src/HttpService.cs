@@ -55,7 +55,7 @@ namespace BelvoFen.Common.Http
             _versionToHeaderTranslator = versionToHeaderTranslator;
             _versionToUrlTranslator = versionToUrlTranslator;
             _requestContextToHeaderTranslator = requestContextToHeaderTranslator;
-            _cache = cacheFactory.Build(CacheType.Memory, "default");
+            _cache = cacheFactory.Build(CacheType.Local, "default");
             _configurationManager = configurationManagerFactory.Build();
             _logger = loggerFactory.Build(GetType());
             _logger.Log(new LogMessage()
@@ -106,7 +106,7 @@ namespace BelvoFen.Common.Http
 
             var hashedUrl = _hasher.Hash(url);
             var key = "http-" + hashedUrl;
-            if (cachingOptions.FetchingStrategy == FetchingStrategy.CacheOnly)
+            if (cachingOptions.FetchingStrategy == FetchingStrategy.GetFromCache)
             {
                 response = _cache.Get<HttpResponseMessage>(key);
                 if (response != null) return response;
@@ -131,7 +131,7 @@ namespace BelvoFen.Common.Http
             if (context != null)
             {
                 var contextHeaders = _requestContextToHeaderTranslator.GetHeaders(context) ?? new List<(string header, string value)>();
-                foreach (var item in contextHeaders) request.Headers.Add(item.header, item.value);
+                foreach (var item in contextHeaders) request.Headers.Add(item.Key, item.Value);
             }
             
             AddUserAgentHeader(request, context);
@@ -149,7 +149,7 @@ namespace BelvoFen.Common.Http
                 throw;
             }
 
-            if (cachingOptions.CachingStrategy == CachingStrategy.FollowHttpCachingRules &&
+            if (cachingOptions.CachingStrategy == CachingStrategy.Cache &&
                 response.IsSuccessStatusCode)
             {
                 //Let's cache the response
@@ -222,7 +222,7 @@ namespace BelvoFen.Common.Http
         public virtual async Task<HttpResponseMessage> Post<TInput>(string url, TInput input,
             Dictionary<string, string> headers = null,
             Authorization authorization = null,
-            Func<TInput, (string content, string mimeType)> serializer = null,
+            Func<TInput, (string, string)> serializer = null,
             ApiVersion version = null,
             CancellationToken cancellationToken = default(CancellationToken),
             RequestContext context = null)
@@ -303,7 +303,7 @@ namespace BelvoFen.Common.Http
             , TInput input
             , Dictionary<string, string> headers = null
             , Authorization authorization = null
-            , Func<TInput, (string content, string mimeType)> serializer = null
+            , Func<TInput, (string, string)> serializer = null
             , ApiVersion version = null
             , CancellationToken cancellationToken = default(CancellationToken)
             , RequestContext context = null
@@ -367,7 +367,7 @@ namespace BelvoFen.Common.Http
             if (context != null)
             {
                 var contextHeaders = _requestContextToHeaderTranslator.GetHeaders(context) ?? new List<(string header, string value)>();
-                foreach (var item in contextHeaders) request.Headers.Add(item.header, item.value);
+                foreach (var item in contextHeaders) request.Headers.Add(item.Key, item.Value);
             }
             AddUserAgentHeader(request, context);
             try
@@ -435,7 +435,7 @@ namespace BelvoFen.Common.Http
             , TInput input
             , Dictionary<string, string> headers = null
             , Authorization authorization = null
-            , Func<TInput, (string content, string mimeType)> serializer = null
+            , Func<TInput, (string, string)> serializer = null
             , ApiVersion version = null
             , CancellationToken cancellationToken = default(CancellationToken)
             , RequestContext context = null
@@ -473,7 +473,7 @@ namespace BelvoFen.Common.Http
             if (context != null)
             {
                 var contextHeaders = _requestContextToHeaderTranslator.GetHeaders(context) ?? new List<(string header, string value)>();
-                foreach (var item in contextHeaders) request.Headers.Add(item.header, item.value);
+                foreach (var item in contextHeaders) request.Headers.Add(item.Key, item.Value);
             }
             AddUserAgentHeader(request, context);
             try
@@ -513,7 +513,7 @@ namespace BelvoFen.Common.Http
             , TInput input
             , Dictionary<string, string> headers = null
             , Authorization authorization = null
-            , Func<TInput, (string content, string mimeType)> serializer = null
+            , Func<TInput, (string, string)> serializer = null
             , ApiVersion version = null
             , CancellationToken cancellationToken = default(CancellationToken)
             , RequestContext context = null
@@ -552,7 +552,7 @@ namespace BelvoFen.Common.Http
             , TInput input
             , Dictionary<string, string> headers = null
             , Authorization authorization = null
-            , Func<TInput, (string content, string mimeType)> serializer = null
+            , Func<TInput, (string, string)> serializer = null
             , ApiVersion version = null
             , CancellationToken cancellationToken = default(CancellationToken)
             , RequestContext context = null
@@ -633,7 +633,7 @@ namespace BelvoFen.Common.Http
             , TInput input
             , Dictionary<string, string> headers = null
             , Authorization authorization = null
-            , Func<TInput, (string content, string mimeType)> serializer = null
+            , Func<TInput, (string, string)> serializer = null
             , ApiVersion version = null
             , CancellationToken cancellationToken = default(CancellationToken)
             , RequestContext context = null
@@ -697,7 +697,7 @@ namespace BelvoFen.Common.Http
             if (context != null)
             {
                 var contextHeaders = _requestContextToHeaderTranslator.GetHeaders(context) ?? new List<(string header, string value)>();
-                foreach (var item in contextHeaders) request.Headers.Add(item.header, item.value);
+                foreach (var item in contextHeaders) request.Headers.Add(item.Key, item.Value);
             }
             AddUserAgentHeader(request, context);
             try
@@ -775,7 +775,7 @@ namespace BelvoFen.Common.Http
             }
             var hashedUrl = _hasher.Hash(url);
             var key = "http-" + hashedUrl;
-            if (cachingOptions.FetchingStrategy == FetchingStrategy.CacheOnly)
+            if (cachingOptions.FetchingStrategy == FetchingStrategy.GetFromCache)
             {
                 response = _cache.Get<HttpResponseMessage>(key);
                 if (response != null) return response;
@@ -797,7 +797,7 @@ namespace BelvoFen.Common.Http
             if (context != null)
             {
                 var contextHeaders = _requestContextToHeaderTranslator.GetHeaders(context) ?? new List<(string header, string value)>();
-                foreach (var item in contextHeaders) request.Headers.Add(item.header, item.value);
+                foreach (var item in contextHeaders) request.Headers.Add(item.Key, item.Value);
             }
             AddUserAgentHeader(request, context);
             try
@@ -813,7 +813,7 @@ namespace BelvoFen.Common.Http
                 throw;
             }
 
-            if (cachingOptions.CachingStrategy == CachingStrategy.FollowHttpCachingRules && response.IsSuccessStatusCode)
+            if (cachingOptions.CachingStrategy == CachingStrategy.Cache && response.IsSuccessStatusCode)
             {
                 //Let's cache the response
                 var expires = response.Content.Headers.Expires;
@@ -922,7 +922,7 @@ namespace BelvoFen.Common.Http
             var header = _versionToHeaderTranslator.GetHeader(version);
             if (header != null)
             {
-                request.Headers.Add(header.Value.header, header.Value.value);
+                request.Headers.Add(header.Value.Item1, header.Value.Item2);
             }
         }
 

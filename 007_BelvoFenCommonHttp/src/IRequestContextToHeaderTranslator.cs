@@ -13,6 +13,6 @@ namespace BelvoFen.Common.Http
         /// </summary>
         /// <param name="context">The request context</param>
         /// <returns>Headers, if any</returns>
-        List<(string, string)> GetHeaders(RequestContext context);
+        List<(string Key, string Value)> GetHeaders(RequestContext context);
     }
 }

@@ -1,0 +1,9 @@
+using System;
+
+namespace BelvoFen.Common.Validation
+{
+    public class DataValidationException : Exception
+    {
+        public DataValidationResult ValidationResult { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+/*
+ * Raised when a call is refused because its authorization is missing, expired or not valid.
+ */
+using System;
+
+namespace BelvoFen.Common
+{
+    public class InvalidAuthorizationException : Exception
+    {
+        public InvalidAuthorizationException()
+        {
+        }
+
+        public InvalidAuthorizationException(string message) : base(message)
+        {
+        }
+    }
+}

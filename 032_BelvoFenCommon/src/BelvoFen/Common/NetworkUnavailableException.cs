@@ -1,0 +1,18 @@
+/*
+ * Raised when a call cannot be made because the network is not reachable.
+ */
+using System;
+
+namespace BelvoFen.Common
+{
+    public class NetworkUnavailableException : Exception
+    {
+        public NetworkUnavailableException()
+        {
+        }
+
+        public NetworkUnavailableException(string message) : base(message)
+        {
+        }
+    }
+}
