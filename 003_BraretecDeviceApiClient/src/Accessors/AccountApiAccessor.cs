@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Text.RegularExpressions;
 
 using AonWeb.FluentHttp;
-using AonWeb.FluentHttp.Serialization.HttpContent;
 
 using Braretec.DeviceApi.Client.Extensions;
 using Braretec.DeviceApi.Contracts.Core;
@@ -731,21 +730,21 @@ namespace Braretec.DeviceApi.Client.Accessors
 			// upper case
 			if (Regex.IsMatch(password, "[A-Z]"))
 			{
-				strength |= PasswordStrengthFactor.UpperCase;
+				strength |= PasswordStrengthFactor.Uppercase;
 				score++;
 			}
 
 			// number
 			if (Regex.IsMatch(password, "[0-9]"))
 			{
-				strength |= PasswordStrengthFactor.Number;
+				strength |= PasswordStrengthFactor.Numeric;
 				score++;
 			}
 
 			// non alpha-numeric
 			if (Regex.IsMatch(password, @"\W"))
 			{
-				strength |= PasswordStrengthFactor.SpecialCharacter;
+				strength |= PasswordStrengthFactor.NonAlphaNumeric;
 				score++;
 			}
 

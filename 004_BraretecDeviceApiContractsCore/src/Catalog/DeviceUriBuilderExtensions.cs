@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using Braretec.DeviceApi.Contracts.Core.Common.Requests;
-using Braretec.DeviceApi.Contracts.Core.Extensions;
+using AonWeb.FluentHttp.Serialization;
 
 namespace Braretec.DeviceApi.Contracts.Core.Catalog
 {

@@ -10,7 +10,7 @@ namespace Braretec.DeviceApi.Contracts.Core.Commerce
     /// A logical group of products (one movie with all of its associated tickets, all concessions for a theatre, etc).
     /// </summary>
     /// <typeparam name="TItem">type of item in this group.</typeparam>
-    public abstract class ProductGroup<TItem> : IProductGroup where TItem : IOrderItem
+    public abstract class ProductGroup<TItem> : IProductGroup where TItem : class, IOrderItem
     {
         protected ProductGroup()
         {

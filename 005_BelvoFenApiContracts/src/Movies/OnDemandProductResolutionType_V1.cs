@@ -1,6 +1,6 @@
 namespace BelvoFen.Api.Contracts.Movies
 {
-	using Common.Enumerations;
+	using BelvoFen.Common.Enumerations;
 
 	public enum OnDemandProductResolutionType_V1
 	{

@@ -4,6 +4,7 @@ namespace Braretec.Api.Core.Serialization.v1.Requests
     {
         NotSet,
         And,
-        Or
+        Or,
+        Any
     }
 }

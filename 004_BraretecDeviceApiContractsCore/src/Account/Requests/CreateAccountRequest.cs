@@ -1,0 +1,6 @@
+namespace Braretec.DeviceApi.Contracts.Core.Account.Requests
+{
+    public class CreateAccountRequest
+    {
+    }
+}

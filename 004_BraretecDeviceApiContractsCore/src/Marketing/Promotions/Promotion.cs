@@ -1,0 +1,6 @@
+namespace Braretec.DeviceApi.Contracts.Core.Marketing.Promotions
+{
+    public class Promotion
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BelvoFen.Api.Contracts.Accounts
+{
+    public class PauseSubscriptionResponse_V1
+    {
+    }
+}

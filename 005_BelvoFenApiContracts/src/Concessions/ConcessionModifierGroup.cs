@@ -1,0 +1,6 @@
+namespace BelvoFen.Api.Contracts.Concessions
+{
+    public class ConcessionModifierGroup
+    {
+    }
+}

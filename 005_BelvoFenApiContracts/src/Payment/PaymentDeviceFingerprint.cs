@@ -1,0 +1,6 @@
+namespace BelvoFen.Api.Contracts.Payment
+{
+    public class PaymentDeviceFingerprint
+    {
+    }
+}

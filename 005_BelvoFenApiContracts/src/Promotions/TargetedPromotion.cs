@@ -1,0 +1,9 @@
+using System;
+
+namespace BelvoFen.Api.Contracts.Promotions
+{
+    public class TargetedPromotion
+    {
+        public Int32 SortOrder { get; set; }
+    }
+}

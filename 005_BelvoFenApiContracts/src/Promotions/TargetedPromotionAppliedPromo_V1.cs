@@ -1,0 +1,9 @@
+using System;
+
+namespace BelvoFen.Api.Contracts.Promotions
+{
+    public class TargetedPromotionAppliedPromo_V1
+    {
+        public String PromoCode { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace BelvoFen.Api.Contracts.Showtimes
+{
+    public class ShowtimePrivateRental
+    {
+        public Int32 MovieId { get; set; }
+        public String MovieName { get; set; }
+        public String Sku { get; set; }
+        public Decimal Price { get; set; }
+        public Decimal Tax { get; set; }
+        public String MpaaRating { get; set; }
+        public String Genre { get; set; }
+        public Int32 Runtime { get; set; }
+        public String PosterImageUrl { get; set; }
+        public String InternalReleaseNumber { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace BelvoFen.Api.Contracts
+{
+    public class StartupCache
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace BelvoFen.Api.Contracts.Theatres
+{
+    public class FilterableLocationTheatres
+    {
+    }
+}

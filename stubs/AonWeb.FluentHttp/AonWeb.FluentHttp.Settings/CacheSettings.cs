@@ -1,0 +1,7 @@
+// Stand-in for AonWeb.FluentHttp: only what this app calls, own code over System.Net.Http and Newtonsoft.Json.
+namespace AonWeb.FluentHttp.Settings
+{
+    public class CacheSettings : ICacheSettings
+    {
+    }
+}
