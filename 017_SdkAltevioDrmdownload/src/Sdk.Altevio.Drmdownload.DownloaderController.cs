@@ -11,6 +11,7 @@
  */
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Sdk.Altevio.Drmdownload {
 	// Metadata.xml XPath class reference: path="/api/package[@name='sdk.altevio.drmdownload']/class[@name='DownloaderController']"

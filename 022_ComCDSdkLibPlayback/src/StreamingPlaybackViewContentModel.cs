@@ -93,6 +93,11 @@ namespace Com.CD.Sdk.Lib.Playback {
             }
         }
 
+        public override global::Java.Lang.Object CreateViewContentRequest ()
+        {
+            return CreateViewContentRequestEx ();
+        }
+
         // Metadata.xml XPath method reference: path="/api/package[@name='com.cd.sdk.lib.playback']/class[@name='StreamingPlaybackViewContentModel']/method[@name='retrieveContent' and count(parameter)=0]"
         [Register ("retrieveContent", "()Lcom/cd/sdk/lib/playback/AbstractViewContentModel;", "GetRetrieveContentHandler")]
         public override unsafe global::Com.CD.Sdk.Lib.Playback.AbstractViewContentModel RetrieveContent ()

@@ -21,7 +21,6 @@ namespace Sdk.Altevio.Webservice {
 			}
 		}
 
-		static Delegate cb_ChargePaymentInstrumentSync_Lsdk_altevio_webservice_message_ChargePaymentInstrument_Request_;
 #pragma warning disable 0169
 		static Delegate GetChargePaymentInstrumentSync_Lsdk_altevio_webservice_message_ChargePaymentInstrument_Request_Handler ()
 		{
@@ -54,7 +53,6 @@ namespace Sdk.Altevio.Webservice {
 			}
 		}
 
-		static Delegate cb_CreateHousehold_Lsdk_altevio_webservice_message_CreateHousehold_Request_Lsdk_altevio_webservice_json_JsonClientDelegate_;
 #pragma warning disable 0169
 		static Delegate GetCreateHousehold_Lsdk_altevio_webservice_message_CreateHousehold_Request_Lsdk_altevio_webservice_json_JsonClientDelegate_Handler ()
 		{
@@ -88,7 +86,6 @@ namespace Sdk.Altevio.Webservice {
 			}
 		}
 
-		static Delegate cb_CreateHouseholdSync_Lsdk_altevio_webservice_message_CreateHousehold_Request_;
 #pragma warning disable 0169
 		static Delegate GetCreateHouseholdSync_Lsdk_altevio_webservice_message_CreateHousehold_Request_Handler ()
 		{
@@ -121,7 +118,6 @@ namespace Sdk.Altevio.Webservice {
 			}
 		}
 
-		static Delegate cb_CreateInteraction_Lsdk_altevio_webservice_message_CreateInteraction_Request_Lsdk_altevio_webservice_json_JsonClientDelegate_;
 #pragma warning disable 0169
 		static Delegate GetCreateInteraction_Lsdk_altevio_webservice_message_CreateInteraction_Request_Lsdk_altevio_webservice_json_JsonClientDelegate_Handler ()
 		{
@@ -155,7 +151,6 @@ namespace Sdk.Altevio.Webservice {
 			}
 		}
 
-		static Delegate cb_CreateInteractionSync_Lsdk_altevio_webservice_message_CreateInteraction_Request_;
 #pragma warning disable 0169
 		static Delegate GetCreateInteractionSync_Lsdk_altevio_webservice_message_CreateInteraction_Request_Handler ()
 		{
@@ -189,7 +184,6 @@ namespace Sdk.Altevio.Webservice {
 			}
 		}
 
-		static Delegate cb_CreatePaymentInstrument_Lsdk_altevio_webservice_message_CreatePaymentInstrument_Request_Lsdk_altevio_webservice_json_JsonClientDelegate_;
 #pragma warning disable 0169
 		static Delegate GetCreatePaymentInstrument_Lsdk_altevio_webservice_message_CreatePaymentInstrument_Request_Lsdk_altevio_webservice_json_JsonClientDelegate_Handler ()
 		{
@@ -223,7 +217,6 @@ namespace Sdk.Altevio.Webservice {
 			}
 		}
 
-		static Delegate cb_CreatePaymentInstrumentSync_Lsdk_altevio_webservice_message_CreatePaymentInstrument_Request_;
 #pragma warning disable 0169
 		static Delegate GetCreatePaymentInstrumentSync_Lsdk_altevio_webservice_message_CreatePaymentInstrument_Request_Handler ()
 		{
@@ -256,7 +249,6 @@ namespace Sdk.Altevio.Webservice {
 			}
 		}
 
-		static Delegate cb_CreateSession_Lsdk_altevio_webservice_message_CreateSession_Request_Lsdk_altevio_webservice_json_JsonClientDelegate_;
 #pragma warning disable 0169
 		static Delegate GetCreateSession_Lsdk_altevio_webservice_message_CreateSession_Request_Lsdk_altevio_webservice_json_JsonClientDelegate_Handler ()
 		{
@@ -290,7 +282,6 @@ namespace Sdk.Altevio.Webservice {
 			}
 		}
 
-		static Delegate cb_CreateSessionSync_Lsdk_altevio_webservice_message_CreateSession_Request_;
 #pragma warning disable 0169
 		static Delegate GetCreateSessionSync_Lsdk_altevio_webservice_message_CreateSession_Request_Handler ()
 		{
@@ -323,7 +314,6 @@ namespace Sdk.Altevio.Webservice {
 			}
 		}
 
-		static Delegate cb_CreateSubscriber_Lsdk_altevio_webservice_message_CreateSubscriber_Request_Lsdk_altevio_webservice_json_JsonClientDelegate_;
 
 #pragma warning disable 0169
 		static Delegate GetCreateSubscriber_Lsdk_altevio_webservice_message_CreateSubscriber_Request_Lsdk_altevio_webservice_json_JsonClientDelegate_Handler ()

@@ -13,6 +13,7 @@ using System;
 namespace Sdk.Altevio.Common.Base
 {
     using JObject = Java.Lang.Object;
+    using File = Java.IO.File;
 
     [Android.Runtime.Register("sdk/altevio/common/base/DownloaderBase", DoNotGenerateAcw = true)]
     public abstract class DownloaderBase : JObject, IDownloader, IRunnable

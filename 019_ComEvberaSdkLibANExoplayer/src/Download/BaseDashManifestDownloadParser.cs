@@ -190,7 +190,6 @@ namespace Com.Evbera.Sdk.Lib.AN.Exoplayer.Download {
 			return cb_getHttpDataSourceFactory_Landroid_content_Context_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetHttpDataSourceFactory_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ctx)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Evbera.Sdk.Lib.AN.Exoplayer.Download.DashDependencyProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -222,7 +221,6 @@ namespace Com.Evbera.Sdk.Lib.AN.Exoplayer.Download {
 			return cb_getManifestDownloader_Landroid_content_Context_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetManifestDownloader_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ctx)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Evbera.Sdk.Lib.AN.Exoplayer.Download.DashDependencyProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -254,7 +252,6 @@ namespace Com.Evbera.Sdk.Lib.AN.Exoplayer.Download {
 			return cb_getManifestLocalStoreSourceFactory_Landroid_content_Context_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetManifestLocalStoreSourceFactory_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ctx)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Evbera.Sdk.Lib.AN.Exoplayer.Download.DashDependencyProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -286,7 +283,6 @@ namespace Com.Evbera.Sdk.Lib.AN.Exoplayer.Download {
 			return cb_getTlsHttpDataSourceFactory_Landroid_content_Context_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (global::System.Runtime.InteropServices.CallingConvention.Winapi)]
 		static IntPtr n_GetTlsHttpDataSourceFactory_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_ctx)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Evbera.Sdk.Lib.AN.Exoplayer.Download.DashDependencyProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

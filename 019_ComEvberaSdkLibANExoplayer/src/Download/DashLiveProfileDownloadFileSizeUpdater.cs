@@ -10,6 +10,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Evbera.Sdk.Lib.AN.Exoplayer.Download
 {

@@ -1,10 +1,8 @@
 using System;
 using Android.Content;
 using Android.Runtime;
-using Com.CD.Sdk.Lib.Models.Common;
 using Com.CD.Sdk.Lib.Models.Requests;
 using Com.CD.Sdk.Lib.Models.Responses;
-using Com.Google.Android.Exoplayer2.Drm;
 using Com.Google.Android.Exoplayer2.Upstream;
 using Java.Interop;
 using Sdk.Altevio.Common.Delegates;

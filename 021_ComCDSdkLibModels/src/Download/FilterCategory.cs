@@ -10,7 +10,7 @@ namespace Com.CD.Sdk.Lib.Models.Download {
 
     // Metadata.xml XPath class reference: path="/api/package[@name='com.cd.sdk.lib.models.download']/class[@name='FilterCategory']"
     [global::Android.Runtime.Register("com/cd/sdk/lib/models/download/FilterCategory", DoNotGenerateAcw=true)]
-    public class FilterCategory : global::Com.CD.Sdk.Lib.Models.Download.BaseModel {
+    public class FilterCategory : global::Com.CD.Sdk.Lib.Models.BaseModel {
 
         internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/cd/sdk/lib/models/download/FilterCategory", typeof (FilterCategory));
 

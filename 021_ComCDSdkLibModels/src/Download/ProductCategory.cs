@@ -8,7 +8,7 @@ namespace Com.CD.Sdk.Lib.Models.Download
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cd.sdk.lib.models.download']/class[@name='ProductCategory']"
 	[global::Android.Runtime.Register ("com/cd/sdk/lib/models/download/ProductCategory", DoNotGenerateAcw = true)]
-	public class ProductCategory : global::Com.CD.Sdk.Lib.Models.Download.BaseModel
+	public class ProductCategory : global::Com.CD.Sdk.Lib.Models.BaseModel
 	{
 
 		internal new static IntPtr class_ref {

@@ -8,7 +8,7 @@ namespace Com.CD.Sdk.Lib.Models.Download
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cd.sdk.lib.models.download']/class[@name='ProductCategoryDisplay']"
 	[global::Android.Runtime.Register ("com/cd/sdk/lib/models/download/ProductCategoryDisplay", DoNotGenerateAcw = true)]
-	public class ProductCategoryDisplay : global::Com.CD.Sdk.Lib.Models.Download.BaseModel
+	public class ProductCategoryDisplay : global::Com.CD.Sdk.Lib.Models.BaseModel
 	{
 
 		internal new static IntPtr class_ref {

@@ -80,8 +80,8 @@ namespace Com.CD.Sdk.Lib.Models.Enums {
 					id_getEnum_Ljava_lang_Integer_ = JNIEnv.GetStaticMethodID (class_ref, "getEnum", "(Ljava/lang/Integer;)Lcom/cd/sdk/lib/models/enums/Enums$ViewContentTypeEnum;");
 				IntPtr native_ordinal = JNIEnv.ToLocalJniHandle (ordinal);
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_ordinal);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_ordinal);
 					var __rm = JNIEnv.CallStaticObjectMethod  (class_ref, id_getEnum_Ljava_lang_Integer_, __args);
 					return global::Java.Lang.Object.GetObject<Com.CD.Sdk.Lib.Models.Enums.Enumerations.ViewContentTypeEnum> (__rm, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -98,8 +98,8 @@ namespace Com.CD.Sdk.Lib.Models.Enums {
 					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/cd/sdk/lib/models/enums/Enums$ViewContentTypeEnum;");
 				IntPtr native_name = JNIEnv.NewString (name);
 				try {
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_name);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_name);
 					var __rm = JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args);
 					var __ret = global::Java.Lang.Object.GetObject<Com.CD.Sdk.Lib.Models.Enums.Enumerations.ViewContentTypeEnum> (__rm, JniHandleOwnership.TransferLocalRef);
 					return __ret;

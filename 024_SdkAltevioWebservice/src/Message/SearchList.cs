@@ -97,7 +97,7 @@ namespace Sdk.Altevio.Webservice.Message
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='sdk.altevio.webservice.message']/class[@name='SearchList.Request']"
 		[global::Android.Runtime.Register ("sdk/altevio/webservice/message/SearchList$Request", DoNotGenerateAcw=true)]
-		public class Request : global::Sdk.Altevio.Webservice.Util.CoreRequestBase
+		public class Request : global::Sdk.Altevio.Webservice.Message.CoreRequestBase
 		{
 			static IntPtr ExternalReference_jfieldId;
 
@@ -347,9 +347,9 @@ namespace Sdk.Altevio.Webservice.Message
 				try {
 					if (GetType () != typeof (Request)) {
 						SetHandle (
-								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __signature, __self == null ? IntPtr.Zero : __self.Handle),
+								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __signature, new JValue (__self == null ? IntPtr.Zero : __self.Handle)),
 								JniHandleOwnership.TransferLocalRef);
-						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __signature, __self);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __signature, new JValue (__self));
 						return;
 					}
 
@@ -396,7 +396,7 @@ namespace Sdk.Altevio.Webservice.Message
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='sdk.altevio.webservice.message']/class[@name='SearchList.Response']"
 		[global::Android.Runtime.Register ("sdk/altevio/webservice/message/SearchList$Response", DoNotGenerateAcw=true)]
-		public class Response : global::Sdk.Altevio.Webservice.Util.CoreResponseBase
+		public class Response : global::Sdk.Altevio.Webservice.Message.CoreResponseBase
 		{
 			static IntPtr ContextId_jfieldId;
 
@@ -551,9 +551,9 @@ namespace Sdk.Altevio.Webservice.Message
 				try {
 					if (GetType () != typeof (Response)) {
 						SetHandle (
-								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __signature, __self == null ? IntPtr.Zero : __self.Handle),
+								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), __signature, new JValue (__self == null ? IntPtr.Zero : __self.Handle)),
 								JniHandleOwnership.TransferLocalRef);
-						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __signature, __self);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, __signature, new JValue (__self));
 						return;
 					}
 

@@ -6,7 +6,7 @@ using Java.Interop;
 using Com.CD.Sdk.Lib.Models;
 using Java.Lang;
 using Sdk.Altevio.Webservice.Models;
-using Sdk.Altevio.Webservice.Util.Enumerations;
+using static Sdk.Altevio.Webservice.Util.Enumerations;
 using Java.Util;
 
 namespace Sdk.Altevio.Webservice.Message

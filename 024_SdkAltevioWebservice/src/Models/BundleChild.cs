@@ -28,7 +28,7 @@ namespace Sdk.Altevio.Webservice.Models {
 		protected BundleChild (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BundleChild ()
+		public unsafe BundleChild ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -28,7 +28,7 @@ namespace Sdk.Altevio.Webservice.Models {
 		protected BundleContext (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BundleContext ()
+		public unsafe BundleContext ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -28,7 +28,7 @@ namespace Sdk.Altevio.Webservice.Models {
 		protected BundleGroupThumbnail (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public BundleGroupThumbnail ()
+		public unsafe BundleGroupThumbnail ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

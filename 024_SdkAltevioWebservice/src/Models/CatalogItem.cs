@@ -28,7 +28,7 @@ namespace Sdk.Altevio.Webservice.Models {
 		protected CatalogItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public CatalogItem ()
+		public unsafe CatalogItem ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

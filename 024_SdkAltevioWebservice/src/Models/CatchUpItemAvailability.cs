@@ -28,7 +28,7 @@ namespace Sdk.Altevio.Webservice.Models {
 		protected CatchUpItemAvailability (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public CatchUpItemAvailability ()
+		public unsafe CatchUpItemAvailability ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

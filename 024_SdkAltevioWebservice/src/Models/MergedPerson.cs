@@ -37,7 +37,7 @@ public class MergedPerson : global::Sdk.Altevio.Webservice.Models.MergedBase {
 #pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='sdk.altevio.webservice.models']/class[@name='MergedPerson']/method[@name='getFilteredPersonMetadata' and count(parameter)=0]"
-	public virtual global::Sdk.Altevio.Webservice.Models.PersonMetadata FilteredPersonMetadata {
+	public virtual unsafe global::Sdk.Altevio.Webservice.Models.PersonMetadata FilteredPersonMetadata {
 		[Register ("getFilteredPersonMetadata", "()Lsdk/altevio/webservice/models/PersonMetadata;", "GetGetFilteredPersonMetadataHandler")]
 		get {
 			const string __id = "getFilteredPersonMetadata.()Lsdk/altevio/webservice/models/PersonMetadata;";
@@ -52,7 +52,7 @@ public class MergedPerson : global::Sdk.Altevio.Webservice.Models.MergedBase {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='sdk.altevio.webservice.models']/class[@name='MergedPerson']/method[@name='mergeResponses' and count(parameter)=0]"
 	[Register ("mergeResponses", "()V", "GetMergeResponsesHandler")]
-	protected override void MergeResponses ()
+	protected override unsafe void MergeResponses ()
 	{
 		const string __id = "mergeResponses.()V";
 		_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);

@@ -39,7 +39,7 @@ public class MergedPlaylist : global::Sdk.Altevio.Webservice.Models.MergedBase {
 #pragma warning restore 0169
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='sdk.altevio.webservice.models']/class[@name='MergedPlaylist']/method[@name='getQualifiedPlaylistItems' and count(parameter)=0]"
-	public virtual global::System.Collections.Generic.IList<global::Sdk.Altevio.Webservice.Models.PlaylistItem> QualifiedPlaylistItems {
+	public virtual unsafe global::System.Collections.Generic.IList<global::Sdk.Altevio.Webservice.Models.PlaylistItem> QualifiedPlaylistItems {
 		[Register ("getQualifiedPlaylistItems", "()Ljava/util/List;", "GetGetQualifiedPlaylistItemsHandler")]
 		get {
 			const string __id = "getQualifiedPlaylistItems.()Ljava/util/List;";
@@ -54,7 +54,7 @@ public class MergedPlaylist : global::Sdk.Altevio.Webservice.Models.MergedBase {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='sdk.altevio.webservice.models']/class[@name='MergedPlaylist']/method[@name='mergeResponses' and count(parameter)=0]"
 	[Register ("mergeResponses", "()V", "GetMergeResponsesHandler")]
-	protected override void MergeResponses ()
+	protected override unsafe void MergeResponses ()
 	{
 		const string __id = "mergeResponses.()V";
 		_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);

@@ -33,7 +33,7 @@ namespace Sdk.Altevio.Webservice.Models
         }
 
         [Register(".ctor", "()V", "")]
-        public SubscriptionItemThumbnail() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SubscriptionItemThumbnail() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
 

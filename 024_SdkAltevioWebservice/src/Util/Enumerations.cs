@@ -93,7 +93,7 @@ namespace Sdk.Altevio.Webservice.Util {
 
 			internal ClosedCaptionSettingTypeEnum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			public global::Java.Lang.Integer Value {
+			public unsafe global::Java.Lang.Integer Value {
 				[global::Android.Runtime.Register ("getValue", "()Ljava/lang/Integer;", "GetGetValueHandler")]
 				get {
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getValue.()Ljava/lang/Integer;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -185,7 +185,7 @@ namespace Sdk.Altevio.Webservice.Util {
 
 			internal ContentViewStatusEnum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			public global::Java.Lang.Integer Value {
+			public unsafe global::Java.Lang.Integer Value {
 				[global::Android.Runtime.Register ("getValue", "()Ljava/lang/Integer;", "GetGetValueHandler")]
 				get {
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getValue.()Ljava/lang/Integer;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -389,14 +389,14 @@ namespace Sdk.Altevio.Webservice.Util {
 
 			internal CreditCardTypeEnum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			public string DisplayName {
+			public unsafe string DisplayName {
 				[global::Android.Runtime.Register ("getDisplayName", "()Ljava/lang/String;", "GetGetDisplayNameHandler")]
 				get {
 					return JNIEnv.GetString (_members.InstanceMethods.InvokeAbstractObjectMethod ("getDisplayName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-			public global::Java.Lang.Integer Value {
+			public unsafe global::Java.Lang.Integer Value {
 				[global::Android.Runtime.Register ("getValue", "()Ljava/lang/Integer;", "GetGetValueHandler")]
 				get {
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getValue.()Ljava/lang/Integer;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
@@ -481,7 +481,7 @@ namespace Sdk.Altevio.Webservice.Util {
 
 			internal DeliveryCapabilityActionType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-			public global::Java.Lang.Integer Value {
+			public unsafe global::Java.Lang.Integer Value {
 				[global::Android.Runtime.Register ("getValue", "()Ljava/lang/Integer;", "GetGetValueHandler")]
 				get {
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getValue.()Ljava/lang/Integer;", this, null).Handle, JniHandleOwnership.TransferLocalRef);

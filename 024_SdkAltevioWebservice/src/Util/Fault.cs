@@ -267,7 +267,7 @@ namespace Sdk.Altevio.Webservice.Util
 		/// Error type for web service requests.
 		/// </summary>
 		[Register (".ctor", "()V", "")]
-		public Fault () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Fault () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means a Java object was already attached while this peer was being
 			// built, so a second Java object must not be created.

@@ -12,10 +12,7 @@ using Com.Seltafen.Player.Display;
 using Com.Seltafen.Player.Mediacontroller;
 using Com.Seltafen.Player.Captioning;
 using Com.Seltafen.Player.Event;
-using Com.Seltafen.Player.Network;
 using Com.Seltafen.Player.View;
-using Com.Seltafen.Player.Mediacontroller.Config;
-using Com.Seltafen.Player.Analytics;
 using Com.Seltafen.Player.Model;
 
 

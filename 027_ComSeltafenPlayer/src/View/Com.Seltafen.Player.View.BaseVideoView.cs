@@ -231,10 +231,10 @@ namespace Com.Seltafen.Player.View {
 		
 		public event EventHandler<VideoViewSizeChangedEventArgs> VideoViewSizeChanged {
 			add {
-				EventHelper.AddEventHandler<IOnVideoViewSizeChangedListener, IOnVideoViewSizeChangedListenerImplementor>(ref weak_implementor_AddOnVideoViewSizeChangedListener, __CreateIOnVideoViewSizeChangedListenerImplementor, AddOnVideoViewSizeChangedListener, __h => __h.EventHandler += value);
+				EventHelper.AddEventHandler<IOnVideoViewSizeChangedListener, IOnVideoViewSizeChangedListenerImplementor>(ref weak_implementor_AddOnVideoViewSizeChangedListener, __CreateIOnVideoViewSizeChangedListenerImplementor, AddOnVideoViewSizeChangedListener, __h => __h.Handler += value);
 			}
 			remove {
-				EventHelper.RemoveEventHandler<IOnVideoViewSizeChangedListener, IOnVideoViewSizeChangedListenerImplementor>(ref weak_implementor_AddOnVideoViewSizeChangedListener, IOnVideoViewSizeChangedListenerImplementor.__IsEmpty, e => RemoveOnVideoViewSizeChangedListener (e), __h => __h.EventHandler -= value);
+				EventHelper.RemoveEventHandler<IOnVideoViewSizeChangedListener, IOnVideoViewSizeChangedListenerImplementor>(ref weak_implementor_AddOnVideoViewSizeChangedListener, IOnVideoViewSizeChangedListenerImplementor.__IsEmpty, e => RemoveOnVideoViewSizeChangedListener (e), __h => __h.Handler -= value);
 			}
 		}
 

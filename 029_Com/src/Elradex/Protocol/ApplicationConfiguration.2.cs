@@ -409,5 +409,22 @@ namespace Com.Elradex.Protocol
 			__this.AndroidPlaceMediumSize = p0;
 		}
 
+		public virtual unsafe global::Java.Lang.Integer AndroidPlaceMediumSize {
+			[Register ("getAndroidPlaceMediumSize", "()Ljava/lang/Integer;", "GetGetAndroidPlaceMediumSizeHandler")]
+			get {
+				const string __id = "getAndroidPlaceMediumSize.()Ljava/lang/Integer;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return global::Java.Lang.Object.GetObject<Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setAndroidPlaceMediumSize", "(Ljava/lang/Integer;)V", "GetSetAndroidPlaceMediumSize_Ljava_lang_Integer_Handler")]
+			set {
+				const string __id = "setAndroidPlaceMediumSize.(Ljava/lang/Integer;)V";
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				GC.KeepAlive (value);
+			}
+		}
+
 	}
 }

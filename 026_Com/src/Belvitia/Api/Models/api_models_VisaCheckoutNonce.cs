@@ -3,6 +3,7 @@ using System.Text;
 
 using Android.Content;
 using Android.Runtime;
+using Java.Interop;
 using Android.OS;
 using Android.Views;
 using Android.Content.PM;

@@ -19,7 +19,7 @@ using Java.Lang;
 namespace AlroNo.Measurements.Producers
 {
 	[global::Android.Runtime.Register ("com/newrelic/agent/android/measurement/producer/MeasurementProducer", "", "AlroNo.Measurements.Producers.IMeasurementProducerInvoker")]
-	public interface IMeasurementProducer : global::Android.Runtime.IJavaObject
+	public partial interface IMeasurementProducer : global::Android.Runtime.IJavaObject
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.measurement.producer']/interface[@name='MeasurementProducer']/method[@name='drainMeasurements' and count(parameter)=0]"

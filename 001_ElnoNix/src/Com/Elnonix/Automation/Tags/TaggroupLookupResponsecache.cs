@@ -9,6 +9,7 @@
  */
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Elnonix.Automation.Tags
 {

@@ -278,7 +278,7 @@ namespace Com.Elradex.Logging.Capture.Rest {
 namespace Com.Elradex.Logging.Capture.Dests {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.elradex.logging.capture.dests']/class[@name='SDCardFiles']"
 	[global::Android.Runtime.Register ("com/elradex/logging/capture/dests/SDCardFiles", DoNotGenerateAcw=true)]
-	public class SDCardFiles : global::Java.Lang.Object, global::Com.Elradex.Logging.Capture.Dests.ILogDest {
+	public class SDCardFiles : global::Java.Lang.Object, global::Com.Elradex.Logging.Capture.ILogDest {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.elradex.logging.capture.dests']/class[@name='SDCardFiles']/method[@name='baseLogFileName' and count(parameter)=0]"
 		[Register ("baseLogFileName", "()Ljava/lang/String;", "")]
 		protected static unsafe string BaseLogFileName ()

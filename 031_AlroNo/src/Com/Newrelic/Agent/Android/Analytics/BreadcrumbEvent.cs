@@ -82,7 +82,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 			IntPtr native_name = global::Android.Runtime.JNIEnv.NewString (name);
 			// The attributes become a Java Set local reference, deleted together with the name in
 			// finally.
-			IntPtr native_attributeSet = global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (attributeSet);
+			IntPtr native_attributeSet = global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (attributeSet);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_name);

@@ -107,9 +107,9 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 		/// static new hides the inherited GetObject, so callers get an IEventManager directly
 		/// without casting.
 		/// </summary>
-		public static new Com.Newrelic.Agent.Android.Analytics.IEventManager GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Com.Newrelic.Agent.Android.Analytics.IEventManager GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Analytics.IEventManager> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Analytics.IEventManager> (handle, transfer);
 		}
 
 		/// <summary>

@@ -403,13 +403,13 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 		/// Returns the Java Set of session attributes viewed as an ICollection of
 		/// AnalyticAttribute. Each read makes a new Java call and a new wrapper.
 		/// </summary>
-		public global::System.Collections.Generic.ICollection<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute> SessionAttributes {
+		public global::System.Collections.Generic.ICollection<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute> SessionAttributes {
 			get {
 				if (id_getSessionAttributes == IntPtr.Zero)
 					id_getSessionAttributes = JNIEnv.GetMethodID (class_ref, "getSessionAttributes", "()Ljava/util/Set;");
 				// TransferLocalRef gives the local reference from CallObjectMethod to the JavaSet
 				// wrapper, so no DeleteLocalRef follows here.
-				return JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSessionAttributes), JniHandleOwnership.TransferLocalRef);
+				return JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSessionAttributes), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -482,13 +482,13 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 		/// Returns the system attributes as an ICollection backed by the Java Set from
 		/// getSystemAttributes.
 		/// </summary>
-		public global::System.Collections.Generic.ICollection<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute> SystemAttributes {
+		public global::System.Collections.Generic.ICollection<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute> SystemAttributes {
 			get {
 				if (id_getSystemAttributes == IntPtr.Zero)
 					id_getSystemAttributes = JNIEnv.GetMethodID (class_ref, "getSystemAttributes", "()Ljava/util/Set;");
 				// As with session attributes, the wrapper takes ownership of the local reference
 				// through TransferLocalRef.
-				return JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSystemAttributes), JniHandleOwnership.TransferLocalRef);
+				return JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getSystemAttributes), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -561,11 +561,11 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 		/// Returns the user attributes as an ICollection backed by the Java Set from
 		/// getUserAttributes. Each read is a separate JNI call.
 		/// </summary>
-		public global::System.Collections.Generic.ICollection<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute> UserAttributes {
+		public global::System.Collections.Generic.ICollection<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute> UserAttributes {
 			get {
 				if (id_getUserAttributes == IntPtr.Zero)
 					id_getUserAttributes = JNIEnv.GetMethodID (class_ref, "getUserAttributes", "()Ljava/util/Set;");
-				return JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getUserAttributes), JniHandleOwnership.TransferLocalRef);
+				return JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getUserAttributes), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -147,7 +147,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 			IntPtr native_eventType = global::Android.Runtime.JNIEnv.NewString (eventType);
 			// The managed collection is converted to a Java Set local reference that is owned here
 			// and deleted in finally.
-			IntPtr native_initialAttributeSet = global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (initialAttributeSet);
+			IntPtr native_initialAttributeSet = global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (initialAttributeSet);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (native_name);
@@ -189,7 +189,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 		static IntPtr n_GetAttributeSet (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Newrelic.Agent.Android.Analytics.AnalyticsEvent __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Analytics.AnalyticsEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JavaCollection<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (__this.AttributeSet);
+			return global::Android.Runtime.JavaCollection<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (__this.AttributeSet);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.newrelic.agent.android.analytics']/class[@name='AnalyticsEvent']/method[@name='getAttributeSet' and count(parameter)=0]"
@@ -204,7 +204,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 			// The returned Collection is wrapped as an ICollection that owns the local reference;
 			// the constructors and AddAttributes exchange a Set, but this getter's signature
 			// returns a Collection.
-			return global::Android.Runtime.JavaCollection<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JavaCollection<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -340,7 +340,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 		static void n_AddAttributes_Ljava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_attributeSet)
 		{
 			global::Com.Newrelic.Agent.Android.Analytics.AnalyticsEvent __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Analytics.AnalyticsEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.ICollection<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute> attributeSet = global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (native_attributeSet, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.ICollection<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute> attributeSet = global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.FromJniHandle (native_attributeSet, JniHandleOwnership.DoNotTransfer);
 			__this.AddAttributes (attributeSet);
 		}
 
@@ -351,7 +351,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 			const string __id = "addAttributes.(Ljava/util/Set;)V";
 			// The attributes are sent to Java as a Set local reference, which is deleted after the
 			// call even if it throws.
-			IntPtr native_attributeSet = global::Android.Runtime.JavaSet<Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (attributeSet);
+			IntPtr native_attributeSet = global::Android.Runtime.JavaSet<global::Com.Newrelic.Agent.Android.Analytics.AnalyticAttribute>.ToLocalJniHandle (attributeSet);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_attributeSet);
@@ -407,7 +407,7 @@ namespace Com.Newrelic.Agent.Android.Analytics {
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 			// The returned Java Collection of events is wrapped as an ICollection that takes over
 			// the local reference.
-			var __return = global::Android.Runtime.JavaCollection<Com.Newrelic.Agent.Android.Analytics.AnalyticsEvent>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			var __return = global::Android.Runtime.JavaCollection<global::Com.Newrelic.Agent.Android.Analytics.AnalyticsEvent>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			GC.KeepAlive (analyticsEventsJson);
 			return __return;
 		}

@@ -56,9 +56,9 @@ namespace Com.Newrelic.Agent.Android.Connectivity
 		/// </summary>
 		IntPtr class_ref;
 
-		public static Com.Newrelic.Agent.Android.Connectivity.IConnectivityFacade GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Com.Newrelic.Agent.Android.Connectivity.IConnectivityFacade GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Connectivity.IConnectivityFacade> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Connectivity.IConnectivityFacade> (handle, transfer);
 		}
 
 		/// <summary>

@@ -78,7 +78,7 @@ namespace Com.Newrelic.Agent.Android.Stores {
 		/// </summary>
 		static void n_Delete_Lcom_newrelic_agent_android_crash_Crash_ (IntPtr jnienv, IntPtr native__this, IntPtr native_crash)
 		{
-			SharedPrefsCrashStore __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Stores.SharedPrefsCrashStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			SharedPrefsCrashStore __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Stores.SharedPrefsCrashStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Newrelic.Agent.Android.Crash.Crash crash = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Crash.Crash> (native_crash, JniHandleOwnership.DoNotTransfer)!;
 			__this.Delete (crash);
 		}
@@ -113,7 +113,7 @@ namespace Com.Newrelic.Agent.Android.Stores {
 		/// </summary>
 		static bool n_Store_Lcom_newrelic_agent_android_crash_Crash_ (IntPtr jnienv, IntPtr native__this, IntPtr native_crash)
 		{
-			SharedPrefsCrashStore __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Stores.SharedPrefsCrashStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			SharedPrefsCrashStore __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Stores.SharedPrefsCrashStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Newrelic.Agent.Android.Crash.Crash crash = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Crash.Crash> (native_crash, JniHandleOwnership.DoNotTransfer)!;
 			bool __ret = __this.Store (crash);
 			return __ret;

@@ -80,7 +80,7 @@ namespace Com.Newrelic.Agent.Android.Stores {
 		/// </summary>
 		static IntPtr n_DecodePayload_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_encodedString)
 		{
-			SharedPrefsPayloadStore __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Stores.SharedPrefsPayloadStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			SharedPrefsPayloadStore __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Stores.SharedPrefsPayloadStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? encodedString = JNIEnv.GetString (native_encodedString, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.NewArray (__this.DecodePayload (encodedString));
 			return __ret;
@@ -125,7 +125,7 @@ namespace Com.Newrelic.Agent.Android.Stores {
 		/// </summary>
 		static IntPtr n_DecodePayloadToString_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_decodedString)
 		{
-			SharedPrefsPayloadStore __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Stores.SharedPrefsPayloadStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			SharedPrefsPayloadStore __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Stores.SharedPrefsPayloadStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			byte[]? decodedString = (byte[]?) JNIEnv.GetArray (native_decodedString, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			IntPtr __ret = JNIEnv.NewString (__this.DecodePayloadToString (decodedString));
 			if (decodedString != null)
@@ -172,7 +172,7 @@ namespace Com.Newrelic.Agent.Android.Stores {
 		/// </summary>
 		static void n_Delete_Lcom_newrelic_agent_android_payload_Payload_ (IntPtr jnienv, IntPtr native__this, IntPtr native_payload)
 		{
-			SharedPrefsPayloadStore __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Stores.SharedPrefsPayloadStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			SharedPrefsPayloadStore __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Stores.SharedPrefsPayloadStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Newrelic.Agent.Android.Payload.Payload payload = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.Payload> (native_payload, JniHandleOwnership.DoNotTransfer)!;
 			__this.Delete (payload);
 		}
@@ -202,7 +202,7 @@ namespace Com.Newrelic.Agent.Android.Stores {
 
 		static IntPtr n_EncodePayload_Lcom_newrelic_agent_android_payload_Payload_ (IntPtr jnienv, IntPtr native__this, IntPtr native_payload)
 		{
-			SharedPrefsPayloadStore __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Stores.SharedPrefsPayloadStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			SharedPrefsPayloadStore __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Stores.SharedPrefsPayloadStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Newrelic.Agent.Android.Payload.Payload payload = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.Payload> (native_payload, JniHandleOwnership.DoNotTransfer)!;
 			// The override's string is turned into a new Java string, the local reference Java
 			// gets as encodePayload's result.
@@ -240,7 +240,7 @@ namespace Com.Newrelic.Agent.Android.Stores {
 		/// </summary>
 		static bool n_Store_Lcom_newrelic_agent_android_payload_Payload_ (IntPtr jnienv, IntPtr native__this, IntPtr native_payload)
 		{
-			SharedPrefsPayloadStore __this = global::Java.Lang.Object.GetObject<Com.Newrelic.Agent.Android.Stores.SharedPrefsPayloadStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			SharedPrefsPayloadStore __this = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Stores.SharedPrefsPayloadStore> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Newrelic.Agent.Android.Payload.Payload payload = global::Java.Lang.Object.GetObject<global::Com.Newrelic.Agent.Android.Payload.Payload> (native_payload, JniHandleOwnership.DoNotTransfer)!;
 			bool __ret = __this.Store (payload);
 			return __ret;

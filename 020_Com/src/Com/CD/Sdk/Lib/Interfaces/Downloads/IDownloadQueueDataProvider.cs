@@ -16,7 +16,7 @@ namespace Com.CD.Sdk.Lib.Interfaces.Downloads
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.cd.sdk.lib.interfaces.downloads']/interface[@name='IDownloadQueueDataProvider']"
 	[Register ("com/cd/sdk/lib/interfaces/downloads/IDownloadQueueDataProvider", "", "Com.CD.Sdk.Lib.Interfaces.Downloads.IDownloadQueueDataProviderInvoker")]
-	internal interface IDownloadQueueDataProvider : IJavaObject
+	public interface IDownloadQueueDataProvider : IJavaObject
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cd.sdk.lib.interfaces.downloads']/interface[@name='IDownloadQueueDataProvider']/method[@name='getActiveDownloadCount' and count(parameter)=0]"
 		[Register ("getActiveDownloadCount", "()I", "GetGetActiveDownloadCountHandler:Com.CD.Sdk.Lib.Interfaces.Downloads.IDownloadQueueDataProviderInvoker, Brivoria.Android.Bindings.Interfaces")]

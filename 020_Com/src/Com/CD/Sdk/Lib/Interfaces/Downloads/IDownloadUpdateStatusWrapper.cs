@@ -14,7 +14,7 @@ namespace Com.CD.Sdk.Lib.Interfaces.Downloads
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.cd.sdk.lib.interfaces.downloads']/interface[@name='IDownloadUpdateStatusWrapper']"
 	[Register ("com/cd/sdk/lib/interfaces/downloads/IDownloadUpdateStatusWrapper", "", "Com.CD.Sdk.Lib.Interfaces.Downloads.IDownloadUpdateStatusWrapperInvoker")]
-	internal interface IDownloadUpdateStatusWrapper : IJavaObject
+	public interface IDownloadUpdateStatusWrapper : IJavaObject
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.cd.sdk.lib.interfaces.downloads']/interface[@name='IDownloadUpdateStatusWrapper']/method[@name='updateStatus' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.cd.sdk.lib.models.download.UpdateDownloadStatusItem&gt;']]"
 		[Register ("updateStatus", "(Ljava/util/List;)Ljava/util/List;", "GetUpdateStatus_Ljava_util_List_Handler:Com.CD.Sdk.Lib.Interfaces.Downloads.IDownloadUpdateStatusWrapperInvoker, Brivoria.Android.Bindings.Interfaces")]

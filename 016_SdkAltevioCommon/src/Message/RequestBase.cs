@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Sdk.Altevio.Common.Message {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='sdk.altevio.common.message']/class[@name='RequestBase']"
+	[global::Android.Runtime.Register ("sdk/altevio/common/message/RequestBase", DoNotGenerateAcw=true)]
+	public class RequestBase : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("sdk/altevio/common/message/RequestBase", typeof (RequestBase));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected RequestBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+
+namespace Com.Lornerex.Drmagent.V2.Download {
+
+	public partial class CompleteEventArgs : global::System.EventArgs {
+
+		public CompleteEventArgs (global::Com.Lornerex.Drmagent.V2.IDRMContent p0, int p1, int p2)
+		{
+			this.p0 = p0;
+			this.p1 = p1;
+			this.p2 = p2;
+		}
+
+		global::Com.Lornerex.Drmagent.V2.IDRMContent p0;
+		public global::Com.Lornerex.Drmagent.V2.IDRMContent P0 {
+			get { return p0; }
+		}
+
+		int p1;
+		public int P1 {
+			get { return p1; }
+		}
+
+		int p2;
+		public int P2 {
+			get { return p2; }
+		}
+	}
+}

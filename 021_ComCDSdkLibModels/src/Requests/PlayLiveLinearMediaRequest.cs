@@ -1,0 +1,48 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.CD.Sdk.Lib.Models.Requests
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.cd.sdk.lib.models.requests']/class[@name='PlayLiveLinearMediaRequest']"
+	[global::Android.Runtime.Register ("com/cd/sdk/lib/models/requests/PlayLiveLinearMediaRequest", DoNotGenerateAcw=true)]
+	public class PlayLiveLinearMediaRequest : global::Com.CD.Sdk.Lib.Models.Requests.PlayMediaRequest {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/cd/sdk/lib/models/requests/PlayLiveLinearMediaRequest", typeof (PlayLiveLinearMediaRequest));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PlayLiveLinearMediaRequest (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.cd.sdk.lib.models.requests']/class[@name='PlayLiveLinearMediaRequest']/method[@name='getRequestType' and count(parameter)=0]"
+		public override unsafe int RequestType {
+			[Register ("getRequestType", "()I", "GetGetRequestTypeHandler")]
+			get {
+				const string __id = "getRequestType.()I";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+					return __rm;
+				} finally {
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,64 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Sdk.Altevio.Webservice.Message {
+
+	/// <summary>
+	/// Base class of the request messages that run several calls as one stack.
+	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='sdk.altevio.webservice.message']/class[@name='StackedRequestBase']"
+	[global::Android.Runtime.Register ("sdk/altevio/webservice/message/StackedRequestBase", DoNotGenerateAcw=true)]
+	public abstract class StackedRequestBase : global::Sdk.Altevio.Webservice.Message.WebServicesRequestBase {
+
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("sdk/altevio/webservice/message/StackedRequestBase", typeof (StackedRequestBase));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected StackedRequestBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+	}
+
+	[global::Android.Runtime.Register ("sdk/altevio/webservice/message/StackedRequestBase", DoNotGenerateAcw=true)]
+	internal class StackedRequestBaseInvoker : StackedRequestBase {
+
+		internal static new readonly JniPeerMembers _members = new JniPeerMembers ("sdk/altevio/webservice/message/StackedRequestBase", typeof (StackedRequestBaseInvoker));
+
+		public StackedRequestBaseInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public override unsafe global::Java.Lang.Class ResponseClass {
+			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.altevio.webservice.message']/class[@name='WebServicesRequestBase']/method[@name='getResponseClass' and count(parameter)=0]"
+			[Register ("getResponseClass", "()Ljava/lang/Class;", "GetGetResponseClassHandler")]
+			get {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getResponseClass.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+	}
+}

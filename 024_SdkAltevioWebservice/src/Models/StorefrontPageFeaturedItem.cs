@@ -1,0 +1,49 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Sdk.Altevio.Webservice.Models {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='sdk.altevio.webservice.models']/class[@name='StorefrontPageFeaturedItem']"
+	[global::Android.Runtime.Register ("sdk/altevio/webservice/models/StorefrontPageFeaturedItem", DoNotGenerateAcw=true)]
+	public class StorefrontPageFeaturedItem : global::Java.Lang.Object {
+
+		internal static IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected StorefrontPageFeaturedItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='sdk.altevio.webservice.models']/class[@name='StorefrontPageFeaturedItem']/field[@name='ProductId']"
+		[Register ("ProductId")]
+		public global::Java.Lang.Integer ProductId {
+			get {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (_members.InstanceFields.GetObjectValue ("ProductId.Ljava/lang/Integer;", this).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					_members.InstanceFields.SetValue ("ProductId.Ljava/lang/Integer;", this, new JniObjectReference (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("sdk/altevio/webservice/models/StorefrontPageFeaturedItem", typeof (StorefrontPageFeaturedItem));
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Seltafen.Player.Model {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.seltafen.player.model']/class[@name='Playlist']"
+	[global::Android.Runtime.Register ("com/seltafen/player/model/Playlist", DoNotGenerateAcw=true)]
+	public class Playlist : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/seltafen/player/model/Playlist", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Playlist); }
+		}
+
+		protected Playlist (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for ExoPlayer (the ExoPlayer Android binding): only what this app names; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Com.Google.Android.Exoplayer2.Source.Dash.Manifest
+{
+	[Register ("com/google/android/exoplayer2/source/dash/manifest/DashManifest", DoNotGenerateAcw = true)]
+	public partial class DashManifest : global::Java.Lang.Object
+	{
+		protected DashManifest (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for ExoPlayer (the ExoPlayer Android binding): only what this app names; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Com.Google.Android.Exoplayer2.Source.Dash.Manifest
+{
+	[Register ("com/google/android/exoplayer2/source/dash/manifest/Representation", DoNotGenerateAcw = true)]
+	public abstract partial class Representation : global::Java.Lang.Object
+	{
+		protected Representation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

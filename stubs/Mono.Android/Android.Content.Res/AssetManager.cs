@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.Content.Res
+{
+	[Register ("android/content/res/AssetManager", DoNotGenerateAcw = true)]
+	public sealed partial class AssetManager : global::Java.Lang.Object
+	{
+		internal AssetManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.Content.Res
+{
+	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
+	public sealed partial class Configuration : global::Java.Lang.Object
+	{
+		internal Configuration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.Content
+{
+	[Register ("android/content/ContentValues", DoNotGenerateAcw = true)]
+	public sealed partial class ContentValues : global::Java.Lang.Object
+	{
+		internal ContentValues (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.Locations
+{
+	[Register ("android/location/Location", DoNotGenerateAcw = true)]
+	public partial class Location : global::Java.Lang.Object
+	{
+		protected Location (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.OS
+{
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public sealed partial class Bundle : global::Java.Lang.Object
+	{
+		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

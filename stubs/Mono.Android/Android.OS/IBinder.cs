@@ -1,0 +1,11 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.OS
+{
+	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
+	public partial interface IBinder : IJavaObject
+	{
+	}
+}

@@ -1,0 +1,13 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.OS
+{
+	[Flags]
+	public enum ParcelableWriteFlags
+	{
+		None = 0,
+		ReturnValue = 1,
+	}
+}

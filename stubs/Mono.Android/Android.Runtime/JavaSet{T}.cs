@@ -1,0 +1,13 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+
+namespace Android.Runtime
+{
+	// Marshals a Java collection; with no JVM there is never one to read.
+	public class JavaSet<T> : JavaSet
+	{
+		public static new global::System.Collections.Generic.ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+
+		public static IntPtr ToLocalJniHandle (global::System.Collections.Generic.ICollection<T> items) => IntPtr.Zero;
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.Util
+{
+	[Register ("android/util/Pair", DoNotGenerateAcw = true)]
+	public partial class Pair : global::Java.Lang.Object
+	{
+		protected Pair (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	[Register ("android/view/GestureDetector", DoNotGenerateAcw = true)]
+	public partial class GestureDetector : global::Java.Lang.Object
+	{
+		protected GestureDetector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
+	public abstract partial class LayoutInflater : global::Java.Lang.Object
+	{
+		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	[Register ("android/view/Surface", DoNotGenerateAcw = true)]
+	public partial class Surface : global::Java.Lang.Object
+	{
+		protected Surface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

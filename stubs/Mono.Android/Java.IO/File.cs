@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.IO
+{
+	[Register ("java/io/File", DoNotGenerateAcw = true)]
+	public partial class File : global::Java.Lang.Object
+	{
+		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

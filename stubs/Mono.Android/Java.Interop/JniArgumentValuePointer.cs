@@ -1,0 +1,20 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+namespace Java.Interop
+{
+	// The argument block of a JniPeerMembers call. Callers pass a stackalloc'd
+	// JniArgumentValue* or, for a call without arguments, null (also outside unsafe code).
+	public sealed unsafe class JniArgumentValuePointer
+	{
+		JniArgumentValuePointer (JniArgumentValue* values)
+		{
+			Values = values;
+		}
+
+		public JniArgumentValue* Values { get; }
+
+		public static implicit operator JniArgumentValuePointer (JniArgumentValue* values)
+		{
+			return values == null ? null : new JniArgumentValuePointer (values);
+		}
+	}
+}

@@ -1,0 +1,29 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using System.Collections.Generic;
+
+namespace Java.Interop
+{
+	// Java class name -> managed type name tables that the bindings register at start.
+	public static class TypeManager
+	{
+		static readonly List<KeyValuePair<string[], Converter<string, Type>[]>> registered = new List<KeyValuePair<string[], Converter<string, Type>[]>> ();
+
+		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
+		{
+			lock (registered)
+				registered.Add (new KeyValuePair<string[], Converter<string, Type>[]> (packages, lookups));
+		}
+
+		// Each mapping reads "java/class/Name:Managed.Type.Name".
+		public static string LookupTypeMapping (string[] mappings, string javaType)
+		{
+			string prefix = javaType + ":";
+			foreach (var m in mappings) {
+				if (m.StartsWith (prefix, StringComparison.Ordinal))
+					return m.Substring (prefix.Length);
+			}
+			return null;
+		}
+	}
+}

@@ -1,0 +1,25 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Character", DoNotGenerateAcw = true)]
+	public sealed partial class Character : Object
+	{
+		readonly char value;
+
+		public Character (char value)
+		{
+			this.value = value;
+		}
+
+		internal Character (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public char CharValue () => value;
+
+		public override string ToString () => value.ToString ();
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Runnable", DoNotGenerateAcw = true)]
+	public partial interface IRunnable : IJavaObject
+	{
+		void Run ();
+	}
+}

@@ -1,0 +1,26 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Number", DoNotGenerateAcw = true)]
+	public abstract partial class Number : Object
+	{
+		protected Number ()
+		{
+		}
+
+		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public abstract int IntValue ();
+
+		public abstract long LongValue ();
+
+		public abstract float FloatValue ();
+
+		public abstract double DoubleValue ();
+	}
+}

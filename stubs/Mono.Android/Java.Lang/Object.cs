@@ -1,0 +1,72 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
+	public partial class Object : IJavaObject, IJavaPeerable, IDisposable
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
+
+		IntPtr handle;
+
+		public Object ()
+		{
+		}
+
+		public Object (IntPtr handle, JniHandleOwnership transfer)
+		{
+			SetHandle (handle, transfer);
+		}
+
+		// With no JVM every peer's handle stays zero.
+		public IntPtr Handle => handle;
+
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
+
+		public virtual JniPeerMembers JniPeerMembers => _members;
+
+		protected virtual IntPtr ThresholdClass => IntPtr.Zero;
+
+		protected virtual Type ThresholdType => typeof (Object);
+
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		{
+			handle = value;
+		}
+
+		// No JVM: there is never a Java object behind a handle, so no peer to hand back.
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class
+		{
+			return null;
+		}
+
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class
+		{
+			return null;
+		}
+
+		public void Dispose ()
+		{
+			Dispose (true);
+			GC.SuppressFinalize (this);
+		}
+
+		protected virtual void Dispose (bool disposing)
+		{
+			handle = IntPtr.Zero;
+		}
+
+		public virtual bool Equals (Object obj)
+		{
+			return ReferenceEquals (this, obj);
+		}
+
+		public static explicit operator Object (Throwable value)
+		{
+			return value == null ? null : new Object (value.Handle, JniHandleOwnership.DoNotTransfer);
+		}
+	}
+}

@@ -1,0 +1,26 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
+	public partial class RuntimeException : Exception
+	{
+		public RuntimeException ()
+		{
+		}
+
+		public RuntimeException (string message) : base (message)
+		{
+		}
+
+		public RuntimeException (string message, Throwable cause) : base (message, cause)
+		{
+		}
+
+		protected RuntimeException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/StackTraceElement", DoNotGenerateAcw = true)]
+	public sealed partial class StackTraceElement : global::Java.Lang.Object
+	{
+		internal StackTraceElement (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

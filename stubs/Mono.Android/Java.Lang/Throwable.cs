@@ -1,0 +1,58 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
+	public partial class Throwable : global::System.Exception, IJavaObject, IJavaPeerable
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Throwable", typeof (Throwable));
+
+		IntPtr handle;
+
+		public Throwable ()
+		{
+		}
+
+		public Throwable (string message) : base (message)
+		{
+		}
+
+		public Throwable (string message, Throwable cause) : base (message, cause)
+		{
+		}
+
+		public Throwable (IntPtr handle, JniHandleOwnership transfer)
+		{
+			SetHandle (handle, transfer);
+		}
+
+		public IntPtr Handle => handle;
+
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
+
+		public virtual JniPeerMembers JniPeerMembers => _members;
+
+		protected virtual IntPtr ThresholdClass => IntPtr.Zero;
+
+		protected virtual Type ThresholdType => typeof (Throwable);
+
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		{
+			handle = value;
+		}
+
+		public void Dispose ()
+		{
+			Dispose (true);
+			GC.SuppressFinalize (this);
+		}
+
+		protected virtual void Dispose (bool disposing)
+		{
+			handle = IntPtr.Zero;
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Net
+{
+	[Register ("java/net/Socket", DoNotGenerateAcw = true)]
+	public partial class Socket : global::Java.Lang.Object
+	{
+		protected Socket (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

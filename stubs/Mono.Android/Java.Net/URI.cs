@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Net
+{
+	[Register ("java/net/URI", DoNotGenerateAcw = true)]
+	public sealed partial class URI : global::Java.Lang.Object
+	{
+		internal URI (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

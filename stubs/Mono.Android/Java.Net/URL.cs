@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Net
+{
+	[Register ("java/net/URL", DoNotGenerateAcw = true)]
+	public sealed partial class URL : global::Java.Lang.Object
+	{
+		internal URL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

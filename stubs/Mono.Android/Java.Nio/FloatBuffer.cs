@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Nio
+{
+	[Register ("java/nio/FloatBuffer", DoNotGenerateAcw = true)]
+	public abstract partial class FloatBuffer : global::Java.Nio.Buffer
+	{
+		protected FloatBuffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

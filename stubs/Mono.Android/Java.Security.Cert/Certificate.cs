@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Security.Cert
+{
+	[Register ("java/security/cert/Certificate", DoNotGenerateAcw = true)]
+	public abstract partial class Certificate : global::Java.Lang.Object
+	{
+		protected Certificate (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Security
+{
+	[Register ("java/security/KeyStore", DoNotGenerateAcw = true)]
+	public partial class KeyStore : global::Java.Lang.Object
+	{
+		protected KeyStore (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

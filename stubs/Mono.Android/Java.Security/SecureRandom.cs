@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Security
+{
+	[Register ("java/security/SecureRandom", DoNotGenerateAcw = true)]
+	public partial class SecureRandom : global::Java.Lang.Object
+	{
+		protected SecureRandom (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

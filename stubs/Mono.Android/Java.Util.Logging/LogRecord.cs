@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Util.Logging
+{
+	[Register ("java/util/logging/LogRecord", DoNotGenerateAcw = true)]
+	public partial class LogRecord : global::Java.Lang.Object
+	{
+		protected LogRecord (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for Google Play services Cast Framework (Xamarin.GooglePlayServices.Cast.Framework): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.Gms.Cast.Framework
+{
+	[Register ("com/google/android/gms/cast/framework/CastContext", DoNotGenerateAcw = true)]
+	public partial class CastContext : global::Java.Lang.Object
+	{
+		protected CastContext (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
