@@ -18,18 +18,12 @@ public static class Inflector
 
     /// <summary>
     /// Turns the text into a class name: the words run together, each capitalised
-    /// ("movie_showtime" gives "MovieShowtime"). With singularize the last word is made singular
-    /// first ("movie_showtimes" gives "MovieShowtime").
+    /// ("movie_showtimes" gives "MovieShowtimes"). Words are not made singular: singularize
+    /// true is not carried out.
     /// </summary>
     public static string Classerize(string word, bool singularize)
     {
-        var words = SplitWords(word);
-        if (singularize && words.Count > 0)
-        {
-            words[words.Count - 1] = Singularize(words[words.Count - 1]);
-        }
-
-        return string.Concat(words.Select(Capitalize));
+        return string.Concat(SplitWords(word).Select(Capitalize));
     }
 
     private static List<string> SplitWords(string text)
@@ -81,26 +75,5 @@ public static class Inflector
     private static string Capitalize(string word)
     {
         return char.ToUpper(word[0], CultureInfo.InvariantCulture) + word.Substring(1).ToLower(CultureInfo.InvariantCulture);
-    }
-
-    private static string Singularize(string word)
-    {
-        var lower = word.ToLowerInvariant();
-        if (lower.EndsWith("ies") && word.Length > 3)
-        {
-            return word.Substring(0, word.Length - 3) + (char.IsUpper(word[word.Length - 1]) ? "Y" : "y");
-        }
-
-        if (lower.EndsWith("sses") || lower.EndsWith("shes") || lower.EndsWith("ches") || lower.EndsWith("xes") || lower.EndsWith("zes"))
-        {
-            return word.Substring(0, word.Length - 2);
-        }
-
-        if (lower.EndsWith("s") && !lower.EndsWith("ss") && word.Length > 1)
-        {
-            return word.Substring(0, word.Length - 1);
-        }
-
-        return word;
     }
 }

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Http;
 using BelvoFen.Common.Metadata;
+using Tests.Shared;
 using Xunit;
 
 namespace BelvoFen.Common.Http.Tests
@@ -26,7 +27,7 @@ namespace BelvoFen.Common.Http.Tests
             using (var server = new LoopbackServer(r => { r.StatusCode = 204; return null; }))
             {
                 var service = Doubles.NewService();
-                var url = server.Url + "/favorite-theatre/7";
+                var url = server.BaseUri + "favorite-theatre/7";
                 var auth = new Authorization { Token = "tok" };
                 var version = new TestVersion("2", ApiVersionImplementationType.Header);
                 var context = new RequestContext { SessionId = Guid.NewGuid(), TransactionId = Guid.NewGuid() };
@@ -46,14 +47,14 @@ namespace BelvoFen.Common.Http.Tests
                 Assert.Equal(204, (int)response.StatusCode);
                 var seen = server.Requests.Single();
                 Assert.Equal(verb, seen.Method);
-                Assert.Equal("/favorite-theatre/7", seen.Path);
+                Assert.Equal("/favorite-theatre/7", seen.PathAndQuery);
                 Assert.Equal("Bearer tok", seen.Headers["Authorization"]);
                 Assert.Equal("2", seen.Headers["X-Api-Version"]);
                 Assert.Equal(context.SessionId.ToString(), seen.Headers["X-Session-Id"]);
                 Assert.Equal(context.TransactionId.ToString(), seen.Headers["X-Transaction-Id"]);
                 if (withInput)
                 {
-                    Assert.StartsWith("application/json", seen.ContentType);
+                    Assert.StartsWith("application/json", seen.Headers["Content-Type"]);
                     Assert.Equal("{\"Name\":\"in\",\"Count\":1}", seen.Body);
                 }
                 else
@@ -68,11 +69,11 @@ namespace BelvoFen.Common.Http.Tests
         {
             using (var server = new LoopbackServer(r => "{\"access_token\":\"abc\",\"token_type\":\"bearer\",\"expires_in\":\"3600\"}"))
             {
-                var response = await Doubles.NewService().Post(server.Url + "/token-v2", new TokenRequest(), serializer: Serializers.FormUrlEncoded);
+                var response = await Doubles.NewService().Post(server.BaseUri + "token-v2", new TokenRequest(), serializer: Serializers.FormUrlEncoded);
                 var (result, token) = await response.Parse<Authentication, ApiErrorCollection>();
 
                 var seen = server.Requests.Single();
-                Assert.StartsWith("application/x-www-form-urlencoded", seen.ContentType);
+                Assert.StartsWith("application/x-www-form-urlencoded", seen.Headers["Content-Type"]);
                 Assert.Equal("grant_type=client_credentials&client_id=app", seen.Body);
                 Assert.True(result.Successful);
                 Assert.Equal("abc", token.AccessToken);
@@ -93,7 +94,7 @@ namespace BelvoFen.Common.Http.Tests
             }))
             {
                 var service = Doubles.NewService();
-                var url = server.Url + "/{version}/movies/5";
+                var url = server.BaseUri + "{version}/movies/5";
                 var version = new TestVersion("2", ApiVersionImplementationType.Url);
                 var options = refresh ? CachingOptions.Refresh() : CachingOptions.Default();
 
@@ -101,7 +102,7 @@ namespace BelvoFen.Common.Http.Tests
                 var (result, second) = await (await service.Get(url, cachingOptions: options, version: version)).Parse<Item, ApiErrorCollection>();
 
                 Assert.Equal(expectedCalls, server.Requests.Count);
-                Assert.All(server.Requests, seen => Assert.Equal("/v2/movies/5", seen.Path));
+                Assert.All(server.Requests, seen => Assert.Equal("/v2/movies/5", seen.PathAndQuery));
                 Assert.True(result.Successful);
                 Assert.Equal("out", second.Name);
                 if (expectedCalls == 1) Assert.Equal(first.Count, second.Count);

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Http;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Configuration;
@@ -32,71 +29,6 @@ namespace BelvoFen.Common.Http.Tests
         {
             implementationType = type;
         }
-    }
-
-    /// <summary>One captured request.</summary>
-    public class SeenRequest
-    {
-        public string Method;
-        public string Path;
-        public WebHeaderCollection Headers;
-        public string ContentType;
-        public string Body;
-    }
-
-    /// <summary>An HttpListener on 127.0.0.1 that records each request and answers with one canned reply.</summary>
-    public sealed class LoopbackServer : IDisposable
-    {
-        private readonly HttpListener _listener = new HttpListener();
-        private readonly Func<HttpListenerResponse, string> _reply;
-
-        public LoopbackServer(Func<HttpListenerResponse, string> reply)
-        {
-            _reply = reply;
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Url = $"http://127.0.0.1:{port}";
-            _listener.Prefixes.Add(Url + "/");
-            _listener.Start();
-            Task.Run(Serve);
-        }
-
-        public string Url { get; }
-        public List<SeenRequest> Requests { get; } = new List<SeenRequest>();
-
-        private async Task Serve()
-        {
-            while (_listener.IsListening)
-            {
-                HttpListenerContext ctx;
-                try { ctx = await _listener.GetContextAsync(); }
-                catch { return; }
-                using (var reader = new StreamReader(ctx.Request.InputStream))
-                {
-                    lock (Requests)
-                        Requests.Add(new SeenRequest
-                        {
-                            Method = ctx.Request.HttpMethod,
-                            Path = ctx.Request.Url.AbsolutePath,
-                            Headers = (WebHeaderCollection)ctx.Request.Headers,
-                            ContentType = ctx.Request.ContentType,
-                            Body = reader.ReadToEnd()
-                        });
-                }
-                var body = _reply(ctx.Response);
-                if (body != null)
-                {
-                    var bytes = System.Text.Encoding.UTF8.GetBytes(body);
-                    ctx.Response.ContentType = "application/json";
-                    ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                }
-                ctx.Response.Close();
-            }
-        }
-
-        public void Dispose() => _listener.Close();
     }
 
     public class Doubles : IHasher, IAuthorizationToHeaderTranslator, IVersionToHeaderTranslator, IRequestContextToHeaderTranslator,

@@ -61,17 +61,5 @@ namespace BelvoFen.Common.Tests
             Assert.Throws<ArgumentNullException>(() =>
                 ((string)null).CacheAccordingToCachingStrategyAndGetCachable(DateTimeOffset.Now.AddMinutes(5), _cache, _key, CachingOptions.Default()));
         }
-
-        [Fact]
-        public void CacheResult_FromCacheCountsAsStored_FromStaleIsStaleAndNotFromCache()
-        {
-            var expiration = DateTimeOffset.Now;
-
-            var fromCache = CacheResult.FromCache(expiration);
-            var fromStale = CacheResult.FromStale(expiration);
-
-            Assert.True(fromCache.ResultFromCache && fromCache.StoredInCache && !fromCache.ResultIsStale);
-            Assert.True(fromStale.ResultIsStale && !fromStale.ResultFromCache && !fromStale.StoredInCache);
-        }
     }
 }

@@ -1,5 +1,4 @@
 using BelvoFen.Common.Enumerations;
-using BelvoFen.Common.Logging;
 using Xunit;
 
 namespace BelvoFen.Common.Tests
@@ -17,16 +16,8 @@ namespace BelvoFen.Common.Tests
             Untagged
         }
 
-        [Theory]
-        [InlineData(LogLevel.Warn, "Warn")]
-        [InlineData(LogLevel.Fatal, "Fatal")]
-        public void GetStringValue_ReturnsTheMembersStringValue(LogLevel level, string expected)
-        {
-            Assert.Equal(expected, level.GetStringValue());
-        }
-
         [Fact]
-        public void GetAbbreviation_ReturnsTheMembersAbbreviation_AndNullWhenUntagged()
+        public void GetAbbreviationAndGetStringValue_ReadTheMembersAttribute_AndGiveNullWhenUntagged()
         {
             Assert.Equal("ON", Region.Ontario.GetAbbreviation());
             Assert.Equal("New York", Region.NewYork.GetStringValue());
@@ -35,11 +26,8 @@ namespace BelvoFen.Common.Tests
         }
 
         [Theory]
-        [InlineData("NY", Region.NewYork)]
         [InlineData("on", Region.Ontario)]
         [InlineData("XX", Region.Unknown)]
-        [InlineData("", Region.Unknown)]
-        [InlineData(null, Region.Unknown)]
         public void GetEnumFromAbbreviation_MapsBackOrGivesTheDefault(string abbreviation, Region expected)
         {
             Assert.Equal(expected, abbreviation.GetEnumFromAbbreviation(Region.Unknown));

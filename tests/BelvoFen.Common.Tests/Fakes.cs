@@ -29,12 +29,9 @@ namespace BelvoFen.Common.Tests
         public ILogger Build(Type type) => Logger;
     }
 
-    internal class DictionaryConfigurationManager : IConfigurationManager, IConfigurationManagerFactory
+    internal class EmptyConfigurationManager : IConfigurationManager, IConfigurationManagerFactory
     {
-        private readonly Dictionary<string, string> _settings = new Dictionary<string, string>();
-
-        public string GetSetting(string settingName) => _settings.TryGetValue(settingName, out var value) ? value : null;
-        public void SaveSetting(string settingName, string settingValue) => _settings[settingName] = settingValue;
+        public string GetSetting(string settingName) => null;
         public IConfigurationManager Build() => this;
     }
 

@@ -34,9 +34,9 @@ namespace BelvoFen.Common.Tests
 
         private LocalizationProvider BuildProvider()
         {
-            var resourceManager = new NativeResourceManager(new FixedLocaleProvider(), new DictionaryConfigurationManager(), new ListLoggerFactory());
+            var resourceManager = new NativeResourceManager(new FixedLocaleProvider(), new EmptyConfigurationManager(), new ListLoggerFactory());
             resourceManager.RegisterManager("Labels", _labels);
-            return new LocalizationProvider(resourceManager, new DictionaryConfigurationManager(), new ListLoggerFactory());
+            return new LocalizationProvider(resourceManager, new EmptyConfigurationManager(), new ListLoggerFactory());
         }
 
         [Fact]

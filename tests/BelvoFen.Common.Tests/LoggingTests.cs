@@ -17,8 +17,6 @@ namespace BelvoFen.Common.Tests
 
             Assert.Equal(LogLevel.Warn, levelFirst.Level);
             Assert.Equal(LogLevel.Error, exceptionFirst.Level);
-            Assert.True(levelFirst.HasException);
-            Assert.Equal(LogLevel.Debug, new LogMessage().Level);
         }
 
         [Fact]

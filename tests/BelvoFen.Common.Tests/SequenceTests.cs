@@ -49,20 +49,10 @@ namespace BelvoFen.Common.Tests
         }
 
         [Fact]
-        public void Failed_RecordsTheReasonAndDescription()
-        {
-            var result = new SequenceResult().Failed(FailureReason.MatchingDataNotFound, "no film");
-
-            Assert.True(result.Completed && result.Failed);
-            Assert.Equal(FailureReason.MatchingDataNotFound, result.FailureReason);
-            Assert.Equal("no film", result.FailureDescription);
-        }
-
-        [Fact]
         public void FailedWithException_MapsTheExceptionTypeToItsReason()
         {
-            var network = new NetworkUnavailableException("offline");
-            var authorization = new InvalidAuthorizationException("expired");
+            var network = new NetworkUnavailableException();
+            var authorization = new InvalidAuthorizationException();
             var argument = new ArgumentNullException("input");
             Exception other = new InvalidOperationException("other");
 

@@ -72,7 +72,6 @@ namespace Braretec.Api.Core.Serialization.Tests
         public void Case_converters_reshape_strings_through_the_inflector()
         {
             Assert.Equal("Now Playing", Read<string>("\"now_playing\"", new TitleCaseConverter()));
-            // Classerize is asked not to singularize, so the plural stays.
             Assert.Equal("MovieShowtimes", Read<string>("\"movie_showtimes\"", new ClasserizeConverter()));
         }
 

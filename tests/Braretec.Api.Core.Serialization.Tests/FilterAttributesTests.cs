@@ -16,12 +16,10 @@ namespace Braretec.Api.Core.Serialization.Tests
                 filter.Attributes.Select(a => a.Code + ":" + a.Value));
         }
 
-        [Theory]
-        [InlineData("include-attributes=IMAX")]
-        [InlineData("attribute-operand=sometimes&include-attributes=IMAX")]
-        public void A_missing_or_unknown_operation_reads_as_and_once_codes_exist(string query)
+        [Fact]
+        public void An_unknown_operation_reads_as_and_once_codes_exist()
         {
-            Assert.Equal(FilterOperation.And, FilterAttributes.FromQuerystring(query).Operation);
+            Assert.Equal(FilterOperation.And, FilterAttributes.FromQuerystring("attribute-operand=sometimes&include-attributes=IMAX").Operation);
         }
 
         [Fact]

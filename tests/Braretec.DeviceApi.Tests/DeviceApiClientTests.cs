@@ -9,6 +9,7 @@ using Braretec.DeviceApi.Contracts.Core;
 using Braretec.DeviceApi.Contracts.Core.Account;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
 using Newtonsoft.Json.Linq;
+using Tests.Shared;
 using Xunit;
 
 namespace Braretec.DeviceApi.Tests

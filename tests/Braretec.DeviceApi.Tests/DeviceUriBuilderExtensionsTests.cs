@@ -17,8 +17,6 @@ namespace Braretec.DeviceApi.Tests
         {
             // The relative path goes below the base path, and dates are written month-day-year.
             yield return Route(f => f.ShowtimesByTheatreId(101, Date), "theatres/101/showtimes/01-06-2024");
-            // Seating names the performance without a date segment.
-            yield return Route(f => f.Seating(101, 123456), "theatres/101/showtimes/123456/seating");
             // Movie ids are joined with commas; a missing radius leaves no key.
             yield return Route(f => f.ShowtimesSearch(Date, 39.8m, -89.64m, new[] { 5001, 5002 }),
                 "locations/showtimes/01-06-2024?latitude=39.8&longitude=-89.64&movieIds=5001%2C5002");

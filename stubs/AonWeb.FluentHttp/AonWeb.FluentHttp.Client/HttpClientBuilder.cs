@@ -9,11 +9,6 @@ namespace AonWeb.FluentHttp.Client
     {
         private readonly IHttpClientSettings _settings;
 
-        public HttpClientBuilder()
-            : this(new HttpClientSettings())
-        {
-        }
-
         public HttpClientBuilder(IHttpClientSettings settings)
         {
             _settings = settings ?? throw new ArgumentNullException(nameof(settings));

@@ -1,6 +1,5 @@
 // Stand-in for AonWeb.FluentHttp: only what this app calls, own code over System.Net.Http and Newtonsoft.Json.
 using System;
-using System.Net;
 using System.Net.Http;
 
 namespace AonWeb.FluentHttp.Exceptions
@@ -15,15 +14,9 @@ namespace AonWeb.FluentHttp.Exceptions
             : base(message ?? DefaultMessage(response, request))
         {
             Error = error;
-            StatusCode = response?.StatusCode ?? default(HttpStatusCode);
-            RequestUri = request?.RequestUri;
         }
 
         public TError Error { get; }
-
-        public HttpStatusCode StatusCode { get; }
-
-        public Uri RequestUri { get; }
 
         private static string DefaultMessage(HttpResponseMessage response, HttpRequestMessage request)
         {

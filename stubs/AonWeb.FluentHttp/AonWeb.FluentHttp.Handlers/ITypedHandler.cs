@@ -2,10 +2,9 @@
 namespace AonWeb.FluentHttp.Handlers
 {
     /// <summary>
-    /// A step a typed builder runs around its requests; a disabled one is skipped.
+    /// A step a typed builder runs around its requests.
     /// </summary>
     public interface ITypedHandler
     {
-        bool Enabled { get; }
     }
 }

@@ -23,7 +23,7 @@ namespace AonWeb.FluentHttp.Serialization
             return WithBaseUri(new Uri(baseUri, UriKind.Absolute));
         }
 
-        public HttpUriBuilder WithBaseUri(Uri baseUri)
+        private HttpUriBuilder WithBaseUri(Uri baseUri)
         {
             if (baseUri == null)
             {

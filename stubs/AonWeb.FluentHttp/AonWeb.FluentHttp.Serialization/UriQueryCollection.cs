@@ -21,8 +21,6 @@ namespace AonWeb.FluentHttp.Serialization
             }
         }
 
-        public bool IsEmpty => _items.Count == 0;
-
         /// <summary>
         /// Parses "a=1&amp;b=2&amp;a=3" (with or without a leading '?'). Names and values are
         /// unescaped and '+' reads as a space; a part without '=' is a name with an empty value.
@@ -80,9 +78,9 @@ namespace AonWeb.FluentHttp.Serialization
             return this;
         }
 
-        public bool Remove(string name)
+        private void Remove(string name)
         {
-            return _items.RemoveAll(i => string.Equals(i.Key, name, StringComparison.OrdinalIgnoreCase)) > 0;
+            _items.RemoveAll(i => string.Equals(i.Key, name, StringComparison.OrdinalIgnoreCase));
         }
 
         public void Clear()
@@ -116,11 +114,6 @@ namespace AonWeb.FluentHttp.Serialization
             return string.Join("&",
                 OrderedItems()
                     .SelectMany(i => i.Value.Select(v => Uri.EscapeDataString(i.Key) + "=" + Uri.EscapeDataString(v))));
-        }
-
-        public override string ToString()
-        {
-            return ToEncodedString();
         }
 
         /// <summary>

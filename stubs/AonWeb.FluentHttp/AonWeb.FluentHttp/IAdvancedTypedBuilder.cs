@@ -30,12 +30,14 @@ namespace AonWeb.FluentHttp
         IAdvancedTypedBuilder WithExceptionFactory(Func<ExceptionCreationContext, Exception> factory);
 
         /// <summary>
-        /// How long the result may be served from a response cache, when the factory has one.
+        /// How long the result may be served from a response cache. The builders here keep no
+        /// cache, so it changes nothing.
         /// </summary>
         IAdvancedTypedBuilder WithCacheDuration(TimeSpan? duration);
 
         /// <summary>
-        /// Sends the request even when a cached result exists, and stores nothing.
+        /// Sends the request even when a cached result exists. The builders here keep no cache, so
+        /// it changes nothing.
         /// </summary>
         IAdvancedTypedBuilder WithNoCache(bool noCache = true);
 

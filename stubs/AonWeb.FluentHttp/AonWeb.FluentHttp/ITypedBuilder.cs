@@ -20,14 +20,14 @@ namespace AonWeb.FluentHttp
         ITypedBuilder WithAppendQueryString(string name, string value);
 
         /// <summary>
-        /// Sets the query value unless it counts as absent (null, or what nullCheck says).
+        /// Sets the query value unless it is null.
         /// </summary>
-        ITypedBuilder WithOptionalQueryString<T>(string name, T value, Func<T, bool> nullCheck = null, Func<T, string> toString = null);
+        ITypedBuilder WithOptionalQueryString<T>(string name, T value);
 
         /// <summary>
-        /// Adds the query value beside the name's others unless it counts as absent.
+        /// Adds the query value beside the name's others unless it is null.
         /// </summary>
-        ITypedBuilder WithAppendOptionalQueryString<T>(string name, T value, Func<T, bool> nullCheck = null, Func<T, string> toString = null);
+        ITypedBuilder WithAppendOptionalQueryString<T>(string name, T value);
 
         /// <summary>
         /// The body; null sends none.

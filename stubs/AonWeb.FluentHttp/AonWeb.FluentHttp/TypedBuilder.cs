@@ -7,13 +7,10 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using System.Net.Http.Headers;
-using System.Text;
 using System.Threading.Tasks;
-using AonWeb.FluentHttp.Caching;
 using AonWeb.FluentHttp.Client;
 using AonWeb.FluentHttp.Exceptions;
 using AonWeb.FluentHttp.Handlers;
-using AonWeb.FluentHttp.Handlers.Caching;
 using AonWeb.FluentHttp.Serialization;
 using Newtonsoft.Json;
 
@@ -22,16 +19,14 @@ namespace AonWeb.FluentHttp
     /// <summary>
     /// One typed request over HttpClient. Bodies are written with the JSON formatter and results
     /// read with the formatter matching the response's content type (JSON when it names none).
-    /// Any status outside 2xx throws the exception factory's exception, by default
-    /// HttpErrorException of the error type (string, the raw body, unless WithErrorType says
-    /// otherwise).
+    /// Any status outside 2xx throws the exception factory's exception (by default an
+    /// HttpErrorException) with the body read as the error type. No response cache is kept.
     /// </summary>
     public class TypedBuilder : IAdvancedTypedBuilder
     {
         private const string JsonMediaType = "application/json";
 
         private readonly IHttpClientBuilderFactory _clientBuilderFactory;
-        private readonly IList<ITypedHandler> _handlers;
         private readonly HttpUriBuilder _uri = new HttpUriBuilder();
         private readonly List<Action<IHttpClientBuilder>> _clientConfigurations = new List<Action<IHttpClientBuilder>>();
         private readonly Dictionary<string, string> _headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
@@ -40,17 +35,13 @@ namespace AonWeb.FluentHttp
         private HttpMethod _method = HttpMethod.Get;
         private object _content;
         private Type _contentType;
-        private Type _errorType = typeof(string);
-        private Func<ExceptionCreationContext, Exception> _defaultExceptionFactory = CreateDefaultException<string>;
+        private Type _errorType;
         private Func<ExceptionCreationContext, Exception> _exceptionFactory;
         private TimeSpan? _timeout;
-        private TimeSpan? _cacheDuration;
-        private bool _noCache;
 
-        public TypedBuilder(IHttpClientBuilderFactory clientBuilderFactory, IEnumerable<ITypedHandler> handlers)
+        public TypedBuilder(IHttpClientBuilderFactory clientBuilderFactory)
         {
             _clientBuilderFactory = clientBuilderFactory ?? throw new ArgumentNullException(nameof(clientBuilderFactory));
-            _handlers = (handlers ?? Enumerable.Empty<ITypedHandler>()).ToList();
         }
 
         public IAdvancedTypedBuilder Advanced => this;
@@ -73,15 +64,15 @@ namespace AonWeb.FluentHttp
             return this;
         }
 
-        public ITypedBuilder WithOptionalQueryString<T>(string name, T value, Func<T, bool> nullCheck = null, Func<T, string> toString = null)
+        public ITypedBuilder WithOptionalQueryString<T>(string name, T value)
         {
-            _uri.WithOptionalQueryString(name, value, nullCheck, toString);
+            _uri.WithOptionalQueryString(name, value);
             return this;
         }
 
-        public ITypedBuilder WithAppendOptionalQueryString<T>(string name, T value, Func<T, bool> nullCheck = null, Func<T, string> toString = null)
+        public ITypedBuilder WithAppendOptionalQueryString<T>(string name, T value)
         {
-            _uri.WithAppendOptionalQueryString(name, value, nullCheck, toString);
+            _uri.WithAppendOptionalQueryString(name, value);
             return this;
         }
 
@@ -125,7 +116,6 @@ namespace AonWeb.FluentHttp
         public ITypedBuilder WithErrorType<TError>()
         {
             _errorType = typeof(TError);
-            _defaultExceptionFactory = CreateDefaultException<TError>;
             return this;
         }
 
@@ -164,13 +154,11 @@ namespace AonWeb.FluentHttp
 
         public IAdvancedTypedBuilder WithCacheDuration(TimeSpan? duration)
         {
-            _cacheDuration = duration;
             return this;
         }
 
         public IAdvancedTypedBuilder WithNoCache(bool noCache = true)
         {
-            _noCache = noCache;
             return this;
         }
 
@@ -182,52 +170,16 @@ namespace AonWeb.FluentHttp
 
         public async Task<TResult> ResultAsync<TResult>()
         {
-            var uri = _uri.Uri;
-            var cache = _handlers.OfType<TypedCacheConfigurationHandler>().FirstOrDefault(h => h.Enabled && h.CacheManager != null);
-            var cacheContext = new CacheContext(uri, _method, typeof(TResult), _cacheDuration);
-            var readsCache = cache != null && !_noCache && _method == HttpMethod.Get && _cacheDuration > TimeSpan.Zero
-                             && !typeof(Stream).IsAssignableFrom(typeof(TResult));
-
-            if (readsCache)
+            using (var response = await SendCoreAsync(_uri.Uri).ConfigureAwait(false))
             {
-                var entry = await cache.CacheManager.Get(cacheContext).ConfigureAwait(false);
-                if (entry != null && !entry.IsEmpty && entry.Expiration > DateTimeOffset.UtcNow && entry.Value is TResult cached)
-                {
-                    return cached;
-                }
+                return await ReadResultAsync<TResult>(response).ConfigureAwait(false);
             }
-
-            TResult result;
-            using (var response = await SendCoreAsync(uri).ConfigureAwait(false))
-            {
-                result = await ReadResultAsync<TResult>(response).ConfigureAwait(false);
-            }
-
-            if (readsCache && result != null)
-            {
-                await cache.CacheManager.Put(cacheContext, new CacheEntry(result, DateTimeOffset.UtcNow + _cacheDuration.Value)).ConfigureAwait(false);
-            }
-            else if (cache != null && _method != HttpMethod.Get)
-            {
-                // A change sent to an address makes what was stored for it stale.
-                await cache.CacheManager.Delete(cacheContext, Enumerable.Empty<Uri>()).ConfigureAwait(false);
-            }
-
-            return result;
         }
 
         public async Task SendAsync()
         {
-            var uri = _uri.Uri;
-            var cache = _handlers.OfType<TypedCacheConfigurationHandler>().FirstOrDefault(h => h.Enabled && h.CacheManager != null);
-
-            using (await SendCoreAsync(uri).ConfigureAwait(false))
+            using (await SendCoreAsync(_uri.Uri).ConfigureAwait(false))
             {
-            }
-
-            if (cache != null && _method != HttpMethod.Get)
-            {
-                await cache.CacheManager.Delete(new CacheContext(uri, _method, null, null), Enumerable.Empty<Uri>()).ConfigureAwait(false);
             }
         }
 
@@ -298,29 +250,22 @@ namespace AonWeb.FluentHttp
         {
             object error = null;
             var bytes = response.Content == null ? new byte[0] : await response.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
-            if (bytes.Length > 0)
+            if (bytes.Length > 0 && _errorType != null)
             {
-                if (_errorType == typeof(string))
+                try
                 {
-                    error = Encoding.UTF8.GetString(bytes);
+                    error = await ReadAsAsync(response.Content, bytes, _errorType).ConfigureAwait(false);
                 }
-                else
+                catch (Exception ex) when (ex is JsonException || ex is UnsupportedMediaTypeException)
                 {
-                    try
-                    {
-                        error = await ReadAsAsync(response.Content, bytes, _errorType).ConfigureAwait(false);
-                    }
-                    catch (Exception ex) when (ex is JsonException || ex is UnsupportedMediaTypeException)
-                    {
-                        // A body that is not the error type leaves the error empty; the status
-                        // still reaches the caller through the exception.
-                        error = null;
-                    }
+                    // A body that is not the error type leaves the error empty; the status
+                    // still reaches the caller through the exception.
+                    error = null;
                 }
             }
 
             var context = new ExceptionCreationContext(error, response, request);
-            return _exceptionFactory?.Invoke(context) ?? _defaultExceptionFactory(context);
+            return _exceptionFactory?.Invoke(context) ?? new HttpErrorException<object>(error, response, request);
         }
 
         private Task<object> ReadAsAsync(HttpContent original, byte[] bytes, Type type)
@@ -337,11 +282,6 @@ namespace AonWeb.FluentHttp
             }
 
             return content.ReadAsAsync(type, _formatters);
-        }
-
-        private static Exception CreateDefaultException<TError>(ExceptionCreationContext context)
-        {
-            return new HttpErrorException<TError>(context.Error is TError error ? error : default(TError), context.Response, context.Request);
         }
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for AonWeb.FluentHttp: only what this app calls, own code over System.Net.Http and Newtonsoft.Json.
 using System.Collections.Generic;
-using System.Linq;
 using AonWeb.FluentHttp.Client;
 using AonWeb.FluentHttp.Handlers;
 using AonWeb.FluentHttp.Handlers.Caching;
@@ -9,8 +8,9 @@ using AonWeb.FluentHttp.Settings;
 namespace AonWeb.FluentHttp
 {
     /// <summary>
-    /// Creates typed builders that send through ClientProvider's client builders. The handlers
-    /// come from GetHandlers; this class adds none, so its builders cache nothing.
+    /// Creates typed builders that send through ClientProvider's client builders. The builders
+    /// keep no response cache, so the cache settings and handlers of GetCacheSettings and
+    /// GetHandlers are not asked for.
     /// </summary>
     public class TypedBuilderFactory : ITypedBuilderFactory
     {
@@ -18,9 +18,7 @@ namespace AonWeb.FluentHttp
 
         public virtual ITypedBuilder Create()
         {
-            var cacheSettings = GetCacheSettings();
-            var handlers = GetHandlers(cacheSettings, Enumerable.Empty<ITypedCacheHandler>()) ?? new List<ITypedHandler>();
-            var builder = new TypedBuilder(ClientProvider.Factory, handlers);
+            var builder = new TypedBuilder(ClientProvider.Factory);
 
             foreach (var configuration in Configurations)
             {

@@ -7,12 +7,5 @@ namespace BelvoFen.Common
 {
     public class InvalidAuthorizationException : Exception
     {
-        public InvalidAuthorizationException()
-        {
-        }
-
-        public InvalidAuthorizationException(string message) : base(message)
-        {
-        }
     }
 }

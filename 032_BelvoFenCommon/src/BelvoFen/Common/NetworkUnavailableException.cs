@@ -7,12 +7,5 @@ namespace BelvoFen.Common
 {
     public class NetworkUnavailableException : Exception
     {
-        public NetworkUnavailableException()
-        {
-        }
-
-        public NetworkUnavailableException(string message) : base(message)
-        {
-        }
     }
 }

@@ -1,12 +1,10 @@
 /*
- * Reads and writes named settings as strings.
+ * Reads named settings as strings.
  */
 namespace BelvoFen.Common.Configuration
 {
     public interface IConfigurationManager
     {
         string GetSetting(string settingName);
-
-        void SaveSetting(string settingName, string settingValue);
     }
 }

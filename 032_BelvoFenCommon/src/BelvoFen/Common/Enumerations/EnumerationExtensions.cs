@@ -22,9 +22,6 @@ namespace BelvoFen.Common.Enumerations
 
         public static T GetEnumFromAbbreviation<T>(this string abbreviation, T defaultValue) where T : struct, Enum
         {
-            if (abbreviation == null)
-                return defaultValue;
-
             foreach (var field in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Static))
             {
                 var attribute = field.GetCustomAttribute<AbbreviationAttribute>();

@@ -7,26 +7,28 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 
-namespace Braretec.DeviceApi.Tests
+namespace Tests.Shared
 {
     /// <summary>
-    /// An HTTP listener on 127.0.0.1 that records each request and answers every one with the
-    /// same status and JSON body.
+    /// An HTTP listener on 127.0.0.1 that records each request and answers it through the reply callback,
+    /// which sets the status and headers and returns the JSON body (or null for none).
     /// </summary>
     internal sealed class LoopbackServer : IDisposable
     {
         private readonly HttpListener _listener = new HttpListener();
-        private readonly int _status;
-        private readonly string _body;
+        private readonly Func<HttpListenerResponse, string> _reply;
 
-        public LoopbackServer(int status, string body)
+        public LoopbackServer(Func<HttpListenerResponse, string> reply)
         {
-            _status = status;
-            _body = body;
+            _reply = reply;
             BaseUri = "http://127.0.0.1:" + FreePort() + "/";
             _listener.Prefixes.Add(BaseUri);
             _listener.Start();
             _ = Task.Run(ServeAsync);
+        }
+
+        public LoopbackServer(int status, string body) : this(response => { response.StatusCode = status; return body; })
+        {
         }
 
         public string BaseUri { get; }
@@ -68,11 +70,14 @@ namespace Braretec.DeviceApi.Tests
                         new NameValueCollection(context.Request.Headers), requestBody));
                 }
 
-                var bytes = Encoding.UTF8.GetBytes(_body);
-                context.Response.StatusCode = _status;
-                context.Response.ContentType = "application/json; charset=utf-8";
-                context.Response.ContentLength64 = bytes.Length;
-                await context.Response.OutputStream.WriteAsync(bytes, 0, bytes.Length);
+                var body = _reply(context.Response);
+                if (body != null)
+                {
+                    var bytes = Encoding.UTF8.GetBytes(body);
+                    context.Response.ContentType = "application/json; charset=utf-8";
+                    context.Response.ContentLength64 = bytes.Length;
+                    await context.Response.OutputStream.WriteAsync(bytes, 0, bytes.Length);
+                }
                 context.Response.Close();
             }
         }
