@@ -36,29 +36,4 @@ namespace Sdk.Altevio.Webservice.Message {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("sdk/altevio/webservice/message/CoreRequestBase", DoNotGenerateAcw=true)]
-	internal class CoreRequestBaseInvoker : CoreRequestBase {
-
-		internal static new readonly JniPeerMembers _members = new JniPeerMembers ("sdk/altevio/webservice/message/CoreRequestBase", typeof (CoreRequestBaseInvoker));
-
-		public CoreRequestBaseInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		public override unsafe global::Java.Lang.Class ResponseClass {
-			// Metadata.xml XPath method reference: path="/api/package[@name='sdk.altevio.webservice.message']/class[@name='WebServicesRequestBase']/method[@name='getResponseClass' and count(parameter)=0]"
-			[Register ("getResponseClass", "()Ljava/lang/Class;", "GetGetResponseClassHandler")]
-			get {
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Class> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getResponseClass.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
-			}
-		}
-
-	}
 }

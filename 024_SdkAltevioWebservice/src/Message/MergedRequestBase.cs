@@ -60,21 +60,4 @@ namespace Sdk.Altevio.Webservice.Message {
 		}
 
 	}
-
-	[global::Android.Runtime.Register ("sdk/altevio/webservice/message/MergedRequestBase", DoNotGenerateAcw=true)]
-	internal class MergedRequestBaseInvoker : MergedRequestBase {
-
-		internal static new readonly JniPeerMembers _members = new JniPeerMembers ("sdk/altevio/webservice/message/MergedRequestBase", typeof (MergedRequestBaseInvoker));
-
-		public MergedRequestBaseInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-	}
 }

@@ -80,32 +80,5 @@ namespace Sdk.Altevio.Webservice.Message {
 
 			internal static new readonly JniPeerMembers _members = new XAPeerMembers ("sdk/altevio/webservice/message/UpdateProductRating$Request", typeof (Request));
 		}
-
-		// Metadata.xml XPath class reference: path="/api/package[@name='sdk.altevio.webservice.message']/class[@name='UpdateProductRating.Response']"
-		[global::Android.Runtime.Register ("sdk/altevio/webservice/message/UpdateProductRating$Response", DoNotGenerateAcw=true)]
-		public class Response : global::Sdk.Altevio.Webservice.Message.CoreResponseBase {
-
-			internal new static IntPtr class_ref {
-				get {
-					return _members.JniPeerType.PeerReference.Handle;
-				}
-			}
-
-			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members; }
-			}
-
-			protected override IntPtr ThresholdClass {
-				get { return _members.JniPeerType.PeerReference.Handle; }
-			}
-
-			protected override global::System.Type ThresholdType {
-				get { return _members.ManagedPeerType; }
-			}
-
-			protected Response (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-			internal static new readonly JniPeerMembers _members = new XAPeerMembers ("sdk/altevio/webservice/message/UpdateProductRating$Response", typeof (Response));
-		}
 	}
 }

@@ -56,28 +56,4 @@ namespace Sdk.Altevio.Webservice.Models {
 		protected abstract void MergeResponses ();
 
 	}
-
-	[global::Android.Runtime.Register ("sdk/altevio/webservice/models/MergedBase", DoNotGenerateAcw=true)]
-	internal class MergedBaseInvoker : MergedBase {
-
-		internal static new readonly JniPeerMembers _members = new JniPeerMembers ("sdk/altevio/webservice/models/MergedBase", typeof (MergedBaseInvoker));
-
-		public MergedBaseInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='sdk.altevio.webservice.models']/class[@name='MergedBase']/method[@name='mergeResponses' and count(parameter)=0]"
-		[Register ("mergeResponses", "()V", "GetMergeResponsesHandler")]
-		protected override unsafe void MergeResponses ()
-		{
-			_members.InstanceMethods.InvokeAbstractVoidMethod ("mergeResponses.()V", this, null);
-		}
-
-	}
 }

@@ -72,29 +72,4 @@ namespace Com.Seltafen.Player.Edge {
 		[Register ("onVideo", "(Lcom/seltafen/player/model/Video;)V", "GetOnVideo_Lcom_seltafen_player_model_Video_Handler")]
 		public abstract void OnVideo (global::Com.Seltafen.Player.Model.Video p0);
 	}
-
-	[global::Android.Runtime.Register ("com/seltafen/player/edge/VideoListener", DoNotGenerateAcw=true)]
-	internal partial class VideoListenerInvoker : VideoListener {
-
-		public VideoListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		protected override global::System.Type ThresholdType {
-			get { return typeof (VideoListenerInvoker); }
-		}
-
-		static IntPtr id_onVideo_Lcom_seltafen_player_model_Video_;
-		[Register ("onVideo", "(Lcom/seltafen/player/model/Video;)V", "")]
-		public override unsafe void OnVideo (global::Com.Seltafen.Player.Model.Video p0)
-		{
-			if (id_onVideo_Lcom_seltafen_player_model_Video_ == IntPtr.Zero)
-				id_onVideo_Lcom_seltafen_player_model_Video_ = JNIEnv.GetMethodID (class_ref, "onVideo", "(Lcom/seltafen/player/model/Video;)V");
-			try {
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onVideo_Lcom_seltafen_player_model_Video_, __args);
-			} finally {
-				GC.KeepAlive (p0);
-			}
-		}
-	}
 }

@@ -7,8 +7,5 @@ namespace Com.Google.Android.Exoplayer2.Source.Dash.Manifest
 	[Register ("com/google/android/exoplayer2/source/dash/manifest/Period", DoNotGenerateAcw = true)]
 	public partial class Period : global::Java.Lang.Object
 	{
-		protected Period (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Com.Google.Android.Exoplayer2.Source.Dash.Manifest
 	[Register ("com/google/android/exoplayer2/source/dash/manifest/Representation", DoNotGenerateAcw = true)]
 	public abstract partial class Representation : global::Java.Lang.Object
 	{
-		protected Representation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Com.Google.Android.Exoplayer2.Source.Dash.Manifest
 	[Register ("com/google/android/exoplayer2/source/dash/manifest/UtcTimingElement", DoNotGenerateAcw = true)]
 	public sealed partial class UtcTimingElement : global::Java.Lang.Object
 	{
-		internal UtcTimingElement (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Com.Google.Android.Exoplayer2.Trackselection
 	[Register ("com/google/android/exoplayer2/trackselection/DefaultTrackSelector", DoNotGenerateAcw = true)]
 	public partial class DefaultTrackSelector : global::Java.Lang.Object
 	{
-		protected DefaultTrackSelector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,16 +7,9 @@ namespace Com.Google.Android.Exoplayer2
 	[Register ("com/google/android/exoplayer2/Timeline", DoNotGenerateAcw = true)]
 	public abstract partial class Timeline : global::Java.Lang.Object
 	{
-		protected Timeline (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
 		[Register ("com/google/android/exoplayer2/Timeline$Window", DoNotGenerateAcw = true)]
 		public sealed partial class Window : global::Java.Lang.Object
 		{
-			internal Window (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-			{
-			}
 		}
 	}
 }

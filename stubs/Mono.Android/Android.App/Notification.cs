@@ -7,8 +7,5 @@ namespace Android.App
 	[Register ("android/app/Notification", DoNotGenerateAcw = true)]
 	public sealed partial class Notification : global::Java.Lang.Object
 	{
-		internal Notification (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

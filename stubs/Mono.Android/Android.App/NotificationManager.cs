@@ -7,8 +7,5 @@ namespace Android.App
 	[Register ("android/app/NotificationManager", DoNotGenerateAcw = true)]
 	public sealed partial class NotificationManager : global::Java.Lang.Object
 	{
-		internal NotificationManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Content.Res
 	[Register ("android/content/res/AssetManager", DoNotGenerateAcw = true)]
 	public sealed partial class AssetManager : global::Java.Lang.Object
 	{
-		internal AssetManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Content.Res
 	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
 	public sealed partial class Configuration : global::Java.Lang.Object
 	{
-		internal Configuration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

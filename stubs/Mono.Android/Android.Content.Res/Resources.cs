@@ -7,8 +7,5 @@ namespace Android.Content.Res
 	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
 	public partial class Resources : global::Java.Lang.Object
 	{
-		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

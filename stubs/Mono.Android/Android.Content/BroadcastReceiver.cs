@@ -7,10 +7,6 @@ namespace Android.Content
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
 	public abstract partial class BroadcastReceiver : global::Java.Lang.Object
 	{
-		public BroadcastReceiver ()
-		{
-		}
-
 		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

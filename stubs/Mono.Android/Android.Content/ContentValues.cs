@@ -7,8 +7,5 @@ namespace Android.Content
 	[Register ("android/content/ContentValues", DoNotGenerateAcw = true)]
 	public sealed partial class ContentValues : global::Java.Lang.Object
 	{
-		internal ContentValues (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Content
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public partial class Intent : global::Java.Lang.Object
 	{
-		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

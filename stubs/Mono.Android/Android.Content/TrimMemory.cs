@@ -6,12 +6,5 @@ namespace Android.Content
 {
 	public enum TrimMemory
 	{
-		Complete = 80,
-		Moderate = 60,
-		Background = 40,
-		UiHidden = 20,
-		RunningCritical = 15,
-		RunningLow = 10,
-		RunningModerate = 5,
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Database.Sqlite
 	[Register ("android/database/sqlite/SQLiteDatabase", DoNotGenerateAcw = true)]
 	public sealed partial class SQLiteDatabase : global::Java.Lang.Object
 	{
-		internal SQLiteDatabase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

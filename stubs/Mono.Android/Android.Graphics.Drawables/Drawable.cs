@@ -7,8 +7,5 @@ namespace Android.Graphics.Drawables
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
 	public abstract partial class Drawable : global::Java.Lang.Object
 	{
-		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

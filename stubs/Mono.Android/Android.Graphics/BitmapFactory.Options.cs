@@ -9,9 +9,6 @@ namespace Android.Graphics
 		[Register ("android/graphics/BitmapFactory$Options", DoNotGenerateAcw = true)]
 		public partial class Options : global::Java.Lang.Object
 		{
-			protected Options (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-			{
-			}
 		}
 	}
 }

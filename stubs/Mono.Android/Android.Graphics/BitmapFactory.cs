@@ -7,8 +7,5 @@ namespace Android.Graphics
 	[Register ("android/graphics/BitmapFactory", DoNotGenerateAcw = true)]
 	public partial class BitmapFactory : global::Java.Lang.Object
 	{
-		protected BitmapFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

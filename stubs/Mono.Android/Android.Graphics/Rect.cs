@@ -7,8 +7,5 @@ namespace Android.Graphics
 	[Register ("android/graphics/Rect", DoNotGenerateAcw = true)]
 	public sealed partial class Rect : global::Java.Lang.Object
 	{
-		internal Rect (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Graphics
 	[Register ("android/graphics/SurfaceTexture", DoNotGenerateAcw = true)]
 	public partial class SurfaceTexture : global::Java.Lang.Object
 	{
-		protected SurfaceTexture (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Graphics
 	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
 	public partial class Typeface : global::Java.Lang.Object
 	{
-		protected Typeface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Locations
 	[Register ("android/location/Address", DoNotGenerateAcw = true)]
 	public partial class Address : global::Java.Lang.Object
 	{
-		protected Address (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

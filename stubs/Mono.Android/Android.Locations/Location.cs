@@ -7,8 +7,5 @@ namespace Android.Locations
 	[Register ("android/location/Location", DoNotGenerateAcw = true)]
 	public partial class Location : global::Java.Lang.Object
 	{
-		protected Location (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

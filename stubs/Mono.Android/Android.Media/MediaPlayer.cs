@@ -7,8 +7,5 @@ namespace Android.Media
 	[Register ("android/media/MediaPlayer", DoNotGenerateAcw = true)]
 	public partial class MediaPlayer : global::Java.Lang.Object
 	{
-		protected MediaPlayer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Net
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
 	public abstract partial class Uri : global::Java.Lang.Object
 	{
-		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.OS
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed partial class Bundle : global::Java.Lang.Object
 	{
-		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.OS
 	[Register ("android/os/CancellationSignal", DoNotGenerateAcw = true)]
 	public sealed partial class CancellationSignal : global::Java.Lang.Object
 	{
-		internal CancellationSignal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.OS
 	[Register ("android/os/Message", DoNotGenerateAcw = true)]
 	public sealed partial class Message : global::Java.Lang.Object
 	{
-		internal Message (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.OS
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
 	public sealed partial class Parcel : global::Java.Lang.Object
 	{
-		internal Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,7 +7,5 @@ namespace Android.OS
 	[Flags]
 	public enum ParcelableWriteFlags
 	{
-		None = 0,
-		ReturnValue = 1,
 	}
 }

@@ -6,8 +6,6 @@ namespace Android.Runtime
 {
 	public static class CharSequence
 	{
-		public static IntPtr ToLocalJniHandle (string value) => IntPtr.Zero;
-
 		public static IntPtr ToLocalJniHandle (ICharSequence value) => IntPtr.Zero;
 	}
 }

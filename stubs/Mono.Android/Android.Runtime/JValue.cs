@@ -3,23 +3,15 @@ using System;
 
 namespace Android.Runtime
 {
-	// Holds one JNI argument; with no JVM the value is kept only so the call sites compile and run.
+	// One JNI argument; with no JVM there is nobody to read it, so the value is dropped.
 	public struct JValue
 	{
-		long j;
-		double d;
-
-		public static readonly JValue Zero = new JValue (IntPtr.Zero);
-
-		public JValue (bool value) : this () { j = value ? 1 : 0; }
-		public JValue (sbyte value) : this () { j = value; }
-		public JValue (char value) : this () { j = value; }
-		public JValue (short value) : this () { j = value; }
-		public JValue (int value) : this () { j = value; }
-		public JValue (long value) : this () { j = value; }
-		public JValue (float value) : this () { d = value; }
-		public JValue (double value) : this () { d = value; }
-		public JValue (IntPtr value) : this () { j = (long) value; }
-		public JValue (IJavaObject value) : this () { j = value == null ? 0 : (long) value.Handle; }
+		public JValue (bool value) : this () { }
+		public JValue (int value) : this () { }
+		public JValue (long value) : this () { }
+		public JValue (float value) : this () { }
+		public JValue (double value) : this () { }
+		public JValue (IntPtr value) : this () { }
+		public JValue (IJavaObject value) : this () { }
 	}
 }

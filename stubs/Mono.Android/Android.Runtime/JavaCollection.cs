@@ -6,8 +6,5 @@ namespace Android.Runtime
 	// Marshals a Java collection; with no JVM there is never one to read.
 	public class JavaCollection : Java.Lang.Object
 	{
-		public static global::System.Collections.ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
-
-		public static IntPtr ToLocalJniHandle (global::System.Collections.ICollection items) => IntPtr.Zero;
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Text
 	[Register ("android/text/SpannableStringBuilder", DoNotGenerateAcw = true)]
 	public partial class SpannableStringBuilder : global::Java.Lang.Object
 	{
-		protected SpannableStringBuilder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

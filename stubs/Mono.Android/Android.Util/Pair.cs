@@ -7,8 +7,5 @@ namespace Android.Util
 	[Register ("android/util/Pair", DoNotGenerateAcw = true)]
 	public partial class Pair : global::Java.Lang.Object
 	{
-		protected Pair (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

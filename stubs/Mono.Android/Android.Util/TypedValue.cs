@@ -7,8 +7,5 @@ namespace Android.Util
 	[Register ("android/util/TypedValue", DoNotGenerateAcw = true)]
 	public partial class TypedValue : global::Java.Lang.Object
 	{
-		protected TypedValue (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Views
 	[Register ("android/view/Choreographer", DoNotGenerateAcw = true)]
 	public sealed partial class Choreographer : global::Java.Lang.Object
 	{
-		internal Choreographer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

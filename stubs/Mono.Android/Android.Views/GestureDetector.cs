@@ -7,8 +7,5 @@ namespace Android.Views
 	[Register ("android/view/GestureDetector", DoNotGenerateAcw = true)]
 	public partial class GestureDetector : global::Java.Lang.Object
 	{
-		protected GestureDetector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

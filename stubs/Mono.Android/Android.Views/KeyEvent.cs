@@ -7,8 +7,5 @@ namespace Android.Views
 	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
 	public partial class KeyEvent : global::Java.Lang.Object
 	{
-		protected KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Views
 	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
 	public abstract partial class LayoutInflater : global::Java.Lang.Object
 	{
-		protected LayoutInflater (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

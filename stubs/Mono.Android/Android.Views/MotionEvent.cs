@@ -7,8 +7,5 @@ namespace Android.Views
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
 	public sealed partial class MotionEvent : global::Java.Lang.Object
 	{
-		internal MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

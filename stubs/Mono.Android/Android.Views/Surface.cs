@@ -7,8 +7,5 @@ namespace Android.Views
 	[Register ("android/view/Surface", DoNotGenerateAcw = true)]
 	public partial class Surface : global::Java.Lang.Object
 	{
-		protected Surface (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

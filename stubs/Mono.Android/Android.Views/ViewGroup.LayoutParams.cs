@@ -9,9 +9,6 @@ namespace Android.Views
 		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
 		public partial class LayoutParams : global::Java.Lang.Object
 		{
-			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-			{
-			}
 		}
 	}
 }

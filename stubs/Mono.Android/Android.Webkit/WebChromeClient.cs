@@ -7,8 +7,5 @@ namespace Android.Webkit
 	[Register ("android/webkit/WebChromeClient", DoNotGenerateAcw = true)]
 	public partial class WebChromeClient : global::Java.Lang.Object
 	{
-		protected WebChromeClient (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Java.IO
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
 	public partial class File : global::Java.Lang.Object
 	{
-		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Java.IO
 	[Register ("java/io/FileDescriptor", DoNotGenerateAcw = true)]
 	public sealed partial class FileDescriptor : global::Java.Lang.Object
 	{
-		internal FileDescriptor (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

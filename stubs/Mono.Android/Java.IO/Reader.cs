@@ -7,8 +7,5 @@ namespace Java.IO
 	[Register ("java/io/Reader", DoNotGenerateAcw = true)]
 	public abstract partial class Reader : global::Java.Lang.Object
 	{
-		protected Reader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

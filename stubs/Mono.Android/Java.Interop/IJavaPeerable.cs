@@ -5,8 +5,5 @@ namespace Java.Interop
 {
 	public interface IJavaPeerable : IDisposable
 	{
-		JniObjectReference PeerReference { get; }
-
-		JniPeerMembers JniPeerMembers { get; }
 	}
 }

@@ -3,19 +3,15 @@ using System;
 
 namespace Java.Interop
 {
+	// No JVM: only the handle is kept; the kind of reference is of no use.
 	public struct JniObjectReference
 	{
 		public JniObjectReference (IntPtr handle, JniObjectReferenceType type = JniObjectReferenceType.Invalid)
 		{
 			Handle = handle;
-			Type = type;
 		}
 
 		public IntPtr Handle { get; }
-
-		public JniObjectReferenceType Type { get; }
-
-		public bool IsValid => Handle != IntPtr.Zero;
 
 		public static implicit operator IntPtr (JniObjectReference reference) => reference.Handle;
 	}

@@ -5,7 +5,5 @@ namespace Java.Interop
 	{
 		Invalid = 0,
 		Local = 1,
-		Global = 2,
-		WeakGlobal = 3,
 	}
 }

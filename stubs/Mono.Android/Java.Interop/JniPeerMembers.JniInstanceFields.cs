@@ -6,17 +6,11 @@ namespace Java.Interop
 		// No JVM: reads answer the default value, writes are dropped.
 		public sealed class JniInstanceFields
 		{
-			internal JniInstanceFields (JniPeerMembers members)
+			internal JniInstanceFields ()
 			{
-				Members = members;
 			}
 
-			public JniPeerMembers Members { get; }
-
 			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => default;
-			public sbyte GetSByteValue (string encodedMember, IJavaPeerable self) => default;
-			public char GetCharValue (string encodedMember, IJavaPeerable self) => default;
-			public short GetInt16Value (string encodedMember, IJavaPeerable self) => default;
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => default;
 			public long GetInt64Value (string encodedMember, IJavaPeerable self) => default;
 			public float GetSingleValue (string encodedMember, IJavaPeerable self) => default;
@@ -24,9 +18,6 @@ namespace Java.Interop
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => default;
 
 			public void SetValue (string encodedMember, IJavaPeerable self, bool value) { }
-			public void SetValue (string encodedMember, IJavaPeerable self, sbyte value) { }
-			public void SetValue (string encodedMember, IJavaPeerable self, char value) { }
-			public void SetValue (string encodedMember, IJavaPeerable self, short value) { }
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) { }
 			public void SetValue (string encodedMember, IJavaPeerable self, long value) { }
 			public void SetValue (string encodedMember, IJavaPeerable self, float value) { }

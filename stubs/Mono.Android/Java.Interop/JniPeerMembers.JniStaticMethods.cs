@@ -6,22 +6,14 @@ namespace Java.Interop
 		// No JVM: every call does nothing and answers the default value.
 		public sealed unsafe class JniStaticMethods
 		{
-			internal JniStaticMethods (JniPeerMembers members)
+			internal JniStaticMethods ()
 			{
-				Members = members;
 			}
-
-			public JniPeerMembers Members { get; }
 
 			public void InvokeVoidMethod (string encodedMember, JniArgumentValuePointer parameters) { }
 			public bool InvokeBooleanMethod (string encodedMember, JniArgumentValuePointer parameters) => default;
-			public sbyte InvokeSByteMethod (string encodedMember, JniArgumentValuePointer parameters) => default;
-			public char InvokeCharMethod (string encodedMember, JniArgumentValuePointer parameters) => default;
-			public short InvokeInt16Method (string encodedMember, JniArgumentValuePointer parameters) => default;
 			public int InvokeInt32Method (string encodedMember, JniArgumentValuePointer parameters) => default;
 			public long InvokeInt64Method (string encodedMember, JniArgumentValuePointer parameters) => default;
-			public float InvokeSingleMethod (string encodedMember, JniArgumentValuePointer parameters) => default;
-			public double InvokeDoubleMethod (string encodedMember, JniArgumentValuePointer parameters) => default;
 			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValuePointer parameters) => default;
 		}
 	}

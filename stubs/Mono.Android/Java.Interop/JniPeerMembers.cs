@@ -7,16 +7,13 @@ namespace Java.Interop
 	{
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
-			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
-			JniPeerType = new JniType (jniPeerTypeName);
-			InstanceMethods = new JniInstanceMethods (this);
-			StaticMethods = new JniStaticMethods (this);
-			InstanceFields = new JniInstanceFields (this);
-			StaticFields = new JniStaticFields (this);
+			JniPeerType = new JniType ();
+			InstanceMethods = new JniInstanceMethods ();
+			StaticMethods = new JniStaticMethods ();
+			InstanceFields = new JniInstanceFields ();
+			StaticFields = new JniStaticFields ();
 		}
-
-		public string JniPeerTypeName { get; }
 
 		public Type ManagedPeerType { get; }
 

@@ -3,13 +3,6 @@ namespace Java.Interop
 {
 	public sealed class JniType
 	{
-		public JniType (string name)
-		{
-			Name = name;
-		}
-
-		public string Name { get; }
-
 		// No JVM: the class reference is always the null reference.
 		public JniObjectReference PeerReference => default;
 	}

@@ -1,18 +1,14 @@
 // Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
 using System;
-using System.Collections.Generic;
 
 namespace Java.Interop
 {
 	// Java class name -> managed type name tables that the bindings register at start.
 	public static class TypeManager
 	{
-		static readonly List<KeyValuePair<string[], Converter<string, Type>[]>> registered = new List<KeyValuePair<string[], Converter<string, Type>[]>> ();
-
+		// No JVM asks for a Java class's managed type, so the tables are not kept.
 		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
 		{
-			lock (registered)
-				registered.Add (new KeyValuePair<string[], Converter<string, Type>[]> (packages, lookups));
 		}
 
 		// Each mapping reads "java/class/Name:Managed.Type.Name".

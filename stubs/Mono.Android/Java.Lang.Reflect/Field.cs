@@ -7,8 +7,5 @@ namespace Java.Lang.Reflect
 	[Register ("java/lang/reflect/Field", DoNotGenerateAcw = true)]
 	public sealed partial class Field : global::Java.Lang.Object
 	{
-		internal Field (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

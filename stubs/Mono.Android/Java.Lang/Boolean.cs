@@ -7,19 +7,5 @@ namespace Java.Lang
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed partial class Boolean : Object
 	{
-		readonly bool value;
-
-		public Boolean (bool value)
-		{
-			this.value = value;
-		}
-
-		internal Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
-		public bool BooleanValue () => value;
-
-		public override string ToString () => value ? "true" : "false";
 	}
 }

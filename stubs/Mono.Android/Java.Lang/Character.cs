@@ -7,19 +7,5 @@ namespace Java.Lang
 	[Register ("java/lang/Character", DoNotGenerateAcw = true)]
 	public sealed partial class Character : Object
 	{
-		readonly char value;
-
-		public Character (char value)
-		{
-			this.value = value;
-		}
-
-		internal Character (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
-		public char CharValue () => value;
-
-		public override string ToString () => value.ToString ();
 	}
 }

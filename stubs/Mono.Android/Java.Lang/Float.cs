@@ -7,25 +7,5 @@ namespace Java.Lang
 	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
 	public sealed partial class Float : Number
 	{
-		readonly float value;
-
-		public Float (float value)
-		{
-			this.value = value;
-		}
-
-		internal Float (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
-		public override int IntValue () => (int) value;
-
-		public override long LongValue () => (long) value;
-
-		public override float FloatValue () => (float) value;
-
-		public override double DoubleValue () => (double) value;
-
-		public override string ToString () => value.ToString (global::System.Globalization.CultureInfo.InvariantCulture);
 	}
 }

@@ -14,18 +14,6 @@ namespace Java.Lang
 			this.value = value;
 		}
 
-		internal Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
-		public override int IntValue () => (int) value;
-
-		public override long LongValue () => (long) value;
-
-		public override float FloatValue () => (float) value;
-
-		public override double DoubleValue () => (double) value;
-
 		public override string ToString () => value.ToString (global::System.Globalization.CultureInfo.InvariantCulture);
 	}
 }

@@ -10,17 +10,5 @@ namespace Java.Lang
 		protected Number ()
 		{
 		}
-
-		protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
-		public abstract int IntValue ();
-
-		public abstract long LongValue ();
-
-		public abstract float FloatValue ();
-
-		public abstract double DoubleValue ();
 	}
 }

@@ -24,8 +24,6 @@ namespace Java.Lang
 		// With no JVM every peer's handle stays zero.
 		public IntPtr Handle => handle;
 
-		public JniObjectReference PeerReference => new JniObjectReference (handle);
-
 		public virtual JniPeerMembers JniPeerMembers => _members;
 
 		protected virtual IntPtr ThresholdClass => IntPtr.Zero;

@@ -7,8 +7,5 @@ namespace Java.Lang
 	[Register ("java/lang/StackTraceElement", DoNotGenerateAcw = true)]
 	public sealed partial class StackTraceElement : global::Java.Lang.Object
 	{
-		internal StackTraceElement (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -12,26 +12,12 @@ namespace Java.Lang
 
 		IntPtr handle;
 
-		public Throwable ()
-		{
-		}
-
-		public Throwable (string message) : base (message)
-		{
-		}
-
-		public Throwable (string message, Throwable cause) : base (message, cause)
-		{
-		}
-
 		public Throwable (IntPtr handle, JniHandleOwnership transfer)
 		{
 			SetHandle (handle, transfer);
 		}
 
 		public IntPtr Handle => handle;
-
-		public JniObjectReference PeerReference => new JniObjectReference (handle);
 
 		public virtual JniPeerMembers JniPeerMembers => _members;
 

@@ -7,8 +7,5 @@ namespace Java.Net
 	[Register ("java/net/InetAddress", DoNotGenerateAcw = true)]
 	public partial class InetAddress : global::Java.Lang.Object
 	{
-		protected InetAddress (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

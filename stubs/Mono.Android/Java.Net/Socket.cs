@@ -7,8 +7,5 @@ namespace Java.Net
 	[Register ("java/net/Socket", DoNotGenerateAcw = true)]
 	public partial class Socket : global::Java.Lang.Object
 	{
-		protected Socket (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

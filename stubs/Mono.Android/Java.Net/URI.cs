@@ -7,8 +7,5 @@ namespace Java.Net
 	[Register ("java/net/URI", DoNotGenerateAcw = true)]
 	public sealed partial class URI : global::Java.Lang.Object
 	{
-		internal URI (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Java.Net
 	[Register ("java/net/URL", DoNotGenerateAcw = true)]
 	public sealed partial class URL : global::Java.Lang.Object
 	{
-		internal URL (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Java.Nio
 	[Register ("java/nio/Buffer", DoNotGenerateAcw = true)]
 	public abstract partial class Buffer : global::Java.Lang.Object
 	{
-		protected Buffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Java.Nio
 	[Register ("java/nio/ByteBuffer", DoNotGenerateAcw = true)]
 	public abstract partial class ByteBuffer : global::Java.Nio.Buffer
 	{
-		protected ByteBuffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

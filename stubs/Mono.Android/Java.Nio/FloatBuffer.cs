@@ -7,8 +7,5 @@ namespace Java.Nio
 	[Register ("java/nio/FloatBuffer", DoNotGenerateAcw = true)]
 	public abstract partial class FloatBuffer : global::Java.Nio.Buffer
 	{
-		protected FloatBuffer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Java.Security.Cert
 	[Register ("java/security/cert/Certificate", DoNotGenerateAcw = true)]
 	public abstract partial class Certificate : global::Java.Lang.Object
 	{
-		protected Certificate (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Java.Security
 	[Register ("java/security/KeyStore", DoNotGenerateAcw = true)]
 	public partial class KeyStore : global::Java.Lang.Object
 	{
-		protected KeyStore (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Java.Security
 	[Register ("java/security/SecureRandom", DoNotGenerateAcw = true)]
 	public partial class SecureRandom : global::Java.Lang.Object
 	{
-		protected SecureRandom (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

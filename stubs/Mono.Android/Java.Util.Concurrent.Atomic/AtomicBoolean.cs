@@ -7,8 +7,5 @@ namespace Java.Util.Concurrent.Atomic
 	[Register ("java/util/concurrent/atomic/AtomicBoolean", DoNotGenerateAcw = true)]
 	public partial class AtomicBoolean : global::Java.Lang.Object
 	{
-		protected AtomicBoolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

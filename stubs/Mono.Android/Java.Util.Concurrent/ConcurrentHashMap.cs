@@ -7,8 +7,5 @@ namespace Java.Util.Concurrent
 	[Register ("java/util/concurrent/ConcurrentHashMap", DoNotGenerateAcw = true)]
 	public partial class ConcurrentHashMap : global::Java.Lang.Object
 	{
-		protected ConcurrentHashMap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

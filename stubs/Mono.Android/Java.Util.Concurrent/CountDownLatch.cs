@@ -7,8 +7,5 @@ namespace Java.Util.Concurrent
 	[Register ("java/util/concurrent/CountDownLatch", DoNotGenerateAcw = true)]
 	public partial class CountDownLatch : global::Java.Lang.Object
 	{
-		protected CountDownLatch (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Java.Util.Logging
 	[Register ("java/util/logging/Level", DoNotGenerateAcw = true)]
 	public partial class Level : global::Java.Lang.Object
 	{
-		protected Level (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Java.Util.Logging
 	[Register ("java/util/logging/LogRecord", DoNotGenerateAcw = true)]
 	public partial class LogRecord : global::Java.Lang.Object
 	{
-		protected LogRecord (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

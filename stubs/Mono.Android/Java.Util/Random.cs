@@ -7,8 +7,5 @@ namespace Java.Util
 	[Register ("java/util/Random", DoNotGenerateAcw = true)]
 	public partial class Random : global::Java.Lang.Object
 	{
-		protected Random (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Java.Util
 	[Register ("java/util/TreeMap", DoNotGenerateAcw = true)]
 	public partial class TreeMap : global::Java.Lang.Object
 	{
-		protected TreeMap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

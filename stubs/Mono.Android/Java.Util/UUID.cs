@@ -7,8 +7,5 @@ namespace Java.Util
 	[Register ("java/util/UUID", DoNotGenerateAcw = true)]
 	public sealed partial class UUID : global::Java.Lang.Object
 	{
-		internal UUID (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

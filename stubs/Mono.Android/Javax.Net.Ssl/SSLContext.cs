@@ -7,8 +7,5 @@ namespace Javax.Net.Ssl
 	[Register ("javax/net/ssl/SSLContext", DoNotGenerateAcw = true)]
 	public partial class SSLContext : global::Java.Lang.Object
 	{
-		protected SSLContext (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

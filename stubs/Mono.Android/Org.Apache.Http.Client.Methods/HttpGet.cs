@@ -7,8 +7,5 @@ namespace Org.Apache.Http.Client.Methods
 	[Register ("org/apache/http/client/methods/HttpGet", DoNotGenerateAcw = true)]
 	public partial class HttpGet : global::Java.Lang.Object
 	{
-		protected HttpGet (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Org.Apache.Http.Client.Methods
 	[Register ("org/apache/http/client/methods/HttpPost", DoNotGenerateAcw = true)]
 	public partial class HttpPost : global::Java.Lang.Object
 	{
-		protected HttpPost (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

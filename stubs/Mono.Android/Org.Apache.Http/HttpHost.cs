@@ -7,8 +7,5 @@ namespace Org.Apache.Http
 	[Register ("org/apache/http/HttpHost", DoNotGenerateAcw = true)]
 	public sealed partial class HttpHost : global::Java.Lang.Object
 	{
-		internal HttpHost (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Org.Json
 	[Register ("org/json/JSONArray", DoNotGenerateAcw = true)]
 	public partial class JSONArray : global::Java.Lang.Object
 	{
-		protected JSONArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

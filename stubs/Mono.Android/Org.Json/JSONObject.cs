@@ -7,8 +7,5 @@ namespace Org.Json
 	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
 	public partial class JSONObject : global::Java.Lang.Object
 	{
-		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -1,31 +1,12 @@
 // Stand-in for the slf4j API (org.slf4j.helpers): only what this app calls; no JVM behind it.
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace Org.Slf4j.Helpers {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.slf4j.helpers']/class[@name='MarkerIgnoringBase']"
 	[global::Android.Runtime.Register ("org/slf4j/helpers/MarkerIgnoringBase", DoNotGenerateAcw=true)]
 	public abstract partial class MarkerIgnoringBase : global::Java.Lang.Object, global::Org.Slf4j.ILogger {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("org/slf4j/helpers/MarkerIgnoringBase", typeof (MarkerIgnoringBase));
-
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
 		protected MarkerIgnoringBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -1,31 +1,12 @@
 // Stand-in for AndroidX Room (Xamarin.AndroidX.Room binding): only what this app names; no JVM behind it.
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace AndroidX.Room
 {
 	[Register ("androidx/room/RoomDatabase", DoNotGenerateAcw = true)]
 	public abstract class RoomDatabase : Java.Lang.Object
 	{
-		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/room/RoomDatabase", typeof (RoomDatabase));
-
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		public override JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
 		protected RoomDatabase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

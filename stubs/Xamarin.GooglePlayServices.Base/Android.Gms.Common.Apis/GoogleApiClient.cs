@@ -7,8 +7,5 @@ namespace Android.Gms.Common.Apis
 	[Register ("com/google/android/gms/common/api/GoogleApiClient", DoNotGenerateAcw = true)]
 	public abstract partial class GoogleApiClient : global::Java.Lang.Object
 	{
-		protected GoogleApiClient (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Gms.Cast.Framework
 	[Register ("com/google/android/gms/cast/framework/CastContext", DoNotGenerateAcw = true)]
 	public partial class CastContext : global::Java.Lang.Object
 	{
-		protected CastContext (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

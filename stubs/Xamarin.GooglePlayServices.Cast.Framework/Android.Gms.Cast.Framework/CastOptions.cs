@@ -7,8 +7,5 @@ namespace Android.Gms.Cast.Framework
 	[Register ("com/google/android/gms/cast/framework/CastOptions", DoNotGenerateAcw = true)]
 	public partial class CastOptions : global::Java.Lang.Object
 	{
-		protected CastOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

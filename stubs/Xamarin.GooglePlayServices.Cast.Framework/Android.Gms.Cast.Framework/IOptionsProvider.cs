@@ -1,5 +1,4 @@
 // Stand-in for Google Play services Cast Framework (Xamarin.GooglePlayServices.Cast.Framework): only what this app calls; no JVM behind it.
-using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Android.Gms.Cast.Framework
@@ -7,8 +6,5 @@ namespace Android.Gms.Cast.Framework
 	[Register ("com/google/android/gms/cast/framework/OptionsProvider", "", "Android.Gms.Cast.Framework.IOptionsProviderInvoker")]
 	public partial interface IOptionsProvider : IJavaObject
 	{
-		IList<SessionProvider> GetAdditionalSessionProviders (global::Android.Content.Context context);
-
-		CastOptions GetCastOptions (global::Android.Content.Context context);
 	}
 }

@@ -7,8 +7,5 @@ namespace Android.Gms.Cast.Framework
 	[Register ("com/google/android/gms/cast/framework/SessionProvider", DoNotGenerateAcw = true)]
 	public abstract partial class SessionProvider : global::Java.Lang.Object
 	{
-		protected SessionProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

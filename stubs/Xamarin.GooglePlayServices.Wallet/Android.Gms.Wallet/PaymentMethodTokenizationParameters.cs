@@ -7,8 +7,5 @@ namespace Android.Gms.Wallet
 	[Register ("com/google/android/gms/wallet/PaymentMethodTokenizationParameters", DoNotGenerateAcw = true)]
 	public sealed partial class PaymentMethodTokenizationParameters : global::Java.Lang.Object
 	{
-		internal PaymentMethodTokenizationParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

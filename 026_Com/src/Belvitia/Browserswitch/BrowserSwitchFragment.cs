@@ -60,38 +60,4 @@ namespace Com.Belvitia.Browserswitch {
 		[Register ("onBrowserSwitchResult", "(ILcom/belvitia/browserswitch/BrowserSwitchResult;Landroid/net/Uri;)V", "GetOnBrowserSwitchResult_ILcom_belvitia_browserswitch_BrowserSwitchResult_Landroid_net_Uri_Handler")]
 		public abstract void OnBrowserSwitchResult (int requestCode, global::Com.Belvitia.Browserswitch.BrowserSwitchResult result, global::Android.Net.Uri returnUri);
 	}
-
-	[global::Android.Runtime.Register ("com/belvitia/browserswitch/BrowserSwitchFragment", DoNotGenerateAcw=true)]
-	internal partial class BrowserSwitchFragmentInvoker : BrowserSwitchFragment {
-
-		public BrowserSwitchFragmentInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-		}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/belvitia/browserswitch/BrowserSwitchFragment", typeof (BrowserSwitchFragmentInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		[Register ("onBrowserSwitchResult", "(ILcom/belvitia/browserswitch/BrowserSwitchResult;Landroid/net/Uri;)V", "")]
-		public override unsafe void OnBrowserSwitchResult (int requestCode, global::Com.Belvitia.Browserswitch.BrowserSwitchResult result, global::Android.Net.Uri returnUri)
-		{
-			const string __id = "onBrowserSwitchResult.(ILcom/belvitia/browserswitch/BrowserSwitchResult;Landroid/net/Uri;)V";
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (requestCode);
-				__args [1] = new JniArgumentValue ((result == null) ? IntPtr.Zero : ((global::Java.Lang.Object) result).Handle);
-				__args [2] = new JniArgumentValue ((returnUri == null) ? IntPtr.Zero : ((global::Java.Lang.Object) returnUri).Handle);
-				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
-			} finally {
-				global::System.GC.KeepAlive (result);
-				global::System.GC.KeepAlive (returnUri);
-			}
-		}
-	}
 }

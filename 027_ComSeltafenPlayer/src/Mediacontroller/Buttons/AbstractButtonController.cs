@@ -46,27 +46,4 @@ namespace Com.Seltafen.Player.Mediacontroller.Buttons {
 			get;
 		}
 	}
-
-	[global::Android.Runtime.Register ("com/seltafen/player/mediacontroller/buttons/AbstractButtonController", DoNotGenerateAcw=true)]
-	internal partial class AbstractButtonControllerInvoker : AbstractButtonController {
-
-		public AbstractButtonControllerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-
-		protected override global::System.Type ThresholdType {
-			get { return typeof (AbstractButtonControllerInvoker); }
-		}
-
-		static IntPtr id_getManagedState;
-		public override unsafe int ManagedState {
-			[Register ("getManagedState", "()I", "")]
-			get {
-				if (id_getManagedState == IntPtr.Zero)
-					id_getManagedState = JNIEnv.GetMethodID (class_ref, "getManagedState", "()I");
-				try {
-					return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getManagedState);
-				} finally {
-				}
-			}
-		}
-	}
 }

@@ -60,31 +60,4 @@ namespace Com.Belvitia.Api.Models {
 			get;
 		}
 	}
-
-	[global::Android.Runtime.Register ("com/belvitia/api/models/PaymentMethodNonce", DoNotGenerateAcw=true)]
-	internal partial class PaymentMethodNonceInvoker : PaymentMethodNonce {
-
-		public PaymentMethodNonceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
-		{
-		}
-
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/belvitia/api/models/PaymentMethodNonce", typeof (PaymentMethodNonceInvoker));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		public override unsafe string TypeLabel {
-			[Register ("getTypeLabel", "()Ljava/lang/String;", "")]
-			get {
-				const string __id = "getTypeLabel.()Ljava/lang/String;";
-				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			}
-		}
-	}
 }
