@@ -3,6 +3,17 @@ namespace BelvoFen.Common.Caching
     public enum CacheType
     {
         Local,
-        Shared
+        Shared,
+        Default,
+        InMemory,
+        Memory,
+        View,
+        Persistent,
+        PreferPersisted,
+        Permanent,
+        OnDisk,
+        LargeObjects,
+        LocalCache,
+        DeviceData
     };
 }

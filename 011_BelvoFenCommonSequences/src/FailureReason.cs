@@ -18,6 +18,13 @@ namespace BelvoFen.Common.Sequences
         NotAuthorized,
         SystemCanceled,
         UserCanceled,
-        CircuitOpen
+        CircuitOpen,
+        Unknown,
+        ServerApiReturnedAFailure,
+        ServerFailure,
+        PasswordIncorrect,
+        AccountNotConfigured,
+        VerificationEmailMessageCannotBeSent,
+        ValidationFailed
     }
 }

@@ -2,7 +2,8 @@ namespace BelvoFen.Common.Sequences
 {
     public interface ISequenceFactory
     {
-        T Build<T>() where T : ISequence;
+        T Build<T>();
         T BuildAsync<T>() where T : IAsyncSequence;
+        AsyncSequence CreateAsyncSequence();
     }
 }

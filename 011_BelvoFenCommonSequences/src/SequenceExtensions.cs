@@ -44,6 +44,11 @@ namespace BelvoFen.Common.Sequences
             return sequence;
         }
 
+        public static Task<SequenceResult> Execute(this IAsyncSequence sequence)
+        {
+            return sequence.ExecuteAsync();
+        }
+
         public static (ISequence _sequence, SequenceResult _result) ExecuteSequence<T>(this T sequence) where T : ISequence
         {
             var result = sequence.Execute();

@@ -155,7 +155,7 @@ namespace CyroRen.Droid {
 			public const int mtrl_linear_out_slow_in = 2131492876;
 		}
 		
-		public class Layout {
+		public partial class Layout {
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1592,7 +1592,7 @@ namespace CyroRen.Droid {
 			public const int WebViewActivity = 2131558875;
 		}
 		
-		public class Menu {
+		public partial class Menu {
 			static Menu() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}

@@ -37,6 +37,7 @@ namespace Braretec.DeviceApi.Contracts.Core.Commerce
         PremiereRenewal,
         Insider,
         Anonymous,
-        None 
+        None,
+        ShowEventPopup
     }
 }

@@ -5,6 +5,8 @@ namespace BelvoFen.Api.Contracts.Movies
 		Trailers,
 		MovieClips,
 		Interviews,
-		Images
+		Images,
+		Stills,
+		Hero
 	}
 }

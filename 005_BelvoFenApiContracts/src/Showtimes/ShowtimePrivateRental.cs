@@ -11,8 +11,8 @@ namespace BelvoFen.Api.Contracts.Showtimes
         public Decimal Tax { get; set; }
         public String MpaaRating { get; set; }
         public String Genre { get; set; }
-        public Int32 Runtime { get; set; }
-        public String PosterImageUrl { get; set; }
-        public String InternalReleaseNumber { get; set; }
+        public TimeSpan Runtime { get; set; }
+        public Uri PosterImageUrl { get; set; }
+        public Int32 InternalReleaseNumber { get; set; }
     }
 }

@@ -4,6 +4,9 @@ namespace BelvoFen.Api.Contracts.Subscriptions
 	{
 		Current,
 		Future,
-		VisitTracking
+		VisitTracking,
+		Used,
+		Upcoming,
+		Standard
 	}
 }

@@ -32,6 +32,9 @@ namespace BelvoFen.Api.Contracts.Theatres
 		BlockedForSocialDistance,
 
 		[StringValue("NA")]
-		NA
+		NA,
+
+		[StringValue("Premier")]
+		Premier
 	}
 }

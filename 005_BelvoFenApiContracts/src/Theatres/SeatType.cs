@@ -29,6 +29,21 @@ namespace BelvoFen.Api.Contracts.Theatres
 		LoveSeatLeft,
 
 		[StringValue("LoveSeatRight")]
-		LoveSeatRight
+		LoveSeatRight,
+
+		[StringValue("Aisle")]
+		Aisle,
+
+		[StringValue("Blank")]
+		Blank,
+
+		[StringValue("Stairs")]
+		Stairs,
+
+		[StringValue("AccessibleCompanionHandicap")]
+		AccessibleCompanionHandicap,
+
+		[StringValue("AccessibleCompanionWheelchair")]
+		AccessibleCompanionWheelchair
 	}
 }

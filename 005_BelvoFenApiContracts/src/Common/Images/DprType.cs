@@ -7,6 +7,10 @@ namespace BelvoFen.Api.Contracts.Common.Images
         [StringValue("1.0")]
         Default,
         [StringValue("auto")]
-        Auto
+        Auto,
+        [StringValue("1.5")]
+        SlightHighDpr,
+        [StringValue("2.0")]
+        Two
     }
 }

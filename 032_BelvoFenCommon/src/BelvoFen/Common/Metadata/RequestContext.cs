@@ -3,6 +3,7 @@
  * ids (each optional), and the UTC time the context was made.
  */
 using System;
+using System.Threading;
 
 namespace BelvoFen.Common.Metadata
 {
@@ -15,5 +16,7 @@ namespace BelvoFen.Common.Metadata
         public Guid? RequestId { get; set; }
 
         public DateTime RequestTimeUtc { get; set; } = DateTime.UtcNow;
+
+        public CancellationToken CancellationToken { get; set; }
     }
 }

@@ -1,0 +1,9 @@
+namespace BelvoFen.Common.Sequences
+{
+    public enum SequenceResultCode
+    {
+        Complete,
+        Error,
+        NetworkUnavailable
+    }
+}
