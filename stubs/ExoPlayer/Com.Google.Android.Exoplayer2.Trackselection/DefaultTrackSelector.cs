@@ -5,7 +5,16 @@ using Android.Runtime;
 namespace Com.Google.Android.Exoplayer2.Trackselection
 {
 	[Register ("com/google/android/exoplayer2/trackselection/DefaultTrackSelector", DoNotGenerateAcw = true)]
-	public partial class DefaultTrackSelector : global::Java.Lang.Object
+	public partial class DefaultTrackSelector : MappingTrackSelector
 	{
+		Parameters parameters = new ParametersBuilder ().Build ();
+
+		public DefaultTrackSelector (ITrackSelectionFactory adaptiveTrackSelectionFactory)
+		{
+		}
+
+		public Parameters GetParameters () => parameters;
+
+		public void SetParameters (Parameters parameters) => this.parameters = parameters ?? throw new ArgumentNullException (nameof (parameters));
 	}
 }

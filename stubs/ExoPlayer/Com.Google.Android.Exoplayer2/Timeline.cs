@@ -7,6 +7,10 @@ namespace Com.Google.Android.Exoplayer2
 	[Register ("com/google/android/exoplayer2/Timeline", DoNotGenerateAcw = true)]
 	public abstract partial class Timeline : global::Java.Lang.Object
 	{
+		public virtual int WindowCount => 0;
+
+		public bool IsEmpty => WindowCount == 0;
+
 		[Register ("com/google/android/exoplayer2/Timeline$Window", DoNotGenerateAcw = true)]
 		public sealed partial class Window : global::Java.Lang.Object
 		{

@@ -7,8 +7,17 @@ namespace Android.Content
 	[Register ("android/content/ContextWrapper", DoNotGenerateAcw = true)]
 	public partial class ContextWrapper : global::Android.Content.Context
 	{
+		readonly Context baseContext;
+
+		public ContextWrapper (Context @base)
+		{
+			baseContext = @base;
+		}
+
 		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public Context BaseContext => baseContext ?? this;
 	}
 }

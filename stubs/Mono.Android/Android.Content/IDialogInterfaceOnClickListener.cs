@@ -7,5 +7,6 @@ namespace Android.Content
 	[Register ("android/content/DialogInterface$OnClickListener", DoNotGenerateAcw = true)]
 	public partial interface IDialogInterfaceOnClickListener : IJavaObject
 	{
+		void OnClick (IDialogInterface dialog, int which);
 	}
 }

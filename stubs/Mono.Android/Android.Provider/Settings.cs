@@ -7,6 +7,8 @@ namespace Android.Provider
 	[Register ("android/provider/Settings", DoNotGenerateAcw = true)]
 	public sealed partial class Settings : global::Java.Lang.Object
 	{
+		public const string ActionLocationSourceSettings = "android.settings.LOCATION_SOURCE_SETTINGS";
+
 		internal Settings (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -7,5 +7,6 @@ namespace Android.Util
 	[Register ("android/util/AttributeSet", DoNotGenerateAcw = true)]
 	public partial interface IAttributeSet : IJavaObject
 	{
+		string GetAttributeValue (string @namespace, string name);
 	}
 }

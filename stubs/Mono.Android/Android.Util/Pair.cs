@@ -7,5 +7,12 @@ namespace Android.Util
 	[Register ("android/util/Pair", DoNotGenerateAcw = true)]
 	public partial class Pair : global::Java.Lang.Object
 	{
+		public readonly global::Java.Lang.Object First, Second;
+
+		public Pair (global::Java.Lang.Object first, global::Java.Lang.Object second)
+		{
+			First = first;
+			Second = second;
+		}
 	}
 }

@@ -7,6 +7,10 @@ namespace Android.Views
 	[Register ("android/view/ContextThemeWrapper", DoNotGenerateAcw = true)]
 	public partial class ContextThemeWrapper : global::Android.Content.ContextWrapper
 	{
+		public ContextThemeWrapper () : base ((global::Android.Content.Context) null)
+		{
+		}
+
 		protected ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

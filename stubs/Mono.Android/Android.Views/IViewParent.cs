@@ -7,5 +7,6 @@ namespace Android.Views
 	[Register ("android/view/ViewParent", DoNotGenerateAcw = true)]
 	public partial interface IViewParent : IJavaObject
 	{
+		IViewParent Parent { get; }
 	}
 }

@@ -9,6 +9,7 @@ namespace Android.Views
 		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
 		public partial interface IOnClickListener : IJavaObject
 		{
+			void OnClick (View v);
 		}
 	}
 }

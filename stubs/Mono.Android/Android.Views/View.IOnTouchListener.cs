@@ -9,6 +9,7 @@ namespace Android.Views
 		[Register ("android/view/View$OnTouchListener", DoNotGenerateAcw = true)]
 		public partial interface IOnTouchListener : IJavaObject
 		{
+			bool OnTouch (View v, MotionEvent e);
 		}
 	}
 }

@@ -9,6 +9,22 @@ namespace Android.Views
 		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
 		public partial class LayoutParams : global::Java.Lang.Object
 		{
+			public const int MatchParent = -1;
+			public const int FillParent = -1;
+			public const int WrapContent = -2;
+
+			public LayoutParams (int width, int height)
+			{
+				Width = width;
+				Height = height;
+			}
+
+			public LayoutParams (LayoutParams source) : this (source.Width, source.Height)
+			{
+			}
+
+			public int Width { get; set; }
+			public int Height { get; set; }
 		}
 	}
 }

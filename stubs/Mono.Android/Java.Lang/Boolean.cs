@@ -7,5 +7,12 @@ namespace Java.Lang
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed partial class Boolean : Object
 	{
+		public static readonly Boolean True = new Boolean (true), False = new Boolean (false);
+		readonly bool value;
+
+		public Boolean (bool value) => this.value = value;
+
+		public bool BooleanValue () => value;
+		public override string ToString () => value ? "true" : "false";
 	}
 }

@@ -7,5 +7,10 @@ namespace Java.Lang
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
 	public sealed partial class Double : Number
 	{
+		readonly double value;
+
+		public Double (double value) => this.value = value;
+
+		public override string ToString () => value.ToString ("R", System.Globalization.CultureInfo.InvariantCulture);
 	}
 }

@@ -7,6 +7,10 @@ namespace Java.Lang
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public partial class Exception : Throwable
 	{
+		public Exception (string message) : base (message)
+		{
+		}
+
 		protected Exception (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

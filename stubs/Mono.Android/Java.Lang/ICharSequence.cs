@@ -6,5 +6,6 @@ namespace Java.Lang
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
 	public interface ICharSequence : IJavaObject
 	{
+		int Length ();
 	}
 }

@@ -7,5 +7,12 @@ namespace Java.Lang
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
 	public sealed partial class Integer : Number
 	{
+		readonly int value;
+
+		public Integer (int value) => this.value = value;
+
+		public int IntValue () => value;
+		public static Integer ValueOf (int i) => new Integer (i);
+		public override string ToString () => value.ToString ();
 	}
 }

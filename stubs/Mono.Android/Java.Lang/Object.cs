@@ -62,6 +62,13 @@ namespace Java.Lang
 			return ReferenceEquals (this, obj);
 		}
 
+		public static implicit operator Object (string value) => value == null ? null : new String (value);
+		public static implicit operator Object (int value) => new Integer (value);
+		public static implicit operator Object (bool value) => new Boolean (value);
+		public static explicit operator int (Object value) => ((Integer) value).IntValue ();
+		public static explicit operator bool (Object value) => ((Boolean) value).BooleanValue ();
+		public static explicit operator string (Object value) => value?.ToString ();
+
 		public static explicit operator Object (Throwable value)
 		{
 			return value == null ? null : new Object (value.Handle, JniHandleOwnership.DoNotTransfer);

@@ -7,6 +7,10 @@ namespace Java.Lang
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
 	public partial class RuntimeException : Exception
 	{
+		public RuntimeException (string message) : base (message)
+		{
+		}
+
 		protected RuntimeException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -14,5 +14,6 @@ namespace Java.Lang
 		}
 
 		public override string ToString () => value;
+		public int Length () => value.Length;
 	}
 }

@@ -12,12 +12,17 @@ namespace Java.Lang
 
 		IntPtr handle;
 
+		public Throwable (string message) : base (message)
+		{
+		}
+
 		public Throwable (IntPtr handle, JniHandleOwnership transfer)
 		{
 			SetHandle (handle, transfer);
 		}
 
 		public IntPtr Handle => handle;
+		public Throwable Cause => InnerException as Throwable;
 
 		public virtual JniPeerMembers JniPeerMembers => _members;
 

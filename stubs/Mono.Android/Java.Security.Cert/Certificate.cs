@@ -7,5 +7,6 @@ namespace Java.Security.Cert
 	[Register ("java/security/cert/Certificate", DoNotGenerateAcw = true)]
 	public abstract partial class Certificate : global::Java.Lang.Object
 	{
+		public virtual global::Java.Security.IPublicKey PublicKey => null;
 	}
 }

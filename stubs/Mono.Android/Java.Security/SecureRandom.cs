@@ -7,5 +7,10 @@ namespace Java.Security
 	[Register ("java/security/SecureRandom", DoNotGenerateAcw = true)]
 	public partial class SecureRandom : global::Java.Lang.Object
 	{
+		public SecureRandom ()
+		{
+		}
+
+		public virtual void NextBytes (byte[] bytes) => System.Security.Cryptography.RandomNumberGenerator.Fill (bytes);
 	}
 }

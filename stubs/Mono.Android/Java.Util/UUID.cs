@@ -7,5 +7,11 @@ namespace Java.Util
 	[Register ("java/util/UUID", DoNotGenerateAcw = true)]
 	public sealed partial class UUID : global::Java.Lang.Object
 	{
+		readonly Guid value;
+
+		UUID (Guid value) => this.value = value;
+
+		public static UUID FromString (string name) => new UUID (Guid.Parse (name));
+		public override string ToString () => value.ToString ();
 	}
 }

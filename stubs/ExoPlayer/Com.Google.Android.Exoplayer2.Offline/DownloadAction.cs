@@ -1,0 +1,10 @@
+// Stand-in for ExoPlayer (the ExoPlayer Android binding): only what this app names; no JVM behind it.
+using Android.Runtime;
+
+namespace Com.Google.Android.Exoplayer2.Offline
+{
+	[Register ("com/google/android/exoplayer2/offline/DownloadAction", DoNotGenerateAcw = true)]
+	public abstract partial class DownloadAction : global::Java.Lang.Object
+	{
+	}
+}

@@ -1,0 +1,17 @@
+// Stand-in for ExoPlayer (the ExoPlayer Android binding): only what this app names; no JVM behind it.
+using Android.Runtime;
+using Com.Google.Android.Exoplayer2.Upstream;
+
+namespace Com.Google.Android.Exoplayer2.Source.Dash
+{
+	public partial class DefaultDashChunkSource
+	{
+		[Register ("com/google/android/exoplayer2/source/dash/DefaultDashChunkSource$Factory", DoNotGenerateAcw = true)]
+		public sealed partial class Factory : global::Java.Lang.Object
+		{
+			public Factory (IDataSourceFactory dataSourceFactory)
+			{
+			}
+		}
+	}
+}

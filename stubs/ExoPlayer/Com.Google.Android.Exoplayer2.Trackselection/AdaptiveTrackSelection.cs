@@ -1,0 +1,10 @@
+// Stand-in for ExoPlayer (the ExoPlayer Android binding): only what this app names; no JVM behind it.
+using Android.Runtime;
+
+namespace Com.Google.Android.Exoplayer2.Trackselection
+{
+	[Register ("com/google/android/exoplayer2/trackselection/AdaptiveTrackSelection", DoNotGenerateAcw = true)]
+	public partial class AdaptiveTrackSelection : global::Java.Lang.Object
+	{
+	}
+}

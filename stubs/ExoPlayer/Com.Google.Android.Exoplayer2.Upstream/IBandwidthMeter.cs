@@ -1,0 +1,10 @@
+// Stand-in for ExoPlayer (the ExoPlayer Android binding): only what this app names; no JVM behind it.
+using Android.Runtime;
+
+namespace Com.Google.Android.Exoplayer2.Upstream
+{
+	[Register ("com/google/android/exoplayer2/upstream/BandwidthMeter", "", "Com.Google.Android.Exoplayer2.Upstream.IBandwidthMeterInvoker")]
+	public partial interface IBandwidthMeter : IJavaObject
+	{
+	}
+}

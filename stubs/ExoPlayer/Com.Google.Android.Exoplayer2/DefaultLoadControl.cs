@@ -1,0 +1,10 @@
+// Stand-in for ExoPlayer (the ExoPlayer Android binding): only what this app names; no JVM behind it.
+using Android.Runtime;
+
+namespace Com.Google.Android.Exoplayer2
+{
+	[Register ("com/google/android/exoplayer2/DefaultLoadControl", DoNotGenerateAcw = true)]
+	public partial class DefaultLoadControl : global::Java.Lang.Object
+	{
+	}
+}

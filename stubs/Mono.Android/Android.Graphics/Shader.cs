@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/Shader", DoNotGenerateAcw = true)]
+	public partial class Shader : global::Java.Lang.Object
+	{
+		public Shader ()
+		{
+		}
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.Text.Style
+{
+	[Register ("android/text/style/ClickableSpan", DoNotGenerateAcw = true)]
+	public abstract partial class ClickableSpan : CharacterStyle
+	{
+		public abstract void OnClick (global::Android.Views.View widget);
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.Views.Animations
+{
+	[Register ("android/view/animation/AlphaAnimation", DoNotGenerateAcw = true)]
+	public partial class AlphaAnimation : Animation
+	{
+		public AlphaAnimation (float fromAlpha, float toAlpha)
+		{
+		}
+	}
+}

@@ -1,0 +1,20 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+
+namespace Android.Views
+{
+	[Flags]
+	public enum SystemUiFlags
+	{
+		Visible = 0,
+		LowProfile = 1,
+		HideNavigation = 2,
+		Fullscreen = 4,
+		LayoutStable = 256,
+		LayoutHideNavigation = 512,
+		LayoutFullscreen = 1024,
+		Immersive = 2048,
+		ImmersiveSticky = 4096,
+		LightStatusBar = 8192,
+	}
+}

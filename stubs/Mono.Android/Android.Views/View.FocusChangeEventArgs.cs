@@ -1,0 +1,18 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+
+namespace Android.Views
+{
+	public partial class View
+	{
+		public partial class FocusChangeEventArgs : EventArgs
+		{
+			public FocusChangeEventArgs (bool hasFocus)
+			{
+				HasFocus = hasFocus;
+			}
+
+			public bool HasFocus { get; }
+		}
+	}
+}

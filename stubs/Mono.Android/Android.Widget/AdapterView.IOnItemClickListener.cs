@@ -1,0 +1,16 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+using Android.Views;
+
+namespace Android.Widget
+{
+	public partial class AdapterView
+	{
+		[Register ("android/widget/AdapterView$OnItemClickListener", DoNotGenerateAcw = true)]
+		public partial interface IOnItemClickListener : IJavaObject
+		{
+			void OnItemClick (AdapterView parent, View view, int position, long id);
+		}
+	}
+}

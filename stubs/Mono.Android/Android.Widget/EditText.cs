@@ -1,0 +1,30 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+
+namespace Android.Widget
+{
+	[Register ("android/widget/EditText", DoNotGenerateAcw = true)]
+	public partial class EditText : TextView
+	{
+		public EditText (Context context) : base (context)
+		{
+		}
+
+		public EditText (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		public EditText (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr)
+		{
+		}
+
+		protected EditText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public void SetSelection (int index) { }
+	}
+}

@@ -1,0 +1,13 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Android.Widget
+{
+	[Register ("android/widget/Checkable", DoNotGenerateAcw = true)]
+	public partial interface ICheckable : IJavaObject
+	{
+		bool Checked { get; set; }
+		void Toggle ();
+	}
+}

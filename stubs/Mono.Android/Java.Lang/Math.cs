@@ -1,0 +1,17 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+
+namespace Java.Lang
+{
+	public static partial class Math
+	{
+		public static int Min (int a, int b) => System.Math.Min (a, b);
+		public static long Min (long a, long b) => System.Math.Min (a, b);
+		public static float Min (float a, float b) => System.Math.Min (a, b);
+		public static double Min (double a, double b) => System.Math.Min (a, b);
+		public static int Max (int a, int b) => System.Math.Max (a, b);
+		public static long Max (long a, long b) => System.Math.Max (a, b);
+		public static float Max (float a, float b) => System.Math.Max (a, b);
+		public static double Max (double a, double b) => System.Math.Max (a, b);
+	}
+}

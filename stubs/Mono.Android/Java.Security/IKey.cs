@@ -1,0 +1,13 @@
+// Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+using Android.Runtime;
+
+namespace Java.Security
+{
+	[Register ("java/security/Key", DoNotGenerateAcw = true)]
+	public partial interface IKey : IJavaObject
+	{
+		string Algorithm { get; }
+		byte[] GetEncoded ();
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for NGraphics: reads an SVG's size and shapes and renders blank images.
+namespace NGraphics
+{
+	public abstract class Brush
+	{
+	}
+}

@@ -1,0 +1,8 @@
+// Stand-in for NGraphics: reads an SVG's size and shapes and renders blank images.
+namespace NGraphics
+{
+	public interface IImageCanvas : ICanvas
+	{
+		IImage GetImage ();
+	}
+}
