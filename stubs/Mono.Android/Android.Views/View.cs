@@ -56,6 +56,8 @@ namespace Android.Views
 		public Handler Handler { get; } = new Handler ();
 		public virtual int Id { get; set; }
 		public virtual global::Java.Lang.Object Tag { get; set; }
+
+		public int ScrollY { get; set; }
 		public virtual ViewStates Visibility { get => visibility; set => visibility = value; }
 		public virtual bool Enabled { get => enabled; set => enabled = value; }
 		public virtual bool Clickable { get; set; }
