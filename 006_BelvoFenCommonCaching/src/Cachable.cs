@@ -15,5 +15,10 @@ namespace BelvoFen.Common.Caching
 
         public T Data => data;
         public CacheResult CacheResult => cacheResult;
+
+        /// <summary>
+        /// True once the expiration has passed, or when none is known.
+        /// </summary>
+        public bool IsExpired => !(cacheResult.Expiration > DateTimeOffset.Now);
     }
 }

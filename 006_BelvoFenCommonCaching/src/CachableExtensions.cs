@@ -15,7 +15,9 @@ namespace BelvoFen.Common.Caching
             if (cacheKey == null) throw new ArgumentNullException(nameof(cacheKey));
             if (cachingOptions == null) throw new ArgumentNullException(nameof(cachingOptions));
 
-            var modifiedExpiration = expiration ?? DateTimeOffset.Now.AddSeconds(-60);
+            var modifiedExpiration = cachingOptions.Expiration.HasValue
+                ? DateTimeOffset.Now.Add(cachingOptions.Expiration.Value)
+                : expiration ?? DateTimeOffset.Now.AddSeconds(-60);
 
             // If do not cache, do not cache!
             if (cachingOptions.CachingStrategy == CachingStrategy.DoNotCache)
@@ -41,7 +43,9 @@ namespace BelvoFen.Common.Caching
             if (cacheKey == null) throw new ArgumentNullException(nameof(cacheKey));
             if (cachingOptions == null) throw new ArgumentNullException(nameof(cachingOptions));
 
-            var modifiedExpiration = expiration ?? DateTimeOffset.Now.AddSeconds(-60);
+            var modifiedExpiration = cachingOptions.Expiration.HasValue
+                ? DateTimeOffset.Now.Add(cachingOptions.Expiration.Value)
+                : expiration ?? DateTimeOffset.Now.AddSeconds(-60);
 
             // If do not cache, do not cache!
             if (cachingOptions.CachingStrategy == CachingStrategy.DoNotCache)
@@ -52,6 +56,15 @@ namespace BelvoFen.Common.Caching
                 await cache.SetAsync(cacheKey.Key, itemToCache, modifiedExpiration);
 
             return new Cachable<T>(itemToCache, new CacheResult(false, true, modifiedExpiration));
+        }
+
+        public static Task SetObject<T>(this ICache cache, string key, T item, CachingOptions cachingOptions)
+        {
+            // Only options that allow caching and carry an Expiration store anything.
+            if (cachingOptions?.Expiration != null && cachingOptions.CachingStrategy == CachingStrategy.Cache)
+                cache.Set(key, item, DateTimeOffset.Now.Add(cachingOptions.Expiration.Value));
+
+            return Task.CompletedTask;
         }
 
         public static Cachable<T> CreateNonCachedCachableResult<T>(this T itemToCache,

@@ -1,3 +1,5 @@
+using System;
+
 namespace BelvoFen.Common.Caching
 {
     public class CachingOptions
@@ -10,9 +12,23 @@ namespace BelvoFen.Common.Caching
             _fetchingStrategy = fetchingStrategy;
             _cachingStrategy = cachingStrategy;
         }
+
+        public CachingOptions() : this(FetchingStrategy.GetFromCache, CachingStrategy.Cache)
+        {
+        }
         
-        public FetchingStrategy FetchingStrategy => _fetchingStrategy;
-        public CachingStrategy CachingStrategy => _cachingStrategy;
+        public FetchingStrategy FetchingStrategy => Ignore ? FetchingStrategy.GetFromSource : _fetchingStrategy;
+        public CachingStrategy CachingStrategy => Ignore ? CachingStrategy.DoNotCache : _cachingStrategy;
+
+        /// <summary>
+        /// When set, the cache is neither read nor written.
+        /// </summary>
+        public bool Ignore { get; set; }
+
+        /// <summary>
+        /// How long a stored copy is kept; when set, it replaces the source's own expiration.
+        /// </summary>
+        public TimeSpan? Expiration { get; set; }
 
         public static CachingOptions Default() =>
             new CachingOptions(

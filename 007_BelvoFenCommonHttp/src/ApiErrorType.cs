@@ -19,6 +19,12 @@ namespace BelvoFen.Common.Http
         Canceled = 14,
         NetworkUnavailable = 15,
         NetworkError = 16,
-        CircuitOpen = 17
+        CircuitOpen = 17,
+        InvalidUserNameOrPassword = 18,
+        UserAccountLocked = 19,
+        UserAccountNotActive = 20,
+        AccountNiceNotConfigured = 21,
+        UnableToSendVerificationEmail = 22,
+        Service = 23
     }
 }

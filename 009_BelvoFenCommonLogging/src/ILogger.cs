@@ -6,7 +6,7 @@ namespace BelvoFen.Common.Logging
 {
     public interface ILogger
     {
-        void Log(LogMessage logMessage);
+        void Log(LogMessage message);
 
         //Which ever logger you're using needs to provide these methods
         //that will tell if that level has been turned on or off, because

@@ -7,6 +7,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using BelvoFen.Common.Metadata;
 
 namespace BelvoFen.Common.Logging
@@ -114,7 +115,7 @@ namespace BelvoFen.Common.Logging
     //Extension methods for fluent logging
     public static class LogMessageExtensions
     {
-        public static LogMessage ForMethod(this LogMessage message, string methodName)
+        public static LogMessage ForMethod(this LogMessage message, [CallerMemberName] string methodName = null)
         {
             message.MethodName = methodName;
             return message;
@@ -174,6 +175,12 @@ namespace BelvoFen.Common.Logging
         {
             message.Exception = exception;
             message.Level = LogLevel.Warn;
+            return message;
+        }
+
+        public static LogMessage AddValue(this LogMessage message, string name, object value)
+        {
+            message.Parameters.Add($"{name}={value}");
             return message;
         }
     }

@@ -5,18 +5,15 @@
  * on the shared loyalty view model. The cancel command only requests the cancellation view.
  */
 using BelvoFen.Api.Contracts.Accounts;
-using BelvoFen.Api.Contracts.Membership;
 using BelvoFen.Common.Localization;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Sequences;
-using CyroRen.Abstractions;
 using CyroRen.ApplicationState;
 using CyroRen.Errors;
 using CyroRen.Extensions;
 using CyroRen.Interfaces;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
-using CyroRen.Models.Abstract;
 using CyroRen.Navigation;
 using CyroRen.Sequences;
 using CyroRen.Services.Interfaces;
@@ -89,7 +86,7 @@ namespace CyroRen
             var result = await sequence.Execute();
 
             // The error dialog is awaited before WorkFinished, so the busy state lasts until the
-            // dialog closes. The failure is then logged with the account Guid and the full
+            // dialog closes. The failure is then logged with the account id and the full
             // exception text through the messaging service.
             if (!result.Successful)
             {
@@ -102,9 +99,8 @@ namespace CyroRen
 
                 WorkFinished();
 
-                var result_message = $"Request to pause membership failed for {_loyaltyViewModel.Account.Guid}: {result.Exception.ToString()}";
-                    var log = new ApplicationLog(result_message, CyroRen.Constants.LogTags.PauseRequestFailure);
-                var message = new LogMessage(log);
+                var result_message = $"Request to pause membership failed for {_loyaltyViewModel.Account.AccountId}: {result.Exception.ToString()}";
+                var message = new LogMessage().WithLevel(LogLevel.Error).WithDescription(result_message).AddValue("Tag", CyroRen.Constants.LogTags.PauseRequestFailure);
 
                 _messagingService.Send(message);
 

@@ -10,9 +10,6 @@
  */
 using Braretec.DeviceApi.Client;
 using Braretec.DeviceApi.Contracts.Core;
-using BelvoFen.Api.Contracts.Facades;
-using BelvoFen.Api.Contracts.Filesystem;
-using BelvoFen.Api.Contracts.V2.Orders;
 using BelvoFen.Common;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Configuration;
@@ -22,9 +19,7 @@ using BelvoFen.Common.Localization;
 using BelvoFen.Common.Logging.Stopwatch;
 using BelvoFen.Common.Sequences;
 using BelvoFen.Common.Validation;
-using BelvoFen.Common.Validation.Sequence;
 using ElvaBex.UILogic.Patterns;
-using Braretec.Security;
 using CyroRen.ApplicationState;
 using CyroRen.ApplicationState.MoviesSearch;
 using CyroRen.Caching;
@@ -58,15 +53,12 @@ using CyroRen.Services.Interfaces;
 using CyroRen.Validators;
 using CyroRen.ViewModels;
 using CyroRen.ViewModels.FoodAndBeverage;
-using CyroRen.ViewModels.MessageDialog;
 using CyroRen.ViewModels.Movies;
 using CyroRen.ViewModels.OnDemand;
 using CyroRen.ViewModels.PrivateRental;
 using CyroRen.ViewModels.Rev;
-using CyroRen.ViewModels.Showtimes;
 using CyroRen.ViewModels.Subscriptions;
 using CyroRen.ViewModels.Trailers;
-using CyroRen.ViewModels.Wallet;
 using CyroRen.AppConfig;
 using Autofac;
 using Autofac.Extras.CommonServiceLocator;
@@ -355,6 +347,12 @@ namespace CyroRen
             builder.RegisterType<GetUpcomingEventSequence>().As<IGetUpcomingEventSequence>();
             builder.RegisterType<GetOnDemandDeviceRegistrationSequence>().As<IGetOnDemandDeviceRegistrationSequence>();
             builder.RegisterType<GetProductVouchersSequence>().As<IGetProductVouchersSequence>();            
+            builder.RegisterType<SaveDeviceTokenSequence>().As<ISaveDeviceTokenSequence>();
+            builder.RegisterType<LoadNotificationsSequence>();
+            builder.RegisterType<SuppressNotificationSequence>();
+            builder.RegisterType<AccountSyncSharedSequence>();
+            builder.RegisterType<InitializeAccountEventSequence>();
+            builder.RegisterType<SignInSuccessEventSequence>();
             // Pause and unpause are separate classes under separate interfaces, each created per
             // resolve, so either can be swapped here without affecting the other.
             builder.RegisterType<PauseSubscriptionSequence>().As<IPauseSubscriptionSequence>();

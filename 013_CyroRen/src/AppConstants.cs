@@ -4,10 +4,13 @@
  * HTTP header names, location tuning values, Android playback intent keys, subscription SKUs and
  * scopes, security and storage key names, and URN segments. Nearly every member is const, so its
  * value is copied into calling assemblies at compile time, and changing one means rebuilding each
- * of them. The ratings list is the exception: it is a static field holding a single shared list
- * object.
+ * of them. The ratings list and the on-demand filter task are the exceptions: static fields each
+ * holding a single shared object.
  */
 using System.Collections.Generic;
+using System.Threading.Tasks;
+using BelvoFen.Common.Caching;
+using CyroRen.DigitalProducts;
 
 namespace CyroRen
 {
@@ -368,6 +371,11 @@ namespace CyroRen
         /// PG, PG-13, R in that order.
         /// </summary>
         public static List<string> OnDemand_Ratings_DisplayRatings = new List<string> { "G", "PG", "PG-13", "R" };
+
+        /// <summary>
+        /// Completed with the on-demand filter groups by the first run that builds them.
+        /// </summary>
+        public static readonly TaskCompletionSource<Cachable<List<DigitalProductFilterGroup>>> GetOnDemandVideoTask = new TaskCompletionSource<Cachable<List<DigitalProductFilterGroup>>>();
 
         /// <summary>
         /// Constants for subscriptions

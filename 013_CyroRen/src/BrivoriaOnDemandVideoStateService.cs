@@ -8,7 +8,6 @@ using System.Collections.Generic;
 
 namespace CyroRen
 {
-	using CyroRen.DigitalProducts.OnDemandVideo.Common;
 
 	public class BrivoriaOnDemandVideoStateService<TProductSet, TProduct, TProductSetContentType> : IOnDemandVideoStateService<TProductSet,TProduct, TProductSetContentType>
 		where TProductSet : IOnDemandVideoDigitalProductSet<TProduct, TProductSetContentType>

@@ -5,6 +5,7 @@
  * so a new change can start. The two read-only properties expose whatever is currently held.
  */
 using System;
+using System.Collections.Generic;
 using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Common.Localization;
 using BelvoFen.Common.Logging;
@@ -12,6 +13,7 @@ using BelvoFen.Common.Validation;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
 using CyroRen.ApplicationState;
 using CyroRen.Messaging;
+using CyroRen.Sequences;
 using CyroRen.Storage;
 
 namespace CyroRen
@@ -74,5 +76,11 @@ namespace CyroRen
 
         public ProductSubscriptionTransferEligibility_V1 SubscriptionPlan => _subscriptionPlan;
         public Order SubscriptionPlanChangeOrder => _subscriptionPlanChangeOrder;
+
+        public SubscriptionPlanChangeType ChangeType { get; set; }
+
+        public List<ProductSubscriptionTransferEligibility_V1> AvailableSubscriptionPlans { get; private set; }
+
+        public void SetAvailableSubscriptionPlans(List<ProductSubscriptionTransferEligibility_V1> plans) => AvailableSubscriptionPlans = plans;
     }
 }

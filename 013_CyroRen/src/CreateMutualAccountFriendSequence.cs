@@ -42,9 +42,9 @@ namespace CyroRen
             AccountFriend acceptedInvitation = new AccountFriend();
             try
             {
-                // If Input is null, reading InviteId throws, and the general catch turns that into
-                // a failed result.
-                acceptedInvitation = await _accountRespository.GetAccountFriendAcceptedInviteAsync(Input.InviteId).ConfigureAwait(false);
+                // If Input is null, reading InvitationToken throws, and the general catch turns that
+                // into a failed result.
+                acceptedInvitation = await _accountRespository.AcceptAccountFriendInvitation(Input.InvitationToken, Context).ConfigureAwait(false);
             }
             catch (NetworkUnavailableException ex)
             {

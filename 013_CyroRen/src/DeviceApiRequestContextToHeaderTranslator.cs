@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using BelvoFen.Common.Http;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Metadata;
-using AonWeb.FluentHttp;
 
 namespace CyroRen
 {

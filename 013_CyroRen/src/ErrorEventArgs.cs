@@ -6,8 +6,6 @@ using Braretec.Api.Core.Serialization.v1.Representations;
 using BelvoFen.Common;
 using BelvoFen.Common.Logging;
 using CyroRen.Exceptions;
-using Plugin.Settings;
-using Plugin.Settings.Abstractions;
 using CyroRen.Models;
 
 namespace CyroRen

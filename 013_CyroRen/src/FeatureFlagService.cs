@@ -10,6 +10,7 @@ using Braretec.DeviceApi.Contracts.Core.Account;
 using BelvoFen.Common.Logging;
 using CyroRen.ApplicationState;
 using CyroRen.Caching;
+using Newtonsoft.Json;
 
 namespace CyroRen
 {
@@ -56,6 +57,20 @@ namespace CyroRen
             catch (Exception ex)
             {
                 // don't throw error just return default value. 
+                return defaultValue;
+            }
+        }
+
+        public T GetJsonFeatureFlag<T>(string key, T defaultValue)
+        {
+            try
+            {
+                var value = GetProperty(_applicationSettingsService, key);
+                if (value is T typed) return typed;
+                return value is string json ? JsonConvert.DeserializeObject<T>(json) : defaultValue;
+            }
+            catch (Exception)
+            {
                 return defaultValue;
             }
         }

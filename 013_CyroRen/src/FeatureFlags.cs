@@ -5,7 +5,6 @@
 using Microsoft.Practices.ServiceLocation;
 using BelvoFen.Common.Logging;
 using CyroRen.Caching;
-using CyroRen.Settings;
 
 namespace CyroRen
 {

@@ -9,7 +9,6 @@
  */
 using System;
 using System.Threading.Tasks;
-using Akavache;
 using Braretec.DeviceApi.Client;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
 using Braretec.DeviceApi.Contracts.Core.Commerce;

@@ -46,7 +46,7 @@ namespace CyroRen
             var inviter = new AccountFriend();
             try
             {
-                inviter = await _accountRespository.GetAccountFriendInviterByInviteIdAsync(Input).ConfigureAwait(false);
+                inviter = await _accountRespository.GetAccountFriendsInviteSender(Input, Context).ConfigureAwait(false);
              }
             catch (NetworkUnavailableException ex)
             {

@@ -68,7 +68,7 @@ namespace CyroRen
 				if (string.IsNullOrWhiteSpace(Input))
 					throw new ArgumentException($"{nameof(Input)} of type string must be designated and not empty.");
 
-				movies = await _movieRepository.GetMovieBySlugAsync(Input).ConfigureAwait(false);
+				movies = await _movieRepository.GetMovieBySlug(Input, CachingOptions).ConfigureAwait(false);
 			}
 			catch (ArgumentException exception)
 			{

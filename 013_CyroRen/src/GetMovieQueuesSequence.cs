@@ -38,7 +38,7 @@ namespace CyroRen
 
             // There is no try/catch around this call, so a repository failure never becomes a
             // failed result; the caller receives the exception.
-            result = await _movieQueueRepository.GetMovieQueuesAsync(CachingOptions);
+            result = await _movieQueueRepository.GetAllMovieQueues(CachingOptions);
 
             Output = result;
 

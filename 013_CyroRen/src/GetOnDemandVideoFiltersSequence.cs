@@ -1,10 +1,9 @@
 /*
  * Builds the on-demand video filter groups. It first awaits a shared value from
  * AppConstants.GetOnDemandVideoTask, and if that holds a result it copies its Data to Output
- * without calling the store. Otherwise it asks the storefront for all groups and keeps four of
- * them in a fixed order. It then fetches each kept group's contents in parallel, moves the entry
- * whose Id is "topRated" to the front, and passes the finished list to
- * GetOnDemandVideoTask.SetResult. Any exception is logged as a warning and reported as an Error
+ * without calling the store. Otherwise it asks the store for all category groups and keeps four
+ * of them in a fixed order. It then adds the rating group, moves the entry whose Id is "ratings"
+ * to the front, and passes the finished list to GetOnDemandVideoTask.SetResult. Any exception is logged as a warning and reported as an Error
  * result.
  */
 using System;
@@ -74,27 +73,27 @@ namespace CyroRen
 
 			try
 			{
-				result = await AppConstants.GetOnDemandVideoTask;
+				result = AppConstants.GetOnDemandVideoTask.Task.IsCompleted ? await AppConstants.GetOnDemandVideoTask.Task : null;
 
 				// A null value means nothing has been published yet, so the list is built from the
 				// store.
 				if (result == null)
 				{
-					var groups = await _store.Storefront.GetGroupsAsync();
+					var groups = await _store.GetCategoryFilterGroups();
 
-					// A missing response, or one whose Status is Exception, ends the run before
-					// any group is fetched; any other status carries on.
-					if (groups == null || groups.Status == CallStatus.Exception)
+					// A missing response ends the run before any group is kept; a store failure
+					// throws and is reported below.
+					if (groups == null)
 					{
 						return SequenceResult.Result(SequenceResultCode.Error);
 					}
 
-					Cachable<DigitalProductFilterGroup> sorted = null;
+					List<DigitalProductFilterGroup> sorted = null;
 					Cachable<List<DigitalProductFilterGroup>> tasks;
 
 					if (groups.Data != null)
 					{
-						sorted = new Cachable<DigitalProductFilterGroup>();
+						sorted = new List<DigitalProductFilterGroup>();
 						// Sets both which groups are kept and their order. Groups are looked up by
 						// Item1 in this list's order, so the output follows 148, 150, 151, 149
 						// rather than the store's order; Item2 and Item3 are not read.
@@ -111,45 +110,37 @@ namespace CyroRen
 						{
 							// Find returns null for an id the store did not send, and that id is
 							// skipped, so fewer than four groups may be kept.
-							var group = groups.Data.Find(x => x.id == groupType.Item1);
+							var group = groups.Data.Find(x => x.Id == groupType.Item1.ToString());
 							
 							if(group != null)
-								sorted.Data.Add(group);
+								sorted.Add(group);
                         }
 					}
 
 
 					#region Category Tasks
 
-					// Starts one request per kept group before any of them is awaited.
-					// Task.WhenAll returns the results in task order, so the fixed order survives.
-					var genreTasks = sorted.Data.ConvertAll(x => _store.Storefront.GetByGroupAsync(_configurationManager.ClientId, _configurationManager.GetChainCode(), x.id));
-					var results = await Task.WhenAll(genreTasks);
+					// The kept groups already hold their filters; the rating group is fetched
+					// separately and appended after them.
+					var ratingGroup = await _store.GetRatingFilterGroup();
 
-					tasks = new Cachable<List<DigitalProductFilterGroup>>
-					{
-						Status = CallStatus.Live,
-						Data = results.ToList().ConvertAll(r => new DigitalProductFilterGroup(r.Data))
-					};
+					tasks = new Cachable<List<DigitalProductFilterGroup>>(
+						sorted.Concat(new[] { ratingGroup.Data }).ToList(), new CacheResult());
 
-					// Moves the first match to the front. For example, [A, topRated, B] becomes
-					// [topRated, A, B]: the first match is read, every match is removed, then that
+					// Moves the first match to the front. For example, [A, ratings, B] becomes
+					// [ratings, A, B]: the first match is read, every match is removed, then that
 					// first one is put back at index 0.
-					var topRated = tasks.Data.FirstOrDefault(t => t.Id == "topRated");
-					tasks.Data.RemoveAll(t => t.Id == "topRated");
+					var topRated = tasks.Data.FirstOrDefault(t => t.Id == "ratings");
+					tasks.Data.RemoveAll(t => t.Id == "ratings");
 					tasks.Data.Insert(0, topRated);
 
 					#endregion
 
 					Output = tasks.Data;
 
-					// Publishes the list with Status Live; a later run whose await yields this
-					// non-null value takes the else branch and reuses its Data.
-					AppConstants.GetOnDemandVideoTask.SetResult(new Cachable<List<DigitalProductFilterGroup>>
-					{
-						Status = CallStatus.Live,
-						Data = Output
-					});
+					// Publishes the list; a later run whose await yields this non-null value takes
+					// the else branch and reuses its Data.
+					AppConstants.GetOnDemandVideoTask.SetResult(new Cachable<List<DigitalProductFilterGroup>>(Output, new CacheResult()));
 				}
 				else
 				{

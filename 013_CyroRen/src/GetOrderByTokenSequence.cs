@@ -18,7 +18,6 @@ using CyroRen.Services.Interfaces;
 using CyroRen.Sequences;
 using ElvaBex.Common;
 using BelvoFen.Common.Metadata;
-using Plugin.Settings;
 using Braretec.Api.Core.Serialization.v1.Representations;
 using Microsoft.IdentityModel.Tokens;
 
@@ -66,11 +65,11 @@ namespace CyroRen
 
 			try
 			{
-				Output = await _orderRepository.GetOrderByTokenAsync(Input, complete.Token).ConfigureAwait(false);
+				Output = await _orderRepository.GetOrderByToken(Input, Context, complete.Token).ConfigureAwait(false);
 
 				// Runs after Output is assigned. If Output or its Data is null, the exception is
 				// caught below, and the result is Failed even though Output has already been set.
-				AppLog.DebugMessage(_logger, $"GetOrderByTokenSequence output Number {Output.Data.OrderNumber.ToSafeString()} Guid {Output.Data.OrderGuid}");
+				AppLog.DebugMessage(_logger, $"GetOrderByTokenSequence output Number {Output.Data.Id} Guid {Output.Data.Token}");
 
 				return SequenceResult.Success();
 			}
@@ -78,7 +77,7 @@ namespace CyroRen
 			{
 				AppLog.ExceptionWarning(_logger, exception, "GetOrderByTokenSequence Exception thrown.");
 				AppLog.DebugMessage(_logger, "GetOrderByTokenSequence.ExecuteAsync EXCEPTION _mainCancellationTokenSource.");
-				return SequenceResult.Failed();
+				return SequenceResult.Fail();
 			}
 		}
 		#endregion

@@ -61,14 +61,14 @@ namespace CyroRen
 
 			try
 			{
-				result = await _productRepository.GetVouchersAsync();
+				result = await _productRepository.GetProductVouchers(CachingOptions.Default(), Context);
 
 				// A null result, null Data and a zero count all give Failed, which is a different
 				// code from the ones the exception paths return.
 				if (result != null && result.Data != null && result.Data.Count > 0)
 					Output = result.Data;
 				else
-					return SequenceResult.Failed();
+					return SequenceResult.Fail();
 			}
 			catch (NetworkUnavailableException exception)
 			{

@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
 using BelvoFen.Api.Contracts.Accounts;
+using CyroRen.Sequences;
 
 namespace CyroRen
 {
@@ -11,5 +13,7 @@ namespace CyroRen
         void SubscriptionPlanChangeCanceled();
         ProductSubscriptionTransferEligibility_V1 SubscriptionPlan { get; }
         Order SubscriptionPlanChangeOrder { get; }
+        SubscriptionPlanChangeType ChangeType { get; set; }
+        void SetAvailableSubscriptionPlans(List<ProductSubscriptionTransferEligibility_V1> plans);
     }
 }

@@ -6,7 +6,7 @@ namespace CyroRen
 {
     public interface IExternalUrnHandler
     {
-        ValueTuple<bool, NavigationRequestMessage> BuildNavigationRequestMessageFromUrn(string urn, ApplicationView fallback);
-        ValueTuple<bool, InternalWebRequestMessage> BuildInternalWebRequestMessageFromUrn(string urn);
+        (bool success, NavigationRequestMessage navigationRequestMessage) BuildNavigationRequestMessageFromUrn(string urn, ApplicationView fallback);
+        (bool success, InternalWebRequestMessage navigationRequestMessage) BuildInternalWebRequestMessageFromUrn(string urn);
     }
 }

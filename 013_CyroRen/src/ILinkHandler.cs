@@ -7,6 +7,6 @@ namespace CyroRen
     public interface ILinkHandler
     {
         bool Handles(List<string> segments, HttpValueCollection queryParameters);
-        (bool processed, ApplicationView? view, Dictionary<string, string> viewModelState) Evaluate(string link, List<string> segments, HttpValueCollection queryParameters);
+        (bool pass, ApplicationView? target, Dictionary<string, string> data) Evaluate(string link, List<string> segments, HttpValueCollection queryParameters);
     }
 }

@@ -283,10 +283,10 @@ namespace CyroRen
             searchCriteria.SearchText = searchText;
             searchCriteria.SortType = sortType;
             searchCriteria.SortDirection = sortDirection;
-            // Skip and Take come from the paging helper; for example, after 20 products have been
-            // fetched the next page skips 20 and asks for MaximumFetchCount more.
-            searchCriteria.Skip = _pagingHelper.TotalFetched;
-            searchCriteria.Take = _pagingHelper.MaximumFetchCount;
+            // Skip and Take come from the paging helper; for example, on page 2 of 100 the request
+            // skips 100 and asks for 100 more.
+            searchCriteria.Skip = (_pagingHelper.PageNumber - 1) * _pagingHelper.PageSize;
+            searchCriteria.Take = _pagingHelper.PageSize;
 
             // Products and chips are both cleared before the request, so each call shows only the
             // page it fetched and the chips that resolved.
@@ -299,14 +299,16 @@ namespace CyroRen
 
             // ConfigureAwait(false) lets the code below run off the UI context, which is why the
             // later collection updates are wrapped in Ui.
-            var (sequence, result, searchResult) = await _onDemandVideoStateService.SearchProductsUsingCriteria(_sequenceFactory, searchCriteria).ConfigureAwait(false);
-            var (productSet, totalCount) = searchResult;
+            var sequence = _sequenceFactory.BuildAsync<Sequences.IGetOnDemandVideoProductsSequence>();
+            sequence.Input = (searchCriteria, searchCriteria.Skip, searchCriteria.Take);
+            await sequence.ExecuteAsync().ConfigureAwait(false);
+            var (productSet, totalCount) = sequence.Output;
             var fetchedCount = productSet.Products.Count;
 
-            // The server's total, together with the running fetched count, lets CanFetch tell
-            // whether another page remains.
-            _pagingHelper.TotalCount = totalCount;
-            _pagingHelper.IncrementTotalFetchedCount(fetchedCount);
+            // The server's total, together with the pages fetched, lets CanFetch tell whether
+            // another page remains.
+            _pagingHelper.SetRecordCount(totalCount);
+            _pagingHelper.FetchedPage();
 
             // The item view models are built off the UI context and then added in a single
             // AddRange inside Ui.
@@ -371,7 +373,9 @@ namespace CyroRen
         /// </summary>
         public async Task GetFilters()
         {
-            var (sequence, result, filterGroups) = await _onDemandVideoStateService.GetFiltersForOnDemandProductSet(_sequenceFactory).ConfigureAwait(false);
+            var sequence = _sequenceFactory.BuildAsync<IGetOnDemandVideoFiltersSequence>();
+            await sequence.ExecuteAsync().ConfigureAwait(false);
+            var filterGroups = sequence.Output ?? new List<DigitalProductFilterGroup>();
 
             _filters.AddRange(filterGroups.SelectMany(item => item.Filters));
         }

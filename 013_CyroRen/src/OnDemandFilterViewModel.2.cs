@@ -13,7 +13,6 @@ using BelvoFen.Common.Sequences;
 using CyroRen.ApplicationState;
 using CyroRen.DigitalProducts;
 using CyroRen.DigitalProducts.OnDemandVideo;
-using CyroRen.Features.OnDemand.Sequences;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
 using CyroRen.Models;
@@ -124,19 +123,13 @@ namespace CyroRen
 
         public async Task LoadData(OnDemandFilterViewModelDataType dataType)
         {
-            // Runs FilterDataSequence with dataType as its input value and routes errors to the
-            // shared sequence handler. The call yields the sequence, its result and the filter
-            // group data as a tuple.
-            var (sequence, result, response) = await _sequenceFactory
-                .Build<FilterDataSequence>()
-                .WithCancellationToken(new System.Threading.CancellationToken())
-                .WithTimeout(TimeSpan.Zero)
-                .WithOutError(Shared.SequenceExceptionHandler())
-                .AddValue(dataType)
-                .RunAsync();
-            // Groups are built only when the sequence completed and returned at least one group.
+            // Catalog and library both filter by the store's filter groups.
+            var sequence = _sequenceFactory.BuildAsync<IGetOnDemandVideoFiltersSequence>();
+            var result = await sequence.ExecuteAsync();
+            var response = sequence.Output;
+            // Groups are built only when the sequence succeeded and returned at least one group.
             // Otherwise FilterGroups stays as it was and only a Busy change is raised.
-            if (result == SequenceResult.Completed && response != null && response.Count > 0)
+            if (result.Succeeded && response != null && response.Count > 0)
             {
                 var groups = new List<OnDemandFilterGroupItemViewModel>();
                 foreach (var group in response)
@@ -301,7 +294,7 @@ namespace CyroRen
         /// This constructor leaves Identifier unset and sets InternalIdentifier only from the
         /// matching external reference, in the same way as the library item.
         /// </summary>
-        public OnDemandProductItemViewModel(IOnDemandVideoDigitalProduct product, ILocalizationProvider localizationProvider, string railName, int productPosition)
+        public OnDemandProductItemViewModel(IOnDemandVideoDigitalProduct product, ILocalizationProvider localizationProvider, string railName = null, int productPosition = 0)
         {
             Title = product.Name;
             Rating = product.Rating.Name;

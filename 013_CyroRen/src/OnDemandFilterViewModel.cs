@@ -16,6 +16,14 @@ namespace CyroRen
 		public string Name { get; set; }
 
 		public ObservableCollectionEx<OnDemandFilterItemViewModel> Filters => this._filters;
+
+		public OnDemandFilterGroupItemViewModel(DigitalProductFilterGroup filterGroup)
+		{
+			this.Id = filterGroup.Id;
+			this.Name = filterGroup.Name;
+			foreach (var filter in filterGroup.Filters)
+				this._filters.Add(new OnDemandFilterItemViewModel(filter));
+		}
 	}
 
 	public class OnDemandFilterItemViewModel

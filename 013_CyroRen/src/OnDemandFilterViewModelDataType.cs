@@ -3,6 +3,8 @@ namespace CyroRen
     public enum OnDemandFilterViewModelDataType
     {
         Catalog,
-        Library
+        Library,
+        Movie,
+        Filters
     }
 }

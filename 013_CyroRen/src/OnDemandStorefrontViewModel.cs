@@ -14,8 +14,6 @@ using GalaSoft.MvvmLight.Command;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Sequences;
 using BelvoFen.Common.Localization;
-using BelvoFen.Common.Validation.Rules;
-using BelvoFen.Common.Configuration.Attributes;
 using CyroRen.Errors;
 using CyroRen.Messaging;
 using CyroRen.ViewModels;

@@ -4,7 +4,6 @@
  */
 namespace CyroRen
 {
-	using CyroRen.DigitalProducts.OnDemandVideo.Common;
 
 	public class OnDemandVideoDigitalProductLocatorSideloadedClosedCaptionsSet : IOnDemandVideoDigitalProductLocatorSideloadedClosedCaptionsSet
 	{

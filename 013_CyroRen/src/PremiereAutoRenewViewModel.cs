@@ -215,6 +215,31 @@ namespace CyroRen
             RaisePropertyChanged("HasEnabledPremiereAutoRenewal");
         }
 
+        /// <summary>
+        /// Enrols the account in automatic Premiere renewal and records whether that worked.
+        /// </summary>
+        private async Task EnablePremiereAutoRenew()
+        {
+            AutorenewInProcess = true;
+            WorkStarted();
+            try
+            {
+                var sequence = _sequenceFactory.BuildAsync<Sequences.IEnrollPremiereSubscriptionSequence>();
+                sequence.Input = new SubscriptionEnrollmentRequest();
+                var result = await sequence.ExecuteAsync();
+                AutorenewEnableSucceeded = result.Succeeded && sequence.Output;
+                if (AutorenewEnableSucceeded)
+                    SetPremiereAutoRenewalEnabledStatus();
+                else
+                    AddError(new ApplicationError(result));
+            }
+            finally
+            {
+                AutorenewInProcess = false;
+                WorkFinished();
+            }
+        }
+
         private async Task ValidateDefaultPaymentCard()
         {
             Wallet _customerWallet;

@@ -75,7 +75,8 @@ namespace CyroRen
 			Cachable<List<MovieQueue>> cKeys;
 
 			IAsyncSequence seq = _sequenceFactory.Build<IGetMovieQueuesSequence>();
-			(seq, sequenceResult, cKeys) = await Sequence.FromSequenceWithSequenceResult(seq);
+			(seq, sequenceResult, var output) = await Sequence.FromSequenceWithSequenceResult(seq);
+			cKeys = output;
 
 			// A null Cachable keeps the previous list; a non-null one replaces it, even when its
 			// Data is null.

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
 using Braretec.DeviceApi.Contracts.Core.Commerce.Requests;
-using Braretec.DeviceApi.Contracts.Core.Commerce.Responses;
 using BelvoFen.Common.Http;
 using BelvoFen.Common.Logging;
 using CyroRen.ApplicationState;

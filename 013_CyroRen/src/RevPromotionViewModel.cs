@@ -15,7 +15,6 @@ using CyroRen.Errors;
 using CyroRen.Extensions;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
-using CyroRen.Models.Abstract;
 using CyroRen.Navigation;
 using CyroRen.Services.Interfaces;
 using CyroRen.Types;
@@ -30,6 +29,8 @@ using GalaSoft.MvvmLight.Views;
 using BelvoFen.Api.Contracts.Accounts;
 using CyroRen.Interfaces;
 using CyroRen.ExternalLinks;
+using CyroRen.Sequences.FavoriteTheatres;
+using CyroRen.Sequences.Content;
 
 namespace CyroRen
 {
@@ -106,6 +107,25 @@ namespace CyroRen
 
                 Promotion = myPromotion;
             }
+        }
+
+        /// <summary>
+        /// The member's first favourite theatre, or null when there is none or it cannot be read.
+        /// </summary>
+        private async Task<FavoriteTheatre> LoadFavoriteTheatre()
+        {
+            var sequence = _sequenceFactory.BuildAsync<IGetFavoriteTheatresSequence_V1>();
+            var result = await sequence.ExecuteAsync();
+            return result.Succeeded ? sequence.Output?.Data?.FirstOrDefault() : null;
+        }
+
+        private async Task LoadPromoContent(ViewModelSequenceResult result)
+        {
+            var sequence = _sequenceFactory.BuildAsync<IGetPromotionsSequence>();
+            var sequenceResult = await sequence.ExecuteAsync();
+            if (!sequenceResult.Succeeded)
+                throw sequenceResult.Exception ?? new Exception(sequenceResult.FailureDescription);
+            result.SetResultFor<IAsyncSequence, Cachable<System.Collections.Generic.IEnumerable<Promotion>>>(sequence.Output);
         }
 
         /// <summary>
@@ -458,10 +478,10 @@ namespace CyroRen
         {
             if (_applicationStateService.UserIsSignedIn)
             {
-                if (_applicationStateService.Account.AccountType == AccountType.Basic)
+                if (_applicationStateService.Account.AccountType == AccountType.Insider)
                 {
                     return "Upgrade Now";
-                } else if (_applicationStateService.Account.AccountType == AccountType.Premier)
+                } else if (_applicationStateService.Account.AccountType == AccountType.Premiere)
                 {
                     return "Extend Now";
                 }

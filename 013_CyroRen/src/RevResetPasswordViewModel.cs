@@ -17,7 +17,6 @@ using BelvoFen.Common.Localization;
 using BelvoFen.Common.Sequences;
 
 using CyroRen.ApplicationState;
-using CyroRen.Configuration;
 using CyroRen.Errors;
 using CyroRen.Extensions;
 using CyroRen.Helpers;
@@ -25,7 +24,6 @@ using CyroRen.Messaging;
 using CyroRen.Navigation;
 using CyroRen.Services.Interfaces;
 using CyroRen.Sequences;
-using CyroRen.Models.Abstract;
 using CyroRen.ViewModels;
 
 namespace CyroRen
@@ -144,6 +142,34 @@ namespace CyroRen
         private bool CanResetPassword()
         {
             return EmailIsValid;
+        }
+
+        private Task CleanInput(ViewModelSequenceResult result)
+        {
+            Ui(() => EmailAddress = EmailAddress?.Trim());
+            return Task.CompletedTask;
+        }
+
+        private Task ValidateInput(ViewModelSequenceResult result)
+        {
+            if (!EmailIsValid)
+                throw new ArgumentException("Please enter a valid email address.");
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Sends the reset request for the given address through the reset-password sequence.
+        /// </summary>
+        private Func<ViewModelSequenceResult, Task> SendRequest(string emailAddress)
+        {
+            return async result =>
+            {
+                var sequence = _sequenceFactory.BuildAsync<IResetPasswordSequence>();
+                sequence.Input = new ResetPasswordRequest { Email = emailAddress };
+                var sequenceResult = await sequence.ExecuteAsync();
+                if (!sequenceResult.Succeeded)
+                    throw sequenceResult.Exception ?? new Exception(sequenceResult.FailureDescription);
+            };
         }
     }
 }

@@ -28,6 +28,7 @@ namespace CyroRen.Droid
 		public const string LearnMoreOnDemandPreorderText = "\r\nFor Pre-Orders: We'll let you know as soon as your pre-order is ready to watch.";
 		public const string OnDemandUnableToCreateOrder = "Oops! Unable to create order at this time.";
 		public const string MessageCenterFragmentName = "Message_Center_Fragment";
+		public const string ExclusiveText = "Sign in with your BRARETEC Stubs account to get tickets to this member exclusive event.";
 		public static readonly string MOVIE_ID = "MOVIE_ID";
 		public static readonly string THEATRE_ID = "THEATRE_ID";
 		public static readonly float STANDARD_OPACITY = .35f;

@@ -4,14 +4,12 @@ using Android.Content;
 using Android.OS;
 using Android.Provider;
 using CyroRen.ApplicationState;
-using CyroRen.DeviceRegistration;
 using CyroRen.Messaging;
 using CyroRen.Repositories;
 using CyroRen.Storage;
 using BelvoFen.Api.Contracts.Devices;
 using BelvoFen.Common.Enumerations;
 using BelvoFen.Common.Logging;
-using BelvoFen.Common.Time;
 using OperatingSystem = BelvoFen.Api.Contracts.Devices.OperatingSystem;
 using Application = Android.App.Application;
 
@@ -61,7 +59,7 @@ namespace CyroRen.Droid
                 //See: https://developer.android.com/reference/android/telephony/TelephonyManager.html#getPhoneType()
                 return telephonyManager.PhoneType == Android.Telephony.PhoneType.None
                     ? DeviceCategory.Tablet
-                    : DeviceCategory.Phone;
+                    : DeviceCategory.MobilePhone;
             }
             catch
             {

@@ -6,7 +6,6 @@ using Java.Security;
 using Javax.Crypto;
 using Android.Util;
 using BelvoFen.Api.Contracts;
-using BelvoFen.Common.Extensions;
 
 namespace CyroRen.Droid
 {

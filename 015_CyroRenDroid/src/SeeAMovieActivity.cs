@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
-using BelvoFen.Api.Contracts.Catalog;
 using Android.App;
 using Android.Content;
 using Android.Graphics.Drawables;
@@ -16,10 +15,6 @@ using AndroidX.Core.View;
 using AndroidX.Fragment.App;
 using AndroidX.RecyclerView.Widget;
 using AndroidX.ViewPager.Widget;
-using CyroRen.Core.Constants;
-using CyroRen.Core.Services.AppServices;
-using CyroRen.Core.Services.Caching;
-using CyroRen.Core.Services.Platform;
 using CyroRen.Droid.Activities;
 using CyroRen.Droid.Extensions;
 using CyroRen.Droid.Fragments;
@@ -33,7 +28,6 @@ using CyroRen.ViewModels.Movies;
 using CyroRen.ViewModels.Rev;
 using Google.Android.Material.Tabs;
 using GalaSoft.MvvmLight.Helpers;
-using GalaSoft.MvvmLight.Platform;
 using Microsoft.Practices.ServiceLocation;
 using ElnoNix;
 using static Braretec.DeviceApi.Contracts.Core.Catalog.AttributeSummary;
@@ -99,7 +93,7 @@ namespace CyroRen.Droid
 
         private BitmapDrawable _filterIcon;
         private BitmapDrawable _filterActiveIcon;
-        protected override string PageName => Core.CustomAnalytics.Constants.page_see_a_movie;
+        protected override string PageName => Constants.page_see_a_movie;
         private Fragment _currentFragment;
         public bool HasLoadErrors { get; set; }
         public bool DataLoaded { get; set; }

@@ -5,5 +5,9 @@ namespace Braretec.DeviceApi.Contracts.Core.Commerce
     /// </summary>
     public class OrderAddress
     {
+        /// <summary>
+        /// Gets or sets the id of the address on its order
+        /// </summary>
+        public int Id { get; set; }
     }
 }

@@ -17,6 +17,8 @@ namespace BelvoFen.Api.Contracts.Accounts
         [StringValue("A-List")]
         AList,
         [StringValue("Unknown")]
-        Unknown
+        Unknown,
+        [StringValue("A-List Friend")]
+        AListFriend
     }
 }

@@ -6,6 +6,7 @@ namespace BelvoFen.Api.Contracts.Common
 	{
 		public Boolean CanBeDismissed { get; set; }
 		public String Urn { get; set; }
+		public String Title { get; set; }
 		public String Message { get; set; }
 		public Int32? Code { get; set; }
 		public Int32? Id { get; set; }

@@ -50,6 +50,13 @@ namespace BelvoFen.Api.Contracts.Movies
 
         public string TrailerExternalId { get; set; }
 
+        public string Logo { get; set; }
+
+        /// <summary>
+        /// The logo image itself, fetched on the device from Logo.
+        /// </summary>
+        public byte[] LogoSource { get; set; }
+
         public MovieStatusType MovieStatus { get; set; }
 
         public PrivateRentalTierType PrivateRentalTier { get; set; }

@@ -11,6 +11,7 @@ namespace BelvoFen.Api.Contracts.Subscriptions
         public Int32? WebProductId { get; set; }
         public SubscriptionStatus Status { get; set; }
         public Decimal PurchaseAmount { get; set; }
+        public Int32 UsageTier { get; set; }
         public DateTime? NextBillDate { get; set; }
         public DateTimeOffset CommitmentBeginDate { get; set; }
         public DateTimeOffset BenefitExpirationDate { get; set; }

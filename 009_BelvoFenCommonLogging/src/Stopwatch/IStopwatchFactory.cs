@@ -6,5 +6,6 @@ namespace BelvoFen.Common.Logging.Stopwatch
     public interface IStopwatchFactory
     {
         IStopwatchTimer Create(ILogger logger);
+        IStopwatchTimer Build();
     }
 }

@@ -9,5 +9,6 @@ namespace BelvoFen.Common.Logging.Stopwatch
     {
         IStopwatchTimer Start(string @event = null);
         void Stop();
+        TimeSpan Elapsed();
     }
 }

@@ -31,7 +31,12 @@ namespace BelvoFen.Common.Logging.Stopwatch
         {
             _stopwatch.Stop();
 
-            _logger.Log(new LogMessage().ForMethod(nameof(Stop)).WithDescription($"Completed {_event} in {_stopwatch.ElapsedMilliseconds}ms"));
+            _logger?.Log(new LogMessage().ForMethod(nameof(Stop)).WithDescription($"Completed {_event} in {_stopwatch.ElapsedMilliseconds}ms"));
+        }
+
+        public System.TimeSpan Elapsed()
+        {
+            return _stopwatch.Elapsed;
         }
 
         public void Dispose()

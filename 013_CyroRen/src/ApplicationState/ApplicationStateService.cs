@@ -136,7 +136,7 @@ namespace CyroRen.ApplicationState
 
       var message1 = _networkConnected ? "connected" : "disconnected";
       // A disconnect logs at Warning and a reconnect logs at Debug.
-      _logger.Log(LogMessageExtensions.WithDescription(LogMessageExtensions.WithLevel(LogMessageExtensions.ForMethod(new LogMessage(), "Handle/NetworkStatusChangedMessage"), _networkConnected ? LogLevel.Debug : LogLevel.Warning), "Network status set to " + message1));
+      _logger.Log(LogMessageExtensions.WithDescription(LogMessageExtensions.WithLevel(LogMessageExtensions.ForMethod(new LogMessage(), "Handle/NetworkStatusChangedMessage"), _networkConnected ? LogLevel.Debug : LogLevel.Warn), "Network status set to " + message1));
     }
 
     private void Handle(SystemSetAuthorizationMessage message)

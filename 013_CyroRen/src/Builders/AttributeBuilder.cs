@@ -20,7 +20,7 @@ namespace CyroRen.Builders
         /// </summary>
         /// <param name="attributes">The condensed attributes</param>
         /// <returns>The attribute details</returns>
-        public static List<AttributeDetail> BuildAttributeDetails(List<CondensedAttribute> attributes)
+        public static List<AttributeDetail> BuildAttributeDetails(this List<CondensedAttribute> attributes)
         {
             var attributeDetails = new List<AttributeDetail>();
             // Output keeps the input order and length; a null list throws when enumerated, and a

@@ -44,24 +44,24 @@ namespace CyroRen.Builders
             // The null-conditional chains skip a logo when Ratings or its provider block is
             // absent. Rating logos use fixed 96x96 or 200x84 boxes at the base DPR setting.
             if (!string.IsNullOrEmpty(movie.Ratings?.RottenTomatoes?.AudienceRatingImageUrl))
-                movie.Ratings.RottenTomatoes.AudienceRatingImageUrl = imageService.GetOptimizedImageUrl(movie.Ratings.RottenTomatoes.AudienceRatingImageUrl, 96, 96, CropType.Fill, GravityType.Center, DprType.BaseDpr).ToString();
+                movie.Ratings.RottenTomatoes.AudienceRatingImageUrl = imageService.GetOptimizedImageUrl(movie.Ratings.RottenTomatoes.AudienceRatingImageUrl, 96, 96, CropType.Fill, GravityType.Center, DprType.Default).ToString();
 
             if (!string.IsNullOrEmpty(movie.Ratings?.RottenTomatoes?.CriticsRatingImageUrl))
-                movie.Ratings.RottenTomatoes.CriticsRatingImageUrl = imageService.GetOptimizedImageUrl(movie.Ratings.RottenTomatoes.CriticsRatingImageUrl, 96, 96, CropType.Fill, GravityType.Center, DprType.BaseDpr).ToString();
+                movie.Ratings.RottenTomatoes.CriticsRatingImageUrl = imageService.GetOptimizedImageUrl(movie.Ratings.RottenTomatoes.CriticsRatingImageUrl, 96, 96, CropType.Fill, GravityType.Center, DprType.Default).ToString();
 
             if (!string.IsNullOrEmpty(movie.Ratings?.Imdb?.LogoImageUrl))
-                movie.Ratings.Imdb.LogoImageUrl = imageService.GetOptimizedImageUrl(movie.Ratings?.Imdb?.LogoImageUrl, 200, 84, CropType.Fill, GravityType.Center, DprType.BaseDpr).ToString();
+                movie.Ratings.Imdb.LogoImageUrl = imageService.GetOptimizedImageUrl(movie.Ratings?.Imdb?.LogoImageUrl, 200, 84, CropType.Fill, GravityType.Center, DprType.Default).ToString();
         }
 
         public static void BuildMovieMediaStillImageSizes(this Media_V1 media, IImageService imageService)
         {
             // Only items in Stills groups are touched, and media and MediaGroups must be non-null.
             // StillImage is a Uri, so its AbsoluteUri is sent and the returned Uri is stored
-            // directly, at 400x168 with HBalance gravity.
+            // directly, at 400x168 with Auto gravity.
             foreach (var item in media.MediaGroups.Where(group => group.MediaGroupType == MediaGroupType_V1.Stills).SelectMany(group => group.MediaItems))
             {
                 if (item.StillImage != null)
-                    item.StillImage = imageService.GetOptimizedImageUrl(item.StillImage.AbsoluteUri, 400, 168, CropType.Fill, GravityType.HBalance, DprType.SlightHighDpr);
+                    item.StillImage = imageService.GetOptimizedImageUrl(item.StillImage.AbsoluteUri, 400, 168, CropType.Fill, GravityType.Auto, DprType.SlightHighDpr);
             }
         }
     }

@@ -114,11 +114,11 @@ namespace CyroRen.Builders
         {
             if (theatre == null) throw new ArgumentNullException(nameof(theatre));
             ShowtimeTheatre showtimeTheatre = theatre.BuildShowtimeMovieTheatre();
-            // The explicitly typed Select depends on the mobile ConcessionDeliveryType converting
-            // implicitly to the request ConcessionDeliveryType. Wrapping the result in a new List
+            // The explicitly typed Select casts each mobile ConcessionDeliveryType to the request
+            // ConcessionDeliveryType of the same name. Wrapping the result in a new List
             // materializes the conversion once.
             showtimeTheatre.ConcessionsDeliveryOptions =
-                new List<ConcessionDeliveryType>(theatre.ConcessionDeliveryTypes.Select<Mobile.Api.Contracts.Theatres.ConcessionDeliveryType, ConcessionDeliveryType>(item => item));
+                new List<ConcessionDeliveryType>(theatre.ConcessionDeliveryTypes.Select<Mobile.Api.Contracts.Theatres.ConcessionDeliveryType, ConcessionDeliveryType>(item => (ConcessionDeliveryType)item));
             showtimeTheatre.Attributes = theatre.Attributes.BuildAttributeDetails();
             showtimeTheatre.AllAttributes = theatre.AllAttributes.BuildAttributeDetails();
             // The formats are returned next to the theatre rather than attached to it, so the

@@ -37,7 +37,7 @@ namespace CyroRen.Builders
                     {
                         Notifications = (subscription.Notifications ?? new List<SubscriptionNotification_V1>()).Select(x => new ProductSubscriptionNotification
                         {
-                            NotificationType = x.NotificationType,
+                            NotificationType = (ProductSubscriptionNotificationTypes)x.NotificationType,
                             Message = x.Message,
                             Code = x.Code.ToString(),
                             Url = x.Url
@@ -104,7 +104,7 @@ namespace CyroRen.Builders
                 user.LoyaltyCard = new LoyaltyCard
                 {
                     CardNumber = device.Number,
-                    Balance = device.Balance,
+                    Balance = (decimal)device.Balance,
                     EnrollDate = device.EnrollmentDate,
                     ExpirationDate = device.ExpirationDate,
                     Status = device.Status.GetStringValue(),

@@ -84,17 +84,17 @@ namespace CyroRen.Builders
             output.StateCode = theatre.Address.StateProvince.GetAbbreviation();
             output.PostalCode = theatre.Address.PostalCode;
             // The list is built from two membership checks, so it holds each option at most once
-            // and always in DineIn, PickUp order. For example, source types [PickUp, DineIn,
-            // PickUp] give [DineIn, PickUp]. Any other delivery types are dropped.
+            // and always in DeliveryToSeat, ExpressPickup order. For example, source types [ExpressPickup, DeliveryToSeat,
+            // ExpressPickup] give [DeliveryToSeat, ExpressPickup]. Any other delivery types are dropped.
             var concessionsDeliveryOptions = new List<ConcessionDeliveryType>();
-            if (theatre.ConcessionDeliveryTypes.Any(i => i == Theatres.ConcessionDeliveryType.DineIn))
+            if (theatre.ConcessionDeliveryTypes.Any(i => i == Theatres.ConcessionDeliveryType.DeliveryToSeat))
             {
-                concessionsDeliveryOptions.Add(ConcessionDeliveryType.DineIn);
+                concessionsDeliveryOptions.Add(ConcessionDeliveryType.DeliveryToSeat);
             }
 
-            if (theatre.ConcessionDeliveryTypes.Any(i => i == Theatres.ConcessionDeliveryType.PickUp))
+            if (theatre.ConcessionDeliveryTypes.Any(i => i == Theatres.ConcessionDeliveryType.ExpressPickup))
             {
-                concessionsDeliveryOptions.Add(ConcessionDeliveryType.PickUp);
+                concessionsDeliveryOptions.Add(ConcessionDeliveryType.ExpressPickup);
             }
 
             output.ConcessionsDeliveryOptions = concessionsDeliveryOptions;
@@ -145,8 +145,8 @@ namespace CyroRen.Builders
                 throw new ArgumentNullException(nameof(theatreDetail));
             }
 
-            // ConcessionsDeliveryOptions is a deferred Select that maps every non-DineIn value to
-            // PickUp, so it keeps duplicates and source order. Attributes and AllAttributes are
+            // ConcessionsDeliveryOptions is a deferred Select that maps every non-DeliveryToSeat value to
+            // ExpressPickup, so it keeps duplicates and source order. Attributes and AllAttributes are
             // materialised with ToList and must be non-null. An empty URL string becomes a null
             // Uri. A non-empty string that is not an absolute URI makes the Uri constructor throw,
             // which aborts the whole build.
@@ -167,7 +167,7 @@ namespace CyroRen.Builders
                 OutageDescription = theatreDetail.OutageDescription,
                 HasMultipleKitchens = theatreDetail.HasMultipleKitchens,
                 ConcessionsDeliveryOptions = theatreDetail.ConcessionDeliveryTypes
-                    .Select(c => (c == Theatres.ConcessionDeliveryType.DineIn) ? ConcessionDeliveryType.DineIn : ConcessionDeliveryType.PickUp),
+                    .Select(c => (c == Theatres.ConcessionDeliveryType.DeliveryToSeat) ? ConcessionDeliveryType.DeliveryToSeat : ConcessionDeliveryType.ExpressPickup),
                 Attributes = theatreDetail.Attributes.Select(a => new AttributeDetail()
                     {
                         Code = a.Code,

@@ -13,6 +13,7 @@ using BelvoFen.Common;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Logging;
 using Akavache;
+using CyroRen.Extensions;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
 using System.Reactive.Linq;
@@ -339,7 +340,7 @@ namespace CyroRen.Caching
         /// <returns></returns>
         void Initialize()
         {
-            _logger.Log(new LogMessage().ForMethod(nameof(Initialize)).WithLevel(LogLevel.Information).WithDescription("Starting Akavache cache initialization"));
+            _logger.Log(new LogMessage().ForMethod(nameof(Initialize)).WithLevel(LogLevel.Info).WithDescription("Starting Akavache cache initialization"));
 
             try
             {
@@ -360,7 +361,7 @@ namespace CyroRen.Caching
             // next Get or Set.
             initialized = true;
 
-            _logger.Log(new LogMessage().ForMethod(nameof(Initialize)).WithLevel(LogLevel.Information).WithDescription("Akavache cache initialized"));
+            _logger.Log(new LogMessage().ForMethod(nameof(Initialize)).WithLevel(LogLevel.Info).WithDescription("Akavache cache initialized"));
         }
 
         void LogCacheEntry(string key, Type type, DateTimeOffset expiration)

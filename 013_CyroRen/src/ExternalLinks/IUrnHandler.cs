@@ -15,6 +15,6 @@ namespace CyroRen.ExternalLinks
 		/// Evaluate the component parts of the URN and determine where to navigate to.
 		/// </summary>
 		/// <returns>(<c>true</c> for success, loaded <c>ApplicationView</c>, URI parameters)</returns>
-		(bool Success, ApplicationView? View, Dictionary<string, string> UrlParameters) Evaluate(Urn urn);
+		(bool resultIsSuccessful, ApplicationView? target, Dictionary<string, string> data) Evaluate(Urn urn);
 	}
 }

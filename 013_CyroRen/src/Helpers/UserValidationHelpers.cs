@@ -110,7 +110,7 @@ namespace CyroRen.Helpers
             return !string.IsNullOrWhiteSpace(zip) && zip.Length >= 5;
         }
 
-        public static bool HasValidBillingAddress(WalletCreditCard selectedCard)
+        public static bool HasValidBillingAddress(this WalletCreditCard selectedCard)
         {
             return selectedCard != null && Addr1IsValid(selectedCard.Address1) &&
                    CityIsValid(selectedCard.City) && StateIsValid(selectedCard.State) &&

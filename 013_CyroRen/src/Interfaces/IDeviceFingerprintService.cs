@@ -1,5 +1,6 @@
 /*
- * Supplies device-fingerprint data through a single awaitable call.
+ * Supplies device-fingerprint data through a single awaitable call, and names the provider that
+ * collects it.
  */
 using System.Threading.Tasks;
 using CyroRen.Models;
@@ -9,5 +10,7 @@ namespace CyroRen.Interfaces
     public interface IDeviceFingerprintService
     {
         Task<CollectDeviceDataResponse> GetFingerprint();
+
+        string FingerprintProvider { get; }
     }
 }

@@ -2,7 +2,7 @@
  * Holds the display lines for one refunded item group. The caller sets most display strings; the
  * tax, subtotal and total displays are computed from the decimal amounts.
  */
-using static CyroRen.Models.OrderExtensions;
+using static CyroRen.OrderExtensions;
 
 namespace CyroRen.Models
 {

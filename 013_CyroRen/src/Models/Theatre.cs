@@ -69,17 +69,17 @@ namespace CyroRen.Models
             StateCode = theatre.Address?.StateProvince.GetAbbreviation();
             TheatreId = theatre.Id;
             Subtitle = theatre.Subtitle;
-            // Only Theatre and Pickup carry over, in that order and each at most once however
-            // often it appears; any other type is dropped. For example, [Pickup, Theatre, Pickup]
-            // becomes [Theatre, Pickup].
+            // Only DeliveryToSeat and ExpressPickup carry over, in that order and each at most once however
+            // often it appears; any other type is dropped. For example, [ExpressPickup, DeliveryToSeat, ExpressPickup]
+            // becomes [DeliveryToSeat, ExpressPickup].
             var deliveryOptions = new List<Braretec.DeviceApi.Contracts.Core.Commerce.Requests.ConcessionDeliveryType>();
-            if (theatre.ConcessionDeliveryTypes.Any(i => i == ConcessionDeliveryType.Theatre))
+            if (theatre.ConcessionDeliveryTypes.Any(i => i == ConcessionDeliveryType.DeliveryToSeat))
             {
-                deliveryOptions.Add(Braretec.DeviceApi.Contracts.Core.Commerce.Requests.ConcessionDeliveryType.Theatre);
+                deliveryOptions.Add(Braretec.DeviceApi.Contracts.Core.Commerce.Requests.ConcessionDeliveryType.DeliveryToSeat);
             }
-            if (theatre.ConcessionDeliveryTypes.Any(i => i == ConcessionDeliveryType.Pickup))
+            if (theatre.ConcessionDeliveryTypes.Any(i => i == ConcessionDeliveryType.ExpressPickup))
             {
-                deliveryOptions.Add(Braretec.DeviceApi.Contracts.Core.Commerce.Requests.ConcessionDeliveryType.Pickup);
+                deliveryOptions.Add(Braretec.DeviceApi.Contracts.Core.Commerce.Requests.ConcessionDeliveryType.ExpressPickup);
             }
             ConcessionsDeliveryOptions = deliveryOptions;
             // Online concessions are on exactly when at least one delivery option was mapped.

@@ -34,7 +34,7 @@ namespace CyroRen.Models
             // stays null. Any other count keeps the suggestion and leaves Theatre null.
             if (suggestion.Items.Count == 1)
             {
-                Theatre = suggestion.Items[0];
+                Theatre = suggestion.Items.First();
                 SetDisabled(Theatre, disabledBasedOnFoodAndBeverage);
                 return;
             }

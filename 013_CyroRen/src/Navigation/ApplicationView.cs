@@ -1,7 +1,8 @@
 /*
- * Lists the screens the app can navigate to, one member per destination. The members have no
- * explicit values, so they are numbered from 0 in declaration order. MoviesNowPlaying is 0,
- * PremiereAutoRenewConfirmation is 79 and Unknown is 80.
+ * Lists the screens the app can navigate to, one member per destination. The screens have no
+ * explicit values, so they are numbered from 0 in declaration order; the names after Unknown are
+ * other names for them. MoviesNowPlaying is 0,
+ * PremiereAutoRenewConfirmation is 79 and Unknown is 96.
  */
 using System;
 namespace CyroRen.Navigation
@@ -97,12 +98,88 @@ namespace CyroRen.Navigation
         /// stored or compared as integers.
         /// </summary>
         PremiereAutoRenewConfirmation,
+        AListPauseConfirmation,
+        ActivePurchasesRenbeBex,
+        ABalanceRenbeBex,
+        AValuePaymentCard,
+        VouchernPromoCode,
+        DisneyPaymentCard,
+        GiftCardPaymentCard,
+        AccountOnboardingView,
+        OnboardingSelectPlanView,
+        OnboardingSubSelectPlanView,
+        OnboardingUpgradeSelectPlanView,
+        OnboardingEmailPremiereView,
+        OnboardingEmailInsiderView,
+        BRARETECStubsPremiereAccount,
+        ManageStubsPremiereAutoRenewConfirmation,
+        SeatSelectorFragment,
 
         /// <summary>
         /// Unknown is marked obsolete with no message, so any reference to it raises a build
-        /// warning. Kept last, its number equals the count of screens before it.
+        /// warning. Kept after the screens, its number equals the count of screens before it.
         /// </summary>
         [Obsolete]
-        Unknown
+        Unknown,
+
+        // The names the Android screens use for the screens above.
+        NowPlaying = MoviesNowPlaying,
+        ComingSoon = MoviesComingSoon,
+        MyRemindersView = MoviesReminders,
+        MovieShowtimeView = MovieShowtimes,
+        TheatreLocations = Theatres,
+        TheatreShowtimeView = TheatreShowtimes,
+        TheatreDetailView = TheatreDetail,
+        OrderAheadStandAlone = FoodAndBeverageOrderAhead,
+        DineIn = FoodAndBeverageDineIn,
+        MacGuffins = FoodAndBeverageMacguffins,
+        Checkout = FoodAndBeveragePurchase,
+        AList = Account,
+        Alist = Account,
+        ATodayRenbeBex = AccountToday,
+        ATicketsRenbeBex = AccountTickets,
+        RenbeBexMyTransactionHistoryView = AccountTransactionHistory,
+        RenbeBexProfileView = AccountProfile,
+        RenbeBexMyCommunicationsView = AccountCommunicationPreferences,
+        RenbeBexSecurityView = AccountSecuritySettings,
+        Billing = AccountWallet,
+        AList_Gift = AListGift,
+        CreateAccountView = CreateAccount,
+        AListCompareTiers = CompareTiers,
+        SignInView = SignIn,
+        AccountSignInView = SignIn,
+        ALISTSignIn = SignIn,
+        SignOutView = SignOut,
+        RenbeBexRefundRequestView = GuestRefund,
+        RenbeBexNotificationsView = GuestNotifications,
+        RenbeBexFeedbackView = SupportAndFeedback,
+        AValuePromoCode = TicketPromoCodeEntry,
+        AValuePromoCode_FastAndBeverage = FoodAndBeveragePromoCodeEntry,
+        AListManageMembershipActive = SubscriptionPlanDetails,
+        AListManageMembershipChangePlan = ChangeSubscriptionPlan,
+        ChangeSubscriptionPlanView = ChangeSubscriptionPlan,
+        AListManageMembershipChangePlanConfirmation = ConfirmSubscriptionPlanChange,
+        SubscriptionConfirmationScreen = ConfirmSubscriptionPlanChange,
+        ShareView = ShareActionSheet,
+        TicketRevisitView = TicketDetail,
+        TrailersRevisitView = RevisitTrailers,
+        TrailerPlayerView = MovieTrailer,
+        RenbeBexMyLibraryView = OnDemandLibrary,
+        OnDemand = OnDemandStoreFront,
+        RenbeBexCatalogCollectionRoomView = OnDemandCollectionRoom,
+        RenbeBexBrowseCatalogView = OnDemandBrowseCatalog,
+        RenbeBexPricingPlanView = OnDemandMoviePricingPlan,
+        MoviesSearchProductSetSeeAll = MoviesSearchProductSetSeeAllResults,
+        OnDemandWatchlist = OnDemandWatchList,
+        GenericAlertView = GenericAlert,
+        WebView = WebSite,
+        AuditoriumFormatView = AuditoriumTypeInfoActivity,
+        MovieDetailAttribute = AuditoriumTypeInfoActivity,
+        AccountInvitationLearnMore = AccountInviteFriendsLearnMoreView,
+        AccountInvitationAccept = AccountAcceptInvite,
+        AListMembershipCancel = AListSubscriptionCancellation,
+        AListMembershipPause = AListPauseUpsell,
+        PaymentCard = AddCreditCard,
+        ManageStubsPremiereCardDetails = AddCreditCard
     }
 }

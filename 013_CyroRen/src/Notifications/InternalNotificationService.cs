@@ -12,7 +12,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Braretec.Api.Core.Serialization.Implementation;
 using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Api.Contracts.Common;
 using BelvoFen.Common.Caching;
@@ -280,7 +279,7 @@ namespace CyroRen.Notifications
 
             if (sequenceResult.Failed)
             {
-                _logger.Log(new LogMessage().ForMethod("Handle/InternalNotificationSuppressionMessage").WithLevel(LogLevel.Warning).WithDescription($"The call to suppress notification ID {message.Notification.Id} failed"));
+                _logger.Log(new LogMessage().ForMethod("Handle/InternalNotificationSuppressionMessage").WithLevel(LogLevel.Warn).WithDescription($"The call to suppress notification ID {message.Notification.Id} failed"));
             }
 
             Task.Run(async () => await LoadNotifications()).Wait();

@@ -154,7 +154,7 @@ namespace CyroRen.Repositories
             {
                 // Looks up whatever is still held under the same key; null means there is nothing
                 // usable and the original error is rethrown.
-                var staleResults = OnErrorTryToGetStaleResultsFromCache<IEnumerable<Ticket>>(_cache, cacheKey);
+                var staleResults = OnErrorTryToGetStaleResultsFromCache<IEnumerable<Ticket>>(_cache, cacheKey, cachingOptions.FetchingStrategy);
                 if (staleResults != null)
                 {
                     _logger.Log(new LogMessage().ForMethod(nameof(GetUpcomingEvents)).WithDescription($"An error occurred when getting upcoming events, stale results were returned."));
@@ -208,7 +208,7 @@ namespace CyroRen.Repositories
             {
                 // Same fallback as for upcoming events: a stale cached list is returned when there
                 // is one, otherwise the exception propagates.
-                var staleResults = OnErrorTryToGetStaleResultsFromCache<IEnumerable<Ticket>>(_cache, cacheKey);
+                var staleResults = OnErrorTryToGetStaleResultsFromCache<IEnumerable<Ticket>>(_cache, cacheKey, cachingOptions.FetchingStrategy);
                 if (staleResults != null)
                 {
                     _logger.Log(new LogMessage().ForMethod(nameof(GetPastEvents)).WithDescription($"An error occurred when getting past events, stale results were returned."));

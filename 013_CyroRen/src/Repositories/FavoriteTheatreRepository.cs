@@ -16,7 +16,6 @@ namespace CyroRen.Repositories
 	using CyroRen.Exceptions;
 	using CyroRen.Models;
 	using BelvoFen.Common.Caching;
-	using BelvoFen.Common.ExtensionMethods;
 	using BelvoFen.Common.Http;
 	using BelvoFen.Common.Logging;
 	using BelvoFen.Common.Metadata;
@@ -96,7 +95,7 @@ namespace CyroRen.Repositories
 												.ReplaceToken("user", _applicationStateService.UserIsSignedIn ? _applicationStateService.Authorization.Username : "anonymous")
 												.ForLayer(CacheLayer.Intermediate);
 
-			// The lookup yields null unless the strategy is CacheOnly and an entry exists, so with
+			// The lookup yields null unless the strategy is GetFromCache and an entry exists, so with
 			// any other strategy the method always calls the network.
 			var cachedOutput = this.TryToGetResultsFromCacheAccordingToCachingStrategy<List<BelvoFen.Api.Contracts.Accounts.FavoriteTheatre>>(_cache, cacheKey.Key, cachingOptions.FetchingStrategy);
 			if (cachedOutput is object)
@@ -121,7 +120,7 @@ namespace CyroRen.Repositories
 			this.LogExecutionTime();
 			_logger.Log(new LogMessage().ForMethod(nameof(GetFavoriteTheatres_V1)).WithDescription("Successfully found favorite theatres."));
 
-			// Overwrites the entry just looked up with the fresh list, so the next CacheOnly call
+			// Overwrites the entry just looked up with the fresh list, so the next GetFromCache call
 			// can be answered without a request.
 			var cachable = resource.CacheAccordingToCachingStrategyAndGetCachable(apiResult.Expiration, _cache, cacheKey, cachingOptions);
 

@@ -1,3 +1,4 @@
+using Braretec.DeviceApi.Contracts.Core.Catalog;
 using BelvoFen.Api.Contracts.Theatres;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Metadata;

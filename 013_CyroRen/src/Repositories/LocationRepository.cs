@@ -16,6 +16,7 @@ using BelvoFen.Common.Caching;
 using BelvoFen.Common.Http;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Metadata;
+using Braretec.DeviceApi.Contracts.Core.Catalog;
 using CyroRen.ApplicationState;
 using CyroRen.Caching;
 using CyroRen.Constants;

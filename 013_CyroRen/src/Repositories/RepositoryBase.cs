@@ -30,12 +30,12 @@ namespace CyroRen.Repositories
 		}
 
 		/// <summary>
-		/// Reads the cache only under CacheOnly. A miss, or any other strategy, returns null, which
+		/// Reads the cache only under GetFromCache. A miss, or any other strategy, returns null, which
 		/// callers take as a cue to go to the network.
 		/// </summary>
 		protected Cachable<T> TryToGetResultsFromCacheAccordingToCachingStrategy<T>(ICache cache, string key, FetchingStrategy fetchingStrategy) where T : class
 		{
-			if (fetchingStrategy == FetchingStrategy.CacheOnly)
+			if (fetchingStrategy == FetchingStrategy.GetFromCache)
 			{
 				var cachedResult = cache.Get<T>(key);
 				if (cachedResult is object)
@@ -54,7 +54,7 @@ namespace CyroRen.Repositories
 		protected Cachable<T> OnErrorTryToGetStaleResultsFromCache<T>(ICache cache, CacheKey cacheKey, FetchingStrategy fetchingStrategy) where T : class
 		{
 			// if resource is still stale after network call return the stale version
-			if (fetchingStrategy == FetchingStrategy.CacheOnly)
+			if (fetchingStrategy == FetchingStrategy.GetFromCache)
 			{
 				var cachedResult = cache.Get<T>(cacheKey.StaleIfErrorKey);
 				if (cachedResult is object)

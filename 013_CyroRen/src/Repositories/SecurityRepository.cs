@@ -2,7 +2,6 @@ using BelvoFen.Common.Http;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Metadata;
 using CyroRen.ApplicationState;
-using CyroRen.Logging;
 using System;
 using System.IdentityModel.Tokens.Jwt;
 using System.Linq;

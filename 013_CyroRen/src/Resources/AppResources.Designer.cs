@@ -895,5 +895,53 @@ namespace CyroRen.Resources {
                 return ResourceManager.GetString("MovieDetail_OnDemand_PreorderedThisMovieMessage", resourceCulture);
             }
         }
+
+        public static string Confirm_PaymentMethod_PaymentSaved
+        {
+            get
+            {
+                return ResourceManager.GetString("Confirm_PaymentMethod_PaymentSaved", resourceCulture);
+            }
+        }
+
+        public static string Error_Dialog_Title_NotAvailable
+        {
+            get
+            {
+                return ResourceManager.GetString("Error_Dialog_Title_NotAvailable", resourceCulture);
+            }
+        }
+
+        public static string Order_CheckoutPage_ReservationAlreadyExistsMessage
+        {
+            get
+            {
+                return ResourceManager.GetString("Order_CheckoutPage_ReservationAlreadyExistsMessage", resourceCulture);
+            }
+        }
+
+        public static string Order_CheckoutPage_ReservationAlreadyExistsMessageOutOfTier
+        {
+            get
+            {
+                return ResourceManager.GetString("Order_CheckoutPage_ReservationAlreadyExistsMessageOutOfTier", resourceCulture);
+            }
+        }
+
+        public static string Order_CheckoutPage_SubscriptionNotificationHello
+        {
+            get
+            {
+                return ResourceManager.GetString("Order_CheckoutPage_SubscriptionNotificationHello", resourceCulture);
+            }
+        }
+
+        public static string Order_CheckoutPage_SubscriptionNotificationMessage
+        {
+            get
+            {
+                return ResourceManager.GetString("Order_CheckoutPage_SubscriptionNotificationMessage", resourceCulture);
+            }
+        }
     }
 }

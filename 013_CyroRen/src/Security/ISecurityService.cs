@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using BelvoFen.Common.Caching;
 
 namespace CyroRen.Security
 {
@@ -8,12 +9,16 @@ namespace CyroRen.Security
 
         Task<bool> InitializeAccount();
 
-        Task<(bool success, string error, SignInFailureReason reason)> SignIn(string username, string password, string clientId = null);
+        Task<(bool success, string errorMessage, SignInFailureReason signInFailureReason)> SignIn(string username, string password, string clientId = null);
 
         Task SignOut();
 
         Task PasswordChanged(string platformToken, string password);
 
         Task<bool> RefreshAccount();
+
+        string GetJwt();
+
+        Cachable<string> GetCachablePropertyFromJwt(string jwt, string jwtProperty);
     }
 }

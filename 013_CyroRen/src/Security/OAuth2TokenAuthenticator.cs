@@ -104,7 +104,7 @@ namespace CyroRen.Security
 
                 var url = _urlBuilder.Security_Token();
                 var response = await _httpService.Post(url, model, serializer: Serializers.FormUrlEncoded,
-                    requestContext: context,  cancellationToken: cts.Token).ConfigureAwait(false);
+                    context: context,  cancellationToken: cts.Token).ConfigureAwait(false);
                 // The token model is only read when the result is successful; on failure the error
                 // model's items are inspected instead.
                 var (apiResult, token) = await response.Parse<SecurityTokenModel,
@@ -113,7 +113,7 @@ namespace CyroRen.Security
                 if (!apiResult.Successful)
                 {
                     _logger.Log(new LogMessage().ForMethod(nameof(SendAuthenticationRequest))
-                        .WithLevel(LogLevel.Warning).WithDescription(
+                        .WithLevel(LogLevel.Warn).WithDescription(
                             $"The token authentication request failed with response code {(int) apiResult.StatusCode} ({apiResult.StatusCode})"));
 
                     string message;

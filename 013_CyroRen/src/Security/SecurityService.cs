@@ -8,7 +8,6 @@
  * request. Account data is pulled by queuing a shared sync sequence ahead of an event sequence,
  * and the outcomes are broadcast as messages.
  */
-using Akavache;
 using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Common.Http;
 using BelvoFen.Common.Logging;
@@ -20,7 +19,6 @@ using CyroRen.Messaging.Messages.System;
 using CyroRen.Repositories;
 using CyroRen.Storage;
 using GalaSoft.MvvmLight.Messaging;
-using Plugin.Settings.Abstractions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,6 +26,9 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
+using System.IdentityModel.Tokens.Jwt;
+using BelvoFen.Common.Caching;
+using Authorization = BelvoFen.Common.Http.Authorization;
 
 namespace CyroRen.Security
 {
@@ -127,7 +128,7 @@ namespace CyroRen.Security
             {
                 _logger.Log(new LogMessage()
                     .ForMethod(nameof(GetAuthorizationFromStorage))
-                    .WithLevel(LogLevel.Warning)
+                    .WithLevel(LogLevel.Warn)
                     .WithDescription("Could not find authorization data in device storage")
                 );
 
@@ -173,7 +174,7 @@ namespace CyroRen.Security
                         .WithDescription("Found stored credentials; attempting to get a new token for username '" + username + "'")
                 );
 
-                // Sends the client id as well, whereas SignIn calls the two-argument overload.
+                // Sends the stored client id; SignIn sends the one its caller gives.
                 var authenticationResult = await _tokenAuthenticator.AuthenticateUsingUsernameAndPassword(
                     username, password, _tokenAuthenticationClient.Id
                 ).ConfigureAwait(false);
@@ -196,7 +197,7 @@ namespace CyroRen.Security
                 {
                     _logger.Log(new LogMessage()
                         .ForMethod(nameof(GetAuthorizationFromStoredCredentials))
-                        .WithLevel(LogLevel.Warning)
+                        .WithLevel(LogLevel.Warn)
                         .WithDescription("Could not login using stored credentials")
                     );
 
@@ -490,9 +491,9 @@ namespace CyroRen.Security
         /// the account sync all succeed. A rejected token returns the authenticator's own message
         /// and reason, while a failed lookup or an incomplete sync both report Other.
         /// </summary>
-        public async Task<(bool success, string resultMessage, SignInFailureReason signInFailureReason)> SignIn(string username, string password, string clientId = null)
+        public async Task<(bool success, string errorMessage, SignInFailureReason signInFailureReason)> SignIn(string username, string password, string clientId = null)
         {
-            var authenticationResult = await _tokenAuthenticator.AuthenticateUsingUsernameAndPassword(username, password).ConfigureAwait(false);
+            var authenticationResult = await _tokenAuthenticator.AuthenticateUsingUsernameAndPassword(username, password, clientId).ConfigureAwait(false);
 
             if (!authenticationResult.Successful)
             {
@@ -604,6 +605,26 @@ namespace CyroRen.Security
             // Delegates entirely, so a refresh runs the initialize-account event sequence rather
             // than the sign-in one.
             return InitializeAccount();
+        }
+
+        /// <summary>
+        /// The current authorization's token, which is a JWT; null when there is none.
+        /// </summary>
+        public string GetJwt()
+        {
+            return _authorization?.Token;
+        }
+
+        /// <summary>
+        /// Reads one claim of a JWT; a token that cannot be read or lacks the claim gives null data.
+        /// </summary>
+        public Cachable<string> GetCachablePropertyFromJwt(string jwt, string jwtProperty)
+        {
+            var handler = new JwtSecurityTokenHandler();
+            var value = !string.IsNullOrEmpty(jwt) && handler.CanReadToken(jwt)
+                ? handler.ReadJwtToken(jwt).Claims.FirstOrDefault(claim => claim.Type == jwtProperty)?.Value
+                : null;
+            return new Cachable<string>(value, new CacheResult());
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ namespace CyroRen.Security
 	{
 		AccessDenied,
 		InvalidGrant,
-		Other
+		Other,
+		None
 	}
 }

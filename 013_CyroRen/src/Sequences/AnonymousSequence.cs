@@ -1,6 +1,6 @@
 /*
- * Three asynchronous sequences fetch the on-demand storefront, one page of the customer's video
- * library and location suggestions, and they all run the same way. Each starts the timer in
+ * Three asynchronous sequences fetch the on-demand storefront, one page of the customer's watch
+ * list and location suggestions, and they all run the same way. Each starts the timer in
  * SequenceBase, calls its store or repository, stores the result in Output and logs the elapsed
  * time. Any exception becomes a failed SequenceResult, and the sequence's own logger is flushed in
  * every case. Callers set Input before ExecuteAsync and read Output only after a successful
@@ -8,14 +8,12 @@
  * supplies its store, repository and logger factory.
  */
 using CyroRen.DigitalProducts;
-using CyroRen.DigitalProducts.Movie;
 using CyroRen.DigitalProducts.OnDemandVideo;
 using CyroRen.DigitalProducts.OnDemandVideo.Brivoria;
-using CyroRen.Features.Songs;
 using CyroRen.Repositories;
 using BelvoFen.Api.Contracts.Common;
 using BelvoFen.Api.Contracts.Theatres;
-using BelvoFen.Api.Contracts.TicketFlow;
+using Braretec.DeviceApi.Contracts.Core.Catalog;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Configuration;
 using BelvoFen.Common.Logging;
@@ -74,31 +72,28 @@ namespace CyroRen.Sequences
 
                 // Storefront requests use default options and return a cachable wrapper, and the
                 // list of storefronts is read from its Data.
-                var getAllStorefrontsCachable = await _store.GetAllStorefronts(new GetAllOnDemandVideoDigitalProductStorefrontsStoreInputOptions());
+                var getAllStorefrontsCachable = await _store.GetStorefrontsMetadata();
 
                 // The match uses string ==, which is exact and case-sensitive. If no storefront
                 // matches, storefrontId becomes null and GetStorefront is still called with a null
                 // Id. If Data itself is null, FirstOrDefault throws ArgumentNullException and the
                 // catch below returns Failed.
                 var onDemandStorefront = getAllStorefrontsCachable.Data.FirstOrDefault(p => p.Name == "On Demand");
-                var storefrontId = onDemandStorefront?.ResourceId;
+                var storefrontId = onDemandStorefront?.Identifier;
 
-                var storefrontCachable = await _store.GetStorefront(new GetOnDemandVideoDigitalProductStorefrontStoreInputOptions()
-                {
-                    Id = storefrontId
-                });
+                var storefrontCachable = await _store.GetStorefront(storefrontId);
                 // Output gets the storefront unwrapped from its cachable wrapper.
                 Output = storefrontCachable.Data;
 
                 LogExecutionTime();
-                return SequenceResult.Successful();
+                return SequenceResult.Success();
             }
             catch (Exception ex)
             {
                 // Store failures and LINQ failures alike end here. The exception is logged and
                 // swallowed, so the caller sees only the Failed result.
                 LogException(_logger, ex, "GetOnDemandVideoStorefrontSequence");
-                return SequenceResult.Failed();
+                return SequenceResult.Fail();
             }
             finally
             {
@@ -114,8 +109,8 @@ namespace CyroRen.Sequences
     #region On Demand Video Watch List
 
     /// <summary>
-    /// Requests one page of the customer's video library, sorted in ascending customer-playlist
-    /// order, and returns the page together with a total count.
+    /// Requests one page of the customer's watch list and returns the page together with a total
+    /// count.
     /// </summary>
     public class GetOnDemandVideoWatchListSequence : SequenceBase, IGetOnDemandVideoWatchListSequence
     {
@@ -138,7 +133,7 @@ namespace CyroRen.Sequences
 
         /// <summary>
         /// Both startIndex and maxResults must be zero or greater. ownershipTypeValue is not
-        /// checked and is passed to the store unchanged as IsPurchased.
+        /// checked and is passed to the store unchanged as the list filter.
         /// </summary>
         public (int startIndex, int maxResults, int ownershipTypeValue) Input { get; set; }
 
@@ -170,36 +165,26 @@ namespace CyroRen.Sequences
                     throw new ArgumentOutOfRangeException(nameof(Input.maxResults));
                 }
 
-                // The library id is fixed to Video and the sort is fixed ascending by
-                // CustomerPlaylist. Only the paging values and the ownership value vary between
-                // calls.
-                Output = await _store.GetUserDigitalProductLibraries(new GetOnDemandVideoDigitalLibraryProductsStoreInputOptions()
-                {
-                    StartIndex = Input.startIndex,
-                    MaxResults = Input.maxResults,
-                    DigitalProductLibraryId = (int)OnDemandVideoDigitalProductLibraryIdType.Video,
-                    IsPurchased = Input.ownershipTypeValue,
-                    SortDescending = false,
-                    SortType = MovieDigitalProductSortType.CustomerPlaylist
-                });
+                // Only the paging values and the ownership value vary between calls.
+                Output = await _store.GetProductList(Input.ownershipTypeValue, Input.maxResults == 0 ? 0 : Input.startIndex / Input.maxResults, Input.maxResults);
 
                 // A null list counts as failure even though no exception was thrown. The execution
                 // time is then not logged, and Output keeps the tuple the store returned.
                 if (Output.Item1 == null)
                 {
-                    return SequenceResult.Failed();
+                    return SequenceResult.Fail();
                 }
 
                 LogExecutionTime();
 
-                return SequenceResult.Successful();
+                return SequenceResult.Success();
             }
             catch (ArgumentNullException ex)
             {
                 // LogException overloads are chosen by the compile-time type of the argument. This
                 // catch therefore logs "A null argument exception occurred".
                 LogException(_logger, ex, "GetOnDemandVideoWatchListSequence");
-                return SequenceResult.Failed();
+                return SequenceResult.Fail();
             }
             catch (Exception ex)
             {
@@ -207,7 +192,7 @@ namespace CyroRen.Sequences
                 // ArgumentOutOfRangeException thrown by the checks above, which is logged as "An
                 // exception occurred" rather than with the out-of-range description.
                 LogException(_logger, ex, "GetOnDemandVideoWatchListSequence");
-                return SequenceResult.Failed();
+                return SequenceResult.Fail();
             }
             finally
             {
@@ -254,16 +239,16 @@ namespace CyroRen.Sequences
                 // ConfigureAwait(false) lets the rest of the method resume without the captured
                 // synchronization context. The storefront and watch list sequences await without
                 // it.
-                Output = await _locationRepository.GetLocationSuggestions(Input)
+                Output = await _locationRepository.GetLocationSuggestionsByQuery(Input, CachingOptions, Context)
                         .ConfigureAwait(false);
 
                 LogExecutionTime();
-                return SequenceResult.Successful();
+                return SequenceResult.Success();
             }
             catch (Exception ex)
             {
                 LogException(_logger, ex, "GetLocationSuggestionsSequence");
-                return SequenceResult.Failed();
+                return SequenceResult.Fail();
             }
             finally
             {
@@ -300,7 +285,7 @@ namespace CyroRen.Sequences
         /// </summary>
         /// <typeparam name="T">The type of sequence to build.</typeparam>
         /// <returns>A new sequence of the type provided.</returns>
-        public T Build<T>() where T : ISequence
+        public T Build<T>()
         {
             // Autofac throws if T has not been registered. Whether each call creates a new
             // instance depends on the lifetime set at registration.
@@ -317,6 +302,28 @@ namespace CyroRen.Sequences
             // Differs from Build only in its constraint and resolves through the same context in
             // the same way.
             return _context.Resolve<T>();
+        }
+
+        /// <summary>
+        /// Builds an <see cref="AsyncSequence"/> whose entries run the registered sequence that
+        /// outputs the entry's type.
+        /// </summary>
+        public AsyncSequence CreateAsyncSequence()
+        {
+            return new AsyncSequence(payloadType =>
+            {
+                var outputs = new[] { typeof(IHasOutput<>).MakeGenericType(payloadType), typeof(IHasOutput<>).MakeGenericType(typeof(Cachable<>).MakeGenericType(payloadType)) };
+                var serviceType = _context.ComponentRegistry.Registrations
+                    .SelectMany(r => r.Services)
+                    .OfType<Autofac.Core.TypedService>()
+                    .Select(s => s.ServiceType)
+                    .FirstOrDefault(t => typeof(IAsyncSequence).IsAssignableFrom(t) && outputs.Any(o => o.IsAssignableFrom(t)));
+                if (serviceType == null)
+                {
+                    throw new InvalidOperationException($"No sequence is registered that outputs {payloadType.Name}.");
+                }
+                return (IAsyncSequence)_context.Resolve(serviceType);
+            });
         }
     }
 
@@ -341,6 +348,39 @@ namespace CyroRen.Sequences
             // as the derived class's own logger.
             _logger = loggerFactory.Build(this.GetType());
         }
+
+        protected SequenceResult LastResult { get; private set; } = new SequenceResult();
+
+        protected SequenceResult Result => LastResult;
+
+        protected SequenceStatus Status
+        {
+            get => LastResult.Status;
+            set => LastResult.SetStatus(value);
+        }
+
+        /// <summary>
+        /// Makes the given result the one this run returns unless Status changes it; a result
+        /// that already carries an exception is logged and reported as handled.
+        /// </summary>
+        protected bool HandleFailures(SequenceResult result)
+        {
+            LastResult = result;
+            if (result.Exception == null)
+            {
+                return false;
+            }
+            _logger.Log(new BelvoFen.Common.Logging.LogMessage().ForMethod("HandleFailures").WithException(result.Exception).WithDescription(result.FailureDescription));
+            return true;
+        }
+
+        protected SequenceResult Pass() => LastResult = SequenceResult.Success();
+
+        protected SequenceResult Succeeded() => Pass();
+
+        protected SequenceResult Fail(Exception exception = null, object rule = null) => LastResult = SequenceResult.Fail(exception, rule);
+
+        protected SequenceResult Failed(Exception exception = null, object reason = null) => Fail(exception, reason);
 
         protected BelvoFen.Common.Metadata.RequestContext BuildDefaultRequestContextWithTransactionId()
         {

@@ -61,7 +61,7 @@ namespace CyroRen.Sequences
             {
                 // ConfigureAwait(false) means that anything after this await may continue on a
                 // pool thread.
-                await _appFeedbackRepository.PostAppFeedback(Input).ConfigureAwait(false);
+                await _appFeedbackRepository.SubmitAppFeedback(Input, Context).ConfigureAwait(false);
             }
             catch (Exception ex)
             {

@@ -4,7 +4,6 @@
  */
 using CyroRen.Repositories;
 using CyroRen.Messaging;
-using CyroRen.Messages;
 using BelvoFen.Common.Sequences;
 using System;
 using System.Threading.Tasks;
@@ -45,7 +44,7 @@ namespace CyroRen.Sequences
             {
                 // Success means only that the repository call completed without throwing; nothing
                 // is read from it.
-                await _accountRepository.CancelDowngradeSubscriptionChange(Context).ConfigureAwait(false);
+                await _accountRepository.CancelPendingDowngradeSubscriptionChange(Context).ConfigureAwait(false);
 
                 return SequenceResult.Success();
             }
@@ -62,7 +61,7 @@ namespace CyroRen.Sequences
             catch (Exception e)
             {
                 _logger.Error(Messages.UnexpectedExceptionCalling, e);
-                return SequenceResult.Failed();
+                return SequenceResult.Fail();
             }
         }
     }

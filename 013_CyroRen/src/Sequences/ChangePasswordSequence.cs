@@ -42,7 +42,7 @@ namespace CyroRen.Sequences
             try
             {
                 Guard.Argument(Input, nameof(Input)).NotNull();
-                Output = await _accountRepository.ChangePassword(Input);
+                Output = await _accountRepository.UpdatePassword(Input, Context);
 
                 // A reply flagged UnhandledResult skips HandleResponse and falls through to the
                 // failure return.
@@ -73,7 +73,7 @@ namespace CyroRen.Sequences
                 Output.ToException = exception;
             }
 
-            return SequenceResult.Failure;
+            return SequenceResult.Fail();
         }
     }
 }

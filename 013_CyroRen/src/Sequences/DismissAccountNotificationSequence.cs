@@ -43,7 +43,7 @@ namespace CyroRen.Sequences
             {
                 // There is no ConfigureAwait(false) here, so the status is set on the captured
                 // context after the await.
-                await _accountRespository.DismissAccountNotification(Input, Context);
+                await _accountRespository.DismissAccountNotification(int.Parse(Input), Context);
                 result.SetStatus(SequenceStatus.Success);
             }
             catch (ArgumentNullException argEx)

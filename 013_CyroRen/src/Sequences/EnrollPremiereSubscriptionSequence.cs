@@ -11,7 +11,6 @@ using BelvoFen.Common;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Metadata;
 using BelvoFen.Common.Sequences;
-using CyroRen.Core.Models.Purchase;
 using CyroRen.Exceptions;
 using CyroRen.Repositories;
 using CyroRen.Security;

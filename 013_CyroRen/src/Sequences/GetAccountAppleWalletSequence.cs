@@ -47,7 +47,7 @@ namespace CyroRen.Sequences
 
             try
             {
-                Output = await _accountRespository.GetAccountAppleWallet(Context).ConfigureAwait(false);
+                Output = await _accountRespository.GetAppleWallet(Context).ConfigureAwait(false);
                 result.SetStatus(SequenceStatus.Success);
                 // Timing is logged only on success; a failed call records no elapsed time.
                 _logger.Debug($"GetAccountAppleWalletSequence took {stopWatch.Elapsed().TotalMilliseconds}ms");

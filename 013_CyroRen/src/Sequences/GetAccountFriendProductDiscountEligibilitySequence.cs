@@ -45,7 +45,7 @@ namespace CyroRen.Sequences
             {
                 // Without ConfigureAwait(false), the status is set on the captured context after
                 // the await.
-                Output = await _accountRespository.GetProductDiscountEligibleForFriend(Input.filmId, 
+                Output = await _accountRespository.GetFriendProductDiscountEligibility(Input.filmId, 
                     Input.mopId, Input.sessionTimeId, Context);
                 result.SetStatus(SequenceStatus.Success);
             }

@@ -11,8 +11,6 @@ using System.Threading.Tasks;
 using BelvoFen.Common;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Configuration;
-using BelvoFen.Common.Configuration.Keys;
-using BelvoFen.Common.Configuration.Keys.WalletServiceKeys;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Metadata;
 using BelvoFen.Common.Sequences;
@@ -54,7 +52,7 @@ namespace CyroRen.Sequences
             try
             {
                 // ConfigureAwait(false) allows the code after the await to continue on any thread.
-                Output = await _accountRepository.GetAccountProvidersAsync(Context).ConfigureAwait(false);
+                Output = await _accountRepository.GetAccountProviders(Context).ConfigureAwait(false);
                 result.SetStatus(SequenceStatus.Success);
             }
             catch (NetworkUnavailableException networkUnavailableEx)

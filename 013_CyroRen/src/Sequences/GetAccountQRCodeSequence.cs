@@ -48,7 +48,7 @@ namespace CyroRen.Sequences
             {
                 // ConfigureAwait(false) means the debug log and status update may run on a
                 // thread-pool thread.
-                Output = await _accountRespository.GetAccountQRCode(Context).ConfigureAwait(false);;
+                Output = await _accountRespository.GetQRCode(Context).ConfigureAwait(false);;
                 result.SetStatus(SequenceStatus.Success);
                 // Duration is logged only when the call succeeds.
                 _logger.Debug($"GetAccountQRCodeSequence took {stopWatch.Elapsed().TotalMilliseconds}ms");

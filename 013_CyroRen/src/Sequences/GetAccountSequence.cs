@@ -40,7 +40,7 @@ namespace CyroRen.Sequences
             {
                 // Without ConfigureAwait(false), execution resumes on the captured context after
                 // the repository returns.
-                Output = await _accountRespository.GetAccount(Context);
+                Output = (await _accountRespository.GetAccountV2(context: Context)).Data;
                 result.SetStatus(SequenceStatus.Success);
             }
             catch (NetworkUnavailableException networkUnavailableEx)

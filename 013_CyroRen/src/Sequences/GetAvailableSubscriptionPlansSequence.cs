@@ -39,7 +39,7 @@ namespace CyroRen.Sequences
         {
             try
             {
-                var availablePlans = await _accountRepository.GetAvailablePlansForPlanChange(Input).ConfigureAwait(false);
+                var availablePlans = await _accountRepository.GetSubscriptionTransferPrices(Input, Context).ConfigureAwait(false);
                 // OrderBy is stable, so plans with tiers 3, 1, 1, 2 come out as 1, 1, 2, 3, and
                 // the two tier-1 plans keep their original order. ToList materialises the result
                 // so Output is not re-sorted on each enumeration.

@@ -44,12 +44,10 @@ namespace CyroRen.Sequences
 
         public async Task<SequenceResult> ExecuteAsync()
         {
-            // Context must be set before this call because its cancellation token is read here; a
-            // null Context throws before the repository is reached.
-            Output = await _movieRepository.GetComingSoonMoviesAsync(CachingOptions, Context.GetCancellationToken()).ConfigureAwait(false);
+            Output = await _movieRepository.GetComingSoonMovies(CachingOptions, Context).ConfigureAwait(false);
             // Logos are fetched one at a time, each awaited before the next, and a film with a
             // blank Logo keeps whatever LogoSource the repository gave it.
-            foreach (var movie in Output.Value)
+            foreach (var movie in Output.Data.Movies)
             {
                 if (string.IsNullOrWhiteSpace(movie.Logo))
                 {

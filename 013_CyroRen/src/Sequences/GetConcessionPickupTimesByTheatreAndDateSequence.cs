@@ -64,7 +64,7 @@ namespace CyroRen.Sequences
             try
             {
                 // The tuple elements are passed by position: theatreId first, then afterTime.
-                var results = await _concessionRepository.GetPickupTimesByTheatreAndDateAsync(Input.theatreId, Input.afterTime).ConfigureAwait(false);
+                var results = await _concessionRepository.GetConcessionPickupTimesByTheatreAndDate(Input.theatreId, Input.afterTime).ConfigureAwait(false);
 
                 // A null result fails with no exception and no alert, and Output is left
                 // unchanged. An empty sequence is not null, so it continues and passes with an

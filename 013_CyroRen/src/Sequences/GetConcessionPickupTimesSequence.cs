@@ -66,7 +66,7 @@ namespace CyroRen.Sequences
                 // The result is stored as it is. With no null check, a null result passes with
                 // Output set to null. With no ToList, a lazily evaluated sequence is only
                 // enumerated later by the caller, outside this try.
-                Output = await _concessionRepository.GetPickupTimesAsync(Input).ConfigureAwait(false);
+                Output = await _concessionRepository.GetConcessionPickupTimesByShowtime(Input).ConfigureAwait(false);
             }
             catch (Exception ex)
             {

@@ -5,7 +5,6 @@
  * network call fails, so an offline device keeps its last menu.
  */
 using BelvoFen.Api.Contracts.Concessions;
-using BelvoFen.Api.Contracts.Sites;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Sequences;
@@ -68,7 +67,7 @@ namespace CyroRen.Sequences
             try
             {
                 //do something to deal with no cached content
-                this.Output = await _concessionRepository.GetConcessionsByTheatreIdAsync(Input).ConfigureAwait(false);
+                this.Output = await _concessionRepository.GetConcessionsByTheatreId(Input).ConfigureAwait(false);
             }
             catch (System.Exception e)
             {

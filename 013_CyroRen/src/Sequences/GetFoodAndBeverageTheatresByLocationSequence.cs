@@ -45,10 +45,10 @@ namespace CyroRen.Sequences
         {
             // The value returned from the base class's failure handling is ignored, so the load
             // always runs.
-            HandleFailures(SequenceResult.Failed());
+            HandleFailures(SequenceResult.Fail());
             try
             {
-                var repositoryResult = await _theatreRepository.GetFoodAndBeverageTheatresByLocationAsync(Input.lat, Input.lng, Input.radiusMiles, CachingOptions).ConfigureAwait(false);
+                var repositoryResult = await _theatreRepository.GetFoodAndBeverageTheatresByLocation(Input.lat, Input.lng, Input.radiusMiles, CachingOptions).ConfigureAwait(false);
                 Output = repositoryResult;
             Status = SequenceStatus.Success;
             }

@@ -43,10 +43,10 @@ namespace CyroRen.Sequences
         {
             // Its return value is ignored, unlike in UpdateAccountSubscriptionSequence, which
             // stops early when it is true.
-            HandleFailures(SequenceResult.Failed());
+            HandleFailures(SequenceResult.Fail());
             try
             {
-                var repositoryResult = await _theatreRepository.GetFoodAndBeverageTheatresAsync(CachingOptions).ConfigureAwait(false);
+                var repositoryResult = await _theatreRepository.GetFoodAndBeverageTheatres(CachingOptions).ConfigureAwait(false);
                 Output = repositoryResult;
             Status = SequenceStatus.Success;
             }

@@ -58,7 +58,7 @@ namespace CyroRen.Sequences
         {
             try
             {
-                var response = await _httpService.Get(Input.AbsolutePath).ExecuteAsync();
+                var response = await _httpService.Get(Input.AbsolutePath);
                 // The whole body is read as text. If either await throws, Output keeps its
                 // previous value.
                 Output = await response.Content.ReadAsStringAsync();

@@ -49,22 +49,22 @@ namespace CyroRen.Sequences
         public async Task<SequenceResult> ExecuteAsync()
         {
             // Only null or empty ids are rejected here. The exception escapes to the caller rather
-            // than becoming an error result, and a whitespace-only id still goes to the
-            // repository.
+            // than becoming an error result, and a whitespace-only or non-numeric id escapes as a
+            // FormatException when it is parsed.
             if (string.IsNullOrEmpty(Input))
             {
                 throw new ArgumentException("Missing Value");
             }
 
-            Output = await _movieRepository.GetMovieByIdAsync(Input, CachingOptions,
-                                                      Context.GetCancellationToken())
+            Output = await _movieRepository.GetMovieById(int.Parse(Input), CachingOptions,
+                                                      Context)
                                            .ConfigureAwait(false);
 
             // Whitespace-only URLs are skipped as well, so LogoSource stays as the repository set
             // it and the image service is not called.
-            if (!string.IsNullOrWhiteSpace(Output.Value.LogoUrl))
+            if (!string.IsNullOrWhiteSpace(Output.Data.Logo))
             {
-                Output.Value.LogoSource = await _imageService.GetCachedImageAsync(Output.Value.LogoUrl);
+                Output.Data.LogoSource = await _imageService.GetCachedImageAsync(Output.Data.Logo);
             }
             return SequenceResult.Success();
         }

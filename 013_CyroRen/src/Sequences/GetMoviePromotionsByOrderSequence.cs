@@ -38,12 +38,9 @@ namespace CyroRen.Sequences
                 throw new ArgumentNullException(nameof(Input));
             }
 
-            // Only ticket and on-demand groups are sent, and caching is switched off for this
-            // request.
+            // The promotions are asked for by the order's token.
             var promotions =
-                    await _orderRepository.GetMoviePromotionsForOrderItemsAsync(
-                        Input.ItemGroups.Where(group => group.IsTicketGroup() || group.IsOnDemandGroup()).ToArray(),
-                        new CachingOptions { Enabled = false }).ConfigureAwait(false);
+                    await _orderRepository.GetMoviePromotionsByOrder(Input.Token, Context).ConfigureAwait(false);
 
             // A null result ends the run successfully with Output untouched, which on a fresh
             // instance means Output stays null.

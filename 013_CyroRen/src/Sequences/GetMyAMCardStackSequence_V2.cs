@@ -44,11 +44,13 @@ namespace CyroRen.Sequences
             Cachable<IEnumerable<RenbeBexCard_V2>> getRenbeBexCardResp = null;
             try
             {
-                getRenbeBexCardResp = await _contentRepository.GetRenbeBexCards_V2Async(
+                getRenbeBexCardResp = await _contentRepository.GetRenbeBexCardStack_V2(
                                     Input.currentLatitude,
-                                    Input.currentLongitude
+                                    Input.currentLongitude,
+                                    CachingOptions,
+                                    Context
                                 ).ConfigureAwait(false);
-                var filter = getRenbeBexCardResp.Object;
+                var filter = getRenbeBexCardResp.Data;
 #if DEBUG
                 filter = new[] { filter.First(s => s.CardType == RenbeBexCard_Type_V2.CONCESSIONS && s.CardActions.TrueForAll(c => Enum.IsDefined(typeof(RenbeBexCard_ActionType_V2), c.ActionType))) }.Concat(filter);
 #endif
@@ -57,7 +59,7 @@ namespace CyroRen.Sequences
             catch (BelvoFen.Common.NetworkUnavailableException e)
             {
 
-                return ValidateResult.Failure(new DataCodeException("CAC-0000", e.Message));
+                return SequenceResult.Failure(new DataCodeException("CAC-0000", e.Message));
             }
             catch (CyroRen.Exceptions.ApiException e)
             {

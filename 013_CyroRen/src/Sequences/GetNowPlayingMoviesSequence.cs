@@ -44,14 +44,12 @@ namespace CyroRen.Sequences
 
         public async Task<SequenceResult> ExecuteAsync()
         {
-            // Because the token is read from Context, Context must be assigned first; a null
-            // Context throws before any fetch.
-            Output = await _movieRepository.GetNowPlayingMoviesAsync(CachingOptions, Context.GetCancellationToken())
+            Output = await _movieRepository.GetNowPlayingMovies(true, CachingOptions, Context)
                                           .ConfigureAwait(false);
             // Each logo is awaited in turn, so ten films with logos make ten sequential
             // image-service calls. Films with a blank Logo are skipped and keep the LogoSource the
             // repository returned.
-            foreach (var movie in Output.Value)
+            foreach (var movie in Output.Data.Movies)
             {
                 if (string.IsNullOrWhiteSpace(movie.Logo))
                 {

@@ -21,7 +21,7 @@ namespace CyroRen.Sequences
     {
         /// <summary>
         /// The store's second type argument is the same storefront type that Output exposes, so the
-        /// object from GetStorefrontAsync can be assigned to Output directly. The constructor
+        /// object from GetStorefront can be assigned to Output directly. The constructor
         /// parameter repeats this exact type, so any change must be made in both places.
         /// </summary>
         private readonly IOnDemandVideoDigitalProductStore<
@@ -95,12 +95,12 @@ namespace CyroRen.Sequences
 
         public async Task<SequenceResult> ExecuteAsync()
         {
-            var storefronts = await _store.GetStorefrontsAsync();
-            // The two calls run in order: the listing supplies the storefront object that is
-            // passed back to GetStorefrontAsync. Only the .Object of each returned wrapper is
+            var storefronts = await _store.GetStorefrontsMetadata();
+            // The two calls run in order: the listing supplies the storefront identifier that is
+            // passed back to GetStorefront. Only the .Data of each returned wrapper is
             // used. When no Name matches, First throws InvalidOperationException before the second
             // call is made.
-            this.Output = (await _store.GetStorefrontAsync(storefronts.Object.First(item => string.Compare(item.Name, Input, true) == 0))).Object;
+            this.Output = (await _store.GetStorefront(storefronts.Data.First(item => string.Compare(item.Name, Input, true) == 0).Identifier)).Data;
             return SequenceResult.Success();
         }
 

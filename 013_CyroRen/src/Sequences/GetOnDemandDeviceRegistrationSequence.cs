@@ -1,25 +1,21 @@
 /*
- * Asks the on-demand video store whether the current device still needs setup, and reports the
- * answer as the sequence result. The device's unique identifier is read from the device service
+ * Registers the current device with the on-demand video store, and reports whether that
+ * succeeded as the sequence result. The device's unique identifier is read from the device service
  * once, in the constructor, and kept in a field. ExecuteAsync then passes it to the store's
- * GetSetupRequired and copies the awaited answer into Result.Successful. No input or context is
+ * RegisterDevice and copies the awaited answer into Result.Successful. No input or context is
  * read, so the sequence can run as soon as it is built.
  */
 namespace CyroRen.Sequences
 {
     using System.Threading.Tasks;
 
-    using BelvoFen.Common.Localization.General;
     using BelvoFen.Common.Logging;
     using BelvoFen.Common.Sequences;
     using BelvoFen.Common.Validation;
     using CyroRen.DigitalProducts;
     using CyroRen.DigitalProducts.OnDemandVideo;
     using CyroRen.DigitalProducts.OnDemandVideo.Brivoria;
-    using CyroRen.DigitalProducts.OnDemandVideo.Endpoints;
-    using CyroRen.Rules.Validation;
     using CyroRen.Extensions;
-    using Encryption;
 
     public class GetOnDemandDeviceRegistrationSequence : SequenceBase, IGetOnDemandDeviceRegistrationSequence
     {
@@ -27,7 +23,7 @@ namespace CyroRen.Sequences
 
         /// <summary>
         /// Store abstraction closed over the Brivoria configuration and the on-demand video
-        /// product, library and usage types; only its GetSetupRequired method is used here.
+        /// product, library and usage types; only its RegisterDevice method is used here.
         /// </summary>
         private IOnDemandVideoDigitalProductStore<BrivoriaOnDemandVideoDigitalProductStoreConfiguration, IOnDemandVideoDigitalProductStorefront<
             IOnDemandVideoDigitalProductSet<IOnDemandVideoDigitalProduct, IOnDemandVideoDigitalProductSetContentType>, IOnDemandVideoDigitalProduct, IOnDemandVideoDigitalProductSetContentType>, 
@@ -92,12 +88,12 @@ namespace CyroRen.Sequences
                
         #region Overrides
 
-        public async override Task<SequenceResult> ExecuteAsync()
+        public async Task<SequenceResult> ExecuteAsync()
         {       
             // The awaited bool from the store becomes the success flag itself, so Successful
             // carries the store's answer for this device id rather than only whether the call
             // completed; an exception from the store propagates out of ExecuteAsync.
-            Result.Successful = await _store.GetSetupRequired(_deviceId);
+            Result.Successful = await _store.RegisterDevice(_deviceId);
                        
             return Result;
         }

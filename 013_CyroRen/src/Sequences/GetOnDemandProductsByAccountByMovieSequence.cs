@@ -40,7 +40,7 @@ namespace CyroRen.Sequences
             {
                 // Input is passed to the repository unchanged; zero or negative values are not
                 // checked here.
-                Output = await _onDemandProductRepository.GetOnDemandProductByAccountByMovieAsync(Input);
+                Output = await _onDemandProductRepository.GetOnDemandProductsByAccountByMovie(Input, Context);
             }
             catch (NetworkUnavailableException e)
             {
@@ -57,7 +57,7 @@ namespace CyroRen.Sequences
                 return SequenceResult.ServiceFailure;
             }
 
-            return SequenceResult.Success;
+            return SequenceResult.Success();
         }
 
         public RequestContext Context { get; set; }

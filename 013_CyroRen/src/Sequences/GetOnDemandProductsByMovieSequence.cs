@@ -1,8 +1,7 @@
 /*
- * Fetches the on-demand products for an id and caches them in a persistent cache, under a key that
- * includes the request's UTC date. ExecuteAsync builds the key and asks the cache for it. The
- * cache is given the local CreateCachableAsync, which calls the repository and wraps the result as
- * a Cachable.
+ * Fetches the on-demand products for a movie id. ExecuteAsync calls the local CreateCachableAsync,
+ * which asks the repository; the repository caches the products per movie according to
+ * CachingOptions and returns them as a Cachable.
  */
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -41,24 +40,18 @@ namespace CyroRen.Sequences
 
         public async Task<SequenceResult> ExecuteAsync()
         {
-            // The key combines Input with the date part of Context.RequestTimeUtc, so Context must
-            // be set before ExecuteAsync. Requests at 08:00 and 23:30 UTC on the same day build
-            // the same key; a request at 00:10 the next day builds a different one.
-            var key = CacheKey.Next(CacheKey.OnDemandProducts(Input, Context.RequestTimeUtc.Date));
-            // The lambda ignores its key argument and closes over Input, which it passes to the
-            // local function's cinemaId parameter.
-            var output = await _cache.GetOrCreateAsync(key, k => CreateCachableAsync(Input), CachingOptions);
+            // Input is passed to the local function's cinemaId parameter.
+            var output = await CreateCachableAsync(Input);
             Output = output;
             // Always Success, because the local function logs repository failures and returns null
             // instead of throwing.
-            return SequenceResult.Success;
+            return SequenceResult.Success();
 
             async Task<Cachable<List<OnDemandProduct_V1>>> CreateCachableAsync(int cinemaId)
             {
                 try
                 {
-                    var result = await _onDemandProductRepository.GetOnDemandProductAsync(cinemaId);
-                    return Cachable.From(result);
+                    return await _onDemandProductRepository.GetOnDemandProductsByMovie(cinemaId, CachingOptions, Context);
                 }
                 catch (NetworkUnavailableException e)
                 {

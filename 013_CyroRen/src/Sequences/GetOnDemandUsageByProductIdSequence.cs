@@ -1,8 +1,7 @@
 /*
  * Looks up the usage record of one bought on-demand title by its product id. A caller sets Input
  * to the product id and Context to the request context, then calls ExecuteAsync. The sequence
- * validates the id, asks the store for the usage while passing along whether disabled items should
- * be included, and places the store's answer in Output. A missing id is reported as a validation
+ * validates the id, asks the store for the usage and places the store's answer in Output. A missing id is reported as a validation
  * error in Result rather than thrown, and in that case the store is not called.
  */
 namespace CyroRen.Sequences
@@ -11,7 +10,6 @@ namespace CyroRen.Sequences
     using System.Threading.Tasks;
 
     using BelvoFen.Common.Configuration;
-    using BelvoFen.Common.Localization.General;
     using BelvoFen.Common.Logging;
     using BelvoFen.Common.Metadata;
     using BelvoFen.Common.Sequences;
@@ -19,8 +17,6 @@ namespace CyroRen.Sequences
     using CyroRen.DigitalProducts;
     using CyroRen.DigitalProducts.OnDemandVideo;
     using CyroRen.DigitalProducts.OnDemandVideo.Brivoria;
-    using CyroRen.DigitalProducts.OnDemandVideo.Endpoints;
-    using CyroRen.Rules.Validation;
 
 
     public class GetOnDemandUsageByProductIdSequence : SequenceBase, IGetOnDemandUsageByProductIdSequence
@@ -93,29 +89,25 @@ namespace CyroRen.Sequences
         #region IHasContext Members
 
         /// <summary>
-        /// Must be set before ExecuteAsync whenever Input is non-null, because its
-        /// ConfigurationItems are read without a null check on Context.
+        /// Set by the caller; ExecuteAsync here does not read it.
         /// </summary>
         public RequestContext Context { get; set; }
         #endregion
 
         #region Overrides
         
-        public async override Task<SequenceResult> ExecuteAsync()
+        public async Task<SequenceResult> ExecuteAsync()
         {
             if (Input == null)
             {
-                // Records the failure in Result.Errors and returns without calling the store; this
+                // Records the failure in Result and returns without calling the store; this
                 // branch never sets Result.Successful.
-                Result.Errors.Add(new ValidationError(RulesMessages.ArgumentNullExceptionMessage, new ArgumentNullException(nameof(Input))));
+                Fail(new ArgumentNullException(nameof(Input)));
             }
             else
             {
-                // The IncludeDisabledItems entry of the context decides whether disabled items
-                // count, and when that entry is null, false is passed so disabled items are left
-                // out. Example: Input "123" with a null entry calls GetUsageByProductId("123",
-                // false).
-                Output = await _store.GetUsageByProductId(Input, Context.ConfigurationItems[ContextItemKeys.IncludeDisabledItems] ?? false);
+                // Example: Input "123" calls GetUsageByProductId("123").
+                Output = await _store.GetUsageByProductId(Input);
                 // Success is set as soon as the store call completes, whatever usage value it
                 // returned.
                 Result.Successful = true;

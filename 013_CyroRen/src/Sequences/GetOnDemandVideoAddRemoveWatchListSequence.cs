@@ -1,7 +1,7 @@
 /*
  * Sends watch-list changes for the customer to the on-demand video store. The caller puts two
  * lists of integer title ids in Input, and the first and second items are handed to the store's
- * AddUpdateWatchList in that order. ExecuteAsync stores the store's bool reply in Output. Input is
+ * UpdateList in that order. ExecuteAsync stores the store's bool reply in Output. Input is
  * rejected with a validation error only when both lists are null; otherwise the store call is made
  * and the result is marked successful.
  */
@@ -11,7 +11,6 @@ namespace CyroRen.Sequences
     using System.Collections.Generic;
     using System.Threading.Tasks;
     using BelvoFen.Common.Configuration;
-    using BelvoFen.Common.Localization.General;
     using BelvoFen.Common.Logging;
     using BelvoFen.Common.Metadata;
     using BelvoFen.Common.Sequences;
@@ -19,8 +18,6 @@ namespace CyroRen.Sequences
     using CyroRen.DigitalProducts;
     using CyroRen.DigitalProducts.OnDemandVideo;
     using CyroRen.DigitalProducts.OnDemandVideo.Brivoria;
-    using CyroRen.DigitalProducts.OnDemandVideo.Endpoints;
-    using CyroRen.Rules.Validation;  
 
     public class GetOnDemandVideoAddRemoveWatchListSequence : SequenceBase, IGetOnDemandVideoAddRemoveWatchListSequence
     {
@@ -99,23 +96,23 @@ namespace CyroRen.Sequences
 
         #region Overrides
 
-        public async override Task<SequenceResult> ExecuteAsync()
+        public async Task<SequenceResult> ExecuteAsync()
         {
             // Either list may be null on its own: (null, ids) or (ids, null) passes this check,
-            // and both values reach the store, null included, so AddUpdateWatchList must handle a
+            // and both values reach the store, null included, so UpdateList must handle a
             // null list. Empty lists also pass.
             if (Input.Item1 == null && Input.Item2 == null)
             {
                 // When both lists are null, the error is added to Result and the store is not
                 // called, so Output keeps its earlier value.
-                Result.Errors.Add(new ValidationError(RulesMessages.ArgumentNullExceptionMessage, new ArgumentNullException(nameof(Input))));
+                Fail(new ArgumentNullException(nameof(Input)));
             }
             else
             {
-               // Example: Input (new List<int> { 42 }, new List<int>()) calls AddUpdateWatchList
+               // Example: Input (new List<int> { 42 }, new List<int>()) calls UpdateList
                // with a one-item list and an empty list, and Output receives whatever bool the
                // store returns.
-               Output = await _store.AddUpdateWatchList(Input.Item1, Input.Item2); 
+               Output = await _store.UpdateList(Input.Item1, Input.Item2); 
                // Success here only means the call completed: a false Output still yields
                // Successful true, so callers must check Output for the store's answer. An
                // exception thrown by the store escapes ExecuteAsync.

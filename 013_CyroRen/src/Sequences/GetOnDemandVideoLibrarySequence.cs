@@ -2,8 +2,8 @@
  * Fetches one page of the customer's on-demand video library from the digital product store and
  * turns the outcome into a SequenceResult. A caller sets Input (search criteria, offset, limit),
  * awaits ExecuteAsync, then reads Output. ExecuteAsync first rejects null criteria. It then hands
- * the store a lambda that chains filter, sort, range and option calls on the store's query
- * builder. The awaited product set and total count become Output. Every exception is caught and
+ * the criteria to the store's library search, with the page that the offset and limit give. The
+ * awaited product set and total count become Output. Every exception is caught and
  * logged, then classified: network unavailability gives NetworkFailure, an API error with the
  * catalogue-unavailable code gives Success, and anything else gives InternalServerError.
  */
@@ -15,6 +15,7 @@ using BelvoFen.Common.Sequences;
 using CyroRen.DigitalProducts;
 using CyroRen.DigitalProducts.OnDemandVideo;
 using CyroRen.DigitalProducts.OnDemandVideo.Brivoria;
+using CyroRen.Extensions;
 
 using System;
 using System.Threading.Tasks;
@@ -59,8 +60,7 @@ namespace CyroRen.Sequences
                              > _store;
 
         /// <summary>
-        /// Built once in the constructor; its Configuration supplies the content page set name on
-        /// every ExecuteAsync call.
+        /// Built once in the constructor.
         /// </summary>
         private readonly IConfigurationManager _configurationManager;
         private readonly ILogger               _logger;
@@ -110,7 +110,7 @@ namespace CyroRen.Sequences
 
         /// <summary>
         /// Must be set before ExecuteAsync. Only filterAndSortCriteria is checked; resultsOffset
-        /// and resultsLimit go to TakeResultsRange unchanged, with no range checks here.
+        /// and resultsLimit give the store's page number and size, with no range checks here.
         /// </summary>
         public ( DigitalProductSearchCriteria<MovieDigitalProductSortType> filterAndSortCriteria,
                  int                                                       resultsOffset,
@@ -175,67 +175,15 @@ namespace CyroRen.Sequences
 
             try
             {
-                // The lambda configures the store's query builder. Each nullable 3D, Dolby Cinema
-                // Atmos and 5D filter is collapsed by HasValue && == true: null gives false, false
-                // gives false, and only true gives true. FilterBy therefore receives the same
-                // value for an unset filter and an explicit false. The name-match text and
-                // experience-types filters go through NewNullValueOrIfEmpty with an identity
-                // delegate and a null-returning delegate. The three TakeResultsOption calls ask
-                // for the total count, not-purchased items, and rental and purchased items.
+                // The criteria carry the filters, search text and sort; the offset and limit
+                // become the page number and page size that the store's library search takes.
                 Output
                     = await
                         _store
-                           .GetDigitalLibraryOnDemandVideoProductSetAsync(
-                                _configurationManager.Configuration
-                                                     .MovieProductContentPageSetName,
-                                a =>
-                                    a
-                                       .FilterBy(
-                                            filterAndSortCriteria
-                                               .MovieNameMatchTextFilter
-                                               .NewNullValueOrIfEmpty(
-                                                    x => x,
-                                                    () => null
-                                                                ),
-                                            filterAndSortCriteria.ThreeDimensionalContentFilter
-                                                                 .HasValue
-                                                && filterAndSortCriteria
-                                                      .ThreeDimensionalContentFilter ==
-                                                true,
-                                            filterAndSortCriteria.DolbyCinemaAtmosContentFilter
-                                                                 .HasValue
-                                                && filterAndSortCriteria
-                                                      .DolbyCinemaAtmosContentFilter ==
-                                                true,
-                                            filterAndSortCriteria.FiveDimensionalContentFilter
-                                                                 .HasValue
-                                                && filterAndSortCriteria
-                                                      .FiveDimensionalContentFilter ==
-                                                true,
-                                            filterAndSortCriteria
-                                               .MovieExperienceTypesFilter
-                                               .NewNullValueOrIfEmpty(
-                                                    x => x,
-                                                    () => null
-                                                                )
-                                           )
-                                       .SortBy(
-                                            filterAndSortCriteria.OutputSortOrder,
-                                            filterAndSortCriteria.OutputSortDirection
-                                           )
-                                       .TakeResultsRange(
-                                            resultsOffset,
-                                            resultsLimit
-                                           )
-                                       .TakeResultsOption(
-                                            TotalResultsCount: true
-                                           )
-                                       .TakeResultsOption(
-                                            GetNotPurchasedItems: true
-                                           )
-                                       .TakeResultsOption(
-                                            GetRentalAndPurchasedItems: true
-                                           )
+                           .SearchLibrary(
+                                filterAndSortCriteria,
+                                resultsLimit == 0 ? 0 : resultsOffset / resultsLimit,
+                                resultsLimit
                               );
             }
             catch (Exception ex)
@@ -271,7 +219,7 @@ namespace CyroRen.Sequences
             // branches could not fire anyway.
             if (exception == null)
             {
-                return SequenceResult.Success;
+                return SequenceResult.Success();
             }
 
             // Tested before the API check, so an exception matching both conditions yields
@@ -285,7 +233,7 @@ namespace CyroRen.Sequences
             {
                 // A catalogue-unavailable API error is reported as Success. Output was not
                 // assigned on this path, so the caller reads whatever Output held before the call.
-                return SequenceResult.Success;
+                return SequenceResult.Success();
             }
 
             // Reached for any other exception, including an API error with a different code.

@@ -1,10 +1,9 @@
 /*
- * Fetches one page of on-demand videos the customer has not purchased, filtered and sorted by the
- * given criteria, and maps the outcome to a SequenceResult. A caller fills Input and awaits
- * ExecuteAsync. The method rejects null criteria and passes a fluent query to
- * GetNonpurchasedOnDemandVideoProductSetAsync. The returned product set and total count go to
- * Output. All exceptions are caught, logged and sorted into NetworkFailure, ServiceFailure for an
- * API error with one specific code, or InternalServerError.
+ * Fetches one page of the on-demand video catalogue, filtered and sorted by the given criteria,
+ * and maps the outcome to a SequenceResult. A caller fills Input and awaits ExecuteAsync. The
+ * method rejects null criteria and passes them to the store's SearchProducts. The returned product
+ * set and total count go to Output. All exceptions are caught, logged and sorted into
+ * NetworkFailure, ServiceFailure for an API error with one specific code, or InternalServerError.
  */
 using BelvoFen.Common;
 using BelvoFen.Common.Configuration;
@@ -14,6 +13,7 @@ using BelvoFen.Common.Sequences;
 using CyroRen.DigitalProducts;
 using CyroRen.DigitalProducts.OnDemandVideo;
 using CyroRen.DigitalProducts.OnDemandVideo.Brivoria;
+using CyroRen.Extensions;
 
 using System;
 using System.Threading.Tasks;
@@ -58,8 +58,7 @@ namespace CyroRen.Sequences
                              > _store;
 
         /// <summary>
-        /// Built once in the constructor; its Configuration supplies the content page set name that
-        /// scopes every query.
+        /// Built once in the constructor.
         /// </summary>
         private readonly IConfigurationManager _configurationManager;
         private readonly ILogger               _logger;
@@ -108,7 +107,7 @@ namespace CyroRen.Sequences
 
         /// <summary>
         /// Must be set before ExecuteAsync. Only the criteria are null-checked; the offset and
-        /// limit reach TakeResultsRange as given, with no range checks here.
+        /// limit give the store's page number and size, with no range checks here.
         /// </summary>
         public ( DigitalProductSearchCriteria<MovieDigitalProductSortType> filterAndSortCriteria,
                  int                                                       resultsOffset,
@@ -171,63 +170,15 @@ namespace CyroRen.Sequences
 
             try
             {
-                // Builds the query the same way as the library sequence. Each nullable 3D, Dolby
-                // Cinema Atmos and 5D flag becomes true only when it holds true, so null and false
-                // both reach FilterBy as false. The text and experience-type filters pass through
-                // NewNullValueOrIfEmpty with identity and null-returning delegates. Only two
-                // TakeResultsOption calls are made, for the total count and for not-purchased
-                // items; rental and purchased items are not requested.
+                // Searches the catalogue the same way as the library sequence searches the
+                // library: the criteria as given, and the offset and limit as page number and size.
                 Output
                     = await
                         _store
-                           .GetNonpurchasedOnDemandVideoProductSetAsync(
-                                _configurationManager.Configuration
-                                                     .MovieProductContentPageSetName,
-                                a =>
-                                    a
-                                        .FilterBy(
-                                            filterAndSortCriteria
-                                                .MovieNameMatchTextFilter
-                                                .NewNullValueOrIfEmpty(
-                                                                       x => x,
-                                                                       () => null
-                                                                      ),
-                                            filterAndSortCriteria.ThreeDimensionalContentFilter
-                                                                 .HasValue
-                                            && filterAndSortCriteria
-                                               .ThreeDimensionalContentFilter ==
-                                               true,
-                                            filterAndSortCriteria.DolbyCinemaAtmosContentFilter
-                                                                 .HasValue
-                                            && filterAndSortCriteria
-                                               .DolbyCinemaAtmosContentFilter ==
-                                               true,
-                                            filterAndSortCriteria.FiveDimensionalContentFilter
-                                                                 .HasValue
-                                            && filterAndSortCriteria
-                                               .FiveDimensionalContentFilter ==
-                                               true,
-                                            filterAndSortCriteria
-                                                .MovieExperienceTypesFilter
-                                                .NewNullValueOrIfEmpty(
-                                                                       x => x,
-                                                                       () => null
-                                                                      )
-                                           )
-                                        .SortBy(
-                                            filterAndSortCriteria.OutputSortOrder,
-                                            filterAndSortCriteria.OutputSortDirection
-                                           )
-                                        .TakeResultsRange(
-                                            resultsOffset,
-                                            resultsLimit
-                                           )
-                                        .TakeResultsOption(
-                                            TotalResultsCount: true
-                                           )
-                                        .TakeResultsOption(
-                                            GetNotPurchasedItems: true
-                                           )
+                           .SearchProducts(
+                                filterAndSortCriteria,
+                                resultsLimit == 0 ? 0 : resultsOffset / resultsLimit,
+                                resultsLimit
                               );
             }
             catch (Exception ex)
@@ -256,7 +207,7 @@ namespace CyroRen.Sequences
             // Success is tested first, before either flag is consulted.
             if (exception == null)
             {
-                return SequenceResult.Success;
+                return SequenceResult.Success();
             }
 
             // Network unavailability takes priority, so an exception that matches both checks

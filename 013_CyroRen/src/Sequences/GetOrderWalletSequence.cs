@@ -43,7 +43,7 @@ namespace CyroRen.Sequences
                 }
 
                 // Context is not read in this method, so it need not be set before calling.
-                Output = await _orderWalletProvider.GetWallet(Input);
+                Output = await _orderWalletProvider.GetOrderWallet(Input.ToString());
                 _logger.Info($"{nameof(GetOrderWalletSequence)} - Success");
                 // The wallet string itself is written only at debug level; the info line carries
                 // no data.

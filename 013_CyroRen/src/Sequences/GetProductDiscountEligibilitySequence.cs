@@ -11,7 +11,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using BelvoFen.Common;
 using BelvoFen.Common.Configuration;
-using BelvoFen.Common.Http.Exceptions;
 using BelvoFen.Common.Localization;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Metadata;
@@ -81,9 +80,9 @@ namespace CyroRen.Sequences
             try
             {
                 // The tuple elements are passed by position, so the repository receives the
-                // account, then concId, then theatreId. If this call throws, Output keeps whatever
+                // account's card number, then concId, then theatreId. If this call throws, Output keeps whatever
                 // value it had before, so callers should not read it after a failed result.
-                Output = await _accountRespository.GetProductDiscountEligibilityAsync(Input.acc, Input.concId, Input.theatreId);                
+                Output = await _accountRespository.GetProductDiscountEligibility(Input.acc.CardNumber, Input.concId, Input.theatreId, Context);                
             }
             catch (NetworkUnavailableException ex)
             {

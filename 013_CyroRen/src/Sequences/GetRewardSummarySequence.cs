@@ -9,7 +9,6 @@ using System;
 using System.Threading.Tasks;
 using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Common;
-using BelvoFen.Common.Http.Exceptions;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Logging.Stopwatch;
 using BelvoFen.Common.Metadata;
@@ -73,7 +72,7 @@ namespace CyroRen.Sequences
                 {
                     // ConfigureAwait(false) lets the continuation, including this assignment to
                     // Output, run on a pool thread instead of the captured context.
-                    Output = await _accountRespository.GetRewardSummaryAsync()
+                    Output = await _accountRespository.GetRewardSummary(Context)
                     .ConfigureAwait(false);
                 });
             }

@@ -50,11 +50,11 @@ namespace CyroRen.Sequences
                 // Because of ConfigureAwait(false), the rest of the method may continue off the
                 // calling thread, so Output and Status may be set from whichever thread completes
                 // the call.
-                seatLayout = await _theatreRepository.GetSeatLayoutByTheatreAndPerformanceAsync(theatreId: Input.theatreId, performanceId: Input.performanceId).ConfigureAwait(false);
+                seatLayout = await _theatreRepository.GetSeatLayoutByTheatreAndPerformance(theatreId: Input.theatreId, performanceId: Input.performanceId).ConfigureAwait(false);
 
                 if (cancellationTokenSource.IsCancellationRequested)
                 {
-                    HandleFailures(SequenceResult.Failed());
+                    HandleFailures(SequenceResult.Fail());
                 }
 
                 Output = seatLayout;

@@ -15,7 +15,6 @@ using BelvoFen.Common.Sequences;
 using BelvoFen.Common.Caching;
 using BelvoFen.Api.Contracts.Showtimes;
 using System.Collections.Generic;
-using CyroRen.Logging;
 using System.Linq;
 using BelvoFen.Common.Configuration;
 using BelvoFen.Common.Logging;
@@ -159,8 +158,8 @@ namespace CyroRen.Sequences
                 else
                 {
                     var showtimesForLocation = await _showtimeRepository
-                        .GetShowtimesByLocation(movieId, date, latitude, longitude, radius,
-                            CachingOptions, Context)
+                        .GetShowtimesByMovieDateAndLocation(movieId, date, latitude, longitude, radius,
+                            true, CachingOptions, Context)
                         .ConfigureAwait(false);
 
                     showtimes = showtimesForLocation.Data;
@@ -240,7 +239,7 @@ namespace CyroRen.Sequences
                     // handled by the catch blocks below instead of returning Success.
                     if (theatresWithShowtimes.Count == 0)
                     {
-                        await _showtimeRepository.GetShowtimesByLocation(movieId, date, latitude, longitude, radius, new CachingOptions { ForceCacheRefresh = true }, Context).ConfigureAwait(false);
+                        await _showtimeRepository.GetShowtimesByMovieDateAndLocation(movieId, date, latitude, longitude, radius, true, CachingOptions.Refresh(), Context).ConfigureAwait(false);
 
                         if (theatresWithShowtimes.Count == 0)
                         {
@@ -331,7 +330,7 @@ namespace CyroRen.Sequences
             catch (Exception e)
             {
                 _logger.Error(Messages.UnexpectedExceptionCalling, e);
-                return SequenceResult.Failed();
+                return SequenceResult.Fail();
             }
         }
     }

@@ -9,7 +9,6 @@
 using System;
 using System.Threading.Tasks;
 using BelvoFen.Api.Contracts.Showtimes;
-using CyroRen.Logging;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Configuration;
 using CyroRen.Repositories;
@@ -130,7 +129,7 @@ namespace CyroRen.Sequences
                 if (showtimesCache != null && showtimesCache.IsExpired == true)
                 {
 
-                    await _showtimeRepository.GetShowtimesByTheatreAndDate(theatreId, date, true, movieId, new CachingOptions { ForceCacheRefresh = true }, Context).ConfigureAwait(false);
+                    await _showtimeRepository.GetShowtimesByTheatreAndDate(theatreId, date, true, movieId, CachingOptions.Refresh(), Context).ConfigureAwait(false);
 
                 }
 
@@ -149,7 +148,7 @@ namespace CyroRen.Sequences
             catch (Exception e)
             {
                 _logger.Error(Messages.UnexpectedExceptionCalling, e);
-                return SequenceResult.Failed();
+                return SequenceResult.Fail();
             }
         }
     }

@@ -38,7 +38,7 @@ namespace CyroRen.Sequences
         {
             try
             {
-                var response = await _accountRepository.GetSubscriptionCancellationReasons();
+                var response = await _accountRepository.GetSubscriptionCancellationReasons(CachingOptions.Default(), Context);
                 // The wrapper is assigned as returned, with no filtering or reordering of the
                 // reasons.
                 Output = response;

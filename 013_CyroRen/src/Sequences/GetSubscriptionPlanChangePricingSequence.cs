@@ -14,6 +14,7 @@ using CyroRen.ApplicationState;
 using CyroRen.Interfaces;
 using CyroRen.Repositories;
 using ElvaBex.UILogic.Repositories.Interfaces;
+using IAccountRepository = CyroRen.Repositories.IAccountRepository;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Metadata;
@@ -69,10 +70,10 @@ namespace CyroRen.Sequences
                 {
                     case SubscriptionPlanChangeType.Downgrade:
                         // The current plan is looked up by its slug when application state knows
-                        // it. Otherwise the repository's parameterless GetSubscription is used.
+                        // it. Otherwise the repository's GetSubscription is used.
                         var product = _applicationStateService.CurrentSubscriptionPlan != null
                             ? await _accountRepository.GetProductFromSlug(_applicationStateService.CurrentSubscriptionPlan.PlanStateName)
-                            : await _accountRepository.GetSubscription();
+                            : await _accountRepository.GetSubscription(CachingOptions.Default(), Context);
 
                         // Only a schedule-change price above zero creates an order. With a price
                         // of 0 no order is made, and the price is built from whatever order the
@@ -99,7 +100,7 @@ namespace CyroRen.Sequences
                     case SubscriptionPlanChangeType.Upgrade:
                         var productRes = _applicationStateService.CurrentSubscriptionPlan != null
                             ? await _accountRepository.GetProductFromSlug(_applicationStateService.CurrentSubscriptionPlan.PlanStateName)
-                            : await _accountRepository.GetSubscription();
+                            : await _accountRepository.GetSubscription(CachingOptions.Default(), Context);
                         // Same path as the downgrade, but it tests UpgradePrice and requires an
                         // UPGRADE SKU.
                         if (productRes.Value.TransferInfo.UpgradePrice > 0)
@@ -116,7 +117,7 @@ namespace CyroRen.Sequences
                         break;
                 }
                 // Reached only when no step above threw, whatever the change type.
-                _analyticsService.LogEvent("confirm_change_price", AnalyticsContext.Subscription);
+                _analyticsService.TrackEvent("Subscription", "confirm_change_price", string.Empty);
                 return Succeeded();
             }
             catch (ArgumentNullException ex)

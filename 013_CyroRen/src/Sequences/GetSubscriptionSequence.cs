@@ -4,7 +4,6 @@
  * their ErrorType, so ExecuteAsync never throws to its caller.
  */
 using CyroRen.Repositories;
-using CyroRen.Services.Implementations;
 using BelvoFen.Common.Configuration;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Caching;
@@ -49,9 +48,9 @@ namespace CyroRen.Sequences
         {
             try
             {
-                // This is the same parameterless GetSubscription call that plan-change pricing
-                // falls back on when application state has no current plan.
-                Output = await _accountRepository.GetSubscription().ConfigureAwait(false);
+                // This is the same GetSubscription call that plan-change pricing falls back on
+                // when application state has no current plan.
+                Output = await _accountRepository.GetSubscription(CachingOptions, Context).ConfigureAwait(false);
 
                 return Succeeded();
             }

@@ -43,11 +43,11 @@ namespace CyroRen.Sequences
 
         public async Task<SequenceResult> ExecuteAsync()
         {
-            HandleFailures(SequenceResult.Failed());
+            HandleFailures(SequenceResult.Fail());
             
             try
             {
-                var theatreCachable = await _theatreRepository.GetByIdAsync(id: Input, cachingOptions: CachingOptions).ConfigureAwait(false);
+                var theatreCachable = await _theatreRepository.GetTheatreById(theatreId: Input, cachingOptions: CachingOptions).ConfigureAwait(false);
                 Output = theatreCachable;
                 Status = SequenceStatus.Success;
             }

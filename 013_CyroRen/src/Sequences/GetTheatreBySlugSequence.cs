@@ -42,7 +42,7 @@ namespace CyroRen.Sequences
             var seqResult = SequenceResult.Success();
             try
             {
-                Output = await _theatreRepository.GetTheatreBySlugAsync(Input, CachingOptions, Context).ConfigureAwait(false);
+                Output = await _theatreRepository.GetTheatreBySlug(Input, CachingOptions, Context).ConfigureAwait(false);
             }
             catch (NetworkUnavailableException nuex)
             {

@@ -43,7 +43,7 @@ namespace CyroRen.Sequences
                 // ConfigureAwait(false) lets the rest of the method resume without returning to
                 // the caller's synchronization context. When one of the exceptions below is
                 // caught, Output keeps its previous value.
-                Output = await _theatreRepository.GetLocationTheatresAsync(Input.latitude, Input.longitude, Input.numberOfTheatresToReturn, CachingOptions, Context)
+                Output = await _theatreRepository.GetTheatresByLocation(Input.latitude, Input.longitude, Input.numberOfTheatresToReturn, CachingOptions, Context)
                     .ConfigureAwait(false);
             }
             catch (NetworkUnavailableException nuex)

@@ -37,7 +37,7 @@ namespace CyroRen.Sequences
             {
                 // Context is the only value passed, so it must be set before ExecuteAsync. Any
                 // exception other than the two types caught below reaches the caller.
-                Output = await _tutorialRepository.GetWelcomeTourAsync(Context).ConfigureAwait(false);
+                Output = await _tutorialRepository.GetWelcomeTour(Context).ConfigureAwait(false);
             }
             catch (NetworkUnavailableException nuex)
             {

@@ -12,7 +12,6 @@ using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Common;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Configuration;
-using BelvoFen.Common.Http.Exceptions;
 using BelvoFen.Common.Localization;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Logging.Stopwatch;
@@ -91,7 +90,7 @@ namespace CyroRen.Sequences
                     // repository throws OperationCanceledException when the 15 seconds run out,
                     // that exception falls to the general catch and becomes the
                     // technical-difficulties alert.
-                    Output = await _accountRespository.GetVirtualCardAsync(CachingOptions, closedToken).ConfigureAwait(false);
+                    Output = await _accountRespository.GetVirtualCard(Context, closedToken).ConfigureAwait(false);
                 });
             }
             catch (NetworkUnavailableException ex)

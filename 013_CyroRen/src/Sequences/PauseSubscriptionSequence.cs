@@ -5,7 +5,6 @@
  */
 using CyroRen.ApplicationState;
 using CyroRen.Repositories;
-using CyroRen.Services.Implementations;
 using BelvoFen.Common.Logging;
 using System;
 using System.Threading.Tasks;
@@ -34,7 +33,7 @@ namespace CyroRen.Sequences
         {
             try
             {
-                var response = await _accountRepository.PauseSubscription();
+                var response = await _accountRepository.PauseSubscription(Context);
                 // Output is assigned only after the call returns, so on any failure it keeps its
                 // earlier value, which is false for a fresh instance.
                 Output = response.Status;

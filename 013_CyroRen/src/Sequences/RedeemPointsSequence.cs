@@ -9,7 +9,6 @@ using System;
 using System.Threading.Tasks;
 using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Common;
-using BelvoFen.Common.Http.Exceptions;
 using BelvoFen.Common.Localization;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Logging.Stopwatch;
@@ -83,7 +82,7 @@ namespace CyroRen.Sequences
                     // Input is passed on without a null check in this class. If the repository
                     // rejects it by throwing anything other than NetworkUnavailableException or
                     // ApiException, the generic clause below handles it.
-                    Output = await _accountRespository.RedeemPointsAsync(Input)
+                    Output = await _accountRespository.RedeemPoints(Input, Context)
                     .ConfigureAwait(false);
                 });
             }

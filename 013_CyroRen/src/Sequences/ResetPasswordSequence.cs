@@ -8,8 +8,6 @@ using System;
 using System.Threading.Tasks;
 using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Common;
-using BelvoFen.Common.Dependencies;
-using BelvoFen.Common.Http.Exceptions;
 using BelvoFen.Common.Localization;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Metadata;
@@ -67,7 +65,7 @@ namespace CyroRen.Sequences
             {
                 // No ConfigureAwait is used here, so the continuation resumes on the captured
                 // context if one exists.
-                await _accountRepository.ResetPasswordAsync(Input);
+                await _accountRepository.ResetPassword(Input, Context);
             }
             catch (ArgumentNullException ex)
             {

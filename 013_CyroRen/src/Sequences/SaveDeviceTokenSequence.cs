@@ -37,7 +37,7 @@ namespace CyroRen.Sequences
             if (string.IsNullOrWhiteSpace(Input))
                 throw new ArgumentNullException(nameof(Input));
 
-            await _deviceRepository.SaveDeviceTokenAsync(Input).ConfigureAwait(false);
+            await _deviceRepository.SaveDeviceToken(Input, Context).ConfigureAwait(false);
 
             return SequenceResult.Success();
         }

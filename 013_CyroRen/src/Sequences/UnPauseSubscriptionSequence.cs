@@ -5,7 +5,6 @@
  */
 using CyroRen.ApplicationState;
 using CyroRen.Repositories;
-using CyroRen.Services.Implementations;
 using BelvoFen.Common.Logging;
 using System.Threading.Tasks;
 using BelvoFen.Common;
@@ -33,7 +32,7 @@ namespace CyroRen.Sequences
         {
             try
             {
-                var response = await _accountRepository.UnPauseSubscription();
+                var response = await _accountRepository.UnPauseSubscription(Context);
                 // Assigned only after the call returns, so a failure leaves Output at its previous
                 // value, which is false for a new instance.
                 Output = response.Status;

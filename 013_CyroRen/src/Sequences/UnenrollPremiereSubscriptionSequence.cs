@@ -9,7 +9,6 @@
 using System;
 using System.Threading.Tasks;
 using BelvoFen.Common;
-using BelvoFen.Common.Http.Exceptions;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Logging.Stopwatch;
 using BelvoFen.Common.Metadata;
@@ -79,7 +78,7 @@ namespace CyroRen.Sequences
                     // Output starts as false and is set only when this call returns. After a
                     // failed run it therefore stays false, or keeps the value from an earlier run
                     // of the same instance.
-                    Output = await _accountRespository.UnenrollPremiereSubscriptionAsync(Input)
+                    Output = await _accountRespository.UnenrollPremiereSubscription(Input, Context)
                     .ConfigureAwait(false);
                 });
             }

@@ -1,10 +1,10 @@
 /*
  * Charges a member's new subscription plan to their default saved card. It first refreshes the
  * favourite theatres into settings. It then reads the commerce user key from the JWT, and at the
- * same time collects device fingerprint data and loads the wallet for the stored order's default
- * location. The plan held in the shared plan-change state service is sent with the default card's
- * tokens and the fingerprint. On success that state is marked complete, and Output carries a
- * Continue action that returns the UI to the account view.
+ * same time collects device fingerprint data and loads the member's wallet. The plan held in the
+ * shared plan-change state service is sent with the default card's tokens and the fingerprint.
+ * On success that state is marked complete, and Output carries a Continue action that returns the
+ * UI to the account view.
  */
 using System;
 using System.Collections.Generic;
@@ -47,8 +47,7 @@ namespace CyroRen.Sequences
         private readonly IDeviceFingerprintService _deviceFingerprintService;
         private readonly IAccountRepository _accountRepository;
         /// <summary>
-        /// Only StoredOrder.DefaultOrderLocation is read from this repository, and it selects which
-        /// wallet to load.
+        /// Not read by this sequence: the wallet comes from the account repository.
         /// </summary>
         private readonly ITicketSelectionRepository _orderRepository;
         private readonly IMessagingService _messenger;
@@ -102,21 +101,20 @@ namespace CyroRen.Sequences
             // A failed result is handed to the base class's failure handling first. When that
             // returns true, the sequence stops here and returns LastResult without making any
             // network call.
-            if (HandleFailures(SequenceResult.Failed()))
+            if (HandleFailures(SequenceResult.Fail()))
             {
                 return LastResult;
             }
 
-            // RefreshIfModified applies only to the favourite theatres request below.
-            var cachingOptions = CachingOptions.RefreshIfModified;
+            // Refresh applies only to the favourite theatres request below.
+            var cachingOptions = CachingOptions.Refresh();
 
             try
             {
-                // The account key comes from the current JWT. The loaded list replaces
-                // SettingsService.FavoritedTheatres before any payment work starts.
-                var favoriteTheatres = await _favoriteTheatreRepository.GetFavoriteTheatresAsync(
-                    accountKey: _securityService.GetCachablePropertyFromJwt(jwt: _securityService.GetJwt(), jwtProperty: BRARETECJwtProperties.AccountKey).Data,
-                    cachingOptions: cachingOptions).ConfigureAwait(false);
+                // The loaded list replaces SettingsService.FavoritedTheatres before any payment
+                // work starts.
+                var favoriteTheatres = await _favoriteTheatreRepository.GetFavoriteTheatres_V1(
+                    cachingOptions: cachingOptions, context: Context).ConfigureAwait(false);
 
                 _logger.Log(message: new LogMessage()
                     .ForMethod()
@@ -132,9 +130,9 @@ namespace CyroRen.Sequences
                 // Fingerprint collection and the wallet fetch are both started before either is
                 // awaited, so the two calls overlap. If either throws, Task.WhenAll rethrows and
                 // the catch blocks below log it.
-                Task<CollectDeviceDataResponse> collectDeviceDataTask = _deviceFingerprintService.CollectDataAndTryGenerateFallbackDataIfFailureAsync();
+                Task<CollectDeviceDataResponse> collectDeviceDataTask = _deviceFingerprintService.GetFingerprint();
 
-                Task<Wallet> retrieveWalletTask = _accountRepository.GetWalletAsync(commerceUserKey, _orderRepository.StoredOrder.DefaultOrderLocation);
+                Task<Wallet> retrieveWalletTask = _accountRepository.GetWallet();
 
                 var tasks = new List<Task> { collectDeviceDataTask, retrieveWalletTask };
                 await Task.WhenAll(tasks).ConfigureAwait(false);
@@ -158,8 +156,8 @@ namespace CyroRen.Sequences
                     cybersourceCardTokenId: defaultCard.TokenId,
                     cybersourceCustomerPaymentProfileId: defaultCard.PaymentProfileId,
                     cybersourceCardCvnToken: defaultCard.CardCvnToken,
-                    fingerPrint: collectDeviceDataTask.Result.DeviceData?.Fingerprint,
-                    fingerPrintProvider: _deviceFingerprintService.FingerprintProvider.ToEnumMemberString().ToUpper(culture: CultureInfo.InvariantCulture));
+                    fingerPrint: collectDeviceDataTask.Result.DeviceData,
+                    fingerPrintProvider: _deviceFingerprintService.FingerprintProvider.ToUpper(culture: CultureInfo.InvariantCulture));
 
                 if (updateSubscriptionSucceeded)
                 {
@@ -169,7 +167,7 @@ namespace CyroRen.Sequences
 
                     // The shared plan-change state is marked complete before Output is built, so
                     // this happens whether or not the caller ever invokes Continue.
-                    _changeSubscriptionPlanStateService.SubscriptionPlanChangeComplete();
+                    _changeSubscriptionPlanStateService.SubscriptionPlanChangeCompleted();
 
                     // The caller runs Continue to leave the flow. It sends another
                     // WorkStartedMessage, then requests navigation to the account view without
@@ -184,9 +182,8 @@ namespace CyroRen.Sequences
                                 .ForMethod()
                                 .WithDescription(description: "Continuing after subscription plan change completed"));
 
-                            _messenger.Send(message: new NavigationRequestMessage(toView: ApplicationView.Account,
-                                fromView: nameof(UpdateAccountSubscriptionSequence),
-                                isClearTrip: false));
+                            _messenger.Send(message: new NavigationRequestMessage(target: ApplicationView.Account,
+                                source: nameof(UpdateAccountSubscriptionSequence)));
                         }
                     };
                     Status = SequenceStatus.Success;

@@ -38,22 +38,16 @@ namespace CyroRen.Sequences
                 // NullReferenceException, which the catch turns into an Unknown error.
                 var addressRequest = new OrderAddressRequest()
                 {
-                    CompanyName = Input.Item2.CompanyName,
-                    FirstName = Input.Item2.FirstName,
-                    LastName = Input.Item2.LastName,
-                    PersonalSupportNeedsDescription = Input.Item2.PersonalSupportNeedsDescription,
-                    PhoneNumber = Input.Item2.PhoneNumber,
-                    ServiceAnimalDescription = Input.Item2.ServiceAnimalDescription,
-                    Extra1 = Input.Item2.Extra1,
-                    Extra2 = Input.Item2.Extra2,
-                    Extra3 = Input.Item2.Extra3,
-                    Extra4 = Input.Item2.Extra4,
-                    Extra5 = Input.Item2.Extra5,
-                    AddressType = Input.Item2.AddressType != null ? (OrderAddressType?)GetAddressType(Input.Item2.AddressType.Value) : null
+                    AddressLine1 = Input.Item2.AddressLine1,
+                    AddressLine2 = Input.Item2.AddressLine2,
+                    City = Input.Item2.City,
+                    State = Input.Item2.State,
+                    PostalCode = Input.Item2.PostalCode,
+                    AddressType = GetAddressType(Input.Item2.AddressType)
                 };
                 // Item1 is the order the address is attached to. Output is assigned only when this
                 // call completes, so after a failure it keeps its earlier value.
-                Output = await _orderRepository.AddOrderAddress(Input.Item1, addressRequest);
+                Output = await _orderRepository.AddAddress(Input.Item1, addressRequest, Context);
                 // The saved order is written only at debug level.
                 _logger.Info($"{nameof(V2AddOrderAddressSequence)} - Success");
                 _logger.Debug($"{nameof(V2AddOrderAddressSequence)} - Success - Order: {Output}");
@@ -106,17 +100,16 @@ namespace CyroRen.Sequences
         }
         
         /// <summary>
-        /// Maps the contract's address type onto the commerce OrderAddressType used in the request.
-        /// Only Delivery has a mapping; any other value throws ArgumentOutOfRangeException, which
-        /// inside ExecuteAsync becomes an Unknown error. A null AddressType never reaches this
-        /// method and leaves the request's type null.
+        /// Passes the input's address type on to the request.
+        /// Only Billing is accepted; any other value throws ArgumentOutOfRangeException, which
+        /// inside ExecuteAsync becomes an Unknown error.
         /// </summary>
-        private OrderAddressType GetAddressType(BelvoFen.Api.Contracts.Orders.OrderAddressType addressType)
+        private OrderAddressType GetAddressType(OrderAddressType addressType)
         {
             switch (addressType)
             {
-                case BelvoFen.Api.Contracts.Orders.OrderAddressType.Delivery:
-                    return OrderAddressType.Delivery;
+                case OrderAddressType.Billing:
+                    return OrderAddressType.Billing;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(addressType), addressType, null);
             }

@@ -1,5 +1,5 @@
 /*
- * Removes an address from an order by handing the order and the address in Input straight to the
+ * Removes an address from an order by handing the order and the id of the address in Input to the
  * order repository and keeping the updated order it returns in Output. No checks are made before
  * the call. Every failure is caught and turned into a SequenceResult error, with the ErrorCode
  * chosen from the exception type and, for API errors, the HTTP status.
@@ -34,7 +34,7 @@ namespace CyroRen.Sequences
             {
                 // Item1 is the order and Item2 the address to remove. Output is assigned only if
                 // the call completes, so after a failure it keeps its earlier value.
-                Output = await _orderRepository.DeleteOrderAddress(Input.Item1, Input.Item2);
+                Output = await _orderRepository.DeleteAddress(Input.Item1, Input.Item2.Id, Context);
                 _logger.Info($"{nameof(V2DeleteOrderAddressSequence)} - Success");
                 // The returned order appears only in the debug line.
                 _logger.Debug($"{nameof(V2DeleteOrderAddressSequence)} - Success - Order: {Output}");

@@ -9,6 +9,7 @@
  * service.
  */
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using BelvoFen.Api.Contracts.Common;
 using BelvoFen.Common.Caching;
@@ -68,7 +69,7 @@ namespace CyroRen.Sequences
         }
 
         /// <summary>
-        /// Must be set before ExecuteAsync. A null Input throws on the Notification check, and the
+        /// Must be set before ExecuteAsync. A null Input throws on the Notifications check, and the
         /// general catch only logs it.
         /// </summary>
         public ProductSubscriptionTransferEligibility_V1 Input { get; set; }
@@ -88,9 +89,9 @@ namespace CyroRen.Sequences
                 // A notification takes priority: when one is present, no subscription lookup
                 // happens and the change is reported invalid. Status is still Success, so callers
                 // must check Output.IsValid rather than the sequence result.
-                if (plan.Notification != null)
+                if (plan.Notifications.Any())
                 {
-                    var notification = plan.Notification;
+                    var notification = plan.Notifications.First();
 
                     // Runs from the dialog's OK button. The URN handler builds a navigation
                     // message that returns to the account view, and the first tuple element it
@@ -113,9 +114,8 @@ namespace CyroRen.Sequences
                                 .WithDescription(description: "No message URN to navigate to. Sending the user to manage account."));
 
                             _messenger.Send(
-                                message: new NavigationRequestMessage(toView: ApplicationView.Account,
-                                    fromView: nameof(ValidateSubscriptionPlanChangesSequence),
-                                    isClearTrip: false));
+                                message: new NavigationRequestMessage(target: ApplicationView.Account,
+                                    source: nameof(ValidateSubscriptionPlanChangesSequence)));
                         }
                     };
 
@@ -139,13 +139,13 @@ namespace CyroRen.Sequences
                 }
                 else
                 {
-                    // The current subscription is loaded with ForgetAndReload rather than being
-                    // taken from a cached copy.
+                    // The current subscription is loaded with Refresh rather than being taken from
+                    // a cached copy.
                     var subscriptionResult =
-                        await _accountRepository.UpdateAndGetSubscriptionByServerEnvironmentAsync(CachingOptions.ForgetAndReload);
+                        await _accountRepository.GetSubscription(CachingOptions.Refresh(), Context);
                     // When the lookup fails or returns no data, neither Output nor Status is set
                     // here, and the method falls through to return LastResult.
-                    if (subscriptionResult.IsSuccess && subscriptionResult.Data != null)
+                    if (subscriptionResult?.Data != null)
                     {
                         validationResult = SubscriptionPlanChangeValidationResult.Valid(continueAction: () =>
                         {
@@ -169,9 +169,8 @@ namespace CyroRen.Sequences
                                 label: $"{direction}: Tier {currentTier} to Tier {newTier}");
 
                             _messenger.Send(
-                                message: new NavigationRequestMessage(toView: ApplicationView.ConfirmSubscriptionPlanChange,
-                                    fromView: nameof(ValidateSubscriptionPlanChangesSequence),
-                                    isClearTrip: false));
+                                message: new NavigationRequestMessage(target: ApplicationView.ConfirmSubscriptionPlanChange,
+                                    source: nameof(ValidateSubscriptionPlanChangesSequence)));
                         });
 
                         Output = validationResult;

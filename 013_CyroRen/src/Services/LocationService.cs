@@ -21,6 +21,7 @@ using ElvaBex.UILogic.Repositories.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Braretec.Api.Core.Serialization.v1.Representations;
 using System.Threading.Tasks;
 using Braretec.DeviceApi.Contracts.Core.Common;
 

@@ -19,7 +19,6 @@ using ElvaBex.Common;
 using ElvaBex.UILogic.Repositories.Interfaces;
 using BelvoFen.Common.Logging;
 using CyroRen.ApplicationState;
-using Braretec.Api.Core.Serialization.v1.Interfaces;
 using Braretec.Api.Core.Serialization.v1.Representations;
 
 namespace CyroRen.Services
@@ -418,10 +417,10 @@ namespace CyroRen.Services
                 return _ticketSelectionRepository.GetOrderSummaryUpsellCta(order, theatreId);
             });
 
-            // Falls back to an upsell of type NoCtaRequired when either the Response or its Value
+            // Falls back to an upsell of type None when either the Response or its Value
             // is null, so this method never returns null. For example, a Response whose Value is
-            // null yields OrderAccountUpsellCtaType.NoCtaRequired.
-            return result?.Value != null ? result.Value : new OrderAccountUpsell { OrderAccountUpsellCtaType = OrderAccountUpsellCtaType.NoCtaRequired };
+            // null yields OrderAccountUpsellCtaType.None.
+            return result?.Value != null ? result.Value : new OrderAccountUpsell { OrderAccountUpsellCtaType = OrderAccountUpsellCtaType.None };
         }
 
         /// <summary>
@@ -518,7 +517,7 @@ namespace CyroRen.Services
         public async Task<OrderConcessionUpsell> GetConcessionUpsell(Order order)
         {
             // Returns the concession upsell straight from Value with no default, unlike
-            // GetUpsellCTA, which substitutes a NoCtaRequired upsell.
+            // GetUpsellCTA, which substitutes a None upsell.
             var results = await ExecuteRepositoryFunc(() =>
             {
                 _ticketSelectionRepository.HttpRequestContext = HttpRequestContext;

@@ -11,7 +11,6 @@ using System.Linq;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
 using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Api.Contracts.Theatres;
-using BelvoFen.Common.Extensions;
 
 namespace CyroRen.Types
 {
@@ -67,13 +66,13 @@ namespace CyroRen.Types
                 {
                     case TheatreSelectionTypes.FavoriteTheatre:
                         if (FavTheatre == null || FavTheatre.ConcessionDeliveryTypes == null) return false;
-                        return FavTheatre.ConcessionDeliveryTypes.Contains(BelvoFen.Api.Contracts.Theatres.ConcessionDeliveryType.DeliverToCustomerSeat);
+                        return FavTheatre.ConcessionDeliveryTypes.Contains(BelvoFen.Api.Contracts.Theatres.ConcessionDeliveryType.DeliveryToSeat);
                     case TheatreSelectionTypes.FoodAndBeverage:
                         if (FoodAndBeverageTheatre == null || FoodAndBeverageTheatre.DeliveryTypes == null) return false;
-                        return FoodAndBeverageTheatre.DeliveryTypes.Contains(FoodAndBeverageDeliveryType.DeliverToCustomerSeat);
+                        return FoodAndBeverageTheatre.DeliveryTypes.Contains(FoodAndBeverageDeliveryType.DeliveryToSeat);
                     case TheatreSelectionTypes.SearchResultTheatre:
                         if (SearchResultTheatre == null || SearchResultTheatre.ConcessionsDeliveryOptions == null) return false;
-                        return SearchResultTheatre.ConcessionsDeliveryOptions.Any(i => i == Braretec.DeviceApi.Contracts.Core.Commerce.Requests.ConcessionDeliveryType.DeliverToCustomerSeat);
+                        return SearchResultTheatre.ConcessionsDeliveryOptions.Any(i => i == Braretec.DeviceApi.Contracts.Core.Commerce.Requests.ConcessionDeliveryType.DeliveryToSeat);
                     default:
                         return false;
 

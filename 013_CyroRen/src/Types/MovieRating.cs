@@ -3,7 +3,6 @@
  * when its source is missing. The two Has methods report whether each rating can be shown.
  */
 using Braretec.DeviceApi.Contracts.Core.Catalog;
-using BelvoFen.Common.Extensions;
 
 namespace CyroRen.Types
 {

@@ -8,18 +8,14 @@
 using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Common.Localization;
 using BelvoFen.Common.Sequences;
-using BelvoFen.Common.Sequences.Abstractions;
 using CyroRen.ApplicationState;
 using CyroRen.Errors;
 using CyroRen.Interfaces;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
-using CyroRen.Messaging.Models;
 using CyroRen.Models;
 using CyroRen.Sequences.Containers;
-using CyroRen.Sequences.Events;
 using CyroRen.Services.Interfaces;
-using CyroRen.ViewModels.Headers;
 using GalaSoft.MvvmLight.Command;
 using BelvoFen.Common.Logging;
 using System;
@@ -88,7 +84,10 @@ namespace CyroRen.ViewModels
                 .AndOnly()
                 .AddStepAsync(async c =>
                 {
-                    await _invitationService.AcceptAccountFriendsInvitationAsync(Sender);
+                    var accept = _sequenceFactory.BuildAsync<ICreateMutualAccountFriendSequence>();
+                    accept.Input = new AccountFriendAcceptInvitationRequest { InvitationToken = _invitationService.InvitationToken };
+                    var result = await accept.ExecuteAsync();
+                    if (result.Failed) throw result.Exception ?? new Exception(result.FailureDescription);
                 })
                 .Handle<Exception>().As<ErrorHandler>()
                 .PartOfStep().DefinedBy(c => c.Handle().ApplicationError().Message(x => this.GetLocalizedValue(LocalizationKeys.ServerError))
@@ -108,7 +107,7 @@ namespace CyroRen.ViewModels
 
                 IsClosed = true;
                 RaisePropertyChanged(() => IsClosed);
-                NotifyCommandChanges();
+                AcceptInviteCommand.RaiseCanExecuteChanged();
             }
         });
 
@@ -128,15 +127,15 @@ namespace CyroRen.ViewModels
             {
                 // Navigation arguments come from the sequence container, not from a parameter. A
                 // missing message, or a missing, empty or non-numeric value, throws, and the
-                // handler below turns that into the loading error. For example, id=42 gives
-                // AccountId 42, while id=abc throws.
+                // handler below turns that into the loading error. For example, id=42 passes,
+                // while id=abc throws.
                 var arguments = c.Resolve(typeof(object)) as NavigationDeepLinkMessage;
                 if (arguments == null) { throw new Exception("Missing Arguments."); }
                 var firstName = arguments.QueryParameters.Get("fn");
                 var fromAccountId = arguments.QueryParameters.Get("id");
                 if (string.IsNullOrEmpty(firstName) || string.IsNullOrEmpty(fromAccountId) || !long.TryParse(fromAccountId, out var numericId)) { throw new Exception("Value is missing."); }
 
-                Sender = new AccountFriend { FirstName = firstName, AccountId = numericId };
+                Sender = new AccountFriend { FirstName = firstName };
                 // Raised explicitly because these are auto-properties with no change notification
                 // of their own.
                 HasDataLoaded = true;

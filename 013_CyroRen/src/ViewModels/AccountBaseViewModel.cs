@@ -14,26 +14,20 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using BelvoFen.Common.Sequences;
-using BelvoFen.Common.Sequences.Abstractions;
-using BelvoFen.Common.Sequences.Extensions;
 using Braretec.DeviceApi.Contracts.Core.Common;
 using BelvoFen.Common.Localization;
 using CyroRen.Enumerations;
-using CyroRen.Events.SequenceContainers;
 using CyroRen.Extensions;
 using CyroRen.Interfaces;
 using CyroRen.Models;
 using CyroRen.Helpers;
-using CyroRen.Sequences.Commands;
 using CyroRen.Sequences.Containers;
-using CyroRen.Sequences.Events;
+using CyroRen.Sequences.FavoriteTheatres;
 using CyroRen.Messaging.Messages;
-using CyroRen.Sequences.Models;
 using Braretec.DeviceApi.Contracts.Core.Account;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
 using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Common.Caching;
-using CyroRen.Messaging.Models;
 
 namespace CyroRen.ViewModels
 {
@@ -514,8 +508,8 @@ namespace CyroRen.ViewModels
 
         /// <summary>
         /// Returns at once for a signed-out user. Otherwise it loads favorites by calling
-        /// GetFavoriteTheatres with true and matches them by LocationId against the selected
-        /// theatre's Id. On a match it stores that theatre code, marks the theatre as favorite and
+        /// the favourites sequence with a refresh and matches them by Id against the selected
+        /// theatre's TheatreId. On a match it stores the favourites, marks the theatre as favorite and
         /// broadcasts FavoriteTheatreChangedMessage. Errors are rethrown to the caller.
         /// </summary>
         public async Task SetSelectedTheatreToUsersFavorite()
@@ -526,13 +520,16 @@ namespace CyroRen.ViewModels
                 .AddStepAsync(async c =>
                 {
                     List<FavoriteTheatre> favTheatres = null;
-                    Cachable<List<FavoriteTheatre>> favorites = await _accountService.GetFavoriteTheatres(true).ConfigureAwait(false);
-                    favTheatres = favorites.Item;
-                    FavoriteTheatre favTheatre = favTheatres.FirstOrDefault(x => x.LocationId == SelectedTheatre.Id);
+                    var favoritesSequence = _sequenceFactory.BuildAsync<IGetFavoriteTheatresSequence_V1>();
+                    favoritesSequence.CachingOptions = CachingOptions.Refresh();
+                    await favoritesSequence.ExecuteAsync().ConfigureAwait(false);
+                    Cachable<List<FavoriteTheatre>> favorites = favoritesSequence.Output;
+                    favTheatres = favorites.Data;
+                    FavoriteTheatre favTheatre = favTheatres.FirstOrDefault(x => x.Id == SelectedTheatre.TheatreId);
                     if (favTheatre != null)
                     {
-                        await _settingsService.SetFavoriteTheatreCodeAsync(favTheatre.TheatreCode).ConfigureAwait(false);
-                        SelectedTheatre.IsFavorite = true;
+                        IdentityService.FavoritedTheatres = favTheatres;
+                        SelectedTheatre.UserFavoriteTheatre = true;
                         Messenger.Send(new FavoriteTheatreChangedMessage(SelectedTheatre));
                     }
                 })

@@ -15,11 +15,12 @@ using BelvoFen.Common.Configuration;
 using BelvoFen.Common.Localization;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Sequences;
-using BelvoFen.Lib.Service.Api.Accounts;
 using CyroRen.ApplicationState;
 using CyroRen.Extensions;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
+using CyroRen.Errors;
+using CyroRen.Sequences.Account;
 using GalaSoft.MvvmLight.Command;
 
 namespace CyroRen.ViewModels
@@ -101,31 +102,34 @@ namespace CyroRen.ViewModels
         {
             // The request is built before the sequence, so the input lambda returns this fixed
             // snapshot of the edited name and id.
-            var accountFriendUpdateRequestCtx = new AccountFriendUpdateRequest() { DisplayName = EditDisplayName, FriendGuid = FriendId };
+            var accountFriendUpdateRequestCtx = new AccountFriendUpdateRequest() { Nickname = EditDisplayName };
 
-            var (sequence, result, accountFriendResponse) = await _sequenceFactory
-                .Build<AccountApiSequence, AccountFriendUpdateRequest, AccountFriend>(s => s.UpdateAccountFriend, () => accountFriendUpdateRequestCtx)
-                .OnFailureShow(Messenger)
-                .OnSuccess(_ =>
-                {
-                    // The navigation message is sent with no properties set.
-                    MessengerInstance.Send(new NavigationRequestMessage() { });
-                })
-                .RunAsync();
+            var sequence = _sequenceFactory.BuildAsync<IUpdateAccountFriendSequence>();
+            sequence.Input = (FriendId, accountFriendUpdateRequestCtx);
+            var result = await sequence.ExecuteAsync();
+            if (result.Succeeded)
+            {
+                // The navigation message is sent with no properties set.
+                MessengerInstance.Send(new NavigationRequestMessage() { });
+            }
+            else
+            {
+                Messenger.Send(new ApplicationError(result));
+            }
         }
 
         public async Task LoadData()
         {
-            var (sequence, result, accountFriend) = await _sequenceFactory
-                .Build<AccountApiSequence, Guid, AccountFriend>(s => s.GetAccountFriend, () => this.FriendId)
-                .OnFailureShow(null)
-                .RunAsync();
+            var sequence = _sequenceFactory.BuildAsync<IGetAccountFriendSequence>();
+            sequence.Input = this.FriendId;
+            await sequence.ExecuteAsync();
+            var accountFriend = sequence.Output;
 
             // The null-conditional access leaves every field null when no friend comes back.
-            EditDisplayName = accountFriend?.DisplayName;
+            EditDisplayName = accountFriend?.Nickname;
             
-            _actualDisplayName = accountFriend?.DisplayName;
-            AccountName = accountFriend?.AccountName;
+            _actualDisplayName = accountFriend?.Nickname;
+            AccountName = accountFriend == null ? null : accountFriend.FirstName + " " + accountFriend.LastName;
             FriendEmail = accountFriend?.Email;
             // The whole chain is null when accountFriend is null, which gives an empty string;
             // otherwise it gives an abbreviated month and year, such as "Mar 2021".

@@ -18,7 +18,6 @@ using BelvoFen.Common.Enumerations;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Sequences;
 using GalaSoft.MvvmLight.Command;
-using GeoCoordinate.NetStandard1;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -126,8 +125,8 @@ namespace CyroRen.ViewModels
                 {
                     var userInteraction = new DialogUserInteraction
                     {
-                        Title = LocalizationProvider["AppResources.Subscription_Address_StateChange_DialogTitle"],
-                        Message = LocalizationProvider["AppResources.Subscription_Address_StateChange_DialogMessage"]
+                        Title = Localize["AppResources.Subscription_Address_StateChange_DialogTitle"],
+                        Message = Localize["AppResources.Subscription_Address_StateChange_DialogMessage"]
                     };
 
                     // Cancel Action
@@ -135,7 +134,7 @@ namespace CyroRen.ViewModels
                     {
                     }
                     // The cancel choice only dismisses the dialog.
-                    userInteraction.Actions.Add((LocalizationProvider["AppResources.Subscription_Address_StateChange_DialogCancelTitle"], InteractionActionType.Cancel, CancelAction));
+                    userInteraction.Actions.Add((Localize["AppResources.Subscription_Address_StateChange_DialogCancelTitle"], InteractionActionType.Cancel, CancelAction));
 
                     // Update Plan Action
                     void ConfirmAction()
@@ -148,7 +147,7 @@ namespace CyroRen.ViewModels
                             _messenger.Send(new NavigationRequestMessage(ApplicationView.ChangeSubscriptionPlan, nameof(ProfileViewModel), false));
                         });
                     }
-                    userInteraction.Actions.Add((LocalizationProvider["AppResources.Subscription_Address_StateChange_DialogUpdatePlanTitle"], InteractionActionType.Confirm, ConfirmAction));
+                    userInteraction.Actions.Add((Localize["AppResources.Subscription_Address_StateChange_DialogUpdatePlanTitle"], InteractionActionType.Confirm, ConfirmAction));
 
                     _dialogService.Show(userInteraction);
                 }

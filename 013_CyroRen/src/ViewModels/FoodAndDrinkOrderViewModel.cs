@@ -205,7 +205,7 @@ namespace CyroRen.ViewModels
 
 		public bool IsDeliveryToSeat
 		{
-			get { return SelectedTheatre?.ConcessionsDeliveryOptions.Contains(ConcessionDeliveryType.DeliverToSeat) == true; }
+			get { return SelectedTheatre?.ConcessionsDeliveryOptions.Contains(ConcessionDeliveryType.DeliveryToSeat) == true; }
 		}
 
 		/// <summary>
@@ -404,7 +404,7 @@ namespace CyroRen.ViewModels
 			var concessionRequest = new AddConcessionProductRequest
 			{
 				Sku = concessionItem.Sku,
-				DeliveryType = IsDeliveryToSeat ? ConcessionDeliveryType.DeliverToSeat : ConcessionDeliveryType.ExpressPickup,
+				DeliveryType = IsDeliveryToSeat ? ConcessionDeliveryType.DeliveryToSeat : ConcessionDeliveryType.ExpressPickup,
 				Quantity = quantity,
 				Modifiers = defaultModifierDictionary
 			};

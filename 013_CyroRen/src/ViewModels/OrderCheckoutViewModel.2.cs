@@ -12,13 +12,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Braretec.DeviceApi.Contracts.Core.Accounts;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
 using CyroRen.ApplicationState;
 using CyroRen.Messaging.Messages;
 using CyroRen.Navigation;
-using CyroRen.Models.Accounts;
-using CyroRen.Rules.OrderCheckout;
 using CyroRen.Sequences.Account;
 using CyroRen.Services.Interfaces;
 using CyroRen.Sequences;
@@ -86,18 +83,18 @@ namespace CyroRen.ViewModels
         private async Task SetDefaultPaymentCard()
         {
             //check the one for the order
-            if (CurrentOrder.Payments?.Any(p => p.Type == PaymentType.CreditCard) == true)
+            if (CurrentOrder.Payments?.Any(p => p.Group == "CreditCard") == true)
             {
                 // When the order already carries a credit-card payment, the wallet card whose
-                // LastFour equals that payment's CardDigits is chosen; if no card matches,
+                // LastFour equals one of that payment's CardLastFour is chosen; if no card matches,
                 // PaymentCard ends up null.
-                PaymentCard = Wallet.CreditCards.FirstOrDefault(p => CurrentOrder.Payments.Any(o => o.Type == PaymentType.CreditCard && o.CardDigits == p.LastFour));
+                PaymentCard = Wallet.CreditCards.FirstOrDefault(p => CurrentOrder.Payments.Any(o => o.Group == "CreditCard" && o.Payments?.Any(x => x.CardLastFour == p.LastFour) == true));
             }
             else
             {
                 // With no credit-card payment on the order, the wallet's default card is used, or
                 // null if none is flagged as default.
-                PaymentCard = Wallet.CreditCards.FirstOrDefault(c => c.IsDefault);
+                PaymentCard = Wallet.CreditCards.FirstOrDefault(c => c.Default);
             }
             // The label is rebuilt each time a card is picked; for a card ending 4242 without a
             // rewards-card payment it becomes "**** **** **** 4242".
@@ -241,49 +238,41 @@ namespace CyroRen.ViewModels
             // the method returns success.
             VerifyAccountForIntrusionProtectionSequenceResult result = new VerifyAccountForIntrusionProtectionSequenceResult
             {
-                Success = true
+                IsVerified = true
             };
 
             var verifyingToAddCard = false;
 
-            // The card sequence is given the entered number together with the card token, and it
-            // only runs for a positive value.
+            // The entered number is checked as the card's CVV, and only for a positive value.
             if (cvSccForCardPayment && birthYear > 0)
             {
                 verifyingToAddCard = true;
-                var paymentVerifySeq = new PaymentCardVerifySequence();
-
-                result = await SequenceRunner.RunSequence(paymentVerifySeq,
-                    (IPaymentCardVerifySequenceInput)
-                    new PaymentCardVerifySequenceInput(birthYear, PaymentCard.Token));
+                result = await VerifyPaymentCardCvv(birthYear);
             }
 
             // Check if we should continue to check birthdate
-            if (result.Success == true)
+            if (result.IsVerified == true)
             {
                 //check birthdate if present, and continue
-                if (_applicationStateService.Account.RequiresVerification && birthYear > 0)
+                if (_applicationStateService.Account.RequiresVerification == true && birthYear > 0)
                 {
-                    var intrusionProtSeq = new VerifyAccountForIntrusionProtectionSequence();
-                    result = await SequenceRunner.RunSequence(intrusionProtSeq,
-                        (IVerifyAccountForIntrusionProtectionSequenceInput)
-                        new VerifyAccountForIntrusionProtectionSequenceInput(birthYear));
+                    var intrusionProtSeq = _sequenceFactory.BuildAsync<IVerifyAccountForIntrusionProtectionSequence>();
+                    intrusionProtSeq.Input = new AccountVerificationRequest { AccountVerificationType = AccountVerificationRequestType.BirthYear, BirthYear = birthYear };
+                    result = ToVerificationResult(await intrusionProtSeq.ExecuteAsync(), intrusionProtSeq.Output);
                 }
                 else
                 //if we verified the card, and the account is verified - reload the account / order
                 if (verifyingToAddCard)
                 {
-                    // Reloading the profile after a card check refreshes account and order state;
-                    // its result replaces the card result.
-                    var profileSeq = new LoadProfileSequence();
-                    result =
-                        await SequenceRunner.RunSequence(profileSeq, default);
+                    // Reloading the profile after a card check refreshes the account; its result
+                    // replaces the card result.
+                    result = await ReloadProfile();
                 }
             }
 
             // Failures are parsed into the view model's error state and returned without touching
             // the account flag.
-            if (!result.Success)
+            if (!result.IsVerified)
             {
                 ParseVerificationErrors(result);
                 return result;

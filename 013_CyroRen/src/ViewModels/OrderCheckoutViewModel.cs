@@ -5,48 +5,146 @@
  * Bindable setters go through MVVM Light's Set, which raises that change.
  * CheckPromoCodeEligibility must run before the voucher title and message properties are read,
  * because they branch only on the two flags it assigns. The order-type queries sort groups by
- * their type strings, mostly by prefix or substring.
+ * their type strings, mostly by prefix or substring. The order's own calls (create, items,
+ * vouchers, payments, delivery, gift orders) go through ITicketPurchaseService; each returned order
+ * becomes CurrentOrder and a failure is kept in Errors.
  */
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reactive.Linq;
 using Braretec.Api.Core;
-using Braretec.Api.Core.Eventing;
 using Braretec.DeviceApi.Client;
-using Braretec.DeviceApi.Client.Rest;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
-using Braretec.DeviceApi.Contracts.Core.Settings;
-using BelvoFen.Api.Client;
 using BelvoFen.Api.Contracts;
-using BelvoFen.Api.Contracts.Entitlements;
 using BelvoFen.Api.Contracts.Subscriptions;
 using BelvoFen.Common.Http;
-using CyroRen.Analytics;
-using CyroRen.Common;
-using CyroRen.Enums;
+using CyroRen.Interfaces;
 using CyroRen.Extensions;
 using CyroRen.Helpers;
 using CyroRen.Models;
-using CyroRen.Services.Application;
-using CyroRen.Services.Authentication;
-using CyroRen.Services.Contacts;
-using CyroRen.Services.Navigation;
-using CyroRen.Services.Orders;
-using CyroRen.Services.Orders.Analytics;
-using CyroRen.Services.RemoteData;
-using CyroRen.Services.Showtimes;
-using CyroRen.Services.Theatres;
-using CyroRen.Services.Transactions;
-using CyroRen.Utilities;
 using GalaSoft.MvvmLight.Command;
 using Newtonsoft.Json;
+using System.Collections.ObjectModel;
+using System.Net;
+using System.Threading.Tasks;
+using Braretec.Api.Core.Serialization.v1.Representations;
+using Braretec.DeviceApi.Contracts.Core.Commerce.Requests;
+using BelvoFen.Api.Contracts.Accounts;
+using BelvoFen.Api.Contracts.Products;
+using BelvoFen.Common.Localization;
+using BelvoFen.Common.Logging;
+using BelvoFen.Common.Rules;
+using BelvoFen.Common.Sequences;
+using CyroRen.ApplicationState;
+using CyroRen.Enumerations;
+using CyroRen.Errors;
+using CyroRen.Exceptions;
+using CyroRen.Messaging;
+using CyroRen.Messaging.Messages;
+using CyroRen.Messaging.Messages.System;
+using CyroRen.Navigation;
+using CyroRen.Notifications;
+using CyroRen.Services.Interfaces;
+using CyroRen.Sequences;
+using CyroRen.Sequences.Account;
+using CyroRen.Sequences.FavoriteTheatres;
+using ElvaBex.Common;
 
 namespace CyroRen.ViewModels
 {
     public partial class OrderCheckoutViewModel : TimedOrderBaseViewModel
     {
+        #region Fields
+
+        private const string DBoxCode = "dbox";
+        private readonly IApplicationStateService _applicationStateService;
+        private readonly IFeatureFlagService _featureFlagService;
+        private readonly IAccountService _accountService;
+        private readonly ITicketPurchaseService _ticketPurchaseService;
+        private readonly IRefundService _refundService;
+        private readonly ISequenceFactory _sequenceFactory;
+        private readonly IMessagingService _messenger;
+        private readonly ILogger _logger;
+        private readonly List<InternalNotification> _orderNotifications = new List<InternalNotification>();
+        private Func<(RuleMetadata Metadata, bool Passed)> _theatreShouldShowParkingDiscountNotificationRule;
+        private List<FavoriteTheatre> _favoriteTheatres = new List<FavoriteTheatre>();
+        private readonly List<(string sequenceGuid, string token, string code, string id)> _suppressedNotifications = new List<(string sequenceGuid, string token, string code, string id)>();
+        private ShowtimeMovie _selectedMovie;
+        private TheatreSummary _selectedTheatre;
+        private Showtime _selectedShowtime;
+        private AttributeDetail _selectedShowtimeFormat;
+        private DateTime _selectedDate;
+        private List<Seat> _reservedSeats;
+        private bool _isReservedSeating;
+        private ConcessionDeliveryType? _deliveryType;
+        private bool _ticketPromoCodeApplyButtonEnabled;
+        private bool _foodAndBeveragePromoCodeApplyButtonEnabled;
+        private bool _showGroupOrderSelectTicketTypeSection;
+        private string _selectTicketTypeInstructionLabel;
+        private bool _agreedToInitiateGroupOrder;
+        private bool _hasAvailableFriendsForGroupOrder;
+        private string _selectedEligibleReservationsText;
+        private string _sleectTicketTypeBottomSummaryLabel;
+        private bool _autorenewTermsAccepted;
+        private bool _autorenewInProcess;
+        private OrderAccountUpsell _upsell;
+        private bool _movieExperienceIMAXVR;
+        private bool _movieExperienceDBox;
+        private Wallet _wallet;
+        private WalletCreditCard _paymentCard;
+        private Error _responseError;
+        private string _ageRestrictionNotice;
+        private bool _applySubscriptionDiscount;
+        private bool _enableApplySubscriptionDiscount;
+        private bool _userHasAcknowledgedApplySubscriptionDiscountWarning;
+        private bool _hasPreSelectedDerivedTicketType;
+        private bool _isUserLoggedIn;
+        private bool _isAListGift;
+        private bool _isTransactionProcessing;
+        private bool _isPrivateRentalSelected;
+        private bool _isExclusivePrivateRental;
+        private string _aListGiftSenderEmail;
+        private string _aListGiftSenderFirstName;
+        private string _aListGiftSenderLastName;
+        private string _aListGiftRecipientEmailAddress;
+        private string _aListGiftRecipientFirstName;
+        private string _aListGiftRecipientLastName;
+        private string _aListGiftMessage;
+        private ProductVoucherItemViewModel _selectedProductVoucher;
+        private RelayCommand _purchaseCommand;
+        private string _cvvToken;
+        private RelayCommand<bool> _addMoreConcessionsCommand;
+        private RelayCommand _addAListGiftSubscriptionCommand;
+        private RelayCommand _socialDistancingLearnMoreCommand;
+
+        #endregion
+
+        public OrderCheckoutViewModel(IApplicationStateService applicationStateService,
+            IFeatureFlagService featureFlagService,
+            IAccountService accountService,
+            ITicketPurchaseService ticketPurchaseService,
+            IRefundService refundService,
+            ISequenceFactory sequenceFactory,
+            ILocalizationProvider localizationProvider,
+            IMessagingService messenger,
+            ILoggerFactory loggerFactory)
+            : base(applicationStateService, localizationProvider, messenger, loggerFactory)
+        {
+            _applicationStateService = applicationStateService;
+            _featureFlagService = featureFlagService;
+            _accountService = accountService;
+            _ticketPurchaseService = ticketPurchaseService;
+            _refundService = refundService;
+            _sequenceFactory = sequenceFactory;
+            _messenger = messenger;
+            _logger = loggerFactory?.Build(GetType());
+            _isUserLoggedIn = applicationStateService.UserIsSignedIn;
+            BuildRules();
+            SubscribeToEvents();
+        }
+
         #region Promo Code Properties
 
         public string FoodAndBeverageVoucherPopupTitle =>  "FOOD & BEVERAGE VOUCHER";
@@ -997,6 +1095,730 @@ namespace CyroRen.ViewModels
         {
             return CurrentOrder != null && CurrentOrder.GroupOrderGuid != null;
         }
+
+        #region Checkout
+
+        public event EventHandler<Order> RemoveItem_UpdateOrder_Succeeded;
+        public event EventHandler<string> RemoveItem_UpdateOrder_Failed;
+        public event EventHandler<Order> SelectMovieGoers_CreateOrder_Succeeded;
+        public event EventHandler<CreateOrderResponse> SelectMovieGoers_CreateOrder_Failed;
+        public event EventHandler UserClickedNextOnConcessions;
+        public event EventHandler UserClickedAddMoreConcessions;
+        public event EventHandler UserClickedNextOnEntourage;
+        public event EventHandler UserClickedNextOnSeatSelection;
+
+        /// <summary>
+        /// Setting the movie also re-reads its formats for the VR and D-BOX flags.
+        /// </summary>
+        public ShowtimeMovie SelectedMovie
+        {
+            get => _selectedMovie;
+            set
+            {
+                Set(ref _selectedMovie, value);
+                SetExperienceAttributes();
+                RaisePropertyChanged(nameof(MovieExperienceIMAXVR));
+                RaisePropertyChanged(nameof(IsVROrder));
+                RaisePropertyChanged(nameof(MovieShowtimeSummaryLabelText));
+            }
+        }
+
+        public TheatreSummary SelectedTheatre
+        {
+            get => _selectedTheatre;
+            set => Set(ref _selectedTheatre, value);
+        }
+
+        public Showtime SelectedShowtime
+        {
+            get => _selectedShowtime;
+            set
+            {
+                Set(ref _selectedShowtime, value);
+                RaisePropertyChanged(nameof(MovieShowtimeSummaryLabelText));
+            }
+        }
+
+        public AttributeDetail SelectedShowtimeFormat
+        {
+            get => _selectedShowtimeFormat;
+            set => Set(ref _selectedShowtimeFormat, value);
+        }
+
+        public DateTime SelectedDate
+        {
+            get => _selectedDate;
+            set => Set(ref _selectedDate, value);
+        }
+
+        public List<Seat> ReservedSeats
+        {
+            get => _reservedSeats;
+            set => Set(ref _reservedSeats, value);
+        }
+
+        public bool IsReservedSeating
+        {
+            get => _isReservedSeating;
+            set => Set(ref _isReservedSeating, value);
+        }
+
+        public string HybridSeating { get; set; }
+
+        public ConcessionDeliveryType? DeliveryType
+        {
+            get => _deliveryType;
+            set => Set(ref _deliveryType, value);
+        }
+
+        public bool SeatResetState { get; set; }
+
+        public bool OrderDeliveryHasDisplayed { get; set; }
+
+        public bool UpsellAdded { get; set; }
+
+        public int PrivateRentalAttendanceCount { get; set; }
+
+        public bool IsPrivateRentalSelected
+        {
+            get => _isPrivateRentalSelected;
+            set => Set(ref _isPrivateRentalSelected, value);
+        }
+
+        public bool IsExclusivePrivateRental
+        {
+            get => _isExclusivePrivateRental;
+            set => Set(ref _isExclusivePrivateRental, value);
+        }
+
+        public string PrivateRentalSelectedMovieName => SelectedShowtime?.PrivateRentals?.FirstOrDefault()?.MovieName ?? SelectedMovie?.Name;
+
+        public string PrivateRentalGuestsAttendanceAttributeDisplay => $"{PrivateRentalAttendanceCount} Guests";
+
+        public bool MovieExperienceIMAXVR => _movieExperienceIMAXVR;
+
+        public bool MovieExperienceDBox
+        {
+            get => _movieExperienceDBox;
+            private set => Set(ref _movieExperienceDBox, value);
+        }
+
+        public bool IsVROrder => MovieExperienceIMAXVR;
+
+        private string ExperienceVRCode => "imaxvr";
+
+        /// <summary>
+        /// The movie name, then the showtime's date and time when one is selected.
+        /// </summary>
+        public string MovieShowtimeSummaryLabelText => SelectedShowtime == null
+            ? SelectedMovie?.Name
+            : $"{SelectedMovie?.Name} | {SelectedShowtime.ShowDateTimeLocal:ddd, MMM d} {SelectedShowtime.ShowDateTimeLocal:h:mm tt}";
+
+        public bool IsUserLoggedIn
+        {
+            get => _isUserLoggedIn;
+            set => Set(ref _isUserLoggedIn, value);
+        }
+
+        public bool IsAnonymousUser => !_applicationStateService.UserIsSignedIn;
+
+        public bool CurrentOrderIsEmpty => CurrentOrder?.Groups == null || !CurrentOrder.Groups.Any(grp => grp.Items?.Any() == true);
+
+        public int TotalItemCount() => CurrentOrder?.Groups?.Sum(grp => grp.Items?.Sum(item => item.Quantity) ?? 0) ?? 0;
+
+        public bool SelectConcessionsCanGoNext => !CurrentOrderIsEmpty && CurrentOrder.HasConcessions();
+
+        public List<InternalNotification> OrderNotifications => _orderNotifications;
+
+        public bool DisplayOrderNotifications => ShouldDisplayOrderNotifications();
+
+        public List<GroupOrderFriendItemViewModel> AccountAvailableFriends { get; } = new List<GroupOrderFriendItemViewModel>();
+
+        public List<GroupOrderFriendItemViewModel> SelectedGroupOrderFriends { get; private set; } = new List<GroupOrderFriendItemViewModel>();
+
+        public void SetGroupOrderSelection(bool agreedToInitiateGroupOrder, List<GroupOrderFriendItemViewModel> selectedFriends)
+        {
+            AgreedToInitiateGroupOrder = agreedToInitiateGroupOrder;
+            SelectedGroupOrderFriends = selectedFriends ?? new List<GroupOrderFriendItemViewModel>();
+            RaisePropertyChanged(nameof(SelectedGroupOrderFriends));
+            RaisePropertyChanged(nameof(TotalGroupOrderReservations));
+        }
+
+        public bool ApplySubscriptionDiscount
+        {
+            get => _applySubscriptionDiscount;
+            set
+            {
+                // Turning the discount off asks first until the user has acknowledged the warning.
+                if (_applySubscriptionDiscount && !value && !_userHasAcknowledgedApplySubscriptionDiscountWarning)
+                {
+                    WarnUserWhenTheyChooseNotToApplySubscriptionDiscounts();
+                    return;
+                }
+                Set(ref _applySubscriptionDiscount, value);
+            }
+        }
+
+        public bool EnableApplySubscriptionDiscount
+        {
+            get => _enableApplySubscriptionDiscount;
+            set => Set(ref _enableApplySubscriptionDiscount, value);
+        }
+
+        public bool UserHasAcknowledgedApplySubscriptionDiscountWarning => _userHasAcknowledgedApplySubscriptionDiscountWarning;
+
+        public bool CovidCheckoutMessaging => _featureFlagService.GetFeatureFlag<bool>(FeatureFlags.CovidCheckoutMessaging, false);
+
+        public bool ShowAuditoriumCovidSocialDistancingMessaging => _featureFlagService.GetFeatureFlag<bool>(FeatureFlags.CovidSeatDistancingMessaging, false);
+
+        public string CovidNoticeTitle => IsVROrder ? "Before Your Experience" : "Before You Go";
+
+        public string GetCovidCheckoutMessaging() => GetCovidMessaging();
+
+        private string GetCovidPopupTitleMessaging() => "BRARETEC Safe & Clean";
+
+        private string GetCovidPopupMessaging() => GetCovidMessaging();
+
+        public RelayCommand SocialDistancingLearnMoreCommand => _socialDistancingLearnMoreCommand ?? (_socialDistancingLearnMoreCommand = new RelayCommand(() =>
+            _messenger.Send(new InternalWebRequestMessage(ViewModelBaseEx.ApplicationSettings.SafeAndCleanLearnMoreUrl.ToString(),
+                                                          "BRARETEC Safe & Clean",
+                                                          nameof(OrderCheckoutViewModel)))));
+
+        public RelayCommand<bool> AddMoreConcessionsCommand => _addMoreConcessionsCommand ?? (_addMoreConcessionsCommand = new RelayCommand<bool>(_ =>
+            UserClickedAddMoreConcessions?.Invoke(this, EventArgs.Empty)));
+
+        /// <summary>
+        /// Fulfils the order; it can run once the autorenew terms are accepted when the order
+        /// renews a membership, and a card is chosen while a balance remains.
+        /// </summary>
+        public RelayCommand PurchaseCommand => _purchaseCommand ?? (_purchaseCommand = new RelayCommand(
+            () => Purchase().FireAndForgetSafeAsync(),
+            () => CurrentOrder != null
+                  && (!HasNewStubsPurchaseInOrder() || AutorenewTermsAccepted)
+                  && (CurrentOrder.RemainingBalance == 0 || PaymentCard != null)));
+
+        public string VoucherNumberTitle => "Voucher Number";
+
+        public string FoodAndBeverageVoucherTitle => "Food & Beverage Voucher";
+
+        public string GetUpsellTitle(decimal potentialSavings) => potentialSavings > 0
+            ? $"Save {potentialSavings:C} on this order"
+            : "Skip convenience fees all year";
+
+        public bool IsExclusiveEvent() => SelectedShowtime?.Attributes?.Any(attribute => attribute.Code == "exclusiveevent") == true;
+
+        public static bool IsExclusivePrivateRentalAttributesInOrder(Order order) =>
+            order?.Groups?.Any(grp => grp.IsPrivateTheatreRentalGroup) == true;
+
+        /// <summary>
+        /// The order offers Disney reward payment only when all its tickets may be paid that way.
+        /// </summary>
+        public bool HasDisneyTicketsOnly() => !IsNoTicketsOrder() && HasDisneyCardPaymentOption();
+
+        public RefundOrder RefundOrder { get; private set; }
+
+        /// <summary>
+        /// Selects the movie, theatre, showtime and seats of a new checkout; resetState clears what
+        /// a previous checkout left first.
+        /// </summary>
+        public void Init(ShowtimeMovie selectedMovie, TheatreSummary selectedTheatre, Showtime selectedShowtime,
+                         List<Seat> reservedSeats, ConcessionDeliveryType? deliveryType, bool resetState)
+        {
+            if (resetState)
+                ResetState();
+
+            SelectedMovie = selectedMovie;
+            SelectedTheatre = selectedTheatre;
+            SelectedShowtime = selectedShowtime;
+            SelectedDate = selectedShowtime?.ShowDateTimeLocal ?? DateTime.Today;
+            ReservedSeats = reservedSeats;
+            IsReservedSeating = reservedSeats != null;
+            DeliveryType = deliveryType;
+            IsPrivateRentalSelected = selectedShowtime?.HasPrivateRental == true;
+        }
+
+        public void ResetState()
+        {
+            CancelCountdown();
+            CurrentOrder = null;
+            SelectedMovie = null;
+            SelectedTheatre = null;
+            SelectedShowtime = null;
+            SelectedShowtimeFormat = null;
+            ReservedSeats = null;
+            IsReservedSeating = false;
+            DeliveryType = null;
+            PaymentCard = null;
+            IsAListGift = false;
+            IsPrivateRentalSelected = false;
+            IsExclusivePrivateRental = false;
+            PrivateRentalAttendanceCount = 0;
+            OrderDeliveryHasDisplayed = false;
+            UpsellAdded = false;
+            SelectedGroupOrderFriends = new List<GroupOrderFriendItemViewModel>();
+            _selectedProductVoucher = null;
+            _orderNotifications.Clear();
+            ClearErrors();
+        }
+
+        public void ResetSeats()
+        {
+            ReservedSeats = null;
+            SeatResetState = true;
+        }
+
+        /// <summary>
+        /// Creates an order holding one unit of the product.
+        /// </summary>
+        public Task CreateOrder(string sku) => RunOrderCall(async () =>
+        {
+            var request = new CreateOrderRequest();
+            request.ProductSelections.Add(new AddProductRequest { Sku = sku, Quantity = 1 });
+            return ResponseOrThrow(await _ticketPurchaseService.CreateOrder(request));
+        });
+
+        public Task AddSubscriptionMembershipToOrder(string sku) => AddProductToCurrentOrder(sku);
+
+        public async Task AddStubsMembershipToOrder(bool renewal)
+        {
+            var sku = renewal ? await GetPremiereRenewalSku() : await GetPremiereSku();
+            await AddProductToCurrentOrder(sku);
+        }
+
+        private Task AddProductToCurrentOrder(string sku) => RunOrderCall(() =>
+            _ticketPurchaseService.AddProductToOrder(CurrentOrder, new[] { new AddProductRequest { Sku = sku, Quantity = 1 } }));
+
+        public async Task DeleteOrder()
+        {
+            var order = CurrentOrder;
+            if (order == null)
+                return;
+
+            CancelCountdown();
+            if (await RunOrderCall(async () => { await _ticketPurchaseService.DeleteOrder(order); return null; }, allowNull: true))
+                CurrentOrder = null;
+        }
+
+        /// <summary>
+        /// Removes one of the item (subtract) or adds one, then tells the listeners how it went.
+        /// </summary>
+        public async Task UpdateItemInOrder(OrderItem orderItem, OrderItemGroup group, bool subtract)
+        {
+            var quantity = orderItem.Quantity + (subtract ? -1 : 1);
+            var updated = await RunOrderCall(() => quantity <= 0
+                ? _ticketPurchaseService.DeleteItemFromOrder(CurrentOrder, new[] { new DeleteProductRequest(orderItem) })
+                : _ticketPurchaseService.UpdateItemInOrder(CurrentOrder, new[] { new UpdateProductQuantityRequest(orderItem) { Quantity = quantity } }));
+
+            if (updated)
+                RemoveItem_UpdateOrder_Succeeded?.Invoke(this, CurrentOrder);
+            else
+                RemoveItem_UpdateOrder_Failed?.Invoke(this, ErrorMessage);
+        }
+
+        public Task<bool> UpdateOrderDeliveryInformation(DateTime? orderReadyTime, string orderName, bool sendSms,
+                                                         string phoneNumber, string seatName, int? showtimeId) => RunOrderCall(() =>
+            _ticketPurchaseService.UpdateConcessions(CurrentOrder, new UpdateConcessionsDeliveryInfoRequest
+            {
+                DeliveryTime = orderReadyTime,
+                OrderName = orderName,
+                DeliveryType = DeliveryType ?? (string.IsNullOrEmpty(seatName) ? ConcessionDeliveryType.ExpressPickup : ConcessionDeliveryType.DeliveryToSeat),
+                SeatName = seatName,
+                ShowtimeId = showtimeId,
+                SmsNotificationPhoneNumber = sendSms ? phoneNumber : null
+            }));
+
+        /// <summary>
+        /// A voucher the server refuses is thrown as an ApiException carrying its message.
+        /// </summary>
+        public async Task AddPromoCodeToCurrentOrder(PromoCode promoCode)
+        {
+            try
+            {
+                IncreaseActiveRequestCount();
+                var response = await _ticketPurchaseService.AddPromoCodeToOrder(CurrentOrder, promoCode);
+                if (response.IsFaulted || response.Value == null)
+                    throw new ApiException(HttpStatusCode.BadRequest, new ApiErrorCollection(ApiErrorType.DataValidationFailure,
+                        response.DisplayableErrorMessage ?? response.Error?.Message ?? "The voucher could not be applied."));
+                CurrentOrder = response.Value;
+            }
+            finally
+            {
+                DecreaseActiveRequestCount();
+            }
+        }
+
+        public Task<bool> ApplyWalletGiftcardsToOrder() => RunOrderCall(() => _ticketPurchaseService.ApplyWalletGiftcardsToOrder(CurrentOrder));
+
+        public Task<bool> AddPaymentGiftCard(string cardNumber, string pin) => RunOrderCall(() => _ticketPurchaseService.AddPaymentGiftCard(CurrentOrder, cardNumber, pin));
+
+        public Task<bool> RemovePaymentGiftCard() => RunOrderCall(() => _ticketPurchaseService.RemovePaymentGiftCard(CurrentOrder));
+
+        public Task<bool> RemoveDisneyRewardsCardFromOrder(string cardNumber) => RunOrderCall(() => _ticketPurchaseService.RemovePaymentDisneyRewardsCard(CurrentOrder, cardNumber));
+
+        public async Task<Tuple<bool, ErrorResult>> AddPaymentDisneyRewardsCard(string cardNumber, string pin, bool isWallet)
+        {
+            ErrorResult error = null;
+            var added = await RunOrderCall(async () =>
+            {
+                var response = await _ticketPurchaseService.AddPaymentDisneyRewardsCard(CurrentOrder, cardNumber, pin, isWallet);
+                error = response.Error;
+                return ResponseOrThrow(response);
+            });
+            return Tuple.Create(added, error);
+        }
+
+        public async Task<bool> SendOrderConfirmationSMS(string phoneNumber) =>
+            await RunOrderCall(async () => { await _ticketPurchaseService.SendOrderSMS(CurrentOrder, phoneNumber); return null; }, allowNull: true);
+
+        public async Task<bool> GetRefundableOrder(Guid token)
+        {
+            try
+            {
+                IncreaseActiveRequestCount();
+                var response = await _refundService.GetRefundableOrder(token);
+                RefundOrder = response.Value;
+                return !response.IsFaulted && RefundOrder != null;
+            }
+            catch (Exception ex)
+            {
+                AddError(new ApplicationError(ex));
+                return false;
+            }
+            finally
+            {
+                DecreaseActiveRequestCount();
+            }
+        }
+
+        /// <summary>
+        /// Fulfils the current order with the chosen card, or without one when nothing remains to
+        /// pay, and sends the confirmation screen on success.
+        /// </summary>
+        private async Task Purchase()
+        {
+            var fulfilled = await RunOrderCall(async () => ResponseOrThrow(PaymentCard == null || CurrentOrder.RemainingBalance == 0
+                ? await _ticketPurchaseService.FulFill(CurrentOrder)
+                : await _ticketPurchaseService.FullFill(CurrentOrder, PaymentCard.MerchantCustomer, null, _cvvToken)));
+
+            if (fulfilled)
+            {
+                CancelCountdown();
+                _messenger.Send(new NavigationRequestMessage(ApplicationView.OrderConfirmation, nameof(OrderCheckoutViewModel)));
+            }
+        }
+
+        /// <summary>
+        /// Runs one order call as busy work. A returned order becomes CurrentOrder; a failure or a
+        /// missing order is kept in Errors and gives false.
+        /// </summary>
+        private async Task<bool> RunOrderCall(Func<Task<Order>> call, bool allowNull = false)
+        {
+            try
+            {
+                ClearErrors();
+                IncreaseActiveRequestCount();
+                var order = await call();
+                if (order == null)
+                {
+                    if (!allowNull)
+                        AddError(new ApplicationError(new Exception("Unknown error updating order.")));
+                    return allowNull;
+                }
+
+                CurrentOrder = order;
+                RaisePropertyChanged(nameof(CurrentOrderIsEmpty));
+                return true;
+            }
+            catch (Exception ex)
+            {
+                AddError(new ApplicationError(ex));
+                return false;
+            }
+            finally
+            {
+                DecreaseActiveRequestCount();
+            }
+        }
+
+        private static Order ResponseOrThrow(Response<Order, ErrorResult> response)
+        {
+            if (response.IsFaulted)
+                throw new Exception(response.DisplayableErrorMessage ?? response.Error.Message);
+            return response.Value;
+        }
+
+        private bool IsCurrentOrderEligibleForPromoCodeType(string promoCodeType) =>
+            CurrentOrder?.EligiblePromoCodeTypes?.Contains(promoCodeType) == true;
+
+        private void OnShowInternalNotification(ViewModelModals modal, bool show)
+        {
+            if (!show || modal != ViewModelModals.DiscountedParkingExpectedNotification)
+                return;
+
+            var (title, body) = GetDiscountedParkingNotification();
+            _orderNotifications.Add(new InternalNotification(title, body, code: modal.ToString(), referenceData: CurrentOrder?.Token.ToString()));
+            RaisePropertyChanged(nameof(DisplayOrderNotifications));
+        }
+
+        private void ParseVerificationErrors(VerifyAccountForIntrusionProtectionSequenceResult result)
+        {
+            AddError(new ApplicationError(new Exception(result.FailureDescription ?? "We could not verify your account.")));
+        }
+
+        /// <summary>
+        /// The card is verified by tokenizing the CVV the user typed; the token goes with the card
+        /// when the order is fulfilled.
+        /// </summary>
+        private async Task<VerifyAccountForIntrusionProtectionSequenceResult> VerifyPaymentCardCvv(int cvv)
+        {
+            try
+            {
+                IncreaseActiveRequestCount();
+                _cvvToken = await _accountService.TokenizeCvv(cvv.ToString());
+                return new VerifyAccountForIntrusionProtectionSequenceResult { IsVerified = !string.IsNullOrEmpty(_cvvToken) };
+            }
+            catch (Exception ex)
+            {
+                return new VerifyAccountForIntrusionProtectionSequenceResult { FailureDescription = ex.Message };
+            }
+            finally
+            {
+                DecreaseActiveRequestCount();
+            }
+        }
+
+        private static VerifyAccountForIntrusionProtectionSequenceResult ToVerificationResult(SequenceResult sequenceResult, bool verified) =>
+            new VerifyAccountForIntrusionProtectionSequenceResult
+            {
+                IsVerified = sequenceResult.Succeeded && verified,
+                FailureDescription = sequenceResult.Succeeded ? null : sequenceResult.FailureDescription
+            };
+
+        /// <summary>
+        /// Loads the account again and hands it to the application state.
+        /// </summary>
+        private async Task<VerifyAccountForIntrusionProtectionSequenceResult> ReloadProfile()
+        {
+            var profileSeq = _sequenceFactory.BuildAsync<IGetAccountSequence>();
+            var sequenceResult = await profileSeq.ExecuteAsync();
+            if (sequenceResult.Succeeded && profileSeq.Output != null)
+                _messenger.Send(new SystemSetAccountMessage(_applicationStateService.Authorization, profileSeq.Output));
+            return ToVerificationResult(sequenceResult, profileSeq.Output != null);
+        }
+
+        /// <summary>
+        /// Loads the signed-in member's favourite theatres; signed out there are none, and a failed
+        /// load keeps the list already held.
+        /// </summary>
+        private async Task GetFavoriteTheatres()
+        {
+            if (!_applicationStateService.UserIsSignedIn)
+            {
+                _favoriteTheatres = new List<FavoriteTheatre>();
+                return;
+            }
+
+            var favoriteTheatreSequence = _sequenceFactory.BuildAsync<IGetFavoriteTheatresSequence_V1>();
+            var sequenceResult = await favoriteTheatreSequence.ExecuteAsync();
+            if (sequenceResult.Succeeded && favoriteTheatreSequence.Output?.Data != null)
+                _favoriteTheatres = favoriteTheatreSequence.Output.Data;
+        }
+
+        public enum ViewModelModals
+        {
+            DiscountedParkingExpectedNotification
+        }
+
+        #endregion
+
+        #region A-List gift
+
+        public bool IsAListGift
+        {
+            get => _isAListGift;
+            set => Set(ref _isAListGift, value);
+        }
+
+        public bool IsTransactionProcessing
+        {
+            get => _isTransactionProcessing;
+            set => Set(ref _isTransactionProcessing, value);
+        }
+
+        public ObservableCollection<ProductVoucherItemViewModel> SubscriptionPlans { get; } = new ObservableCollection<ProductVoucherItemViewModel>();
+
+        public bool DisableGifting => _featureFlagService.GetFeatureFlag<bool>(FeatureFlags.AListEnrollmentDisabled, false);
+
+        public string DisabledGiftingMessage => "A-List gifting is unavailable right now. Please check back later.";
+
+        public string AListGiftBuyerInfoText => "Give the gift of movies. Choose a plan, tell us who it's for and we'll send it by email.";
+
+        public string AListGiftLearnMoreBlurb => "Your recipient will receive an email with instructions to redeem their gift.";
+
+        public string AListGiftMessageHeader => "Gift Message (Optional)";
+
+        public string AListGiftCancelButtonText => "Cancel";
+
+        public string AListGiftPurchaseButtonText => "Continue";
+
+        public const int AListGiftMessageMaxLength = 250;
+
+        public string AListGiftMessageCharacterCount => $"{AListGiftMessage?.Length ?? 0}/{AListGiftMessageMaxLength}";
+
+        public string AListGiftSenderEmail
+        {
+            get => _aListGiftSenderEmail ?? (_aListGiftSenderEmail = _applicationStateService.Account?.EmailAddress);
+            set { Set(ref _aListGiftSenderEmail, value); RaisePropertyChanged(nameof(IsAListGiftSenderEmailValid)); }
+        }
+
+        public string AListGiftSenderFirstName
+        {
+            get => _aListGiftSenderFirstName ?? (_aListGiftSenderFirstName = _applicationStateService.Account?.FirstName);
+            set { Set(ref _aListGiftSenderFirstName, value); RaisePropertyChanged(nameof(IsAListGiftSenderFirstNameValid)); }
+        }
+
+        public string AListGiftSenderLastName
+        {
+            get => _aListGiftSenderLastName ?? (_aListGiftSenderLastName = _applicationStateService.Account?.LastName);
+            set { Set(ref _aListGiftSenderLastName, value); RaisePropertyChanged(nameof(IsAListGiftSenderLastNameValid)); }
+        }
+
+        public string AListGiftRecipientEmailAddress
+        {
+            get => _aListGiftRecipientEmailAddress;
+            set { Set(ref _aListGiftRecipientEmailAddress, value); RaisePropertyChanged(nameof(IsAListGiftRecipientEmailValid)); }
+        }
+
+        public string AListGiftRecipientFirstName
+        {
+            get => _aListGiftRecipientFirstName;
+            set => Set(ref _aListGiftRecipientFirstName, value);
+        }
+
+        public string AListGiftRecipientLastName
+        {
+            get => _aListGiftRecipientLastName;
+            set => Set(ref _aListGiftRecipientLastName, value);
+        }
+
+        public string AListGiftMessage
+        {
+            get => _aListGiftMessage;
+            set
+            {
+                Set(ref _aListGiftMessage, value?.Length > AListGiftMessageMaxLength ? value.Substring(0, AListGiftMessageMaxLength) : value);
+                RaisePropertyChanged(nameof(AListGiftMessageCharacterCount));
+            }
+        }
+
+        public bool IsAListGiftSenderFirstNameValid => !string.IsNullOrWhiteSpace(AListGiftSenderFirstName);
+
+        public bool IsAListGiftSenderLastNameValid => !string.IsNullOrWhiteSpace(AListGiftSenderLastName);
+
+        public bool IsAListGiftSenderEmailValid => UserValidationHelpers.EmailIsValid(AListGiftSenderEmail);
+
+        public bool IsAListGiftRecipientEmailValid => UserValidationHelpers.EmailIsValid(AListGiftRecipientEmailAddress);
+
+        public async Task GetAvailableSubscriptionPlans()
+        {
+            try
+            {
+                IncreaseActiveRequestCount();
+                var sequence = _sequenceFactory.BuildAsync<IGetProductVouchersSequence>();
+                var result = await sequence.ExecuteAsync();
+                if (!result.Succeeded)
+                {
+                    AddError(new ApplicationError(result));
+                    return;
+                }
+
+                DoOnUiThread(() =>
+                {
+                    SubscriptionPlans.Clear();
+                    foreach (var voucher in sequence.Output ?? new List<ProductVoucher>())
+                    {
+                        SubscriptionPlans.Add(new ProductVoucherItemViewModel(Localize)
+                        {
+                            Sku = voucher.Sku,
+                            Cost = voucher.Cost,
+                            MinimumAge = voucher.MinimumAge,
+                            Description = voucher.Description,
+                            Name = voucher.Name,
+                            DurationMonths = voucher.DurationMonths,
+                            ProductSubscriptionVoucherId = voucher.ProductSubscriptionVoucherId
+                        });
+                    }
+                });
+            }
+            catch (Exception ex)
+            {
+                AddError(new ApplicationError(ex));
+            }
+            finally
+            {
+                DecreaseActiveRequestCount();
+            }
+        }
+
+        public void ProductVoucherSelected(ProductVoucherItemViewModel productVoucher)
+        {
+            _selectedProductVoucher = productVoucher;
+            AddAListGiftSubscriptionCommand.RaiseCanExecuteChanged();
+        }
+
+        /// <summary>
+        /// Creates the gift order for the chosen plan from the sender and recipient fields.
+        /// </summary>
+        public RelayCommand AddAListGiftSubscriptionCommand => _addAListGiftSubscriptionCommand ?? (_addAListGiftSubscriptionCommand = new RelayCommand(
+            () => CreateAListGiftOrder().FireAndForgetSafeAsync(),
+            () => _selectedProductVoucher != null && !IsTransactionProcessing));
+
+        private async Task CreateAListGiftOrder()
+        {
+            IsTransactionProcessing = true;
+            Response<Order, ErrorResult> response = null;
+            try
+            {
+                IncreaseActiveRequestCount();
+                response = await _ticketPurchaseService.CreateAListGiftOrder(_selectedProductVoucher.Sku,
+                    AListGiftSenderFirstName, AListGiftSenderLastName,
+                    AListGiftRecipientFirstName, AListGiftRecipientLastName,
+                    AListGiftRecipientEmailAddress, AListGiftMessage);
+            }
+            catch (Exception ex)
+            {
+                AddError(new ApplicationError(ex));
+            }
+            finally
+            {
+                DecreaseActiveRequestCount();
+            }
+
+            if (response?.Value != null && !response.IsFaulted)
+            {
+                CurrentOrder = response.Value;
+                SelectMovieGoers_CreateOrder_Succeeded?.Invoke(this, CurrentOrder);
+            }
+            else
+            {
+                SelectMovieGoers_CreateOrder_Failed?.Invoke(this, response == null || response.IsFaulted
+                    ? CreateOrderResponse.Failed
+                    : CreateOrderResponse.Failed_OrderFaultedOrNull);
+            }
+        }
+
+        /// <summary>
+        /// Puts the sender's email on the gift order so its receipt goes there.
+        /// </summary>
+        public void UpdateUserEmail(string email)
+        {
+            if (CurrentOrder == null || string.IsNullOrEmpty(email))
+                return;
+
+            RunOrderCall(() => _ticketPurchaseService.UpdateOrder(CurrentOrder, new UpdateOrderRequest { Email = email })).FireAndForgetSafeAsync();
+        }
+
+        #endregion
     }
     #endregion
 

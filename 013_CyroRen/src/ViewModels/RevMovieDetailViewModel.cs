@@ -89,13 +89,13 @@ namespace CyroRen.ViewModels
             Task.Run(async () =>
             {
                 var seq = sequenceFactory.Build<IGetMovieByIdSequence>();
-                seq.EditTemplateModel(t => t.MovieId = Id);
+                seq.Input = Id;
                 // ConfigureAwait(false) may resume off the UI thread, which is why the property
                 // updates below are wrapped in Ui.
-                var result = await seq.Execute().ConfigureAwait(false);
-                if (result.Success)
+                var result = await seq.ExecuteAsync().ConfigureAwait(false);
+                if (result.Succeeded)
                 {
-                    var movie = result.Get<MovieDetail>();
+                    var movie = seq.Output.Data;
                     Ui(() =>
                     {
                         Name = movie.Name;

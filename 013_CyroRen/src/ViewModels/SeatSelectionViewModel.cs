@@ -66,21 +66,17 @@ namespace CyroRen.ViewModels
             {
                 WorkStarted();
                 // Get Layout 
-                var seq = _sequenceFactory.Build<IGetSeatLayoutAndAvailabilityAsyncSequence>();
-                seq.EditTemplateModel(t =>
-                {
-                    t.TheatreId = theatreID;
-                    t.PerformanceId = performanceID;
-                });
-                var seqRes = await seq.Execute();
-                if (!seqRes.Success)
+                var seq = _sequenceFactory.BuildAsync<IGetSeatLayoutByTheatreAndPerformanceSequence>();
+                seq.Input = (theatreID, (int)performanceID);
+                var seqRes = await seq.ExecuteAsync();
+                if (!seqRes.Succeeded)
                 {
                     // A failed sequence is turned into an exception so that the single catch below
                     // reports it and returns false.
-                    throw new Exception($"{seqRes.Name} sequence failed. Error: {seqRes.Error}");
+                    throw new Exception($"{nameof(IGetSeatLayoutByTheatreAndPerformanceSequence)} sequence failed. Error: {seqRes.FailureDescription}");
                 }
 
-                var seatLayout = seqRes.Get<SeatLayout>();
+                var seatLayout = seq.Output;
                 // A successful sequence with no layout returns false with an error report rather
                 // than an exception report.
                 if (seatLayout == null)

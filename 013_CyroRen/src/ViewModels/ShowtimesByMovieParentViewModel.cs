@@ -557,7 +557,7 @@ namespace CyroRen.ViewModels
             // Ordering uses Price, not DiscountPrice, so a more expensive product with a deeper
             // discount is never chosen over a cheaper list price.
             var purchaseResolution = movieDetail.OnDemandProducts
-                    .Where(item => item.EntitlementType == OnDemandProductEntitlementType_V1.Purchase)
+                    .Where(item => item.EntitlementType == OnDemandProductEntitlementType_V1.Buy)
                         .OrderBy(item => item.Price)
                             .FirstOrDefault();
 
@@ -595,6 +595,47 @@ namespace CyroRen.ViewModels
             else
                 OnDemandBuyText = $"Buy From ${OnDemandBuyPrice}";
             OnDemandRentText = $"Rent From ${OnDemandRentPrice}";
+        }
+
+        /// <summary>
+        /// Loads the film's detail and media for MovieId, then the signed-in account's own
+        /// products for it, and prices its on-demand offers.
+        /// </summary>
+        public async Task LoadData()
+        {
+            ClearErrors();
+            Ui(WorkStarted);
+            try
+            {
+                var movieDetail = await LoadMovieDetailDataAsync();
+                MovieMedia = await LoadMovieMediaDataAsync();
+                if (movieDetail == null) return;
+                MovieDetail = movieDetail;
+                if (ApplicationStateService.UserIsSignedIn)
+                    await LoadAccountOnDemandProductData();
+                SetOnDemandPricing(movieDetail);
+                SetOnDemandText();
+            }
+            finally
+            {
+                Ui(WorkFinished);
+            }
+        }
+
+        /// <summary>
+        /// Adds the film to the account's watch list, or removes it when it is already there.
+        /// </summary>
+        private async Task AddRemoveWatchList()
+        {
+            var titles = new List<int> { _movieId };
+            var sequence = _sequenceFactory.BuildAsync<IGetOnDemandVideoAddRemoveWatchListSequence>();
+            sequence.Input = _isInWatchList ? (new List<int>(), titles) : (titles, new List<int>());
+            var result = await sequence.ExecuteAsync();
+            if (result.Succeeded && sequence.Output)
+            {
+                _isInWatchList = !_isInWatchList;
+                Ui(() => RaisePropertyChanged(nameof(WatchListButtonText)));
+            }
         }
 
         /// <summary>

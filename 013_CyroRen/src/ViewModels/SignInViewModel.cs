@@ -17,7 +17,6 @@ using CyroRen.Helpers;
 using CyroRen.Interaction;
 using CyroRen.Interfaces;
 using CyroRen.Messaging;
-using CyroRen.Services.Http;
 using CyroRen.Services.Interfaces;
 using CyroRen.Security;
 using AonWeb.FluentHttp.Exceptions;
@@ -179,7 +178,7 @@ namespace CyroRen.ViewModels
                 IsPendingSignIn = false;
                 // Success is reported only through the view. The view model keeps no signed-in
                 // state of its own.
-                SignInView.UserSignedIn();
+                SignInView.UserSignedIn(false);
             }
             else
             {
@@ -203,7 +202,7 @@ namespace CyroRen.ViewModels
                 else
                 {
                     // Every other failure reason shows the service's error message as is.
-                    await DialogService.ShowError(result.errorMessage, "Sign In Failed");
+                    await DialogService.ShowError(result.errorMessage, "Sign In Failed", "OK", null);
                 }
             }
         }
@@ -251,7 +250,7 @@ namespace CyroRen.ViewModels
             {
                 UiWrapper.Invoke( async () =>
                 {
-                    await DialogService.ShowError("Please re-enter and try again", "Sign In Failed");
+                    await DialogService.ShowError("Please re-enter and try again", "Sign In Failed", "OK", null);
                 });
                 
                 return;
@@ -280,7 +279,7 @@ namespace CyroRen.ViewModels
                     {
                         UITestHelper.LogApiExceptionError(ex.ToString());
                         AnalyticsService.ReportException(ex);
-                        await DialogService.ShowError("An error occurred trying to sign in. Please try again.", "Sign In Failed");
+                        await DialogService.ShowError("An error occurred trying to sign in. Please try again.", "Sign In Failed", "OK", null);
                     });
 
                 }
@@ -332,7 +331,7 @@ namespace CyroRen.ViewModels
         {
             if (!string.IsNullOrEmpty(keychainPassword))
             {
-                EmailAddress = SettingsService.LastEmailLoggedIn;
+                EmailAddress = IdentityService.LastEmailLoggedIn;
                 KeychainStoredPassword = keychainPassword;
                 DoFinishBiometricLoginCommand();
             }
@@ -360,6 +359,16 @@ namespace CyroRen.ViewModels
             {
                 DecreaseActiveRequestCount();
             }
+        }
+
+        /// <summary>
+        /// Asks for a password-reset email to the address typed in.
+        /// </summary>
+        private async Task ResetPassword()
+        {
+            var sequence = _sequenceFactory.BuildAsync<CyroRen.Sequences.IResetPasswordSequence>();
+            sequence.Input = new BelvoFen.Api.Contracts.Accounts.ResetPasswordRequest { Email = EmailAddress };
+            await sequence.ExecuteAsync();
         }
 
         /// <summary>

@@ -9,23 +9,16 @@ using BelvoFen.Common.Configuration;
 using BelvoFen.Common.Localization;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Sequences;
-using BelvoFen.Common.Services.Http;
 using CyroRen.ApplicationState;
-using CyroRen.BusinessObjects;
-using CyroRen.BusinessObjects.v1.Subscriptions;
 using CyroRen.Interaction;
 using CyroRen.Messaging;
 using CyroRen.Repositories;
 using CyroRen.Security;
-using CyroRen.Services.Http;
 using CyroRen.Sequences;
 using CyroRen.Services.Interfaces;
 using CyroRen.Models;
 using CyroRen.Extensions;
-using CyroRen.BusinessObjects.v1;
 using CyroRen.Helpers;
-using CyroRen.Factories;
-using CyroRen.Models.v1.Patrons;
 
 namespace CyroRen.ViewModels
 {

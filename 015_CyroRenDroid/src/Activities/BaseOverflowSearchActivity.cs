@@ -1,6 +1,4 @@
 using CyroRen.Core;
-using CyroRen.Droid.Activities.Showtimes;
-using CyroRen.Droid.Adapters.Showtimes;
 using CyroRen.Droid.Fragments;
 using CyroRen.Droid.Services;
 using CyroRen.Helpers;
@@ -25,10 +23,8 @@ using CyroRen.Interfaces;
 using CyroRen.ViewModels;
 using AndroidX.DrawerLayout.Widget;
 using Task = System.Threading.Tasks.Task;
-using CyroRen.Droid.Helpers;
 using Stream = System.IO.Stream;
 using static Android.Net.Uri;
-using Google.Android.Material.AppBar;
 using AndroidX.AppCompat.Widget;
 using AndroidX.Fragment.App;
 using AndroidX.RecyclerView.Widget;

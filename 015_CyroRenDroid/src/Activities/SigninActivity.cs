@@ -86,7 +86,7 @@ namespace CyroRen.Droid.Activities
             _exclusiveTitle.Text = "BRARETEC Stubs Member Exclusive Event";
 
             _exclusiveText = FindViewById<TextView>(Resource.Id.tv_exclusive_line_text);
-            _exclusiveText.Text = CyroRen.Constants.ExclusiveText;
+            _exclusiveText.Text = Constants.ExclusiveText;
 
             using (TextView titleView = FindViewById<TextView>(Resource.Id.header_title))
                 titleView.Text = "Sign In";

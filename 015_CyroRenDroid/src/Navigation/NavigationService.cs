@@ -655,6 +655,12 @@ namespace CyroRen.Droid.Navigation
                     destination.PutExtra("giftCard", true);
                     destination.PutExtra("wallet", false);
                     break;
+                case ApplicationView.OrderConfirmation:
+                    destination = new Intent(context, typeof(ConfirmationActivity));
+                    break;
+                case ApplicationView.PlayOnDemandMovie:
+                    destination = new Intent(context, typeof(Activities.OnDemand.OnDemandPlaybackActivity));
+                    break;
                 default:
                     destination = new Intent(context, typeof(SeeAMovieActivity));
                     break;

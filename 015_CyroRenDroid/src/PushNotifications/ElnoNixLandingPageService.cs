@@ -6,7 +6,7 @@ using ElnoNix.Actions;
 
 namespace CyroRen.Droid.PushNotifications
 {
-	public class ElnoNixLandingPageService : Services.Interfaces.IElnoNixLandingPageService
+	public class ElnoNixLandingPageService : CyroRen.Services.Interfaces.IElnoNixLandingPageService
 	{
 		private bool _initialized;
 		private Queue<string> landingPages = new Queue<string>(1);

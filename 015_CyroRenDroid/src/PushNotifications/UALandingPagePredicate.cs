@@ -4,9 +4,9 @@ namespace CyroRen.Droid.PushNotifications
 {
     public class UALandingPagePredicate : Java.Lang.Object, ActionRegistry.IPredicate
     {
-        private readonly Services.Interfaces.IElnoNixLandingPageService _elnoNixLandingPageService;
+        private readonly CyroRen.Services.Interfaces.IElnoNixLandingPageService _elnoNixLandingPageService;
 
-        public UALandingPagePredicate(Services.Interfaces.IElnoNixLandingPageService elnoNixLandingPageService)
+        public UALandingPagePredicate(CyroRen.Services.Interfaces.IElnoNixLandingPageService elnoNixLandingPageService)
         {
             _elnoNixLandingPageService = elnoNixLandingPageService;
         }

@@ -172,7 +172,7 @@ namespace CyroRen.Droid.Services
             }
         }
 
-        public void OrderCheckoutStep(Order order, string movieGenre, AnalyticsCheckoutStep step)
+        public void OrderCheckoutStep(Order order, string movieGenre, AnalyticsCheckoutStep step, bool hasCreditCard = false)
         {
             try
             {
@@ -203,6 +203,27 @@ namespace CyroRen.Droid.Services
                 }
             }
             catch 
+            {
+                //ignore
+            }
+        }
+
+        public void OrderCheckoutStep(IEnumerable<Product> products, AnalyticsCheckoutStep step)
+        {
+            try
+            {
+                SetAccountInformation();
+
+                var bundle = new Bundle();
+                SetCommonEventParameters(bundle);
+                bundle.PutString("screen_name", "checkoutStep" + ((int)step));
+                bundle.PutInt("checkout_step", (int)step);
+                bundle.PutDouble("value", products.Sum(p => p.Quantity * (double)p.Price));
+                bundle.PutParcelableArrayList("items", products.Select(GetProductBundle).ToList());
+
+                _firebaseAnalytics.LogEvent("checkout_progress", bundle);
+            }
+            catch
             {
                 //ignore
             }
@@ -422,6 +443,19 @@ namespace CyroRen.Droid.Services
             }
         }
 
+        public void AddProduct(IEnumerable<Product> addProductRequest, string listName = "")
+        {
+            AddProduct(addProductRequest, null, listName);
+        }
+
+        public void ProductImpression(IEnumerable<Product> products, string name)
+        {
+            foreach (var product in products)
+            {
+                ProductImpression(product, null, name);
+            }
+        }
+
         public void ProductImpression(Product product, Order order, string screenName)
         {
             try
@@ -605,7 +639,7 @@ namespace CyroRen.Droid.Services
             }
         }
 
-        public void PromotionalTracking(AnalyticsTrackingDetails model, bool isClickEvent = false)
+        public void PromotionalTracking(AnalyticsTrackingDetails model, string buttonLabel = "", bool isClickEvent = false)
         {
             try
             {
@@ -995,6 +1029,47 @@ namespace CyroRen.Droid.Services
         [Obsolete]
         public void ReportError(string error)
         {
+        }
+
+        public void ReportException(Exception ex, bool isFatalException = false)
+        {
+        }
+
+        public void TrackCustomDimensions(string linkUrl)
+        {
+        }
+
+        public void RefundTracking(Guid refundOrderToken, Dictionary<int, RefundOrderItem> refundedItem, bool isFullyRefunded)
+        {
+            try
+            {
+                SetAccountInformation();
+
+                var bundle = new Bundle();
+                SetCommonEventParameters(bundle);
+                bundle.PutString("transaction_id", refundOrderToken.ToString());
+
+                if (!isFullyRefunded)
+                {
+                    var items = new List<IParcelable>();
+                    foreach (var item in refundedItem.Values)
+                    {
+                        var itemBundle = new Bundle();
+                        itemBundle.PutString("item_id", item.Sku);
+                        itemBundle.PutString("item_name", item.Name);
+                        itemBundle.PutDouble("price", (double)item.Total);
+                        itemBundle.PutInt("quantity", 1);
+                        items.Add(itemBundle);
+                    }
+                    bundle.PutParcelableArrayList("items", items);
+                }
+
+                _firebaseAnalytics.LogEvent("refund", bundle);
+            }
+            catch
+            {
+                //ignore
+            }
         }
 
         [Obsolete]

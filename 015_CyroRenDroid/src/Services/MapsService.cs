@@ -2,6 +2,7 @@ using System;
 using Android.Content;
 using Android.Content.PM;
 using Android.Net;
+using CyroRen.Droid.Activities;
 using CyroRen.Interfaces;
 using CyroRen.Services.Interfaces;
 using BelvoFen.Api.Contracts.Common;

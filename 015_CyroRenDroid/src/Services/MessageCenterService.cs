@@ -5,7 +5,6 @@ using CyroRen.Droid.Extensions;
 using CyroRen.Droid.Services.Handlers;
 using CyroRen.Droid.Services.Listeners;
 using CyroRen.Interfaces;
-using CyroRen.Logging;
 using CyroRen.Services.Interfaces;
 using ElnoNix;
 using ElnoNix.MessageCenter;

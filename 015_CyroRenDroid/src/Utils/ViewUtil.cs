@@ -1,5 +1,4 @@
 using System;
-using Android.Accounts;
 using Android.Content;
 using Android.Content.Res;
 using Android.Util;

@@ -21,7 +21,7 @@ namespace AndroidX.Fragment.App
 		public Dialog Dialog { get; private set; }
 		public int Theme { get; private set; }
 
-		public void SetStyle (DialogFragmentStyle style, int theme)
+		public void SetStyle (int style, int theme)
 		{
 			Theme = theme;
 		}

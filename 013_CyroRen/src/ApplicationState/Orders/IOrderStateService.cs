@@ -1,6 +1,6 @@
 using System;
 using BelvoFen.Api.Contracts.Orders;
-using CyroRen.Analytics;
+using CyroRen.Interfaces;
 using CyroRen.Interaction;
 using CyroRen.Navigation;
 
@@ -17,8 +17,8 @@ namespace CyroRen.ApplicationState.Orders
 
         string Summary { get; }
 
-        ValueTuple<bool, DialogUserInteraction> GetBackInteraction(ApplicationView view);
+        (bool Show, DialogUserInteraction Interaction) GetBackInteraction(ApplicationView view);
 
-        ValueTuple<bool, Action, DialogUserInteraction> GetCancelInteraction(ApplicationView view);
+        (bool Show, Action Navigation, DialogUserInteraction Interaction) GetCancelInteraction(ApplicationView view);
     }
 }

@@ -10,9 +10,9 @@ namespace CyroRen.ApplicationState.Orders
 
         bool CanNavigateBack(ApplicationView view);
 
-        (bool shouldShowInteraction, string title, string message, string cancelLabel, string exitLabel) GetBackInteractionParameters(ApplicationView currentView);
+        (bool Show, string Title, string Message, string ConfirmationText, string CancellationText) GetBackInteractionParameters(ApplicationView currentView);
 
-        (bool shouldShowInteraction, string title, string message, string continueLabel, string exitLabel) GetCancelInteractionParameters(ApplicationView currentView);
+        (bool Show, string Title, string Message, string ConfirmationText, string CancellationText) GetCancelInteractionParameters(ApplicationView currentView);
 
         void UpdateStepsAfterSignInStateChange();
 

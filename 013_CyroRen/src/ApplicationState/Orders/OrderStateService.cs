@@ -11,7 +11,6 @@ using System;
 using System.Diagnostics.Contracts;
 using BelvoFen.Api.Contracts.Movies;
 using BelvoFen.Api.Contracts.Orders;
-using BelvoFen.Api.Contracts.Orders.Request;
 using BelvoFen.Api.Contracts.Showtimes;
 using BelvoFen.Api.Contracts.Theatres;
 using BelvoFen.Common.Configuration;

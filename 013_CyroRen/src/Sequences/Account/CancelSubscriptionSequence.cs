@@ -47,7 +47,7 @@ namespace CyroRen.Sequences.Account
                 // carrying the ArgumentNullException message rather than as an exception.
                 if (Input == null) throw new ArgumentNullException(nameof(Input));
 
-                var output = await _accountRepository.CancelSubscription(Input).ConfigureAwait(false);
+                var output = await _accountRepository.CancelSubscription(Input, Context).ConfigureAwait(false);
 
                 // The repository's return value travels inside the result, so callers read it
                 // there rather than from a property of this class.
@@ -59,13 +59,13 @@ namespace CyroRen.Sequences.Account
             }
             catch (ApiException apiException)
             {
-                return SequenceResult.Failed(apiException, apiException.Result);
+                return SequenceResult.Fail(apiException, apiException.Result);
             }
             catch (Exception ex)
             {
                 _logger.Error($"{GetType().Name} Error", ex);
 
-                return SequenceResult.Failed(ex.Message);
+                return SequenceResult.Fail(ex.Message);
             }
         }
     }

@@ -34,7 +34,7 @@ namespace CyroRen.Sequences.Account
             {
                 // Output is replaced only when the repository call completes, so on any failure it
                 // keeps whatever list an earlier run left, or null.
-                Output = await _communicationSubscriptionRepository.GetSubscriptionOptions().ConfigureAwait(false);
+                Output = await _communicationSubscriptionRepository.GetCommunicationSubscriptions_V1(Context).ConfigureAwait(false);
 
                 return SequenceResult.Success();
             }
@@ -44,7 +44,7 @@ namespace CyroRen.Sequences.Account
             }
             catch (ApiException apiException)
             {
-                return SequenceResult.Failed(apiException, apiException.Result);
+                return SequenceResult.Fail(apiException, apiException.Result);
             }
             catch (Exception ex)
             {
@@ -52,7 +52,7 @@ namespace CyroRen.Sequences.Account
                 // logging, and for API errors the exception itself is handed to the result.
                 _logger.Error($"{GetType().Name} Error", ex);
 
-                return SequenceResult.Failed();
+                return SequenceResult.Fail();
             }
         }
 

@@ -37,7 +37,7 @@ namespace CyroRen.Sequences.Account
                 // check and is sent as is.
                 if (Input == null) throw new ArgumentNullException(nameof(Input));
 
-                await _communicationSubscriptionRepository.SaveSubscriptionOptions(Input).ConfigureAwait(false);
+                await _communicationSubscriptionRepository.SaveCommunicationSubscriptionOptions_V1(Input, Context).ConfigureAwait(false);
 
                 return SequenceResult.Success();
             }
@@ -49,7 +49,7 @@ namespace CyroRen.Sequences.Account
             {
                 _logger.Error($"{GetType().Name} Error", ex);
 
-                return SequenceResult.Failed();
+                return SequenceResult.Fail();
             }
         }
 

@@ -54,13 +54,13 @@ namespace CyroRen.Sequences.Account
             }
             catch (ApiException apiException)
             {
-                return SequenceResult.Failed(apiException, apiException.Result);
+                return SequenceResult.Fail(apiException, apiException.Result);
             }
             catch (Exception ex)
             {
                 _logger.Error($"{GetType().Name} Error", ex);
 
-                return SequenceResult.Failed(ex.Message);
+                return SequenceResult.Fail(ex.Message);
             }
         }
     }

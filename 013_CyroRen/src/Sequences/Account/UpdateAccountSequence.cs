@@ -39,10 +39,9 @@ namespace CyroRen.Sequences.Account
         {
             try
             {
-                // The second argument is passed as true on every call. With no ConfigureAwait, the
-                // rest resumes on the captured context, such as the UI thread when ExecuteAsync is
-                // called from there.
-                var updatedAccount = await _accountRepository.UpdateAccount(Input, true);
+                // With no ConfigureAwait, the rest resumes on the captured context, such as the UI
+                // thread when ExecuteAsync is called from there.
+                var updatedAccount = (await _accountRepository.UpdateAccountV2(Input, Context)).Data;
 
                 // Set only after the update succeeds, so on failure Output still holds the account
                 // from an earlier run, or null.
@@ -56,18 +55,18 @@ namespace CyroRen.Sequences.Account
             }
             catch (ApiException apiException)
             {
-                return SequenceResult.Failed(apiException, apiException.Result);
+                return SequenceResult.Fail(apiException, apiException.Result);
             }
             catch (Exception ex)
             {
                 _logger.Error($"{GetType().Name} Error", ex);
 
-                return SequenceResult.Failed();
+                return SequenceResult.Fail();
             }
         }
 
         public RequestContext Context { get; set; }
         public AccountUpdateRequest_V1 Input { get; set; }
-        public Account Output { get; set; }
+        public BelvoFen.Api.Contracts.Accounts.AccountV2 Output { get; set; }
     }
 }

@@ -42,7 +42,7 @@ namespace CyroRen.Sequences.Account
                 // Input goes to the repository as is, and whatever that call throws is sorted by
                 // the catches below. Without ConfigureAwait, the rest resumes on the captured
                 // context.
-                var updatedAccount = await _accountRepository.UpdateAccountShareholder(Input);
+                var updatedAccount = (await _accountRepository.UpdateAccountShareholder(Input, Context)).Data;
 
                 // Assigned only on success, so a failed run leaves the account from an earlier
                 // run, or null, in Output.
@@ -58,18 +58,18 @@ namespace CyroRen.Sequences.Account
             {
                 // An ApiException keeps its own Result in the failure, so server-side rejections
                 // stay distinct from network loss and from unexpected errors.
-                return SequenceResult.Failed(apiException, apiException.Result);
+                return SequenceResult.Fail(apiException, apiException.Result);
             }
             catch (Exception ex)
             {
                 _logger.Error($"{GetType().Name} Error", ex);
 
-                return SequenceResult.Failed();
+                return SequenceResult.Fail();
             }
         }
 
         public RequestContext Context { get; set; }
         public AccountShareholderUpdateRequest Input { get; set; }
-        public Account Output { get; set; }
+        public BelvoFen.Api.Contracts.Accounts.AccountV2 Output { get; set; }
     }
 }

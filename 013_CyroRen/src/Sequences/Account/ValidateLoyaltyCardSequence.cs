@@ -37,7 +37,7 @@ namespace CyroRen.Sequences.Account
                 // logged. An empty or malformed number still goes to the repository.
                 if (Input == null) throw new ArgumentNullException(nameof(Input));
 
-                await _accountRepository.ValidateLoyaltyCard(Input);
+                await _accountRepository.ValidateLoyaltyCardNumber(Input, Context);
 
                 return SequenceResult.Success();
             }
@@ -47,20 +47,20 @@ namespace CyroRen.Sequences.Account
             }
             catch (ApiException apiException)
             {
-                return SequenceResult.Failed(apiException, apiException.Result);
+                return SequenceResult.Fail(apiException, apiException.Result);
             }
             catch (DataValidationException validationException)
             {
                 // The exception and its ValidationResult both go into the failure. This clause
                 // must stay above the general Exception catch, since C# rejects a clause that an
                 // earlier, broader one already catches.
-                return SequenceResult.Failed(validationException, validationException.ValidationResult);
+                return SequenceResult.Fail(validationException, validationException.ValidationResult);
             }
             catch (Exception ex)
             {
                 _logger.Error($"{GetType().Name} Error", ex);
 
-                return SequenceResult.Failed();
+                return SequenceResult.Fail();
             }
         }
 

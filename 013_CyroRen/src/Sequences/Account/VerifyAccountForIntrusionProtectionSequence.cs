@@ -35,10 +35,9 @@ namespace CyroRen.Sequences.Account
         {
             try
             {
-                // The second argument is always false. Output is written only when the call
-                // succeeds, so after a failure it keeps its earlier value, which is false on a
-                // fresh instance.
-                var result = await _accountRepository.GetAccountVerification(Input, false).ConfigureAwait(false);
+                // Output is written only when the call succeeds, so after a failure it keeps its
+                // earlier value, which is false on a fresh instance.
+                var result = await _accountRepository.VerifyAccountForIntrusionProtection(Input, Context).ConfigureAwait(false);
                 Output = result;
 
                 return SequenceResult.Success();
@@ -49,11 +48,11 @@ namespace CyroRen.Sequences.Account
             }
             catch (ApiException apiException)
             {
-                return SequenceResult.Failed(apiException, apiException.Result);
+                return SequenceResult.Fail(apiException, apiException.Result);
             }
             catch (Exception e)
             {
-                return SequenceResult.Failed(e.Message);
+                return SequenceResult.Fail(e.Message);
             }
         }
 

@@ -41,7 +41,7 @@ namespace CyroRen.Sequences.FavoriteTheatres
 	        // The repository returns the Cachable<List<FavoriteTheatre>> itself, so its result
 	        // becomes Output unchanged. If the call throws, Output keeps its previous value and no
 	        // result is returned.
-	        var response = await _favoriteTheatreRepository.AddFavoriteTheatreAsync(Input);
+	        var response = await _favoriteTheatreRepository.AddFavoriteTheatre_V1(Input, CachingOptions, Context);
 
             Output = response;
 	        return SequenceResult.Success();

@@ -27,7 +27,6 @@ using CyroRen.Messaging.Messages.Theatres;
 using CyroRen.Models;
 using CyroRen.Navigation;
 using CyroRen.Repositories;
-using static CyroRen.LogEvents.SequenceLogEventHelper;
 
 namespace CyroRen.Sequences.FavoriteTheatres
 {
@@ -102,7 +101,7 @@ namespace CyroRen.Sequences.FavoriteTheatres
 
             // The whole current list goes to the validation together with the theatre and the
             // primary flag.
-            var theatres = await _favoriteTheatreRepository.GetFavorites_V2(CachingOptions, Context);
+            var theatres = await _favoriteTheatreRepository.GetFavoriteTheatres_V1(CachingOptions, Context);
 
             var validationResult = new ModifyFavoriteTheatreValidationResult(theatres.Data, favoriteTheatre, isPrimaryFavorite, _localizationProvider);
             // The edit-plan callback reads the shouldShowSubscriptionChangeConfirmation flag from

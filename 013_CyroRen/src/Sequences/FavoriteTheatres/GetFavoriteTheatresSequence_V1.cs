@@ -14,9 +14,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using CyroRen.ApplicationState;
 using CyroRen.Exceptions;
-using CyroRen.LogEvents;
 using CyroRen.Repositories;
-using static CyroRen.LogEvents.SequenceLogEventHelper;
 
 namespace CyroRen.Sequences.FavoriteTheatres
 {
@@ -58,7 +56,7 @@ namespace CyroRen.Sequences.FavoriteTheatres
             {
                 // Output is assigned only when the call completes; on failure it keeps whatever
                 // value it had before.
-                Output = await _favoriteTheatreRepository.GetFavorites_V2(CachingOptions, Context);
+                Output = await _favoriteTheatreRepository.GetFavoriteTheatres_V1(CachingOptions, Context);
                 return Succeeded();
             }
             catch (NetworkUnavailableException nex)

@@ -36,7 +36,7 @@ namespace CyroRen.Sequences.Movies
         {
             // The call is awaited without the caller's context, so the assignment below can run on
             // a pool thread.
-            var movieMedia = await _movieRepository.GetMovieMediaAsync(Input).ConfigureAwait(false);
+            var movieMedia = await _movieRepository.GetMovieMedia(Input, CachingOptions, Context).ConfigureAwait(false);
      
             // The repository already returns a Cachable<Media_V1>, so it is stored as it is and
             // not wrapped again.

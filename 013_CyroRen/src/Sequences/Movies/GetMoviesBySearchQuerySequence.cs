@@ -35,7 +35,7 @@ namespace CyroRen.Sequences.Movies
 
         public async Task<SequenceResult> ExecuteAsync()
         {
-            var matchingMovies = await _movieRepository.SearchMoviesAsync(Input).ConfigureAwait(false);
+            var matchingMovies = await _movieRepository.GetSearchByMovieName(Input, CachingOptions, Context).ConfigureAwait(false);
 
             var matchingTrailers = await _movieRepository.SearchTrailersAsync(Input).ConfigureAwait(false);
 

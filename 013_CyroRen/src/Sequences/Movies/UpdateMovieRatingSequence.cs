@@ -33,7 +33,7 @@ namespace CyroRen.Sequences.Movies
             // Success is returned only after the repository call finishes. If the call throws, the
             // exception leaves ExecuteAsync and no result is produced. The await resumes on the
             // captured context.
-            await _movieRepository.RateAMovieAsync(Input);
+            await _movieRepository.AddOrUpdateAccountMovieRating(Input);
             return SequenceResult.Success();
         }
     }

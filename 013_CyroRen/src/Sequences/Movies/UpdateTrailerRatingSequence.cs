@@ -33,7 +33,7 @@ namespace CyroRen.Sequences.Movies
             // Success follows only a completed call, and an exception from the repository passes
             // straight out of ExecuteAsync. The await keeps the caller's context, unlike the fetch
             // sequences.
-            await _movieRepository.RateATrailerAsync(Input);
+            await _movieRepository.AddOrUpdateAccountTrailerRating(Input);
             return SequenceResult.Success();
         }
     }

@@ -32,10 +32,10 @@ namespace CyroRen.Sequences.ProductPricing
 
         public async Task<SequenceResult> ExecuteAsync()
         {
-            var products = await _productPriceRepository.GetAvailableLoyaltyProductsAsync(Context);    
+            var products = await _productPriceRepository.GetAvailableLoyaltyProducts(CachingOptions);    
             // Only the Data payload of the repository response is kept. It is wrapped in a new
             // Cachable with the repository's order left as it came.
-            Output = new Cachable<List<ProductPrice_V1>>(products.Data);
+            Output = new Cachable<List<ProductPrice_V1>>(products.Data, products.CacheResult);
             return SequenceResult.Success();
         }
         

@@ -36,12 +36,12 @@ namespace CyroRen.Sequences.ProductPricing
         {
             // ConfigureAwait(false) lets the rest of the method run off the caller's
             // synchronization context, so Output may be assigned on a pool thread.
-            var productPrices = await _productPriceRepository.GetSubscriptionPricesAsync(Input).ConfigureAwait(false);
+            var productPrices = await _productPriceRepository.GetSubscriptionPrices(Input, CachingOptions).ConfigureAwait(false);
 
             // OrderBy sorts ascending and is stable, so prices that share a tier keep the
             // repository's order. For example, tiers 3, 1, 2 come out as 1, 2, 3. ToList
             // materialises the sorted sequence before it is wrapped.
-            Output = new Cachable<List<ProductPrice_V1>>(productPrices.Data.OrderBy(product => product.UsageTier).ToList());
+            Output = new Cachable<List<ProductPrice_V1>>(productPrices.Data.OrderBy(product => product.UsageTier).ToList(), productPrices.CacheResult);
             return SequenceResult.Success();
         }
     }

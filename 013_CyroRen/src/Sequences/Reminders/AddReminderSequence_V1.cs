@@ -43,8 +43,8 @@ namespace CyroRen.Sequences.Reminders
                 // therefore receives that whole sequence, not a single reminder for the request
                 // just added. Any exception other than the two types caught below propagates to
                 // the caller.
-                var result = await _reminderRepository.AddReminderAsync(Input, Context);
-                Output = result.Value;
+                var result = await _reminderRepository.AddReminder_V1(Input, CachingOptions, Context);
+                Output = result.Data;
             }
             catch (NetworkUnavailableException nuex)
             {

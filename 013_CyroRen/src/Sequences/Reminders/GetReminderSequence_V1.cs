@@ -43,11 +43,11 @@ namespace CyroRen.Sequences.Reminders
                 // compares against the value Input held when the lookup started, even if Input is
                 // changed while the call is pending.
                 var movieId = Input;
-                var result = await _reminderRepository.GetRemindersAsync(Context);
+                var result = await _reminderRepository.GetReminders_V1(CachingOptions, Context);
                 // Example: with reminders for movies 12 and 40 and an Input of 40, Output is the
                 // reminder for movie 40. With an Input of 7, Output is null. If several reminders
                 // match, the first one in repository order wins.
-                Output = result.Value.FirstOrDefault(r => r.MovieId == movieId);
+                Output = result.Data.FirstOrDefault(r => r.MovieId == movieId);
             }
             catch (NetworkUnavailableException nuex)
             {

@@ -49,8 +49,8 @@ namespace CyroRen.Sequences.Reminders
 
                 // Output is assigned only when this awaited call completes without throwing. It
                 // receives the Value of the returned wrapper.
-                var result = await _reminderRepository.GetRemindersAsync(Context, cts.Token);
-                Output = result.Value;
+                var result = await _reminderRepository.GetReminders_V1(CachingOptions, Context, cts.Token);
+                Output = result.Data;
             }
             catch (NetworkUnavailableException nuex)
             {

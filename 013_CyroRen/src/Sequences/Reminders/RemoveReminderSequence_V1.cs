@@ -42,8 +42,8 @@ namespace CyroRen.Sequences.Reminders
                 // Input is passed through unchanged; what kind of identifier it is depends on the
                 // repository. The returned wrapper's Value is copied into Output. If either
                 // exception type below is caught, Output keeps its previous value.
-                var result = await _reminderRepository.RemoveReminderAsync(Input, Context);
-                Output = result.Value;
+                var result = await _reminderRepository.DeleteReminder_V1(Input, CachingOptions, Context);
+                Output = result.Data;
             }
             catch (NetworkUnavailableException nuex)
             {

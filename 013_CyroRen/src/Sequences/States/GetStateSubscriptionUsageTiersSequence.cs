@@ -38,7 +38,7 @@ namespace CyroRen.Sequences.States
                 // This await has no ConfigureAwait(false), unlike the theatre steps. The
                 // continuation therefore resumes on the captured synchronization context when
                 // there is one.
-                Output = await _stateRepository.GetSubscriptionUsageTiersAsync(CachingOptions, Context);
+                Output = await _stateRepository.GetStateSubscriptionUsageTiers(CachingOptions, Context);
             }
             catch (NetworkUnavailableException nuex)
             {

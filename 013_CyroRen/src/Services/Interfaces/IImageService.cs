@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using BelvoFen.Api.Contracts.Common.Images;
 
 namespace CyroRen.Services.Interfaces
@@ -7,18 +8,20 @@ namespace CyroRen.Services.Interfaces
     {
         Uri GetOptimizedImageUrl(string sourceUrl, int optimizedWidth,
             int optimizedHeight,
-            CropType crop = CropType.FileType,
+            CropType crop = CropType.Scale,
             GravityType gravity = GravityType.Auto,
-            DprType devicePixelRatio = DprType.OnePointZero);
+            DprType devicePixelRatio = DprType.Default);
 
         Uri GetOptimizedImageUrlByWidth(string sourceUrl, int optimizedWidth,
-            CropType crop = CropType.FileType,
+            CropType crop = CropType.Scale,
             GravityType gravity = GravityType.Auto,
-            DprType devicePixelRatio = DprType.OnePointZero);
+            DprType devicePixelRatio = DprType.Default);
 
         Uri GetOptimizedImageUrlByHeight(string sourceUrl, int optimizedHeight,
-            CropType crop = CropType.FileType,
+            CropType crop = CropType.Scale,
             GravityType gravity = GravityType.Auto,
-            DprType devicePixelRatio = DprType.OnePointZero);
+            DprType devicePixelRatio = DprType.Default);
+
+        Task<byte[]> GetCachedImageAsync(string imageUrl);
     }
 }

@@ -8,13 +8,11 @@
  */
 using System;
 using System.Collections.Generic;
+using BelvoFen.Api.Contracts.Accounts;
 using Braretec.DeviceApi.Contracts.Core.Account;
 using Braretec.DeviceApi.Contracts.Core.Common;
 using CyroRen.Models;
 using CyroRen.Types;
-using Akavache;
-using Plugin.KeyChain.Abstractions;
-using Plugin.Settings.Abstractions;
 
 namespace CyroRen.Services.Interfaces
 {
@@ -59,6 +57,7 @@ namespace CyroRen.Services.Interfaces
 	    bool IsFirstTimeTheatrePage { get; set; }
 	    string UserLastSearch { get; set; }
         bool IsLocationAvailable { get; set; }
+        List<FavoriteTheatre> FavoritedTheatres { get; set; }
 
         #region User Notifications
 

@@ -15,7 +15,6 @@ using Braretec.Api.Core.Serialization.v1.Representations;
 using ElvaBex.Common;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
 using Braretec.DeviceApi.Contracts.Core.Commerce.Requests;
-using AonWeb.FluentHttp.Client;
 using AonWeb.FluentHttp.Exceptions;
 
 namespace CyroRen.Services.Interfaces

@@ -9,23 +9,20 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using Akavache;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
 using Braretec.DeviceApi.Contracts.Core.Commerce.Requests;
 using BelvoFen.Api.Contracts.Concessions;
 using BelvoFen.Api.Contracts.Theatres;
-using BelvoFen.Common.Core.ViewModels.Models;
 using BelvoFen.Common.Localization;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Sequences;
 using CyroRen.ApplicationState;
 using CyroRen.Errors;
 using CyroRen.Messaging;
-using CyroRen.Messaging.Dialogs;
 using CyroRen.Messaging.Messages;
-using CyroRen.Services.Interfaces.Catalog;
-using CyroRen.Services.Interfaces.Commerce;
+using CyroRen.Navigation;
 using GalaSoft.MvvmLight.Command;
+using ConcessionDeliveryType = Braretec.DeviceApi.Contracts.Core.Commerce.Requests.ConcessionDeliveryType;
 
 namespace CyroRen.ViewModels.FoodAndBeverage
 {
@@ -89,7 +86,7 @@ namespace CyroRen.ViewModels.FoodAndBeverage
 
         /// <summary>
         /// With a selected movie the title is the movie's name, otherwise the delivery description;
-        /// a movie named M gives Title M, while no movie with Delivery gives Delivery to Seat.
+        /// a movie named M gives Title M, while no movie with DeliveryToSeat gives Delivery to Seat.
         /// </summary>
         private void SetTitle(ConcessionDeliveryType concessionDeliveryType, OrderCheckoutViewModel orderCheckoutViewModel)
         {
@@ -106,7 +103,7 @@ namespace CyroRen.ViewModels.FoodAndBeverage
         }
 
         /// <summary>
-        /// Mirrors SetTitle: with a movie, theatre T and Delivery give T - Delivery to Seat;
+        /// Mirrors SetTitle: with a movie, theatre T and DeliveryToSeat give T - Delivery to Seat;
         /// without a movie the subtitle is just T, since the delivery text already fills the title.
         /// </summary>
         private void SetSubTitle(ConcessionDeliveryType concessionDeliveryType, OrderCheckoutViewModel orderCheckoutViewModel, string theatreName)
@@ -125,14 +122,30 @@ namespace CyroRen.ViewModels.FoodAndBeverage
 
         private string GetConcessionDeliveryTypeDescription(ConcessionDeliveryType concessionDeliveryType)
         {
-            // Only Delivery maps to the seat text; every other enum value reads as Express Pick
+            // Only DeliveryToSeat maps to the seat text; every other enum value reads as Express Pick
             // Up.
-            return concessionDeliveryType == ConcessionDeliveryType.Delivery ? "Delivery to Seat" : "Express Pick Up";
+            return concessionDeliveryType == ConcessionDeliveryType.DeliveryToSeat ? "Delivery to Seat" : "Express Pick Up";
         }
 
         private void ConfigureCommands()
         {
             HandleCategorySelectionCommand = new RelayCommand<FoodAndBeverageCategoriesItemViewModel>(HandleCategorySelection);
+        }
+
+        /// <summary>
+        /// Opens the past orders, or the items of the chosen category, for this theatre and
+        /// delivery type.
+        /// </summary>
+        private void HandleCategorySelection(FoodAndBeverageCategoriesItemViewModel category)
+        {
+            var target = category.Type == FoodAndBeverageCategoryType.PastOrders
+                ? ApplicationView.FoodAndBeveragePastOrders
+                : ApplicationView.FoodAndBeverageCategoryItems;
+
+            Messenger.Send(new NavigationRequestMessage(target, nameof(FoodAndBeverageCategoriesViewModel))
+                .WithId(_selectedTheatreId)
+                .WithData("category-name", category.Name)
+                .WithData("delivery-type", _concessionDeliveryType.ToString()));
         }
 
         /// <summary>

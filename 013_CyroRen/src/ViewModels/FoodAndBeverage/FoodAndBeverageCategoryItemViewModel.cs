@@ -3,7 +3,6 @@
  * 100 image URL from the image service, and a formatted price range.
  */
 using BelvoFen.Api.Contracts.Concessions;
-using BelvoFen.Common.Core.ViewModels.Models;
 using CyroRen.Services.Interfaces;
 using Microsoft.Practices.ServiceLocation;
 using System;

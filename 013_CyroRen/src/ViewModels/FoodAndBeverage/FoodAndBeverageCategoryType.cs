@@ -3,6 +3,8 @@ namespace CyroRen.ViewModels.FoodAndBeverage
     public enum FoodAndBeverageCategoryType
     {
         PastOrders,
-        FoodAndBeverageCategory
+        FoodAndBeverageCategory,
+        GENERIC,
+        RETAILITEM
     }
 }

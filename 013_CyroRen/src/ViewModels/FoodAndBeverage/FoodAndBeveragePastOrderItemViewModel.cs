@@ -11,7 +11,6 @@
 using CyroRen.Errors;
 using CyroRen.Interaction;
 using CyroRen.Services;
-using CyroRen.Services.Helpers;
 using CyroRen.Services.Interfaces;
 using CyroRen.Toast;
 using Braretec.Api.Core.Serialization.v1.Representations;
@@ -476,5 +475,10 @@ namespace CyroRen.ViewModels.FoodAndBeverage
             return newTheatreConcessionDeliveryType == pastOrderDeliveryType;
         }
         #endregion
+
+        public static class Constants
+        {
+            public const string FandBPastOrderTooltipModalTitle = "Item Availability";
+        }
     }
 }

@@ -201,7 +201,7 @@ namespace CyroRen.ViewModels.FoodAndBeverage
 
         private string GetConcessionDeliveryTypeDescription(ConcessionDeliveryType concessionDeliveryType)
         {
-            return concessionDeliveryType == ConcessionDeliveryType.DeliverToCustomerSeat ? "Delivery to Seat" : "Express Pick Up";
+            return concessionDeliveryType == ConcessionDeliveryType.DeliveryToSeat ? "Delivery to Seat" : "Express Pick Up";
         }
     }
 }

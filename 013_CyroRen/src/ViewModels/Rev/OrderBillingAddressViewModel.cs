@@ -1,6 +1,6 @@
 /*
  * Collects a billing address for an order, reports each edit of a required field through an event,
- * and submits the address along with the chosen follow-up actions. Setting Address1, City, State
+ * and submits the address. Setting Address1, City, State
  * or Zip runs ValidateAddressCommand, which only raises FireAddressVerified. Listeners then read
  * the Is…Valid properties, which are recomputed on every read. AddAddressCommand is gated by
  * IsAddressValid, which also needs Order to be set, and it runs the add-address sequence on a
@@ -37,9 +37,8 @@ namespace CyroRen.ViewModels.Rev
         private Order _order;
         private bool _requestSuccessful;
         /// <summary>
-        /// These flags raise no change notification. AddAddress copies them, together with
-        /// _applyOrderBilling, into the request's ...AfterAdd fields when the background task
-        /// builds the request, so they must be set before the command runs.
+        /// These flags raise no change notification, and the order's address request carries
+        /// none of them.
         /// </summary>
         private bool _applyGiftCardOnSuccess;
         private bool _updateCreditCardOnSuccess;
@@ -240,37 +239,31 @@ namespace CyroRen.ViewModels.Rev
 
             Ui(WorkStarted);
             // Runs on a thread-pool task so the command returns at once. The address properties
-            // and flags are read when the task builds the request, not when the command was
+            // are read when the task builds the request, not when the command was
             // invoked.
             Task.Run(async () =>
             {
                 var request = new OrderAddressRequest
                 {
-                    Address = new AddressParameter
-                    {
-                        Address1 = Address1,
-                        Address2 = Address2,
-                        City = City,
-                        State = State,
-                        PostalCode = Zip
-                    },
-                    ApplyGiftCardAfterAdd = _applyGiftCardOnSuccess,
-                    ApplyOrderBillingAfterAdd = _applyOrderBilling,
-                    UpdateCreditCardAfterAdd = _updateCreditCardOnSuccess,
-                    AddNewGiftCardAfterAdd = _addNewGiftCardOnSuccess
+                    AddressLine1 = Address1,
+                    AddressLine2 = Address2,
+                    City = City,
+                    State = State,
+                    PostalCode = Zip
                 };
                 
                 // A new sequence instance is built for each submission.
                 var sequence = _sequenceFactory.Build<IV2AddOrderAddressSequence>();
 
-                var sequenceResult = await sequence.RunAsync(request);
+                sequence.Input = (_order, request);
+                var sequenceResult = await sequence.ExecuteAsync();
 
                 // After the await the code continues on a thread-pool thread, so the outcome is
                 // applied inside Ui. Both branches call WorkFinished to close the WorkStarted
                 // issued above.
                 Ui(() =>
                 {
-                    if (sequenceResult.Success)
+                    if (sequenceResult.Succeeded)
                     {
                         RequestSuccessful = true;
                         WorkFinished();
@@ -278,9 +271,8 @@ namespace CyroRen.ViewModels.Rev
                     else
                     {
                         RequestSuccessful = false;
-                        // The failed result and its service error code are both passed into the
-                        // error that is added to Errors.
-                        Errors.Add(new ApplicationError(sequenceResult, sequenceResult.Error.ServiceErrorCode)); 
+                        // The failed result is passed into the error that is added to Errors.
+                        Errors.Add(new ApplicationError(sequenceResult));
                         WorkFinished();
                     }
                 });

@@ -153,10 +153,11 @@ namespace CyroRen.ViewModels.Rev
         private async void UpdatePassword()
         {
             var sequence = _sequenceFactory.Build<IChangePasswordSequence>();
-            var sequenceResult = await sequence.RunAsync(CurrentPassword,NewPassword);
+            sequence.Input = new ChangePasswordRequest { OldPassword = CurrentPassword, NewPassword = NewPassword };
+            var sequenceResult = await sequence.ExecuteAsync();
 
             // The null-conditional comparison makes a null result take the failure branch.
-            if (sequenceResult?.Success == true)
+            if (sequenceResult?.Succeeded == true)
             {
                 WorkFinished();
                 // ResetFields goes through the bound setters, and each one re-queries the command,

@@ -12,7 +12,6 @@ using System.Threading.Tasks;
 using BelvoFen.Common.Localization;
 using BelvoFen.Common.Logging;
 using CyroRen.ApplicationState;
-using CyroRen.Convertors;
 using CyroRen.Enumerations;
 using CyroRen.Extensions;
 using CyroRen.Interfaces;
@@ -20,7 +19,6 @@ using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
 using CyroRen.Navigation;
 using CyroRen.Security;
-using CyroRen.Views;
 using GalaSoft.MvvmLight.Command;
 
 namespace CyroRen.ViewModels.Rev
@@ -310,5 +308,11 @@ namespace CyroRen.ViewModels.Rev
             };
         }
         #endregion Private Methods
+
+        public static class Constants
+        {
+            public static readonly Uri CareersUrl = new Uri("https://www.cinema-chain.example/careers");
+            public const string CareersTitle = "Careers";
+        }
     }
 }

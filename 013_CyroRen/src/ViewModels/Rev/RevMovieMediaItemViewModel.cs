@@ -12,7 +12,6 @@ using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
 using CyroRen.Navigation;
 using CyroRen.Resources;
-using CyroRen.ViewModels.Layouts;
 
 namespace CyroRen.ViewModels.Rev
 {

@@ -2,9 +2,9 @@
  * Backs the theatre detail screen. LoadData fetches the theatre record and the favourite flag
  * through one sequence, and setting that record re-announces every display property derived from
  * it. The three commands are created on first access and drive showtimes navigation, the maps
- * hand-off and the favourite toggle. A toggle runs a chain of sequences: account status, current
- * favourites, validation, then either publishing a user interaction or making the change. Unless
- * an early step fails, it ends by re-reading the favourites. A published interaction stays in
+ * hand-off and the favourite toggle. A toggle reads the current favourites, then adds the
+ * theatre, or removes it after a check that may publish a user interaction instead. It ends by
+ * re-reading the favourites. A published interaction stays in
  * UserInteraction, and blocks new toggles, until ExecuteModifyFavoriteTheatreInteraction or
  * ResetUserInteractionDialog clears it.
  */
@@ -17,7 +17,6 @@ using CyroRen.Messaging;
 using CyroRen.Models;
 using CyroRen.Navigation;
 using CyroRen.Toast;
-using CyroRen.ViewModels.Rev.ShowtimeDate;
 using GalaSoft.MvvmLight.Command;
 using System;
 using System.Collections.Generic;
@@ -36,6 +35,8 @@ using CyroRen.Services.Interfaces;
 using BelvoFen.Common.Localization;
 using CyroRen.ApplicationState;
 using CyroRen.Sequences;
+using CyroRen.Sequences.FavoriteTheatres;
+using BelvoFen.Common.Caching;
 using GalaSoft.MvvmLight.Views;
 using GeoCoordinatePortable;
 
@@ -106,18 +107,17 @@ namespace CyroRen.ViewModels.Rev
 
       await WorkStarted(async () =>
       {
-        var sequence = _sequenceFactory.BuildAsync<IGetTheatreDetailAndFavoriteTheatreSequence>();
+        var sequence = _sequenceFactory.BuildAsync<IGetTheatreByIdSequence>();
         sequence.Input = theatreId;
 
         var result = await sequence.ExecuteAsync();
         // A null output or missing cached data leaves TheatreDetail null, which every derived
         // property treats as empty.
-        TheatreDetail = sequence.Output?.TheatreDetailCachable?.Data;
-        // True only when the whole sequence and its favourites part both succeeded and the list
-        // holds this theatre's Id; any failure reads as not a favourite instead of keeping the old
+        TheatreDetail = sequence.Output?.Data;
+        // True only when the theatre and the favourites both loaded and the list holds this
+        // theatre's Id; any failure reads as not a favourite instead of keeping the old
         // value.
-        FavoriteTheatre = result.Succeeded && sequence.Output?.FavoriteTheatres.Succeeded == true &&
-          sequence.Output?.FavoriteTheatres?.Data?.Any(f => f.Id == theatreId) == true;
+        FavoriteTheatre = result.Succeeded && await IsFavoriteTheatreAsync();
       }, excludeApiResult: true, swallowException: true, sendGlobalError: false);
     }
 
@@ -221,51 +221,43 @@ namespace CyroRen.ViewModels.Rev
 
       await WorkStarted(async () =>
       {
-        // Stops without a change if the account status can't be fetched; its TheaterCardNumber is
-        // needed below.
-        var accountStatus = await _sequenceFactory.ExecuteAsync<IGetAccountStatusSequence, AccountV2>(Id);
-        if (accountStatus.Failed)
-          return;
-
-        var favoriteTheatresResult = await _sequenceFactory.ExecuteAsync<IGetFavoriteTheatresSequence, List<FavoriteTheatre>>(Id);
-
         // The current state is re-read from the sequence instead of taken from FavoriteTheatre, so
         // the decision uses fresh data; a failed read counts as not a favourite.
-        var isFavorite = favoriteTheatresResult.Succeeded && favoriteTheatresResult.Output.Data.Any(a => a.Id == Id);
-        // The input pairs "already a favourite" with "account has a non-zero TheaterCardNumber";
-        // for example, a favourite theatre on an account whose card number is 0 gives (true,
-        // false).
-        var validation = await _sequenceFactory.ExecuteAsync<IModifyFavoriteTheatreValidationSequence, ModifyFavoriteTheatreValidationResult>(new Tuple<bool, bool>(isFavorite, accountStatus.Output.TheaterCardNumber != 0));
+        var isFavorite = await IsFavoriteTheatreAsync();
 
-        if (validation.Failed)
+        if (!isFavorite)
         {
-          return;
-        }
-
-        // When validation needs the user's choice, nothing is changed here; the interaction is
-        // published and waits for ExecuteModifyFavoriteTheatreInteraction or
-        // ResetUserInteractionDialog.
-        if (validation.Output.RequiresUserInteraction)
-        {
-          UserInteraction = validation.Output.UserInteraction;
+          var favorite = _sequenceFactory.BuildAsync<IAddFavoriteTheatreSequence_V1>();
+          favorite.Input = Id;
+          await favorite.ExecuteAsync();
         }
         else
         {
-          await _sequenceFactory.ExecuteAsync<IExecuteModifyFavoriteTheatreValidationResultSequence>(validation);
-
-          // A Favorite result appends this theatre; any other result type removes it.
-          var favoriteTheatreMessage = validation.Output.ResultType == ModifyFavoriteTheatreValidationResultType.Favorite
-              ? FavoriteTheatreMessage.AppendTheatre(Id, null)
-              : FavoriteTheatreMessage.RemoveTheatre(Id, null);
-
-          await _sequenceFactory.ExecuteAsync<IModifyFavoriteTheatreSequence, FavoriteTheatreMessage>(favoriteTheatreMessage);
+          // The removal is checked against the member's plan first. When validation needs the
+          // user's choice, nothing is changed here; the interaction is
+          // published and waits for ExecuteModifyFavoriteTheatreInteraction or
+          // ResetUserInteractionDialog.
+          var validation = _sequenceFactory.BuildAsync<IDeleteFavoriteTheatreSequence_V1>();
+          validation.Input = TheatreDetail ?? new TheatreDetail { Id = Id, Name = Name };
+          await validation.ExecuteAsync();
+          if (validation.Output?.IsValid == false)
+          {
+            UserInteraction = validation.Output.UserInteraction;
+          }
         }
 
         // Runs on both branches, so FavoriteTheatre follows the stored favourites after a change
         // or after an interaction is published; a failed read sets it to false.
-        var favoriteTheatres = await _sequenceFactory.ExecuteAsync<IGetFavoriteTheatresSequence, List<FavoriteTheatre>>(Id);
-        FavoriteTheatre = favoriteTheatres.Succeeded && favoriteTheatres.Output.Data.Any(a => a.Id == Id);
+        FavoriteTheatre = await IsFavoriteTheatreAsync();
       }, excludeApiResult: false, sendGlobalError: false);
+    }
+
+    private async Task<bool> IsFavoriteTheatreAsync()
+    {
+      var favoriteTheatres = _sequenceFactory.BuildAsync<IGetFavoriteTheatresSequence_V1>();
+      favoriteTheatres.CachingOptions = CachingOptions.Refresh();
+      var result = await favoriteTheatres.ExecuteAsync();
+      return result.Succeeded && favoriteTheatres.Output.Data.Any(a => a.Id == Id);
     }
 
     /// <summary>

@@ -25,13 +25,11 @@ using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Api.Contracts.Movies;
 using BelvoFen.Api.Contracts.Theatres;
 using CyroRen.Location;
-using CyroRen.Models.Movie;
 using CyroRen.Navigation;
 using GalaSoft.MvvmLight.Helpers;
 using GalaSoft.MvvmLight.Views;
 using CyroRen.ApplicationState;
 using CyroRen.Sequences;
-using Plugin.Settings;
 using BelvoFen.Api.Contracts.Common;
 using CyroRen.Interfaces;
 using CyroRen.Toast;
@@ -93,7 +91,7 @@ namespace CyroRen.ViewModels.Rev
 
     private void ConfigureCommands()
     {
-      GetTheatreDetailCommand = new RelayCommand<RevTheatreItemViewModel>(GetTheatreDetail, allowConcurrentExecutions: false);
+      GetTheatreDetailCommand = new RelayCommand<RevTheatreItemViewModel>(GetTheatreDetail);
     }
 
     /// <summary>

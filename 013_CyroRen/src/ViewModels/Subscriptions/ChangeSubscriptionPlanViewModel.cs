@@ -18,6 +18,7 @@ using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
 using CyroRen.Navigation;
 using CyroRen.Sequences;
+using CyroRen.Sequences.FavoriteTheatres;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Sequences;
 using BelvoFen.Api.Contracts.Accounts;
@@ -62,13 +63,12 @@ namespace CyroRen.ViewModels.Subscriptions
             // CanContinue returns false and a load with no theatre arguments only sets the title.
             Task.Run(async () =>
             {
-                var favoriteTheatreSequence = sequenceFactory.Build<AccountSequence>().FavoriteTheatre(false, true);
-                var (asyncSequence, sequenceResult, cachableTuple) = await favoriteTheatreSequence.Now();
-                // Only the first successful entry is used. An empty success list leaves
-                // _favoriteTheatre null.
-                if (asyncSequence.IsSuccessful(sequenceResult) && cachableTuple.Output.Success.Any())
+                var favoriteTheatreSequence = sequenceFactory.BuildAsync<IGetFavoriteTheatresSequence_V1>();
+                var sequenceResult = await favoriteTheatreSequence.ExecuteAsync();
+                // Only the first entry is used. An empty list leaves _favoriteTheatre null.
+                if (sequenceResult.Succeeded && favoriteTheatreSequence.Output?.Data?.Any() == true)
                 {
-                    _favoriteTheatre = cachableTuple.Output.Success.First().Theatre;
+                    _favoriteTheatre = favoriteTheatreSequence.Output.Data.First().Theatre;
                 }
             });
         }
@@ -193,14 +193,13 @@ namespace CyroRen.ViewModels.Subscriptions
                 // true) call on the success path.
                 Messenger.Send(new ViewModelDataLoadingMessage(Identifier, "plans"));
                 var getTransferEligibilityProductsSequence =
-                    SequenceFactory
-                        .Build<SubscriptionSequence>()
-                        .GetTransferEligibilityProducts(_selectedTheatreId);
-                var (asyncSequence1, sequenceResult1, output) =
-                    await getTransferEligibilityProductsSequence.Now().ConfigureAwait(false);
+                    _sequenceFactory.BuildAsync<IGetAvailableSubscriptionPlansSequence>();
+                getTransferEligibilityProductsSequence.Input = _selectedTheatreId;
+                var sequenceResult1 = await getTransferEligibilityProductsSequence.ExecuteAsync().ConfigureAwait(false);
+                var output = getTransferEligibilityProductsSequence.Output;
                 // A failed sequence, a null result or an empty result clears both the products and
                 // the visible plans, so the list shows as empty.
-                if (!asyncSequence1.IsSuccessful(sequenceResult1) ||
+                if (!sequenceResult1.Succeeded ||
                     output == null ||
                     output.Count == 0)
                 {
@@ -294,16 +293,14 @@ namespace CyroRen.ViewModels.Subscriptions
             {
                 Messenger.Send(new ViewModelDataLoadingMessage(Identifier));
                 var validatePlanChangeSequence =
-                    SequenceFactory
-                        .Build<SubscriptionSequence>()
-                        .ValidatePlanChange(
-                            _transferEligibilityProducts.First(item => item.Item1 == _selectedPlan.PlanIdentifier)
-                                .Item2.SourceSubscriptionId);
-                var (asyncSequence1, sequenceResult1, output) =
-                    await validatePlanChangeSequence.Now().ConfigureAwait(false);
+                    _sequenceFactory.BuildAsync<IValidateSubscriptionPlanChangesSequence>();
+                validatePlanChangeSequence.Input =
+                    _transferEligibilityProducts.First(item => item.Item1 == _selectedPlan.PlanIdentifier).Item2;
+                var sequenceResult1 = await validatePlanChangeSequence.ExecuteAsync().ConfigureAwait(false);
+                var output = validatePlanChangeSequence.Output;
                 // On failure or null output the work is ended and both commands re-check whether
                 // they can run, so the user can retry or cancel.
-                if (!asyncSequence1.IsSuccessful(sequenceResult1) || output == null)
+                if (!sequenceResult1.Succeeded || output == null)
                 {
                     WorkFinished();
                     RaiseCanExecuteChangedForCommands();

@@ -25,6 +25,7 @@ using CyroRen.Messaging.Messages;
 using CyroRen.Messaging.Messages.Account;
 using CyroRen.Models;
 using CyroRen.Navigation;
+using CyroRen.Sequences;
 using GalaSoft.MvvmLight.Command;
 
 namespace CyroRen.ViewModels.Subscriptions
@@ -87,10 +88,10 @@ namespace CyroRen.ViewModels.Subscriptions
         /// or pending cancelation.
         /// </summary>
         public bool ShowNextBillingDate => _currentSubscription?.NextBillDate != null
-            && _currentSubscription.Status != SubscriptionStatus.PauseMidTerm
-            && _currentSubscription.Status != SubscriptionStatus.PendingPauseMidTerm
-            && _currentSubscription.Status != SubscriptionStatus.Canceled
-            && _currentSubscription.Status != SubscriptionStatus.PendingCancelation;
+            && _currentSubscription.Status != SubscriptionStatus.Paused
+            && _currentSubscription.Status != SubscriptionStatus.PendingPaused
+            && _currentSubscription.Status != SubscriptionStatus.Cancelled
+            && _currentSubscription.Status != SubscriptionStatus.PendingCancellation;
 
         public string CurrentPlanDateTitle => Localize["AppResources.Subscription_SubscriptionPlan_CurrentPlan_DateTitle"].ToUpper();
 
@@ -98,7 +99,7 @@ namespace CyroRen.ViewModels.Subscriptions
         /// Returns an empty string when there is no subscription or no bill date;
         /// PendingPlanChangeDate can fall back to this value.
         /// </summary>
-        public string CurrentPlanDate => _currentSubscription?.NextBillDate != null ? _currentSubscription.NextBillDate.Value.MyTicketsDateConverter() : string.Empty;
+        public string CurrentPlanDate => _currentSubscription?.NextBillDate != null ? RenbeBexConverters.MyTicketsDateConverter(_currentSubscription.NextBillDate.Value) : string.Empty;
 
         /// <summary>
         /// Every comparison is lifted over null, so with no subscription loaded this returns true:
@@ -107,9 +108,9 @@ namespace CyroRen.ViewModels.Subscriptions
         /// </summary>
         public bool AllowPlanChanges =>
             _currentSubscription?.ProductSubscriptionTypeCode != "ALISTPLF3" &&
-            !SubscriptionStatus.Canceled.Equals(_currentSubscription?.Status) &&
-            _currentSubscription?.Status != SubscriptionStatus.PauseMidTerm &&
-            _currentSubscription?.Status != SubscriptionStatus.PendingPauseMidTerm;
+            !SubscriptionStatus.Cancelled.Equals(_currentSubscription?.Status) &&
+            _currentSubscription?.Status != SubscriptionStatus.Paused &&
+            _currentSubscription?.Status != SubscriptionStatus.PendingPaused;
 
         /// <summary>
         /// Read from the flag service each time it is evaluated, passing false as the fallback
@@ -136,7 +137,7 @@ namespace CyroRen.ViewModels.Subscriptions
         /// </summary>
         public string PendingPlanChangeDate => string.Format(Localize["AppResources.Subscription_SubscriptionPlan_PendingPlan_ChangeDate"],
                 !HasPendingSubscriptionWebProduct && _pendingSubscription != null
-                    ? _pendingSubscription.CommitmentBeginDate.Date.MyTicketsDateConverter()
+                    ? RenbeBexConverters.MyTicketsDateConverter(_pendingSubscription.CommitmentBeginDate.Date)
                     : CurrentPlanDate);
 
         public string PendingPlanCostTitle => Localize["AppResources.Subscription_SubscriptionPlan_PendingPlan_CostTitle"].ToUpper();
@@ -300,19 +301,16 @@ namespace CyroRen.ViewModels.Subscriptions
             {
                 WorkStarted();
 
-                var request = new GetCurrentSubscription_Request_V1();
+                // Only the sequence's cachable output is used here.
+                var sequence = _sequenceFactory.BuildAsync<IGetSubscriptionSequence>();
+                await sequence.ExecuteAsync();
+                var currentSubscriptionCachable = sequence.Output;
 
-                // The sequence returns a tuple of which only the third element, the cachable
-                // result, is used here.
-                var (_, _, currentSubscriptionCachable) = await _sequenceFactory
-                    .Build<ICachableOperationSequence<GetCurrentSubscription_Request_V1, Cachable<Subscription_V1>>>()
-                    .Execute(request);
-
-                // A null result or null Object leaves any previously loaded subscription in place;
+                // A null result or null Data leaves any previously loaded subscription in place;
                 // notifications are still raised below.
-                if (currentSubscriptionCachable?.Object != null)
+                if (currentSubscriptionCachable?.Data != null)
                 {
-                    _currentSubscription = currentSubscriptionCachable.Object;
+                    _currentSubscription = currentSubscriptionCachable.Data;
                     SetCancelSubscriptionEnabled(_currentSubscription);
                 }
 
@@ -358,10 +356,10 @@ namespace CyroRen.ViewModels.Subscriptions
         {
             Task.Run(async () =>
             {
-                var (_, result) = await _sequenceFactory.Build<IDeletePendingSubscriptionPlanChangeSequence>().Execute().ConfigureAwait(false);
+                var result = await _sequenceFactory.BuildAsync<ICancelPendingDowngradeSubscriptionChangeSequence>().ExecuteAsync().ConfigureAwait(false);
 
                 // A null result counts as a failure, just like an unsuccessful one.
-                if (result != null && result.IsSuccess)
+                if (result != null && result.Succeeded)
                 {
                     UiWrapper.Invoke(() =>
                     {

@@ -2,7 +2,7 @@ using System;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
-using BelvoFen.Api.Contracts.Movie;
+using GalaSoft.MvvmLight.Helpers;
 using BelvoFen.Common.Localization;
 using CyroRen.Droid.Utils;
 using AndroidX.Core.Widget;

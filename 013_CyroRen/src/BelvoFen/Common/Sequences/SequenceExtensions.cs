@@ -36,11 +36,11 @@ namespace BelvoFen.Common.Sequences
         {
             switch (apiErrorType)
             {
-                case ApiErrorType.Undefined:
+                case ApiErrorType.UnknownError:
                     return FailureReason.Unknown;
-                case ApiErrorType.ApiError:
+                case ApiErrorType.ApplicationError:
                     return FailureReason.ServerApiReturnedAFailure;
-                case ApiErrorType.InternalServerError:
+                case ApiErrorType.ServerError:
                     return FailureReason.ServerFailure;
                 // Wrong credentials, a locked account and an inactive account all map to
                 // PasswordIncorrect. Any type not listed falls to Unknown.
@@ -54,7 +54,7 @@ namespace BelvoFen.Common.Sequences
                     return FailureReason.AccountNotConfigured;
                 case ApiErrorType.UnableToSendVerificationEmail:
                     return FailureReason.VerificationEmailMessageCannotBeSent;
-                case ApiErrorType.ValidationError:
+                case ApiErrorType.DataValidationFailure:
                     return FailureReason.ValidationFailed;
                 default:
                     return FailureReason.Unknown;

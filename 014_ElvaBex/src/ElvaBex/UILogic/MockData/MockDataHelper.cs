@@ -4,11 +4,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using Braretec.DeviceApi.Contracts.Core.Account;
 using Braretec.DeviceApi.Contracts.Core.Account.Requests;
-using Braretec.DeviceApi.Contracts.Core.Account.Responses;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
 using Braretec.DeviceApi.Contracts.Core.Common;
-using ElvaBex.UILogic.Models;
 using Newtonsoft.Json;
 
 namespace ElvaBex.UILogic.MockData

@@ -8,7 +8,6 @@ using CyroRen.DigitalProducts;
 using CyroRen.DigitalProducts.OnDemandVideo;
 using CyroRen.DigitalProducts.OnDemandVideo.Brivoria;
 using CyroRen.DigitalProducts.OnDemandVideo.Brivoria.Builders;
-using CyroRen.Serialization;
 using CyroRen.Services.Interfaces;
 using CyroRen.Caching;
 using BelvoFen.Common.Caching;
@@ -139,7 +138,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
                         .Select(item => (int)(long)item.EntityId).ToList();
 
                     var productSet = GetProductSetFromIdsAndProductThumbnails(productIds, products, bucket.Id?.ToString(),
-                        bucket.Name, (TProductSetContentType)(object)new OnDemandVideoDigitalProductSetContentType(null, BrivoriaEnumBuilder.GetDigitalProductSetContentType(bucket.ContentType.Value), null, null),
+                        bucket.Name, (TProductSetContentType)(object)new OnDemandVideoDigitalProductSetContentType(null, BrivoriaEnumBuilder.GetDigitalProductSetContentType((int)bucket.ContentType), null, null),
                         bucket.CategoryId?.ToString(), bucket.ContentType?.ToString(), bucket.ContentSourceId?.Value, false, displayOrder: currentDisplayOrder);
                     productSets.Add(productSet);
                     currentDisplayOrder++;
@@ -192,21 +191,21 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
                 DateTime? releaseDate = productThumbnail.ReleaseDate != null ? new DateTime(1970, 1, 1).AddMilliseconds(productThumbnail.ReleaseDate.Time) : (DateTime?)null;
                 DateTime? earliestReleaseDate = productThumbnail.ReleaseDate != null ? new DateTime(1970, 1, 1).AddMilliseconds(productThumbnail.ReleaseDate.Time) : (DateTime?)null;
 
-                DigitalProductSalableStatus salableStatus = DigitalProductSalableStatus.Available;
+                DigitalProductSalableStatus salableStatus = DigitalProductSalableStatus.Active;
                 
                 OnDemandVideoDigitalProductStructureType structureType =
                     BrivoriaEnumBuilder.GetOnDemandVideoDigitalProductStructureType(productThumbnail.StructureType != null ? (int)productThumbnail.StructureType : 0);
                 string identifier = productThumbnail.Id?.ToString();
                 string name = productThumbnail.Name;
-                string posterImageUrl = _imageService.GetOptimizedImageUrl(productThumbnail.ThumbnailUrl, PosterImageWidth, PosterImageHeight, CropType.Fill, GravityType.Auto, DprType.One).ToString();
-                string heroImageUrl = _imageService.GetOptimizedImageUrl(productThumbnail.ImageUrl, HeroImageWidth, HeroImageHeight, CropType.Fill, GravityType.Auto, DprType.One).ToString();
+                string posterImageUrl = _imageService.GetOptimizedImageUrl(productThumbnail.ThumbnailUrl, PosterImageWidth, PosterImageHeight, CropType.Fill, GravityType.Auto, DprType.Default).ToString();
+                string heroImageUrl = _imageService.GetOptimizedImageUrl(productThumbnail.ImageUrl, HeroImageWidth, HeroImageHeight, CropType.Fill, GravityType.Auto, DprType.Default).ToString();
                 string synopsis = null;
                 var externalIdentifiers = productThumbnail.ExternalReferences?.Cast<ExternalReference>().ToList().Select(item => new DigitalProductExternalReference(item.ExternalId, item.Id?.ToString(), item.Value)).ToList();
 
                 var standalone = productThumbnail.Standalone == null || (bool)productThumbnail.Standalone;
                 var allowMultiplePurchases = productThumbnail.AllowMultiplePurchases == null || (bool)productThumbnail.AllowMultiplePurchases;
 
-                return new OnDemandVideoDigitalProduct(movieRating, runtime, releaseDate, earliestReleaseDate, salableStatus, structureType, identifier, name, posterImageUrl, heroImageUrl, synopsis, externalIdentifiers, standalone, allowMultiplePurchases, shortDescription: productThumbnail.ShortDescription, indexName: productThumbnail.IndexName);
+                return new OnDemandVideoDigitalProduct(movieRating, runtime, releaseDate, earliestReleaseDate, salableStatus, structureType, identifier, name, posterImageUrl, heroImageUrl, synopsis, externalIdentifiers, standalone, allowMultiplePurchases, summary: productThumbnail.ShortDescription, sortableName: productThumbnail.IndexName);
             }
             catch (Exception)
             {
@@ -222,7 +221,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
             DateTime? releaseDate = productThumbnail.ReleaseDate != null ? new DateTime(1970, 1, 1).AddMilliseconds(productThumbnail.ReleaseDate.Time) : (DateTime?)null;
             DateTime? earliestReleaseDate = productThumbnail.ReleaseDate != null ? new DateTime(1970, 1, 1).AddMilliseconds(productThumbnail.ReleaseDate.Time) : (DateTime?)null;
 
-            DigitalProductSalableStatus salableStatus = DigitalProductSalableStatus.Available;
+            DigitalProductSalableStatus salableStatus = DigitalProductSalableStatus.Active;
 
             OnDemandVideoDigitalProductStructureType structureType =
                 BrivoriaEnumBuilder.GetOnDemandVideoDigitalProductStructureType(productThumbnail.StructureType != null ? (int)productThumbnail.StructureType : 0);
@@ -230,7 +229,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
             string lockerItemIdentifier = lockerItem.Id?.ToString();
             string identifier = productThumbnail.Id?.ToString();
             string name = productThumbnail.Name;
-            string thumbnailUrl = _imageService.GetOptimizedImageUrl(productThumbnail.ThumbnailUrl, PosterImageWidth, PosterImageHeight, CropType.Fill, GravityType.Auto, DprType.One).ToString();
+            string thumbnailUrl = _imageService.GetOptimizedImageUrl(productThumbnail.ThumbnailUrl, PosterImageWidth, PosterImageHeight, CropType.Fill, GravityType.Auto, DprType.Default).ToString();
             string imageUrl = null;
             string synopsis = null;
             var externalIdentifiers = productThumbnail.ExternalReferences?.Cast<ExternalReference>().ToList().Select(item => new DigitalProductExternalReference(item.ExternalId, item.Id?.ToString(), item.Value)).ToList();
@@ -238,7 +237,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
             var standalone = productThumbnail.Standalone == null || (bool)productThumbnail.Standalone;
             var allowMultiplePurchases = productThumbnail.AllowMultiplePurchases == null || (bool)productThumbnail.AllowMultiplePurchases;
 
-            var product = new OnDemandVideoDigitalLibraryProduct<TUsage>(movieRating, runtime, releaseDate, earliestReleaseDate, salableStatus, structureType, usage, lockerItemIdentifier, identifier, name, thumbnailUrl, imageUrl, synopsis, externalIdentifiers, standalone, allowMultiplePurchases, indexName: productThumbnail.IndexName, shortDescription: productThumbnail.ShortDescription);
+            var product = new OnDemandVideoDigitalLibraryProduct<TUsage>(movieRating, runtime, releaseDate, earliestReleaseDate, salableStatus, structureType, usage, lockerItemIdentifier, identifier, name, thumbnailUrl, imageUrl, synopsis, externalIdentifiers, standalone, allowMultiplePurchases, sortableName: productThumbnail.IndexName, summary: productThumbnail.ShortDescription);
             var deviceInfo = DeviceInfo.GetInstance(Android.App.Application.Context);
             product.StoreProperties.Add("session-id", credentials.Token);
             product.StoreProperties.Add("product-name", lockerItem.Product.Name);
@@ -249,7 +248,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
             product.StoreProperties.Add("language", "en-US");
             product.StoreProperties.Add("application-id", ApplicationId);
             product.StoreProperties.Add("pricing-plan-id", lockerItem.PricingPlan?.Id?.ToString());
-            product.StoreProperties.Add("thumbnail-url", _imageService.GetOptimizedImageUrl(lockerItem.Product?.ThumbnailUrl, PosterImageWidth, PosterImageHeight, CropType.Fill, GravityType.Auto, DprType.One).ToString());
+            product.StoreProperties.Add("thumbnail-url", _imageService.GetOptimizedImageUrl(lockerItem.Product?.ThumbnailUrl, PosterImageWidth, PosterImageHeight, CropType.Fill, GravityType.Auto, DprType.Default).ToString());
             product.StoreProperties.Add("can-stream-hd", lockerItem.ProductContext.CanStreamHD(deviceInfo.DeviceType).ToString());
             return product;
         }
@@ -268,7 +267,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
                     return new OnDemandVideoMovieRating();
                 }
                 var rating = guidanceRatings.OrderByDescending(item => item.Code).FirstOrDefault();
-                return rating != null ? new OnDemandVideoMovieRating(name: rating.Name) : new OnDemandVideoMovieRating();
+                return rating != null ? new OnDemandVideoMovieRating(rating.Code?.ToString(), rating.Name) : new OnDemandVideoMovieRating();
             }
             catch (Exception)
             {
@@ -316,7 +315,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
             usage.StoreProperties.Add("language", "en-US");
             usage.StoreProperties.Add("application-id", ApplicationId);
             usage.StoreProperties.Add("pricing-plan-id", productContext.EntitledPricingPlanId?.ToString());
-            usage.StoreProperties.Add("thumbnail-url", _imageService.GetOptimizedImageUrl(thumbnailUrl, PosterImageWidth, PosterImageHeight, CropType.Fill, GravityType.Auto, DprType.One).ToString());
+            usage.StoreProperties.Add("thumbnail-url", _imageService.GetOptimizedImageUrl(thumbnailUrl, PosterImageWidth, PosterImageHeight, CropType.Fill, GravityType.Auto, DprType.Default).ToString());
             usage.StoreProperties.Add("can-stream-hd", productContext.CanStreamHD(deviceInfo.DeviceType).ToString());
 
             if (productContext.PurchasePolicies != null)
@@ -437,9 +436,9 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
         public async Task<Cachable<List<DigitalProductStorefrontMetadata>>> GetStorefrontsMetadata(CachingOptions cachingOptions = null)
         {
             cachingOptions = cachingOptions ?? CachingOptions.Default();
-            var cacheKey = CacheKeyBuilder.ForLayer(CacheKeyBuilder.BuildKey(CacheObjectType.StorefrontsMetadata), CacheLayer.Store);
+            var cacheKey = CacheKeyBuilder.ForLayer(CacheKeyBuilder.BuildKey(CacheObjectType.OnDemandStorefrontsMetadata), CacheLayer.Intermediate);
 
-            if (cachingOptions.FetchingStrategy == FetchingStrategy.PreferCache)
+            if (cachingOptions.FetchingStrategy == FetchingStrategy.GetFromCache)
             {
                 var cachedStorefronts = await _cache.GetAsync<List<DigitalProductStorefrontMetadata>>(cacheKey.Key);
                 if (cachedStorefronts != null)
@@ -502,9 +501,9 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
 
             cachingOptions = cachingOptions ?? CachingOptions.Default();
             var cacheKey = CacheKeyBuilder.ForLayer(CacheKeyBuilder.ReplaceToken(
-                CacheKeyBuilder.BuildKey(CacheObjectType.DigitalProductStorefront), "id", storefrontIdentifier), CacheLayer.Store);
+                CacheKeyBuilder.BuildKey(CacheObjectType.OnDemandStorefront), "id", storefrontIdentifier), CacheLayer.Intermediate);
 
-            if (cachingOptions.FetchingStrategy == FetchingStrategy.PreferCache)
+            if (cachingOptions.FetchingStrategy == FetchingStrategy.GetFromCache)
             {
                 var cachedResult =
                     await _cache
@@ -532,7 +531,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
             var storefrontPageMetadataResponse = await retrieveStorefrontPageMetadataResponse.Task;
             var storefrontProductThumbnails = storefrontPageMetadataResponse.Products.Cast<Products>().ToList().ToDictionary(item => (int)item.Key, item => item.Value);
             var storefrontFeaturedItems = storefrontPageMetadataResponse.Page.FeaturedItems.Cast<StorefrontPageFeaturedItem>().ToList().Select((item) => (int)item.ProductId).ToList();
-            var storefrontFeaturedProductSet = GetProductSetFromIdsAndProductThumbnails(storefrontFeaturedItems, storefrontProductThumbnails, "0", "Featured", (TProductSetContentType)(object)new OnDemandVideoDigitalProductSetContentType(null, DigitalProductSetContentType.Generic, null, null), null, null, null, true, displayOrder: 1);
+            var storefrontFeaturedProductSet = GetProductSetFromIdsAndProductThumbnails(storefrontFeaturedItems, storefrontProductThumbnails, "0", "Featured", (TProductSetContentType)(object)new OnDemandVideoDigitalProductSetContentType(null, DigitalProductSetContentType.Playlist, null, null), null, null, null, true, displayOrder: 1);
             var storefrontBuckets = storefrontPageMetadataResponse.Page.Buckets.Cast<StorefrontPageContentBucket>().ToList();
             var storefrontProductSets = GetProductSetsFromBucketsAndProductThumbnails(storefrontBuckets, storefrontProductThumbnails, 10);
             var storefront = storefrontPageMetadataResponse.Page;
@@ -546,7 +545,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
             return ConvertCachedSerializableStorefrontToGenericType(cachedStorefront);
         }
 
-        public async Task<(TProductSet ProductSet, int ResultCount)> SearchProducts(
+        public async Task<(TProductSet productSet, int totalCount)> SearchProducts(
             DigitalProductSearchCriteria<TSortType> searchCriteria, int pageNumber = 0, int pageSize = 0)
         {
             var context = Application.Context;
@@ -565,7 +564,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
             productSort.SortBy = new Java.Lang.Integer(sortIdentifier);
             productSort.SortDirection = new Java.Lang.Integer(sortDirection);
 
-            string text = searchCriteria.TextSearchCriteria.FirstOrDefault()?.SearchText ?? string.Empty;
+            string text = searchCriteria.SearchText ?? string.Empty;
 
             var retrieveProductsRequest = SearchCatalog.CreateEmptyRequest();
             retrieveProductsRequest.SetBaseConfigurationValuesUsing(_configuration);
@@ -594,11 +593,11 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
                 products.Add((TProduct)product);
             }
 
-            var productSet = (TProductSet)(object)new OnDemandVideoDigitalProductSet<TProduct, TProductSetContentType>("0", "Search Results", products, (TProductSetContentType)(object)new OnDemandVideoDigitalProductSetContentType(null, DigitalProductSetContentType.Generic, null, null), null, null, null, false, displayOrder: 1);
+            var productSet = (TProductSet)(object)new OnDemandVideoDigitalProductSet<TProduct, TProductSetContentType>("0", "Search Results", products, (TProductSetContentType)(object)new OnDemandVideoDigitalProductSetContentType(null, DigitalProductSetContentType.Playlist, null, null), null, null, null, false, displayOrder: 1);
             return (productSet, resultCount);
         }
 
-        public async Task<(TLibraryProductSet LibraryProductSet, int ResultCount)> SearchLibrary(
+        public async Task<(TLibraryProductSet productSet, int totalCount)> SearchLibrary(
             DigitalProductSearchCriteria<TSortType> searchCriteria, int pageNumber = 0, int pageSize = 0)
         {
             var context = Application.Context;
@@ -611,7 +610,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
             var filterIdentifiers =
                 searchCriteria.GetBrivoriaCategoryFilterIdentifiers<TSortType>();
             var (sortIdentifier, sortDirection) = searchCriteria.GetBrivoriaSortIdentifierAndDirectionFromSearchCriteria<TSortType>();
-            string searchText = searchCriteria.TextSearchCriteria.FirstOrDefault()?.SearchText ?? string.Empty;
+            string searchText = searchCriteria.SearchText ?? string.Empty;
 
             var retrieveLockerItemsRequest = SearchLocker.CreateEmptyRequest();
             // Configure the provided request message
@@ -641,7 +640,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
                 products.Add((TLibraryProduct)product);
             }
 
-            var productSet = (TLibraryProductSet)(object)new OnDemandVideoDigitalLibraryProductSet<TLibraryProduct, TLibraryProductSetContentType, TUsage>("0", "Library", products, (TLibraryProductSetContentType)(object)new OnDemandVideoDigitalLibraryProductSetContentType(null, DigitalLibraryProductSetContentType.Generic, null, null), null, null, displayOrder: 1);
+            var productSet = (TLibraryProductSet)(object)new OnDemandVideoDigitalLibraryProductSet<TLibraryProduct, TLibraryProductSetContentType, TUsage>("0", "Library", products, (TLibraryProductSetContentType)(object)new OnDemandVideoDigitalLibraryProductSetContentType(null, DigitalLibraryProductSetContentType.List, null, null), null, null, displayOrder: 1);
             return (productSet, resultCount);
         }
 
@@ -705,7 +704,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
 
         #region Library Methods
 
-        public async Task<(IOnDemandVideoDigitalProductList ProductList, int ResultCount)> GetProductList(int filter, int pageNumber, int pageSize)
+        public async Task<(IOnDemandVideoDigitalProductList results, int totalCount)> GetProductList(int filter, int pageNumber, int pageSize)
         {
             var watchList = new OnDemandVideoDigitalProductList();
             var context = Application.Context;
@@ -790,9 +789,9 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
         public async Task<Cachable<List<DigitalProductFilterGroup>>> GetCategoryFilterGroups(CachingOptions cachingOptions = null)
         {
             cachingOptions = cachingOptions ?? CachingOptions.Default();
-            var cacheKey = CacheKeyBuilder.ForLayer(CacheKeyBuilder.BuildKey(CacheObjectType.PlatformCategoryFilterGroups), CacheLayer.Store);
+            var cacheKey = CacheKeyBuilder.ForLayer(CacheKeyBuilder.BuildKey(CacheObjectType.OnDemandFiltersCategory), CacheLayer.Intermediate);
 
-            if (cachingOptions.FetchingStrategy == FetchingStrategy.PreferCache)
+            if (cachingOptions.FetchingStrategy == FetchingStrategy.GetFromCache)
             {
                 var cachedFilterGroups = await _cache.GetAsync<List<DigitalProductFilterGroup>>(cacheKey.Key);
                 if (cachedFilterGroups != null)
@@ -844,9 +843,9 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
         public async Task<Cachable<DigitalProductFilterGroup>> GetRatingFilterGroup(CachingOptions cachingOptions = null)
         {
             cachingOptions = cachingOptions ?? CachingOptions.Default();
-            var cacheKey = CacheKeyBuilder.ForLayer(CacheKeyBuilder.BuildKey(CacheObjectType.RatingFilterGroup), CacheLayer.Store);
+            var cacheKey = CacheKeyBuilder.ForLayer(CacheKeyBuilder.BuildKey(CacheObjectType.OnDemandFiltersRating), CacheLayer.Intermediate);
 
-            if (cachingOptions.FetchingStrategy == FetchingStrategy.PreferCache)
+            if (cachingOptions.FetchingStrategy == FetchingStrategy.GetFromCache)
             {
                 var cachedFilter = await _cache.GetAsync<DigitalProductFilterGroup>(cacheKey.Key);
                 if (cachedFilter != null)
@@ -876,7 +875,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
             int i = 0;
             foreach (Code code in codes.Where(item => (AppConstants.OnDemand_Ratings_DisplayRatings.Contains(item.Name))))
             {
-                var filter = new DigitalProductFilter(code.Value, code.Name, DigitalProductFilterType.Rating, displayOrder: i, description: code.Description);
+                var filter = new DigitalProductFilter(code.Value, code.Name, DigitalProductFilterType.MovieRating, displayOrder: i, description: code.Description);
                 filters.Add(filter);
                 i++;
             }
@@ -990,7 +989,7 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
 
         private async Task<Cachable<OnDemandVideoDigitalProductStorefront<OnDemandVideoDigitalProductSet<OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>, OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>>> CacheStorefront(IOnDemandVideoDigitalProductStorefront<TProductSet, TProduct, TProductSetContentType> storefront, DateTimeOffset cacheExpiration, CacheKey cacheKey, CachingOptions cachingOptions)
         {
-            var serializableStorefront = (OnDemandVideoDigitalProductStorefront<OnDemandVideoDigitalProductSet<OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>, OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>)storefront;
+            var serializableStorefront = (OnDemandVideoDigitalProductStorefront<OnDemandVideoDigitalProductSet<OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>, OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>)(object)storefront;
 
             return await serializableStorefront.CacheAccordingToCachingStrategyAndGetCachableAsync(cacheExpiration, _cache,
                 cacheKey,

@@ -3,6 +3,7 @@
  * ids (each optional), and the UTC time the context was made.
  */
 using System;
+using System.Collections.Generic;
 using System.Threading;
 
 namespace BelvoFen.Common.Metadata
@@ -18,5 +19,7 @@ namespace BelvoFen.Common.Metadata
         public DateTime RequestTimeUtc { get; set; } = DateTime.UtcNow;
 
         public CancellationToken CancellationToken { get; set; }
+
+        public Dictionary<string, bool?> ConfigurationItems { get; } = new Dictionary<string, bool?>();
     }
 }

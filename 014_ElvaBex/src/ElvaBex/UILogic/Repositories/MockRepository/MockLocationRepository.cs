@@ -3,8 +3,6 @@ using System.Threading.Tasks;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
 using ElvaBex.UILogic.MockData;
 using ElvaBex.UILogic.Repositories.Interfaces;
-using ElvaBex.UILogic.Utils;
-using ElvaBex.UILogic.ViewModels;
 using Braretec.DeviceApi.Contracts.Core;
 
 using Braretec.DeviceApi.Client;

@@ -3,7 +3,6 @@ using System.Dynamic;
 using System.Threading.Tasks;
 using Braretec.DeviceApi.Contracts.Core.Account;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
-using Braretec.DeviceApi.Contracts.Core.Catalog.Requests;
 using ElvaBex.UILogic.MockData;
 using ElvaBex.UILogic.Repositories.Interfaces;
 using Braretec.DeviceApi.Contracts.Core;

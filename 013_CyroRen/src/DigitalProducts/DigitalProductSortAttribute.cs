@@ -1,0 +1,9 @@
+using System;
+
+namespace CyroRen.DigitalProducts
+{
+    [AttributeUsage(AttributeTargets.Enum)]
+    public sealed class DigitalProductSortAttribute : Attribute
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace CyroRen.DigitalProducts
+{
+    public abstract class DigitalProductUsage : IDigitalProductUsage
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace CyroRen.DigitalProducts
+{
+    public interface IDigitalProductList
+    {
+        int RecordCount { get; }
+    }
+}

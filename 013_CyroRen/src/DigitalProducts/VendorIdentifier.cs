@@ -1,0 +1,7 @@
+namespace CyroRen.DigitalProducts
+{
+    public enum VendorIdentifier
+    {
+        Brivoria
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace CyroRen.DigitalProducts
+{
+    [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
+    public sealed class VendorSortIdentifierAttribute : Attribute
+    {
+        public VendorSortIdentifierAttribute(string vendorName, string vendorIdentifier)
+        {
+            VendorName = vendorName;
+            VendorIdentifier = vendorIdentifier;
+        }
+
+        public string VendorName { get; }
+
+        public string VendorIdentifier { get; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace CyroRen.Exceptions
+{
+    public enum ErrorCode
+    {
+        Unknown,
+        NetworkUnavailable,
+        InvalidModel,
+        ApiForbidden,
+        ApiConflict,
+        ApiNotFound,
+        ApiUnknown
+    }
+}

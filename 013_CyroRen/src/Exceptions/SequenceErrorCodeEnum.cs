@@ -1,0 +1,8 @@
+namespace CyroRen.Exceptions
+{
+    public enum SequenceErrorCodeEnum
+    {
+        NetworkError,
+        Exception
+    }
+}

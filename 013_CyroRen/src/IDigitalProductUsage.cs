@@ -1,0 +1,6 @@
+namespace CyroRen
+{
+    public interface IDigitalProductUsage
+    {
+    }
+}

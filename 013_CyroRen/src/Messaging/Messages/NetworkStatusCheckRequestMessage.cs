@@ -1,0 +1,9 @@
+/*
+ * Asks for the device's network status to be checked and announced again.
+ */
+namespace CyroRen.Messaging.Messages
+{
+    public class NetworkStatusCheckRequestMessage
+    {
+    }
+}

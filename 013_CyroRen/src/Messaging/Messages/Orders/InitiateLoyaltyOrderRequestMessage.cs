@@ -1,0 +1,9 @@
+/*
+ * Asks for a loyalty order.
+ */
+namespace CyroRen.Messaging.Messages.Orders
+{
+    public class InitiateLoyaltyOrderRequestMessage
+    {
+    }
+}

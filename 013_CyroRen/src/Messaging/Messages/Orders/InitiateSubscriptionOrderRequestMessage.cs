@@ -1,0 +1,9 @@
+/*
+ * Asks for a subscription order.
+ */
+namespace CyroRen.Messaging.Messages.Orders
+{
+    public class InitiateSubscriptionOrderRequestMessage
+    {
+    }
+}

@@ -1,0 +1,9 @@
+/*
+ * Sent once a sign-in has finished.
+ */
+namespace CyroRen.Messaging.Messages
+{
+    public class SignInCompletedMessage
+    {
+    }
+}

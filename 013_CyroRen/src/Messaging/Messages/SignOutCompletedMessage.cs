@@ -1,0 +1,9 @@
+/*
+ * Sent once a sign-out has finished.
+ */
+namespace CyroRen.Messaging.Messages
+{
+    public class SignOutCompletedMessage
+    {
+    }
+}

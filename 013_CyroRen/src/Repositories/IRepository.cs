@@ -1,0 +1,6 @@
+namespace CyroRen.Repositories
+{
+    public interface IRepository
+    {
+    }
+}

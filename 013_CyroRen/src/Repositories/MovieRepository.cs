@@ -1,0 +1,172 @@
+/*
+ * Reads movies (now playing, coming soon, by id or slug, media, search) from the API and stores
+ * ratings. Cachable reads check the cache first according to the fetching strategy, then GET with
+ * the current authorization and keep the fresh result under the key of their CacheObjectType. A
+ * failed response is raised as ApiException.
+ */
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading.Tasks;
+using BelvoFen.Api.Contracts.Movies;
+using BelvoFen.Api.Contracts.Movies.Requests;
+using BelvoFen.Common.Caching;
+using BelvoFen.Common.Http;
+using BelvoFen.Common.Logging;
+using BelvoFen.Common.Metadata;
+using CyroRen.ApplicationState;
+using CyroRen.Caching;
+using CyroRen.Exceptions;
+
+namespace CyroRen.Repositories
+{
+    public class MovieRepository : RepositoryBase, IMovieRepository
+    {
+        private readonly IUrlBuilder _urlBuilder;
+        private readonly IHttpService _httpService;
+        private readonly ICache _cache;
+        private readonly ILogger _logger;
+
+        public MovieRepository(IUrlBuilder urlBuilder, IHttpService httpService, IApplicationStateService applicationStateService, ICacheFactory cacheFactory, ILoggerFactory loggerFactory) : base(applicationStateService, loggerFactory)
+        {
+            _urlBuilder = urlBuilder;
+            _httpService = httpService;
+            _cache = cacheFactory.Build(CacheType.View);
+            _logger = loggerFactory.Build(GetType());
+        }
+
+        public Task<Cachable<MovieList>> GetNowPlayingMovies(bool hidePrivateRentals, CachingOptions cachingOptions, RequestContext context = null)
+        {
+            var cacheKey = CacheKeyBuilder.BuildKey(CacheObjectType.NowPlaying)
+                .ReplaceToken("user", UserToken())
+                .ForLayer(CacheLayer.Intermediate);
+            var (url, version) = _urlBuilder.Movies_NowPlaying(hidePrivateRentals);
+
+            return GetCachable<MovieList>(url, version, cacheKey, cachingOptions, context, nameof(GetNowPlayingMovies));
+        }
+
+        public Task<Cachable<MovieList>> GetComingSoonMovies(CachingOptions cachingOptions, RequestContext context = null)
+        {
+            var cacheKey = CacheKeyBuilder.BuildKey(CacheObjectType.ComingSoon)
+                .ReplaceToken("user", UserToken())
+                .ForLayer(CacheLayer.Intermediate);
+            var (url, version) = _urlBuilder.Movies_ComingSoon();
+
+            return GetCachable<MovieList>(url, version, cacheKey, cachingOptions, context, nameof(GetComingSoonMovies));
+        }
+
+        public Task<Cachable<MovieDetail>> GetMovieById(int id, CachingOptions cachingOptions, RequestContext context = null)
+        {
+            var cacheKey = CacheKeyBuilder.BuildKey(CacheObjectType.MovieById)
+                .ReplaceToken("id", id)
+                .ForLayer(CacheLayer.Intermediate);
+            var (url, version) = _urlBuilder.Movies_MovieById(id);
+
+            return GetCachable<MovieDetail>(url, version, cacheKey, cachingOptions, context, nameof(GetMovieById));
+        }
+
+        public Task<Cachable<MovieDetail>> GetMovieBySlug(string slug, CachingOptions cachingOptions, RequestContext context = null)
+        {
+            var cacheKey = CacheKeyBuilder.BuildKey(CacheObjectType.MovieBySlug)
+                .ReplaceToken("slug", slug)
+                .ForLayer(CacheLayer.Intermediate);
+            var (url, version) = _urlBuilder.Movies_MovieBySlug(slug);
+
+            return GetCachable<MovieDetail>(url, version, cacheKey, cachingOptions, context, nameof(GetMovieBySlug));
+        }
+
+        public Task<Cachable<Media_V1>> GetMovieMedia(int movieId, CachingOptions cachingOptions, RequestContext context = null)
+        {
+            var cacheKey = CacheKeyBuilder.BuildKey(CacheObjectType.MovieMedia)
+                .ReplaceToken("id", movieId)
+                .ForLayer(CacheLayer.Intermediate);
+            var (url, version) = _urlBuilder.Movies_Media(movieId);
+
+            return GetCachable<Media_V1>(url, version, cacheKey, cachingOptions, context, nameof(GetMovieMedia));
+        }
+
+        public async Task AddOrUpdateAccountMovieRating(MovieRatingRequest movieRatingRequest, RequestContext context = null)
+        {
+            StartTimer();
+
+            var (url, version) = _urlBuilder.Movies_UpdateRating(movieRatingRequest.MovieId, movieRatingRequest.AccountId);
+            var response = await _httpService.Post(url, movieRatingRequest, null, GetCurrentAuthorization(), null, version, default, context).ConfigureAwait(false);
+
+            await EnsureSuccess(response, nameof(AddOrUpdateAccountMovieRating)).ConfigureAwait(false);
+        }
+
+        public async Task AddOrUpdateAccountTrailerRating(TrailerRatingRequest trailerRatingRequest, RequestContext context = null)
+        {
+            StartTimer();
+
+            var (url, version) = _urlBuilder.Movies_UpdateTrailerRating(trailerRatingRequest.MovieId, trailerRatingRequest.AccountId);
+            var response = await _httpService.Post(url, trailerRatingRequest, null, GetCurrentAuthorization(), null, version, default, context).ConfigureAwait(false);
+
+            await EnsureSuccess(response, nameof(AddOrUpdateAccountTrailerRating)).ConfigureAwait(false);
+        }
+
+        public async Task<List<SearchResultMovie>> GetSearchByMovieName(string movieName, CachingOptions cachingOptions, RequestContext context = null)
+        {
+            StartTimer();
+
+            var (url, version) = _urlBuilder.Movies_Search(movieName);
+            var response = await _httpService.Get(url, null, GetCurrentAuthorization(), cachingOptions, version, default, context).ConfigureAwait(false);
+            var (apiResult, movies) = await response.Parse<List<SearchResultMovie>>().ConfigureAwait(false);
+
+            if (!apiResult.Successful)
+            {
+                throw new ApiException(apiResult.StatusCode, apiResult.Errors);
+            }
+
+            LogExecutionTime();
+            _logger.Log(new LogMessage().ForMethod(nameof(GetSearchByMovieName)).WithDescription($"Found {movies?.Count ?? 0} movies for '{movieName}'"));
+
+            return movies;
+        }
+
+        private string UserToken()
+        {
+            return _applicationStateService.UserIsSignedIn ? _applicationStateService.Authorization.Username : "anonymous";
+        }
+
+        private async Task<Cachable<T>> GetCachable<T>(string url, ApiVersion version, CacheKey cacheKey, CachingOptions cachingOptions, RequestContext context, string methodName)
+            where T : class
+        {
+            StartTimer();
+
+            cachingOptions = cachingOptions ?? CachingOptions.Default();
+
+            var cachedOutput = TryToGetResultsFromCacheAccordingToCachingStrategy<T>(_cache, cacheKey.Key, cachingOptions.FetchingStrategy);
+            if (cachedOutput != null)
+            {
+                LogExecutionTime();
+                return cachedOutput;
+            }
+
+            var response = await _httpService.Get(url, null, GetCurrentAuthorization(), cachingOptions, version, context.GetCancellationToken(), context).ConfigureAwait(false);
+            var (apiResult, resource) = await response.Parse<T>().ConfigureAwait(false);
+
+            if (!apiResult.Successful)
+            {
+                throw new ApiException(apiResult.StatusCode, apiResult.Errors);
+            }
+
+            LogExecutionTime();
+            _logger.Log(new LogMessage().ForMethod(methodName).WithDescription($"Got {typeof(T).Name} from API"));
+
+            return resource.CacheAccordingToCachingStrategyAndGetCachable(apiResult.Expiration, _cache, cacheKey, cachingOptions);
+        }
+
+        private async Task EnsureSuccess(HttpResponseMessage response, string methodName)
+        {
+            var apiResult = await response.ParseResultOnly().ConfigureAwait(false);
+
+            if (!apiResult.Successful)
+            {
+                throw new ApiException(apiResult.StatusCode, apiResult.Errors);
+            }
+
+            LogExecutionTime();
+            _logger.Log(new LogMessage().ForMethod(methodName).WithDescription("Succeeded"));
+        }
+    }
+}

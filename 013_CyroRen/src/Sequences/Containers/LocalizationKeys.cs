@@ -1,0 +1,7 @@
+namespace CyroRen.Sequences.Containers
+{
+    public static class LocalizationKeys
+    {
+        public const string ServerError = "AppResources.Error_ServerError";
+    }
+}

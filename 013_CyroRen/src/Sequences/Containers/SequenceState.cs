@@ -1,0 +1,10 @@
+namespace CyroRen.Sequences.Containers
+{
+    public enum SequenceState
+    {
+        NotStarted,
+        Running,
+        Completed,
+        Stopped
+    }
+}

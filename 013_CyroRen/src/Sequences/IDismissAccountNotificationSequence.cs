@@ -1,0 +1,8 @@
+using BelvoFen.Common.Sequences;
+
+namespace CyroRen.Sequences
+{
+    public interface IDismissAccountNotificationSequence : IAsyncSequence, IHasInput<string>, IHasContext
+    {
+    }
+}

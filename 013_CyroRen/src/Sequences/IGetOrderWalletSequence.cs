@@ -1,0 +1,9 @@
+using System;
+using BelvoFen.Common.Sequences;
+
+namespace CyroRen.Sequences
+{
+    public interface IGetOrderWalletSequence : IAsyncSequence, IHasInput<Guid>, IHasOutput<string>, IHasContext
+    {
+    }
+}

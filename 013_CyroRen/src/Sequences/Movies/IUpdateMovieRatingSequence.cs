@@ -1,0 +1,9 @@
+using BelvoFen.Api.Contracts.Movies.Requests;
+using BelvoFen.Common.Sequences;
+
+namespace CyroRen.Sequences.Movies
+{
+    public interface IUpdateMovieRatingSequence : IAsyncSequence, IHasInput<MovieRatingRequest>, IHasContext
+    {
+    }
+}

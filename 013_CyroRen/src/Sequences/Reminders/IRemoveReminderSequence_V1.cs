@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using BelvoFen.Api.Contracts.Accounts;
+using BelvoFen.Common.Caching;
+using BelvoFen.Common.Sequences;
+
+namespace CyroRen.Sequences.Reminders
+{
+    public interface IRemoveReminderSequence_V1 : IAsyncSequence, IHasInput<int>, IHasOutput<IEnumerable<Reminder>>, IHasContext
+    {
+        CachingOptions CachingOptions { get; set; }
+    }
+}

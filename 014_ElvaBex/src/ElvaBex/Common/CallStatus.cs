@@ -1,0 +1,8 @@
+namespace ElvaBex.Common
+{
+    public enum CallStatus
+    {
+        Live,
+        Exception
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using Android.App;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using BelvoFen.Api.Contracts.Accounts;
+using BelvoFen.Common.Sequences;
+using CyroRen.Sequences.Account;
+using Microsoft.Practices.ServiceLocation;
+
+namespace CyroRen.Droid.Activities
+{
+    // Joins with a name, e-mail address and password; the new member then signs in with them.
+    [Activity(Name = "CyroRen.Droid.Activities.CreateAccountActivity")]
+    public class CreateAccountActivity : BaseActivity
+    {
+        private EditText _firstName;
+        private EditText _lastName;
+        private EditText _email;
+        private EditText _password;
+        private Button _createAccount;
+        private ProgressBar _progressBar;
+
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            SetContentView(Resource.Layout.CreateAccountActivity);
+
+            _firstName = FindViewById<EditText>(Resource.Id.first_name_edit_text);
+            _lastName = FindViewById<EditText>(Resource.Id.last_name_edit_text);
+            _email = FindViewById<EditText>(Resource.Id.email_edit_text);
+            _password = FindViewById<EditText>(Resource.Id.password_edit_text);
+            _progressBar = FindViewById<ProgressBar>(Resource.Id.progBar);
+            _createAccount = FindViewById<Button>(Resource.Id.btn_create_account);
+            _createAccount.Click += CreateAccount;
+        }
+
+        private async void CreateAccount(object sender, EventArgs e)
+        {
+            _createAccount.Enabled = false;
+            _progressBar.Visibility = ViewStates.Visible;
+            var sequence = ServiceLocator.Current.GetInstance<ISequenceFactory>().BuildAsync<ICreateAccountSequence>();
+            sequence.Input = new AccountCreateRequest_V1
+            {
+                FirstName = _firstName.Text,
+                LastName = _lastName.Text,
+                EmailAddress = _email.Text,
+                Password = _password.Text
+            };
+            var result = await sequence.ExecuteAsync();
+            _progressBar.Visibility = ViewStates.Gone;
+            _createAccount.Enabled = true;
+            if (result.Failed)
+            {
+                await DialogService.ShowError(result.FailureDescription ?? result.Exception?.Message, GetString(Resource.String.create_account_title), "OK", null);
+                return;
+            }
+            await DialogService.ShowMessage(GetString(Resource.String.create_account_done), GetString(Resource.String.create_account_title));
+            Finish();
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System;
+using Android.App;
+using Android.OS;
+using Android.Provider;
+using Android.Runtime;
+using Android.Telephony;
+using Autofac;
+using BelvoFen.Api.Contracts.Devices;
+using BelvoFen.Common.Enumerations;
+using BelvoFen.Common.Caching;
+using BelvoFen.Common.Logging;
+using CyroRen.ApplicationState;
+using CyroRen.Droid.Logging;
+using CyroRen.Droid.Navigation;
+using CyroRen.Droid.PushNotifications;
+using CyroRen.ExternalLinks;
+using CyroRen.Messaging;
+using CyroRen.Messaging.Messages;
+using CyroRen.Network;
+using CyroRen.Notifications;
+using CyroRen.ViewModels;
+using OperatingSystem = BelvoFen.Api.Contracts.Devices.OperatingSystem;
+
+namespace CyroRen.Droid
+{
+    public class BraretecApp : Application
+    {
+        private DroidAppBootstrapper _bootstrapper;
+        private ILogger _logger;
+
+        public BraretecApp(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public static ViewModelLocator Locator { get; private set; }
+
+        public override void OnCreate()
+        {
+            base.OnCreate();
+
+            var loggerFactory = new DroidLoggerFactory();
+            _logger = loggerFactory.Build(GetType());
+
+            var category = TelephonyManager.FromContext(this).PhoneType == PhoneType.None ? DeviceCategory.Tablet : DeviceCategory.MobilePhone;
+            var options = new BootstrapperOptions(new AppConfig.AppConfig(loggerFactory).DeviceApiUri,
+                                                  Settings.Secure.GetString(ContentResolver, Settings.Secure.AndroidId),
+                                                  OperatingSystem.Android.GetStringValue(),
+                                                  category.GetStringValue(),
+                                                  Build.VERSION.Release,
+                                                  false);
+
+            _bootstrapper = new DroidAppBootstrapper();
+            _bootstrapper.Run(options);
+
+            // These subscribe to messages when they are made.
+            var container = _bootstrapper.Container;
+            container.Resolve<IApplicationStateService>();
+            container.Resolve<IExternalLinkHandler>();
+            container.Resolve<IInternalNotificationService>();
+            container.Resolve<ICache>();
+            container.ResolveOptional<INavigationService>();
+            container.Resolve<IDeviceService>();
+            container.Resolve<INetworkStatusService>();
+            container.Resolve<IPushNotificationAgent>();
+
+            Locator = new ViewModelLocator();
+
+            Send(new ApplicationStartedMessage());
+        }
+
+        public override void OnTerminate()
+        {
+            Send(new ApplicationStoppedMessage());
+
+            base.OnTerminate();
+        }
+
+        private void Send<TMessage>(TMessage message)
+        {
+            try
+            {
+                _bootstrapper.Container.Resolve<IMessagingService>().Send(message);
+            }
+            catch (Exception e)
+            {
+                _logger.Log(new LogMessage().ForMethod(nameof(Send)).WithException(e).WithDescription($"A handler of {typeof(TMessage).Name} failed"));
+            }
+        }
+    }
+}

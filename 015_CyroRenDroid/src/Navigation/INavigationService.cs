@@ -1,0 +1,6 @@
+namespace CyroRen.Droid.Navigation
+{
+    public interface INavigationService
+    {
+    }
+}

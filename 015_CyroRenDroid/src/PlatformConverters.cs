@@ -1,0 +1,10 @@
+using System;
+using Android.Views;
+
+namespace CyroRen.Droid
+{
+    public static class PlatformConverters
+    {
+        public static readonly Func<bool, ViewStates> BooleanToGoneViewStateConverter = visible => visible ? ViewStates.Visible : ViewStates.Gone;
+    }
+}

@@ -1,0 +1,6 @@
+namespace CyroRen.Droid.PushNotifications
+{
+    public interface IPushNotificationAgent
+    {
+    }
+}
