@@ -7,10 +7,12 @@
  * that list through the base class helpers.
  */
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using BelvoFen.Common.Localization;
 using BelvoFen.Common.Sequences;
 using CyroRen.Models;
+using CyroRen.Sequences;
 using CyroRen.Services.Interfaces;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
 using CyroRen.ViewModels;
@@ -95,7 +97,7 @@ namespace CyroRen
             if (SelectedTheatre == null)
             {
                 AnalyticsService.ReportError("GetOrderTimes - was called with a null selected theatre, cannot continue.");
-                return new Tuple<bool, Error>(false, new Error("Unable to get pick-up times, please try again."));
+                return new Tuple<bool, Error>(false, new Error("Unable to get pick-up times, please try again.", null));
             }
 
             try
@@ -113,13 +115,50 @@ namespace CyroRen
                 // Any exception from either lookup becomes a failed result, so callers only ever
                 // see the tuple.
                 AnalyticsService.ReportError("GetOrderTimes - Exception occurred loading pick-up times.", ex);
-                return new Tuple<bool, Error>(false, new Error("Unable to get pick-up times, please try again."));
+                return new Tuple<bool, Error>(false, new Error("Unable to get pick-up times, please try again.", null));
 			}
 			finally
 			{
 				DecreaseActiveRequestCount();
 			}
 		}
+
+        /// <summary>
+        /// Loads the pick-up times offered for one showtime; an empty or failed load gives no
+        /// times, and a usable list keeps a still-valid choice or takes the default.
+        /// </summary>
+        private async Task<Tuple<bool, Error>> GetPickupTimesByShowtimeId(int showtimeId)
+        {
+            var sequence = SequenceFactory.BuildAsync<IGetConcessionPickupTimesSequence>();
+            sequence.Input = showtimeId;
+            var result = await sequence.ExecuteAsync();
+
+            if (!result.Succeeded || sequence.Output == null)
+            {
+                OrderTimes = null;
+                SelectedOrderTime = null;
+
+                return new Tuple<bool, Error>(false, new Error(result.FailureDescription ?? "Unable to get pick-up times, please try again.", null));
+            }
+
+            var times = new ConcessionTimes();
+            times.AddRange(sequence.Output.Select(time => new ConcessionTime { TimeLocal = time.PickupDateTimeLocal, Available = time.Available }));
+            OrderTimes = times;
+
+            if (times.Count == 0)
+            {
+                SelectedOrderTime = null;
+
+                return new Tuple<bool, Error>(false, new Error("There are no available pick-up times for the selected showtime. Unable to purchase Food and Drink items at this time.", null));
+            }
+
+            if (SelectedOrderTime == null || !OrderTimeIsValid(SelectedOrderTime))
+            {
+                SelectedOrderTime = DefaultOrderTime;
+            }
+
+            return new Tuple<bool, Error>(true, null);
+        }
 
         private async Task<Tuple<bool, Error>> GetDefaultPickupTimes()
         {
@@ -142,7 +181,7 @@ namespace CyroRen
                 OrderTimes = result.Value;
                 SelectedOrderTime = null;
 
-                return new Tuple<bool, Error>(false, new Error("There are no available pick-up times for the selected theatre. Unable to purchase Food and Drink items at this time."));
+                return new Tuple<bool, Error>(false, new Error("There are no available pick-up times for the selected theatre. Unable to purchase Food and Drink items at this time.", null));
             }
 
             OrderTimes = result.Value;

@@ -135,7 +135,7 @@ namespace CyroRen
 
         public string DefaultPhoneNumber
         {
-            get => UserValidationHelpers.FormatPhoneNumber(ApplicationStateService.Account?.MobilePhoneNumber);
+            get => UserValidationHelpers.FormatPhoneNumber(ApplicationStateService.Account?.MobilePhoneNumber, true);
         }
 
 		/// <summary>
@@ -144,10 +144,10 @@ namespace CyroRen
 		/// </summary>
 		public string FormattedPhoneNumber
 		{
-            get => UserValidationHelpers.FormatPhoneNumber(_phoneNumber);
+            get => UserValidationHelpers.FormatPhoneNumber(_phoneNumber, true);
 			set 
 			{
-				Set(ref _phoneNumber, UserValidationHelpers.FormatPhoneNumber(value, ignoreCursorMovement: false));
+				Set(ref _phoneNumber, UserValidationHelpers.FormatPhoneNumber(value, toggleFormat: true));
                 NextOnSetOptions.RaiseCanExecuteChanged();
 			}
 		}

@@ -186,6 +186,11 @@ namespace DeviceApiServer
 
             // Subscription
             v2.MapGet("/account/subscription", (HttpContext c) => A(c, a => Subscription(a) is { } s ? J(s) : NotFound("Subscription")));
+            v2.MapGet("/subscriptions/products/{sku}", (string sku) => Data.Plan(sku) is not { } p ? NotFound("Subscription") : J(new V.Subscriptions.Subscription_V1
+            {
+                PlanName = (string)p["name"], PlanDescription = (string)p["description"], ProductSubscriptionTypeCode = sku, PurchaseAmount = (decimal)p["price"],
+                TransferInfo = new V.Subscriptions.SubscriptionTransferInfo_V1 { ScheduleChangePrice = (decimal)p["price"], UpgradePrice = (decimal)p["price"] }
+            }));
             v2.MapMethods("/account/subscription", new[] { "PUT", "POST" }, async (HttpContext c) => (await A<JObject>(c, (a, b) =>
             {
                 var sku = (string)(b.P("sku") ?? b.P("productSubscriptionTypeCode"));

@@ -97,6 +97,9 @@ namespace DeviceApiServer
             v2.MapGet("/movies/{slug}", (string slug) => MovieDetail(Data.Movie(slug)));
             v2.MapGet("/movies/now-playing", () => MovieList(Data.NowPlaying));
             v2.MapGet("/movies/coming-soon", () => MovieList(m => !Data.NowPlaying(m)));
+            v2.MapGet("/trailers/search", (HttpContext c) => J(Data.Movies.Cast<JObject>().Where(m => ((string)m["name"]).Contains(Q(c, "query") ?? "", StringComparison.OrdinalIgnoreCase) && m["media"]?.Any(x => (string)x["type"] == "Trailer") == true)
+                .Select(m => Map.VMovieJ(m).ToObject<V.Movies.SearchResultMovie>()).ToList()));
+            v2.MapGet("/news/search", () => J(new List<V.Movies.SearchResultMovie>()));
             v2.MapGet("/movies/search", (HttpContext c) => J(Data.Movies.Cast<JObject>().Where(m => ((string)m["name"]).Contains(Q(c, "movieName") ?? "", StringComparison.OrdinalIgnoreCase))
                 .Select(m => Map.VMovieJ(m).Also(j => { j["isNowPlaying"] = Data.NowPlaying(m); j["isComingSoon"] = !Data.NowPlaying(m); j["isOnDemand"] = m["onDemand"].Any(); })
                 .ToObject<V.Movies.SearchResultMovie>()).ToList()));

@@ -34,6 +34,11 @@ namespace Braretec.DeviceApi.Contracts.Core.Commerce
         public string LastFour { get; set; }
 
         /// <summary>
+        /// Gets or sets the label the card is shown under.
+        /// </summary>
+        public string AccountIdentifier { get; set; }
+
+        /// <summary>
         /// Gets or sets the merchant provided customer id (for braintree).
         /// </summary>
         public string MerchantCustomer { get; set; }
@@ -52,6 +57,16 @@ namespace Braretec.DeviceApi.Contracts.Core.Commerce
         /// Gets or sets the merchant payment token for an existing card.
         /// </summary>
         public string MerchantToken { get; set; }
+
+        /// <summary>
+        /// Gets or sets the merchant's payment profile id for this card.
+        /// </summary>
+        public string PaymentProfileId { get; set; }
+
+        /// <summary>
+        /// Gets or sets the merchant token standing for the card's CVN.
+        /// </summary>
+        public string CardCvnToken { get; set; }
 
         /// <summary>
         /// Gets or sets the card holder's first name.

@@ -6,6 +6,7 @@ namespace BelvoFen.Api.Contracts.Content
         Member,
         AList,
         Premiere,
-        Insider
+        Insider,
+        CONCESSIONS
     }
 }

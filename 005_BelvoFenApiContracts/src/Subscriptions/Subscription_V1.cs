@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using BelvoFen.Api.Contracts.Accounts;
 
 namespace BelvoFen.Api.Contracts.Subscriptions
 {
@@ -21,6 +22,8 @@ namespace BelvoFen.Api.Contracts.Subscriptions
         public List<SubscriptionPlanDescriptor_V1> SubscriptionPlanDescriptors { get; set; }
         public List<SubscriptionNotification_V1> Notifications { get; set; }
         public List<SubscriptionReservationGroup_V1> SubscriptionReservationGroups { get; set; }
+        public SubscriptionTransferInfo_V1 TransferInfo { get; set; }
+        public FavoriteTheatre PrimaryFavorite { get; set; }
         public List<SubscriptionVisitTrackingGroup_V1> VisitTrackingGroups { get; set; } = new List<SubscriptionVisitTrackingGroup_V1>();
     }
 }

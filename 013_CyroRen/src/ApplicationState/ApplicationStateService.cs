@@ -8,10 +8,15 @@
  * HandlePendingDeepLinkNavigationRequests.
  */
 using System;
+using System.Linq;
+using System.Threading.Tasks;
 using Braretec.DeviceApi.Contracts.Core.Account;
 using BelvoFen.Api.Contracts.Accounts;
+using BelvoFen.Api.Contracts.Subscriptions;
+using BelvoFen.Common.Caching;
 using BelvoFen.Common.Http;
 using BelvoFen.Common.Logging;
+using BelvoFen.Common.Metadata;
 using BelvoFen.Common.Sequences;
 using CyroRen.Core.Services;
 using CyroRen.Messaging;
@@ -20,6 +25,8 @@ using CyroRen.Messaging.Messages.Account;
 using CyroRen.Messaging.Messages.Movies;
 using CyroRen.Messaging.Messages.System;
 using CyroRen.Messaging.Messages.Theatres;
+using CyroRen.Sequences;
+using CyroRen.Sequences.FavoriteTheatres;
 
 namespace CyroRen.ApplicationState
 {
@@ -37,6 +44,7 @@ namespace CyroRen.ApplicationState
     private readonly ILogger _logger;
     private readonly IFeatureFlagService _featureFlagService;
     private readonly ILegacySettingsService _legacySettingsService;
+    private readonly ISequenceFactory _sequenceFactory;
 
     /// <summary>
     /// Set only by SystemSetAccountMessage. While it is null, SetLegacyRepositoryUser clears the
@@ -86,6 +94,7 @@ namespace CyroRen.ApplicationState
       ILegacySettingsService legacySettingsService
     )
     {
+      _sequenceFactory = sequenceFactory;
       _messenger = messenger;
       _logger = loggerFactory.Build(GetType());
       _featureFlagService = featureFlagService;
@@ -187,6 +196,7 @@ namespace CyroRen.ApplicationState
       // the signed-in state and feature flags change.
       _authorization = message.Authorization;
       _account = message.Account;
+      CurrentSubscriptionPlan = null;
 
       SetLegacyRepositoryUser();
 
@@ -308,6 +318,11 @@ namespace CyroRen.ApplicationState
     public int UserSelectedTheatreId => _userSelectedTheatreId;
 
     /// <summary>
+    /// The member's subscription plan as last loaded; cleared whenever the account changes.
+    /// </summary>
+    public Subscription_V1 CurrentSubscriptionPlan { get; set; }
+
+    /// <summary>
     /// Sends the parked message through the messenger, so its registered handlers run as if it had
     /// just arrived. With nothing parked, nothing is sent. The field isn't cleared here, so each
     /// call resends the same message until it is set to null.
@@ -318,6 +333,32 @@ namespace CyroRen.ApplicationState
       {
         _messenger.Send(_pendingExternalRequestMessage);
       }
+    }
+
+    /// <summary>
+    /// The signed-in member's favourite theatres; none when signed out or when they can't be loaded.
+    /// </summary>
+    public async Task<FavoriteTheatre[]> GetFavoriteTheatres()
+    {
+      if (!_userIsSignedIn)
+        return new FavoriteTheatre[0];
+
+      var sequence = _sequenceFactory.BuildAsync<IGetFavoriteTheatresSequence_V1>();
+      sequence.CachingOptions = CachingOptions.Default();
+      var result = await sequence.ExecuteAsync().ConfigureAwait(false);
+      return result.Succeeded ? sequence.Output.Data.ToArray() : new FavoriteTheatre[0];
+    }
+
+    /// <summary>
+    /// Loads the member's subscription with the caller's caching options and context.
+    /// </summary>
+    public async Task<SubscriptionResultData> GetSubscriptionResultDataAsync(CachingOptions cachingOptions, RequestContext context)
+    {
+      var sequence = _sequenceFactory.BuildAsync<IGetSubscriptionSequence>();
+      sequence.CachingOptions = cachingOptions;
+      sequence.Context = context;
+      var result = await sequence.ExecuteAsync().ConfigureAwait(false);
+      return new SubscriptionResultData { Subscription = result.Succeeded ? sequence.Output?.Data : null };
     }
   }
 }

@@ -1,7 +1,11 @@
 using System;
+using System.Threading.Tasks;
 
 using BelvoFen.Api.Contracts.Accounts;
+using BelvoFen.Api.Contracts.Subscriptions;
+using BelvoFen.Common.Caching;
 using BelvoFen.Common.Http;
+using BelvoFen.Common.Metadata;
 
 using CyroRen.Messaging.Messages;
 
@@ -30,5 +34,11 @@ namespace CyroRen.ApplicationState
         ExternalLinkMessage PendingExternalRequestMessage { get; set; }
 
         string UAMessageId { get; set; }
+
+        Subscription_V1 CurrentSubscriptionPlan { get; set; }
+
+        Task<FavoriteTheatre[]> GetFavoriteTheatres();
+
+        Task<SubscriptionResultData> GetSubscriptionResultDataAsync(CachingOptions cachingOptions, RequestContext context);
     }
 }

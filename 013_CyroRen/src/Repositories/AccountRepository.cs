@@ -313,6 +313,19 @@ namespace CyroRen.Repositories
             return await GetCachable<Subscription_V1>(url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetSubscription)).ConfigureAwait(false);
         }
 
+        public async Task<Cachable<Subscription_V1>> GetProductFromSlug(string slug, RequestContext context = null)
+        {
+            var (url, version) = _urlBuilder.Subscriptions_ProductBySlug(slug);
+            var cacheKey = CacheKeyBuilder.BuildKey(CacheObjectType.Subscription).ReplaceToken("user", slug).ForLayer(CacheLayer.Intermediate);
+
+            return await GetCachable<Subscription_V1>(url, version, cacheKey, CachingOptions.Default(), context, context.GetCancellationToken(), nameof(GetProductFromSlug)).ConfigureAwait(false);
+        }
+
+        public void InvalidateCache(AccountKeys key)
+        {
+            _cache.DeleteKey(key.ToString());
+        }
+
         public async Task<List<ProductSubscriptionTransferEligibility_V1>> GetSubscriptionTransferPrices(int theatreId, RequestContext requestContext = null)
         {
             StartTimer();

@@ -30,6 +30,10 @@ namespace CyroRen.Repositories
         Task<Cachable<Subscription_V1>> GetSubscription(CachingOptions cachingOptions,
           RequestContext context = null);
 
+        Task<Cachable<Subscription_V1>> GetProductFromSlug(string slug, RequestContext context = null);
+
+        void InvalidateCache(AccountKeys key);
+
         /// <summary>
         /// Fetches a list of social providers for the current account from the service layer.
         /// </summary>

@@ -33,5 +33,7 @@ namespace CyroRen.Repositories
             RequestContext context = null);
 
         Task<List<SearchResultMovie>> GetSearchByMovieName(string movieName, CachingOptions cachingOptions, RequestContext context = null);
+        Task<List<SearchResultMovie>> SearchTrailersAsync(string query, RequestContext context = null);
+        Task<List<SearchResultMovie>> SearchNewsAsync(string query, RequestContext context = null);
     }
 }

@@ -22,6 +22,8 @@ namespace CyroRen.Repositories
         (string adaptor, ApiVersion version) Movies_ComingSoon();
         (string adaptor, ApiVersion version) Movies_Media(int movieId);
         (string adaptor, ApiVersion version) Movies_Search(string movieName);
+        (string adaptor, ApiVersion version) Trailers_Search(string query);
+        (string adaptor, ApiVersion version) News_Search(string query);
         (string adaptor, ApiVersion version) Movies_OnDemandProduct(int movieId);
         (string adaptor, ApiVersion version) Movies_Account_OnDemandProduct(int movieId);
         (string adaptor, ApiVersion version) Movies_UpdateRating(int movieId, int accountId);
@@ -102,6 +104,7 @@ namespace CyroRen.Repositories
         
         // Subscriptions 
         (string adaptor, ApiVersion version) Subscription();
+        (string adaptor, ApiVersion version) Subscriptions_ProductBySlug(string slug);
         (string adaptor, ApiVersion version) Subscriptions_GetStateSubscriptionUsageTiers();
         (string adaptor, ApiVersion version) Subscriptions_SubscriptionPrices(int theatreId);
         (string adaptor, ApiVersion version) Subscriptions_CancelPendingDowngradeSubscriptionChange();

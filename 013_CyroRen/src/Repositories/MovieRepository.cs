@@ -104,11 +104,28 @@ namespace CyroRen.Repositories
             await EnsureSuccess(response, nameof(AddOrUpdateAccountTrailerRating)).ConfigureAwait(false);
         }
 
-        public async Task<List<SearchResultMovie>> GetSearchByMovieName(string movieName, CachingOptions cachingOptions, RequestContext context = null)
+        public Task<List<SearchResultMovie>> GetSearchByMovieName(string movieName, CachingOptions cachingOptions, RequestContext context = null)
+        {
+            var (url, version) = _urlBuilder.Movies_Search(movieName);
+            return Search(url, version, movieName, cachingOptions, context, nameof(GetSearchByMovieName));
+        }
+
+        public Task<List<SearchResultMovie>> SearchTrailersAsync(string query, RequestContext context = null)
+        {
+            var (url, version) = _urlBuilder.Trailers_Search(query);
+            return Search(url, version, query, CachingOptions.Default(), context, nameof(SearchTrailersAsync));
+        }
+
+        public Task<List<SearchResultMovie>> SearchNewsAsync(string query, RequestContext context = null)
+        {
+            var (url, version) = _urlBuilder.News_Search(query);
+            return Search(url, version, query, CachingOptions.Default(), context, nameof(SearchNewsAsync));
+        }
+
+        private async Task<List<SearchResultMovie>> Search(string url, ApiVersion version, string movieName, CachingOptions cachingOptions, RequestContext context, string methodName)
         {
             StartTimer();
 
-            var (url, version) = _urlBuilder.Movies_Search(movieName);
             var response = await _httpService.Get(url, null, GetCurrentAuthorization(), cachingOptions, version, default, context).ConfigureAwait(false);
             var (apiResult, movies) = await response.Parse<List<SearchResultMovie>>().ConfigureAwait(false);
 
@@ -118,7 +135,7 @@ namespace CyroRen.Repositories
             }
 
             LogExecutionTime();
-            _logger.Log(new LogMessage().ForMethod(nameof(GetSearchByMovieName)).WithDescription($"Found {movies?.Count ?? 0} movies for '{movieName}'"));
+            _logger.Log(new LogMessage().ForMethod(methodName).WithDescription($"Found {movies?.Count ?? 0} items for '{movieName}'"));
 
             return movies;
         }

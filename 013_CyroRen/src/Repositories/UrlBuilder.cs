@@ -117,6 +117,16 @@ namespace CyroRen.Repositories
             return ($"{_baseUrl}/movies/search?movieName={movieName}", new DeviceApiVersion(1));
         }
 
+        public (string, ApiVersion) Trailers_Search(string query)
+        {
+            return ($"{_baseUrl}/trailers/search?query={query}", new DeviceApiVersion(1));
+        }
+
+        public (string, ApiVersion) News_Search(string query)
+        {
+            return ($"{_baseUrl}/news/search?query={query}", new DeviceApiVersion(1));
+        }
+
         public (string, ApiVersion) Movies_OnDemandProduct(int movieId)
         {
             return ($"{_baseUrl}/on-demand-products/movie/{movieId}", new DeviceApiVersion(1));
@@ -408,7 +418,7 @@ namespace CyroRen.Repositories
 
         public (string, ApiVersion) Loyalty_ValidateLoyaltyCard(string loyaltyCardNumber)
         {
-            return ($"loyalty-card/{loyaltyCardNumber}/validate", new DeviceApiVersion(1));
+            return ($"{_baseUrl}/loyalty-card/{loyaltyCardNumber}/validate", new DeviceApiVersion(1));
         }
 
         public (string, ApiVersion) Loyalty_AvailableLoyaltyProducts()
@@ -423,6 +433,11 @@ namespace CyroRen.Repositories
         public (string, ApiVersion) Subscription()
         {
             return ($"{_baseUrl}/account/subscription", new DeviceApiVersion(1));
+        }
+
+        public (string, ApiVersion) Subscriptions_ProductBySlug(string slug)
+        {
+            return ($"{_baseUrl}/subscriptions/products/{Uri.EscapeDataString(slug)}", new DeviceApiVersion(1));
         }
 
         public (string, ApiVersion) Subscriptions_GetStateSubscriptionUsageTiers()

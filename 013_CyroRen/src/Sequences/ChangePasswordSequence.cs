@@ -1,7 +1,7 @@
 /*
  * Runs the change-password step: it checks that Input is set, sends it to the account repository
- * and turns the reply into a SequenceResult through HandleResponse. Any failure ends in
- * SequenceResult.Failure, with the caught exception stored on Output.ToException.
+ * and returns the reply inside a successful SequenceResult. Any failure ends in
+ * SequenceResult.Fail(), with the caught exception stored on Output.ToException.
  */
 using System;
 using System.Threading.Tasks;
@@ -44,10 +44,10 @@ namespace CyroRen.Sequences
                 Guard.Argument(Input, nameof(Input)).NotNull();
                 Output = await _accountRepository.UpdatePassword(Input, Context);
 
-                // A reply flagged UnhandledResult skips HandleResponse and falls through to the
-                // failure return.
+                // A reply flagged UnhandledResult skips the success return and falls through to
+                // the failure return.
                 if (!Output.UnhandledResult)
-                    return await HandleResponse(Output);
+                    return SequenceResult.Success(Output);
             }
             catch (ArgumentNullException exception)
             {

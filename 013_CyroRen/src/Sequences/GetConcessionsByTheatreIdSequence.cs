@@ -53,10 +53,10 @@ namespace CyroRen.Sequences
             );
 
             //look in the cache, if there's already valid content cached - return it
-            this.Output = await Get2<Cachable<Concessions>>(cacheKey).ConfigureAwait(false);
-            // Both checks must pass. Content flagged invalid, or expired even a second ago, falls
-            // through to the repository call below.
-            if (Output.ContentIsValid && Output.ExpirationDate > System.DateTimeOffset.UtcNow)
+            this.Output = _cache.Get<Cachable<Concessions>>(cacheKey.Key);
+            // Both checks must pass. Content missing from the cache, or expired even a second ago,
+            // falls through to the repository call below.
+            if (Output != null && !Output.IsExpired)
             {
                 return SequenceResult.Success();
             }
@@ -77,11 +77,11 @@ namespace CyroRen.Sequences
                 _logger.Set(apiException);
                 _logger.Error();
 
-                // Output still holds what Get2 returned, because the failed call never reassigned
-                // it. A network outage with valid cached content therefore succeeds with that
+                // Output still holds what the cache returned, because the failed call never
+                // reassigned it. A network outage with valid cached content therefore succeeds with that
                 // copy, even past its expiration. Any other error fails even when a cache entry
                 // exists.
-                if (apiException is BelvoFen.Common.NetworkUnavailableException && Output.ContentIsValid)
+                if (apiException is BelvoFen.Common.NetworkUnavailableException && Output != null)
                     return SequenceResult.Success();
 
                 return SequenceResult.Failure(apiException);
@@ -94,7 +94,7 @@ namespace CyroRen.Sequences
 
             if (CachingOptions != null)
             {
-                await Save(cacheKey, Output).ConfigureAwait(false);
+                await _cache.SetObject(cacheKey.Key, Output, CachingOptions).ConfigureAwait(false);
             }
 
             return SequenceResult.Success();

@@ -146,7 +146,7 @@ namespace CyroRen.Sequences
 
                 ShowtimeMovie showtimes;
 
-                var showtimesCache = await _cache.Get<Cachable<ShowtimeMovie>>(showtimesCacheKey).ConfigureAwait(false);
+                var showtimesCache = _cache.Get<Cachable<ShowtimeMovie>>(showtimesCacheKey);
                 // A cached entry is reused only while it is not expired; otherwise the repository
                 // is asked with the caller's CachingOptions. In both branches Output is the
                 // wrapper whose Data was read into showtimes.
@@ -231,7 +231,7 @@ namespace CyroRen.Sequences
                     // and above -1, and ordered nearest first.
                     var theatresWithShowtimes = showtimes.Theatres
                         .Select(i => i as ShowtimeMovieTheatre)
-                        .Distinct(new TheatreComparer())
+                        .Distinct<ShowtimeMovieTheatre>(new TheatreComparer())
                         .Where(t => t.Distance != null && t.Distance > -1).OrderBy(t => t.Distance).ToList();
 
                     // When nothing qualifies, a forced refresh is requested from the repository

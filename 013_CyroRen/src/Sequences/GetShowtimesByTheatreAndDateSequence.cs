@@ -1,8 +1,8 @@
 /*
  * Gets one theatre's showtimes for a date, reusing a fresh in-memory cache entry or asking the
  * showtime repository otherwise. When the theatre has movies, the data is stored again under a key
- * built from its movies and date. Each movie then gets its images, each showtime gets its
- * exhibition type and attributes, and Output becomes a new wrapper around the data. If the cached
+ * built from its movies and date. Each showtime then gets its exhibition type and attributes,
+ * and Output becomes a new wrapper around the data. If the cached
  * entry had expired, a forced repository refresh is issued before returning. The caller sets
  * Input, CachingOptions and Context and reads Output after Success.
  */
@@ -67,7 +67,7 @@ namespace CyroRen.Sequences
                 var showtimesCacheKey =
                     CacheKeys.TheatreShowtimesByDate(theatreId, date, null);
 
-                var showtimesCache = await _cache.Get<Cachable<ShowtimeTheatre>>(showtimesCacheKey).ConfigureAwait(false);
+                var showtimesCache = _cache.Get<Cachable<ShowtimeTheatre>>(showtimesCacheKey);
                 // A fresh entry is used as it is. An expired or missing one falls through to the
                 // repository with the caller's CachingOptions, and in that branch Output is
                 // assigned only further down.
@@ -104,9 +104,6 @@ namespace CyroRen.Sequences
 
                     foreach (ShowtimeTheatreMovie movie in showtimes.Movies)
                     {
-                        // Movie Attributes are replaced outright by the image service's result for
-                        // the movie Id.
-                        movie.Attributes = _imageService.GetMovieImages(movie.Id);
                         foreach (ShowtimeGroup group in movie.ShowtimeGroups)
                         {
                             foreach (var showtime in group.Showtimes)
@@ -120,7 +117,7 @@ namespace CyroRen.Sequences
 
                     // Output is a new wrapper stamped with the current UTC time, whichever branch
                     // supplied the data.
-                    Output = new Cachable<ShowtimeTheatre>(showtimes, false, DateTime.UtcNow);
+                    Output = new Cachable<ShowtimeTheatre>(showtimes, new CacheResult(false, false, DateTime.UtcNow));
                 }
 
                 // Runs only when an expired entry was found. The refreshed data is not read, so

@@ -1,6 +1,6 @@
 /*
  * Prices an upgrade or downgrade to the plan held in the change-plan state service, whose
- * SelectedPlan and ChangeType must be set before ExecuteAsync. It loads the full selected plan and
+ * SubscriptionPlan and ChangeType must be set before ExecuteAsync. It loads the full selected plan and
  * the member's current product. When that product's transfer price is above zero, it creates a
  * one-item order for the selected SKU and stores the order in the state service. The displayed
  * price is then read back from that stored order. The result carries a Cancel delegate that later
@@ -60,11 +60,11 @@ namespace CyroRen.Sequences
         {
             try
             {
-                var selectedPlan = _changeSubscriptionPlanStateService.SelectedPlan;
-                var fullSelectedPlanProp = await _accountRepository.GetSubscription(selectedPlan.PlanStateName);
+                var selectedPlan = _changeSubscriptionPlanStateService.SubscriptionPlan;
+                var fullSelectedPlanProp = await _accountRepository.GetProductFromSlug(selectedPlan.Sku);
                 // A lookup with no value throws here, and the ArgumentNullException handler below
                 // turns that into a failed result before any order is created.
-                var fullSelectedPlanValue = fullSelectedPlanProp.Value ?? throw new ArgumentNullException($"Unable to resole product from slug: {selectedPlan.PlanStateName}");
+                var fullSelectedPlanValue = fullSelectedPlanProp.Data ?? throw new ArgumentNullException($"Unable to resole product from slug: {selectedPlan.Sku}");
 
                 switch (_changeSubscriptionPlanStateService.ChangeType)
                 {
@@ -72,13 +72,13 @@ namespace CyroRen.Sequences
                         // The current plan is looked up by its slug when application state knows
                         // it. Otherwise the repository's GetSubscription is used.
                         var product = _applicationStateService.CurrentSubscriptionPlan != null
-                            ? await _accountRepository.GetProductFromSlug(_applicationStateService.CurrentSubscriptionPlan.PlanStateName)
+                            ? await _accountRepository.GetProductFromSlug(_applicationStateService.CurrentSubscriptionPlan.ProductSubscriptionTypeCode)
                             : await _accountRepository.GetSubscription(CachingOptions.Default(), Context);
 
                         // Only a schedule-change price above zero creates an order. With a price
                         // of 0 no order is made, and the price is built from whatever order the
                         // state service already holds.
-                        if (product.Value.TransferInfo.ScheduleChangePrice > 0)
+                        if (product.Data.TransferInfo.ScheduleChangePrice > 0)
                         {
                             // The selected SKU, upper-cased, must contain SUB or CreateOrder
                             // throws. For example, sub-monthly becomes SUB-MONTHLY and passes.
@@ -99,11 +99,11 @@ namespace CyroRen.Sequences
 
                     case SubscriptionPlanChangeType.Upgrade:
                         var productRes = _applicationStateService.CurrentSubscriptionPlan != null
-                            ? await _accountRepository.GetProductFromSlug(_applicationStateService.CurrentSubscriptionPlan.PlanStateName)
+                            ? await _accountRepository.GetProductFromSlug(_applicationStateService.CurrentSubscriptionPlan.ProductSubscriptionTypeCode)
                             : await _accountRepository.GetSubscription(CachingOptions.Default(), Context);
                         // Same path as the downgrade, but it tests UpgradePrice and requires an
                         // UPGRADE SKU.
-                        if (productRes.Value.TransferInfo.UpgradePrice > 0)
+                        if (productRes.Data.TransferInfo.UpgradePrice > 0)
                         {
                             await CreateOrder(selectedPlan, "UPGRADE", "Cannot find Upgrade Subscription Plan");
                         }

@@ -152,8 +152,8 @@ namespace CyroRen.Sequences
                 await _accountRepository.UpdateSubscriptionAsync(
                     Context,
                     subscriptionType: plan.Urn,
-                    cybersourceCustomerSubscriptionProfileId: defaultCard.ProfileId,
-                    cybersourceCardTokenId: defaultCard.TokenId,
+                    cybersourceCustomerSubscriptionProfileId: defaultCard.MerchantCustomer,
+                    cybersourceCardTokenId: defaultCard.MerchantToken,
                     cybersourceCustomerPaymentProfileId: defaultCard.PaymentProfileId,
                     cybersourceCardCvnToken: defaultCard.CardCvnToken,
                     fingerPrint: collectDeviceDataTask.Result.DeviceData,

@@ -147,6 +147,7 @@ namespace CyroRen.Sequences
                     // here, and the method falls through to return LastResult.
                     if (subscriptionResult?.Data != null)
                     {
+                        _applicationStateService.CurrentSubscriptionPlan = subscriptionResult.Data;
                         validationResult = SubscriptionPlanChangeValidationResult.Valid(continueAction: () =>
                         {
                             _logger.Log(message: new LogMessage()

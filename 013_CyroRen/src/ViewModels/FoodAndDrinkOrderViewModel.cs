@@ -541,7 +541,7 @@ namespace CyroRen.ViewModels
             if (SelectedTheatre == null || SelectedPerformance == null)
             {
                 ViewModelBaseEx.AnalyticsService.ReportError("GetOrderTimes - was called with selected theatre, delivery date, or performance null, cannot continue.");
-                return new Tuple<bool, Error>(false, new Error("Unable to get delivery times, please try again."));
+                return new Tuple<bool, Error>(false, new Error("Unable to get delivery times, please try again.", null));
             }
             try
             {
@@ -562,7 +562,7 @@ namespace CyroRen.ViewModels
                     SelectedOrderTime = null;
                     return new Tuple<bool, Error>(false, new Error(isMovieFlow 
                                                                          ? "There are no available delivery times for the selected theatre and showtime. Please remove all Food and Drink items to complete your checkout."
-                                                                         : "There are no available delivery times for the selected theatre. Unable to purchase Food and Drink items at this time."));
+                                                                         : "There are no available delivery times for the selected theatre. Unable to purchase Food and Drink items at this time.", null));
                 }
                 OrderTimes = result.Value;
                 // A previously chosen time survives a reload only if it is still valid against the
@@ -576,7 +576,7 @@ namespace CyroRen.ViewModels
             catch (Exception e)
             {
                 ViewModelBaseEx.AnalyticsService.ReportError("GetOrderTimes - Exception occurred loading delivery times.", e);
-                return new Tuple<bool, Error>(false, new Error("Unable to get delivery times, please try again."));
+                return new Tuple<bool, Error>(false, new Error("Unable to get delivery times, please try again.", null));
             }
             finally
             {

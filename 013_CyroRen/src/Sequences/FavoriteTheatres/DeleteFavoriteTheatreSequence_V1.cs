@@ -103,48 +103,29 @@ namespace CyroRen.Sequences.FavoriteTheatres
             // primary flag.
             var theatres = await _favoriteTheatreRepository.GetFavoriteTheatres_V1(CachingOptions, Context);
 
-            var validationResult = new ModifyFavoriteTheatreValidationResult(theatres.Data, favoriteTheatre, isPrimaryFavorite, _localizationProvider);
-            // The edit-plan callback reads the shouldShowSubscriptionChangeConfirmation flag from
-            // these prompts.
-            var favoriteTheatrePrompts = validationResult.GetCorrespondingPrompts();
             var lastFavoriteTheatre = theatres.Data.FirstOrDefault(theatre => theatre.Id == favoriteTheatre.Id);
 
-            // The favorite at position 2, or null when no favorite holds that position; only the
-            // last-theatre callback uses it.
-            var secondSequenceTheatre = theatres.Data.FirstOrDefault(theatre => theatre.Sequence == 2);
-
-            // Each callback is one outcome the interaction may choose; which one runs is decided
-            // inside ModifyFavoriteTheatreInteraction, not here.
-            var modifyFavoriteTheatreInteraction = new ModifyFavoriteTheatreInteraction(
-                primaryFavoriteValidation: async () =>
+            // A plan's primary favorite is not deleted at once: the member chooses between managing
+            // the plan (the theatre is deleted and the plan screen opens) and keeping it, which
+            // reports the change as failed. Any other favorite is deleted straight away.
+            ModifyFavoriteTheatreValidationResult validationResult;
+            if (isPrimaryFavorite)
+            {
+                var interaction = new ModifyFavoriteTheatreInteraction
                 {
-                    await DeletePrimaryFavoriteTheatre(favoriteTheatre);
-                },
+                    Title = favoriteTheatre.Name,
+                    Message = "This theatre is your plan's primary favorite. Manage your plan to change it."
+                };
+                interaction.Actions.Add(("Manage Plan", ModifyFavoriteTheatreInteractionType.ManagePlan, () => DeleteFavoriteTheatreAndNavigateToManagePlan(favoriteTheatre)));
+                interaction.Actions.Add(("Cancel", ModifyFavoriteTheatreInteractionType.Cancel, () => _messenger.Send(new FavoriteTheatreChangeFailedMessage(string.Empty, nameof(DeleteFavoriteTheatreSequence_V1)))));
+                validationResult = ModifyFavoriteTheatreValidationResult.Invalid(interaction);
+            }
+            else
+            {
+                validationResult = ModifyFavoriteTheatreValidationResult.Valid(() => DeletePrimaryFavoriteTheatre(favoriteTheatre));
+            }
 
-                secondaryFavoriteValidation: () =>
-                {
-                    // Takes the same delete path as the primary case; its task is not awaited, so
-                    // this callback returns before the delete finishes.
-                    DeletePrimaryFavoriteTheatre(favoriteTheatre);
-                },
-
-                editPlanValidation: () =>
-                {
-                    // Navigation to the plan screen is requested only when no subscription-change
-                    // confirmation is to be shown; when the flag is true, the theatre is deleted
-                    // and no navigation follows.
-                    DeleteFavoriteTheatreAndNavigateToManagePlan(favoriteTheatre, !favoriteTheatrePrompts.shouldShowSubscriptionChangeConfirmation);
-                },
-
-                lastTheatreValidation: () =>
-                {
-                    secondSequenceTheatre.Sequence = 2;
-                    // Reports failure without deleting anything; the sender name lets receivers
-                    // tell which sequence raised it.
-                    _messenger.Send(new FavoriteTheatreChangeFailedMessage(string.Empty, nameof(DeleteFavoriteTheatreSequence_V1)));
-                });
-
-            // Set before the interaction runs, so Output holds the validation even when no delete
+            // Set before the delete runs, so Output holds the validation even when no delete
             // happens.
             Output = validationResult;
 
@@ -152,7 +133,7 @@ namespace CyroRen.Sequences.FavoriteTheatres
             // reads Output to decide what to show.
             if (validationResult.IsValid)
             {
-                await modifyFavoriteTheatreInteraction.ExecuteAsync();
+                await validationResult.ContinueAsync();
             }
 
             // Always reports success; delete failures surface only as

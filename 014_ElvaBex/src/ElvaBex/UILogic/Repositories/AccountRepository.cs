@@ -1,3 +1,4 @@
+using BelvoFen.Common.Metadata;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -124,6 +125,13 @@ namespace ElvaBex.UILogic.Repositories
         {
             _client.Account.Loyalty.RequestContext = HttpRequestContext;
             return _client.Account.Loyalty.GetLoyaltyCard(cardNumber);
+        }
+
+        public Task<bool> UpdateSubscriptionAsync(RequestContext context, string subscriptionType, string cybersourceCustomerSubscriptionProfileId, string cybersourceCardTokenId, string cybersourceCustomerPaymentProfileId, string cybersourceCardCvnToken, string fingerPrint, string fingerPrintProvider)
+        {
+            // The device API client has no call that changes a subscription paid by card, and no
+            // card payment is taken here, so the change is not made.
+            return Task.FromResult(false);
         }
 
         public Task<Wallet> GetWallet()

@@ -1,3 +1,4 @@
+using BelvoFen.Common.Metadata;
 using Braretec.DeviceApi.Contracts;
 using Braretec.DeviceApi.Contracts.Core;
 using Braretec.DeviceApi.Contracts.Core.Account;
@@ -29,6 +30,7 @@ namespace ElvaBex.UILogic.Repositories.Interfaces
         Task ValidateCardNumber(string cardNumber);
         Task<LoyaltyCardInfo> GetLoyaltyCard(string cardNumber);
         Task<Wallet> GetWallet();
+        Task<bool> UpdateSubscriptionAsync(RequestContext context, string subscriptionType, string cybersourceCustomerSubscriptionProfileId, string cybersourceCardTokenId, string cybersourceCustomerPaymentProfileId, string cybersourceCardCvnToken, string fingerPrint, string fingerPrintProvider);
         Task<WalletCreditCard> GetCreditCard(string merchantToken);
         Task<Wallet> StoreCreditCard(AddWalletCreditCardRequest addWalletCreditCardRequest);
         Task<Wallet> RemoveCreditCard(WalletCreditCard walletCreditCard);

@@ -1,3 +1,4 @@
+using BelvoFen.Common.Metadata;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -217,6 +218,11 @@ namespace ElvaBex.UILogic.Repositories.MockRepository
         public Task<LoyaltyCardInfo> GetLoyaltyCard(string cardNumber)
         {
             return Task.Run<LoyaltyCardInfo>(() => new LoyaltyCard() { CardNumber = cardNumber });
+        }
+
+        public Task<bool> UpdateSubscriptionAsync(RequestContext context, string subscriptionType, string cybersourceCustomerSubscriptionProfileId, string cybersourceCardTokenId, string cybersourceCustomerPaymentProfileId, string cybersourceCardCvnToken, string fingerPrint, string fingerPrintProvider)
+        {
+            return Task.FromResult(false);
         }
 
         public Task<Wallet> GetWallet()
