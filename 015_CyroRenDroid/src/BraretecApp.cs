@@ -23,6 +23,7 @@ using OperatingSystem = BelvoFen.Api.Contracts.Devices.OperatingSystem;
 
 namespace CyroRen.Droid
 {
+    [Application]
     public class BraretecApp : Application
     {
         private DroidAppBootstrapper _bootstrapper;

@@ -12,6 +12,8 @@ namespace CyroRen.Models
         public string Name { get; set; }
         public string Category { get; set; }
         public string Variant { get; set; }
+        public string ItemListName { get; set; }
+        public int ListItemPosition { get; set; }
         public int Quantity { get; set; }
         public string Genre { get; set; }
         public DateTime? PerformanceDate { get; set; }

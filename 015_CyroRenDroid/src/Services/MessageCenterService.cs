@@ -17,7 +17,7 @@ namespace CyroRen.Droid.Services
 		
 		public event EventHandler<MessageCenterUpdatedEventArgs> InboxUpdated;
 
-		public int UnreadMessageCount => MessageCenterClass.Shared().Inbox.UnreadCount;
+		public int UnreadMessageCount => MessageCenterClass.Shared()?.Inbox?.UnreadCount ?? 0;
 		
 		public IEnumerable<string> UnreadMessageHeaders
 		{
