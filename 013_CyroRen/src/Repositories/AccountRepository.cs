@@ -47,7 +47,7 @@ namespace CyroRen.Repositories
         {
             var (url, version) = _urlBuilder.AccountV2();
 
-            return await GetCachable<AccountV2>(url, version, AccountKey(CacheObjectType.Account), cachingOptions, context, cancellationToken, nameof(GetAccountV2)).ConfigureAwait(false);
+            return await GetCachable<AccountV2>(_httpService, _cache, url, version, AccountKey(CacheObjectType.Account), cachingOptions, context, cancellationToken, nameof(GetAccountV2)).ConfigureAwait(false);
         }
 
         public async Task<AccountCreateResponse_V1> CreateAccount(AccountCreateRequest_V1 accountCreateRequest, RequestContext context)
@@ -122,7 +122,7 @@ namespace CyroRen.Repositories
         {
             var (url, version) = _urlBuilder.Account_VirtualCard();
 
-            return await GetCachable<VirtualCard>(url, version, AccountKey(CacheObjectType.AccountVirtualCard), null, context, cancellationToken, nameof(GetVirtualCard)).ConfigureAwait(false);
+            return await GetCachable<VirtualCard>(_httpService, _cache, url, version, AccountKey(CacheObjectType.AccountVirtualCard), null, context, cancellationToken, nameof(GetVirtualCard)).ConfigureAwait(false);
         }
 
         #endregion
@@ -310,7 +310,7 @@ namespace CyroRen.Repositories
                 .ReplaceToken("user", _applicationStateService.UserIsSignedIn ? _applicationStateService.Authorization.Username : "anonymous")
                 .ForLayer(CacheLayer.Intermediate);
 
-            return await GetCachable<Subscription_V1>(url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetSubscription)).ConfigureAwait(false);
+            return await GetCachable<Subscription_V1>(_httpService, _cache, url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetSubscription)).ConfigureAwait(false);
         }
 
         public async Task<Cachable<Subscription_V1>> GetProductFromSlug(string slug, RequestContext context = null)
@@ -318,7 +318,7 @@ namespace CyroRen.Repositories
             var (url, version) = _urlBuilder.Subscriptions_ProductBySlug(slug);
             var cacheKey = CacheKeyBuilder.BuildKey(CacheObjectType.Subscription).ReplaceToken("user", slug).ForLayer(CacheLayer.Intermediate);
 
-            return await GetCachable<Subscription_V1>(url, version, cacheKey, CachingOptions.Default(), context, context.GetCancellationToken(), nameof(GetProductFromSlug)).ConfigureAwait(false);
+            return await GetCachable<Subscription_V1>(_httpService, _cache, url, version, cacheKey, CachingOptions.Default(), context, context.GetCancellationToken(), nameof(GetProductFromSlug)).ConfigureAwait(false);
         }
 
         public void InvalidateCache(AccountKeys key)
@@ -368,7 +368,7 @@ namespace CyroRen.Repositories
             var cacheKey = CacheKeyBuilder.BuildKey(CacheObjectType.SubscriptionCancellationReasons)
                 .ForLayer(CacheLayer.Intermediate);
 
-            return await GetCachable<List<SubscriptionCancellationReason_V1>>(url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetSubscriptionCancellationReasons)).ConfigureAwait(false);
+            return await GetCachable<List<SubscriptionCancellationReason_V1>>(_httpService, _cache, url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetSubscriptionCancellationReasons)).ConfigureAwait(false);
         }
 
         public async Task<CancelSubscriptionResponse_V1> CancelSubscription(CancelSubscriptionRequest cancelSubscriptionRequest, RequestContext context)
@@ -418,24 +418,6 @@ namespace CyroRen.Repositories
             return await Read<T>(response, methodName).ConfigureAwait(false);
         }
 
-        private async Task<Cachable<T>> GetCachable<T>(string url, ApiVersion version, CacheKey cacheKey, CachingOptions cachingOptions, RequestContext context, CancellationToken cancellationToken, string methodName)
-            where T : class
-        {
-            StartTimer();
-
-            cachingOptions = cachingOptions ?? CachingOptions.Default();
-
-            var cachedOutput = TryToGetResultsFromCacheAccordingToCachingStrategy<T>(_cache, cacheKey.Key, cachingOptions.FetchingStrategy);
-            if (cachedOutput != null)
-            {
-                LogExecutionTime();
-                return cachedOutput;
-            }
-
-            var response = await _httpService.Get(url, null, GetCurrentAuthorization(), cachingOptions, version, cancellationToken, context).ConfigureAwait(false);
-
-            return await ReadAndCache<T>(response, cacheKey, cachingOptions, methodName).ConfigureAwait(false);
-        }
 
         private async Task<Cachable<T>> ReadAndCache<T>(HttpResponseMessage response, CacheKey cacheKey, CachingOptions cachingOptions, string methodName)
             where T : class

@@ -41,7 +41,7 @@ namespace CyroRen.Repositories
                 .ForLayer(CacheLayer.Intermediate);
             var (url, version) = _urlBuilder.Movies_NowPlaying(hidePrivateRentals);
 
-            return GetCachable<MovieList>(url, version, cacheKey, cachingOptions, context, nameof(GetNowPlayingMovies));
+            return GetCachable<MovieList>(_httpService, _cache, url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetNowPlayingMovies));
         }
 
         public Task<Cachable<MovieList>> GetComingSoonMovies(CachingOptions cachingOptions, RequestContext context = null)
@@ -51,7 +51,7 @@ namespace CyroRen.Repositories
                 .ForLayer(CacheLayer.Intermediate);
             var (url, version) = _urlBuilder.Movies_ComingSoon();
 
-            return GetCachable<MovieList>(url, version, cacheKey, cachingOptions, context, nameof(GetComingSoonMovies));
+            return GetCachable<MovieList>(_httpService, _cache, url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetComingSoonMovies));
         }
 
         public Task<Cachable<MovieDetail>> GetMovieById(int id, CachingOptions cachingOptions, RequestContext context = null)
@@ -61,7 +61,7 @@ namespace CyroRen.Repositories
                 .ForLayer(CacheLayer.Intermediate);
             var (url, version) = _urlBuilder.Movies_MovieById(id);
 
-            return GetCachable<MovieDetail>(url, version, cacheKey, cachingOptions, context, nameof(GetMovieById));
+            return GetCachable<MovieDetail>(_httpService, _cache, url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetMovieById));
         }
 
         public Task<Cachable<MovieDetail>> GetMovieBySlug(string slug, CachingOptions cachingOptions, RequestContext context = null)
@@ -71,7 +71,7 @@ namespace CyroRen.Repositories
                 .ForLayer(CacheLayer.Intermediate);
             var (url, version) = _urlBuilder.Movies_MovieBySlug(slug);
 
-            return GetCachable<MovieDetail>(url, version, cacheKey, cachingOptions, context, nameof(GetMovieBySlug));
+            return GetCachable<MovieDetail>(_httpService, _cache, url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetMovieBySlug));
         }
 
         public Task<Cachable<Media_V1>> GetMovieMedia(int movieId, CachingOptions cachingOptions, RequestContext context = null)
@@ -81,7 +81,7 @@ namespace CyroRen.Repositories
                 .ForLayer(CacheLayer.Intermediate);
             var (url, version) = _urlBuilder.Movies_Media(movieId);
 
-            return GetCachable<Media_V1>(url, version, cacheKey, cachingOptions, context, nameof(GetMovieMedia));
+            return GetCachable<Media_V1>(_httpService, _cache, url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetMovieMedia));
         }
 
         public async Task AddOrUpdateAccountMovieRating(MovieRatingRequest movieRatingRequest, RequestContext context = null)
@@ -145,33 +145,6 @@ namespace CyroRen.Repositories
             return _applicationStateService.UserIsSignedIn ? _applicationStateService.Authorization.Username : "anonymous";
         }
 
-        private async Task<Cachable<T>> GetCachable<T>(string url, ApiVersion version, CacheKey cacheKey, CachingOptions cachingOptions, RequestContext context, string methodName)
-            where T : class
-        {
-            StartTimer();
-
-            cachingOptions = cachingOptions ?? CachingOptions.Default();
-
-            var cachedOutput = TryToGetResultsFromCacheAccordingToCachingStrategy<T>(_cache, cacheKey.Key, cachingOptions.FetchingStrategy);
-            if (cachedOutput != null)
-            {
-                LogExecutionTime();
-                return cachedOutput;
-            }
-
-            var response = await _httpService.Get(url, null, GetCurrentAuthorization(), cachingOptions, version, context.GetCancellationToken(), context).ConfigureAwait(false);
-            var (apiResult, resource) = await response.Parse<T>().ConfigureAwait(false);
-
-            if (!apiResult.Successful)
-            {
-                throw new ApiException(apiResult.StatusCode, apiResult.Errors);
-            }
-
-            LogExecutionTime();
-            _logger.Log(new LogMessage().ForMethod(methodName).WithDescription($"Got {typeof(T).Name} from API"));
-
-            return resource.CacheAccordingToCachingStrategyAndGetCachable(apiResult.Expiration, _cache, cacheKey, cachingOptions);
-        }
 
         private async Task EnsureSuccess(HttpResponseMessage response, string methodName)
         {

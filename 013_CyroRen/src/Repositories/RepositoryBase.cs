@@ -8,6 +8,11 @@ namespace CyroRen.Repositories
 {
 	using System;
 	using System.Diagnostics;
+	using System.Threading;
+	using System.Threading.Tasks;
+	using BelvoFen.Common.Metadata;
+	using CyroRen.Exceptions;
+	using CyroRen.Extensions;
 	using CyroRen.ApplicationState;
 	using BelvoFen.Common.Caching;
 	using BelvoFen.Common.Http;
@@ -64,6 +69,38 @@ namespace CyroRen.Repositories
 			}
 
 			return null;
+		}
+
+		/// <summary>
+		/// Answers from the cache when the fetching strategy allows it; otherwise gets the resource from
+		/// the API, throws its errors as an ApiException, and caches it as the caching options say.
+		/// </summary>
+		protected async Task<Cachable<T>> GetCachable<T>(IHttpService httpService, ICache cache, string url, ApiVersion version, CacheKey cacheKey, CachingOptions cachingOptions, RequestContext context, CancellationToken cancellationToken, string methodName)
+			where T : class
+		{
+			StartTimer();
+
+			cachingOptions = cachingOptions ?? CachingOptions.Default();
+
+			var cachedOutput = TryToGetResultsFromCacheAccordingToCachingStrategy<T>(cache, cacheKey.Key, cachingOptions.FetchingStrategy);
+			if (cachedOutput != null)
+			{
+				LogExecutionTime();
+				return cachedOutput;
+			}
+
+			var response = await httpService.Get(url, null, GetCurrentAuthorization(), cachingOptions, version, cancellationToken, context).ConfigureAwait(false);
+			var (apiResult, resource) = await response.Parse<T>().ConfigureAwait(false);
+
+			if (!apiResult.Successful)
+			{
+				throw new ApiException(apiResult.StatusCode, apiResult.Errors);
+			}
+
+			LogExecutionTime();
+			_logger.Log(new LogMessage().ForMethod(methodName).WithDescription($"Got {typeof(T).Name} from API"));
+
+			return resource.CacheAccordingToCachingStrategyAndGetCachable(apiResult.Expiration, cache, cacheKey, cachingOptions);
 		}
 
 		protected void StartTimer()

@@ -43,7 +43,7 @@ namespace CyroRen.Repositories
                 .ForLayer(CacheLayer.Intermediate);
             var (url, version) = _urlBuilder.Theatres_FoodAndBeverage();
 
-            return GetCachable<List<FoodAndBeverageTheatre>>(url, version, cacheKey, cachingOptions, context, nameof(GetFoodAndBeverageTheatres));
+            return GetCachable<List<FoodAndBeverageTheatre>>(_httpService, _cache, url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetFoodAndBeverageTheatres));
         }
 
         public Task<Cachable<List<FoodAndBeverageTheatre>>> GetFoodAndBeverageTheatresByLocation(double latitude, double longitude, int radius, CachingOptions cachingOptions, RequestContext context = default)
@@ -55,7 +55,7 @@ namespace CyroRen.Repositories
                 .ForLayer(CacheLayer.Intermediate);
             var (url, version) = _urlBuilder.Theatres_FoodAndBeverageByLocation(latitude, longitude, radius);
 
-            return GetCachable<List<FoodAndBeverageTheatre>>(url, version, cacheKey, cachingOptions, context, nameof(GetFoodAndBeverageTheatresByLocation));
+            return GetCachable<List<FoodAndBeverageTheatre>>(_httpService, _cache, url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetFoodAndBeverageTheatresByLocation));
         }
 
         public Task<Cachable<FilterableLocationTheatres>> GetTheatresByLocation(double latitude, double longitude, int radius, CachingOptions cachingOptions, RequestContext context = default)
@@ -67,7 +67,7 @@ namespace CyroRen.Repositories
                 .ForLayer(CacheLayer.Intermediate);
             var (url, version) = _urlBuilder.Theatres_TheatresByLocation(latitude, longitude, radius);
 
-            return GetCachable<FilterableLocationTheatres>(url, version, cacheKey, cachingOptions, context, nameof(GetTheatresByLocation));
+            return GetCachable<FilterableLocationTheatres>(_httpService, _cache, url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetTheatresByLocation));
         }
 
         public Task<Cachable<TheatreDetail>> GetTheatreById(int theatreId, CachingOptions cachingOptions, RequestContext context = default)
@@ -77,7 +77,7 @@ namespace CyroRen.Repositories
                 .ForLayer(CacheLayer.Intermediate);
             var (url, version) = _urlBuilder.Theatres_TheatreById(theatreId);
 
-            return GetCachable<TheatreDetail>(url, version, cacheKey, cachingOptions, context, nameof(GetTheatreById));
+            return GetCachable<TheatreDetail>(_httpService, _cache, url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetTheatreById));
         }
 
         public Task<Cachable<TheatreDetail>> GetTheatreBySlug(string slug, CachingOptions cachingOptions, RequestContext context = default)
@@ -87,7 +87,7 @@ namespace CyroRen.Repositories
                 .ForLayer(CacheLayer.Intermediate);
             var (url, version) = _urlBuilder.Theatres_TheatreBySlug(slug);
 
-            return GetCachable<TheatreDetail>(url, version, cacheKey, cachingOptions, context, nameof(GetTheatreBySlug));
+            return GetCachable<TheatreDetail>(_httpService, _cache, url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetTheatreBySlug));
         }
 
         public Task<Cachable<SeatLayout>> GetSeatLayoutByTheatreAndPerformance(int theatreId, long performanceId, CachingOptions cachingOptions, RequestContext context = default)
@@ -98,7 +98,7 @@ namespace CyroRen.Repositories
                 .ForLayer(CacheLayer.Intermediate);
             var (url, version) = _urlBuilder.Theatres_SeatLayoutByTheatreAndPerformance(theatreId, performanceId);
 
-            return GetCachable<SeatLayout>(url, version, cacheKey, cachingOptions, context, nameof(GetSeatLayoutByTheatreAndPerformance));
+            return GetCachable<SeatLayout>(_httpService, _cache, url, version, cacheKey, cachingOptions, context, context.GetCancellationToken(), nameof(GetSeatLayoutByTheatreAndPerformance));
         }
 
         /// <summary>
@@ -123,32 +123,5 @@ namespace CyroRen.Repositories
             return seatLayout;
         }
 
-        private async Task<Cachable<T>> GetCachable<T>(string url, ApiVersion version, CacheKey cacheKey, CachingOptions cachingOptions, RequestContext context, string methodName)
-            where T : class
-        {
-            StartTimer();
-
-            cachingOptions = cachingOptions ?? CachingOptions.Default();
-
-            var cachedOutput = TryToGetResultsFromCacheAccordingToCachingStrategy<T>(_cache, cacheKey.Key, cachingOptions.FetchingStrategy);
-            if (cachedOutput != null)
-            {
-                LogExecutionTime();
-                return cachedOutput;
-            }
-
-            var response = await _httpService.Get(url, null, GetCurrentAuthorization(), cachingOptions, version, context.GetCancellationToken(), context).ConfigureAwait(false);
-            var (apiResult, resource) = await response.Parse<T>().ConfigureAwait(false);
-
-            if (!apiResult.Successful)
-            {
-                throw new ApiException(apiResult.StatusCode, apiResult.Errors);
-            }
-
-            LogExecutionTime();
-            _logger.Log(new LogMessage().ForMethod(methodName).WithDescription($"Got {typeof(T).Name} from API"));
-
-            return resource.CacheAccordingToCachingStrategyAndGetCachable(apiResult.Expiration, _cache, cacheKey, cachingOptions);
-        }
     }
 }
