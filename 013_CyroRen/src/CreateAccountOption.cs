@@ -6,6 +6,9 @@ namespace CyroRen
         InsiderSignUpModal,
         AListSignUp,
         ComparisonModal,
-        AListGifting
+        AListGifting,
+        Premiere,
+        Insider,
+        Subscription
     }
 }

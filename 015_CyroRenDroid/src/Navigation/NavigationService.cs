@@ -184,7 +184,7 @@ namespace CyroRen.Droid.Navigation
                     break;
                 case ApplicationView.AList:
                     destination = new Intent(context, typeof(RenbeBexActivity));
-                    if (message.Source == nameof(ViewModels.AListCancelMembershipViewModel))
+                    if (message.Source == nameof(ViewModels.Subscriptions.AListCancelMembershipViewModel))
                     {
                         destination.SetFlags(ActivityFlags.ClearTop);
                     }
