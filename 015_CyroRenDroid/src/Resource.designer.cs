@@ -1,7 +1,6 @@
 namespace CyroRen.Droid {
 	
 	
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 	public partial class Resource {
 		static Resource() {
 			Android.Runtime.ResourceIdManager.UpdateIdValues();
