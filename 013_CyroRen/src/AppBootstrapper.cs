@@ -459,6 +459,7 @@ namespace CyroRen
             builder.RegisterType<ShowtimesByMovieParentViewModel>();
             builder.RegisterType<ShowtimesByMovieMovieDetailViewModel>();
             builder.RegisterType<ShowtimesByMovieMediaViewModel>();
+            builder.RegisterGeneric(typeof(ParentalEscortPolicyViewModel<>));
             builder.RegisterType<SignInViewModel>();
             // WalletViewModel is shared in the same way, so every resolve returns the same object
             // and any data it has already loaded.

@@ -10,6 +10,19 @@ namespace CyroRen
         Concessions,
         ExpressPickUp,
         DeliveryToSeat,
-        None
+        None,
+        Uninitialized,
+        SelectSeat,
+        ReserveSeats,
+        UserSelectsOnlyAccessibleSeats,
+        CheckoutEntourage,
+        SelectMovieGoer,
+        MovieGoerSelectAccessibility,
+        CheckoutPrivateRental,
+        SelectConcessions,
+        SelectPickup,
+        SelectDelivery,
+        PickUp,
+        Delivery
     }
 }

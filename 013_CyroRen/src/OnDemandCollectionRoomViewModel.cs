@@ -23,6 +23,8 @@ using BelvoFen.Common.Localization;
 using BelvoFen.Common.Logging;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
+using CyroRen.Sequences;
 using CyroRen.Navigation;
 using CyroRen.ViewModels;
 
@@ -184,6 +186,54 @@ namespace CyroRen
 	    {
 		    return (!Busy);
 	    }
+		#endregion
+
+		#region Loading
+
+		/// <summary>
+		/// Loads the collection named by CollectionId: the featured set's products go to the
+		/// carousel and every other set becomes a rail.
+		/// </summary>
+		public async Task LoadData()
+		{
+			ClearErrors();
+			Ui(WorkStarted);
+			try
+			{
+				var sequence = _sequenceFactory.BuildAsync<IGetOnDemandCollectionRoomSequence>();
+				sequence.Input = CollectionId;
+				var result = await sequence.ExecuteAsync();
+				if (result.Failed || sequence.Output == null)
+				{
+					Ui(() => AddError(new ApplicationError(result)));
+					return;
+				}
+
+				var productSets = sequence.Output.ProductSets ?? new List<IOnDemandVideoDigitalProductSet<IOnDemandVideoDigitalProduct, IOnDemandVideoDigitalProductSetContentType>>();
+				Ui(() =>
+				{
+					_localProductSets = productSets;
+					_featuredProducts.Clear();
+					_productSets.Clear();
+					var carouselPosition = 1;
+					foreach (var product in productSets.Where(item => item.Featured).SelectMany(item => item.Products))
+					{
+						_featuredProducts.Add(new OnDemandFeatureItemViewModel(product, Localize, carouselPosition++));
+					}
+					var railPosition = 1;
+					foreach (var productSet in productSets.Where(item => !item.Featured))
+					{
+						_productSets.Add(new OnDemandProductSetItemViewModel(productSet, Localize, railPosition++));
+					}
+					DataLoadCompleted(AppConstants.OnDemand_DataLoad_Key_CollectionRoomProductSets, true);
+				});
+			}
+			finally
+			{
+				Ui(WorkFinished);
+			}
+		}
+
 		#endregion
 
 		#region Navigation

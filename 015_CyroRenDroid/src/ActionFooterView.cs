@@ -39,6 +39,10 @@ namespace CyroRen.Droid
 
         public void SetButtonTitle(string title) => NextButton.Text = title;
 
+        public bool WrapContent { get; set; }
+
+        public void SetButtonEmphasized(bool emphasized) { }
+
         public void SetButtonAction(ICommand command) => NextButton.SetCommand("Click", command);
     }
 }

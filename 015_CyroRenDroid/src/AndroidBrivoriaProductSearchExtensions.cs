@@ -41,7 +41,7 @@ namespace CyroRen.Droid
 
             var ratingIdentifiers = new List<int>();
             // Same rule as the category filters, applied to Rating filters.
-            var ratingFilters = searchCriteria.Filters.Where(item => item.FilterType == DigitalProductFilterType.Rating);
+            var ratingFilters = searchCriteria.Filters.Where(item => item.FilterType == DigitalProductFilterType.MovieRating);
             foreach (var ratingFilter in ratingFilters)
             {
                 if (int.TryParse(ratingFilter.Identifier, out var identifier))

@@ -19,6 +19,7 @@ using CyroRen.Messaging.Messages;
 using CyroRen.Network;
 using CyroRen.Notifications;
 using CyroRen.ViewModels;
+using Com.Google.Android.Exoplayer2.Upstream;
 using OperatingSystem = BelvoFen.Api.Contracts.Devices.OperatingSystem;
 
 namespace CyroRen.Droid
@@ -28,12 +29,26 @@ namespace CyroRen.Droid
     {
         private DroidAppBootstrapper _bootstrapper;
         private ILogger _logger;
+        private const string DownloadActionFile = "actions";
+        private string _userAgent;
+        private DownloadTracker _downloadTracker;
 
         public BraretecApp(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
 
         public static ViewModelLocator Locator { get; private set; }
+
+        // The on-demand player's bandwidth estimate, data sources and offline downloads.
+        public IBandwidthMeter BandwidthMeter { get; } = new DefaultBandwidthMeter();
+
+        public IDataSourceFactory BuildDataSourceFactory() => new DefaultDataSourceFactory(this, BuildHttpDataSourceFactory());
+
+        public IHttpDataSourceFactory BuildHttpDataSourceFactory() =>
+            new DefaultHttpDataSourceFactory(_userAgent ??= Com.Google.Android.Exoplayer2.Util.Util.GetUserAgent(this, "BraretecApp"));
+
+        public DownloadTracker GetDownloadTracker() =>
+            _downloadTracker ??= new DownloadTracker(this, BuildDataSourceFactory(), new Java.IO.File(FilesDir, DownloadActionFile));
 
         public override void OnCreate()
         {

@@ -3,7 +3,6 @@ using Braretec.DeviceApi.Contracts.Core.Commerce;
 using BelvoFen.Api.Contracts.Accounts;
 using CyroRen.ApplicationState;
 using CyroRen.Helpers;
-using CyroRen.Test;
 using CyroRen.ViewModels;
 using Android.Content;
 using Android.Graphics;
@@ -750,7 +749,7 @@ namespace CyroRen.Droid
                 return true;
             }
 
-            if (ApplicationStateService.Account.AccountType == AccountType.BasicRegistered)
+            if (ApplicationStateService.Account.AccountType == BelvoFen.Api.Contracts.Accounts.AccountType.WebOnly)
             {
                 return true;
             }

@@ -14,6 +14,7 @@ namespace CyroRen.Droid
 		public const string GooglePlayStoreApp = "market://details?id={0}&hl={1}";
 		public const string GooglePlayStoreWeb = "http://play.google.com/store/apps/details?id={0}&hl={1}";
 		public const string PackageName = "com.braretec";
+		public const string AppStatus_Maintenance = "file:///android_asset/maintenance.html";
 		public const string PackageLanguage = "en";
 		public const string RentMovie = "Rent Movie";
 		public const string BuyMovie = "Buy Movie";
@@ -40,6 +41,8 @@ namespace CyroRen.Droid
 		public static string page_braretec_stubs_membership = "BRARETEC Stubs Membership";
 		public static string page_compare_tiers = "Compare Tiers";
 		public static string page_confirmation = "Confirmation";
+		public const string text_disclaimer_build_a_combo = "Build a combo and save on food and drinks.";
+		public const int max_lines_size = 3;
 		public static string page_food_drink = "Food and Drinks";
 		public static string page_food_and_drink_checkout = "Food and Drink Checkout";
 		public static string page_gift_card_detail = "Gift Card Detail";

@@ -1,5 +1,7 @@
 using Autofac;
 using CyroRen.Core.Services;
+using CyroRen.DigitalProducts.OnDemandVideo;
+using CyroRen.Droid.DigitalProducts.OnDemand.Brivoria;
 using CyroRen.Droid.Navigation;
 using CyroRen.Droid.Services;
 
@@ -11,6 +13,8 @@ namespace CyroRen.Droid
         {
             builder.RegisterType<NavigationService>().As<INavigationService>().SingleInstance();
             builder.RegisterType<BraintreeService>().As<IBraintreeService>().SingleInstance();
+            builder.RegisterGeneric(typeof(AndroidBrivoriaOnDemandVideoDigitalProductStore<,,,,,,,,,,>)).As(typeof(IOnDemandVideoDigitalProductStore<,,,,,,,,,,>)).SingleInstance();
+            builder.RegisterType<AndroidBrivoriaOnDemandVideoProgressUpdater>();
         }
     }
 }

@@ -39,6 +39,7 @@ namespace CyroRen.Droid
 	public class FoodAndBeverageCheckoutActivity : BaseBlurBackgroundActivity, ICheckoutActivity
 	{
 		public const string THEATRE_EXTRA = "THEATRE_EXTRA";
+		public const string DELIVERY_TYPE_EXTRA = "delivery-type";
 		public const int ADD_CONCESSION_REQUEST = 1;
 		public const int ORDER_SUMMARY_REQUEST = 5;
 
@@ -99,6 +100,7 @@ namespace CyroRen.Droid
 		private List<Tuple<ConcessionCategory, int>> _categories;
 
 		protected Braretec.DeviceApi.Contracts.Core.Catalog.TheatreSummary _theatreSummary;
+		protected ConcessionDeliveryType? _deliveryType;
 
 		public void SetShowAddMoreInDetails(bool show)
 		{
@@ -465,13 +467,14 @@ namespace CyroRen.Droid
 		{
 			_theatreSummary = JsonExtensions.FromJSON<TheatreSummary>(Intent.GetStringExtra(THEATRE_EXTRA));
 			_existingOrder = Intent.GetBooleanExtra("existing-order", false);
+			_deliveryType = Enum.TryParse(Intent.GetStringExtra(DELIVERY_TYPE_EXTRA), out ConcessionDeliveryType deliveryType) ? deliveryType : (ConcessionDeliveryType?)null;
 		}
 
 		protected virtual void InitializeViewModel()
 		{
 			if (!_existingOrder)
 			{
-				CheckoutViewModel.Init(null, _theatreSummary, null, null, null, true);
+				CheckoutViewModel.Init(null, _theatreSummary, null, null, _deliveryType, true);
 			}
 		}
 
@@ -667,7 +670,7 @@ namespace CyroRen.Droid
 
 		private void UpdateTimer()
 		{
-			_timer.Text = CheckoutViewModel.TimeRemaining.GetTimespanMinutesAndSeconds();
+			_timer.Text = CheckoutViewModel.TimeRemaining?.GetTimespanMinutesAndSeconds();
 			_timer.Visibility = (_timer.Visibility == ViewStates.Visible && CheckoutViewModel.TimeRemaining?.TotalMilliseconds > 0) ? ViewStates.Visible : ViewStates.Gone;
 		}
 
@@ -894,11 +897,11 @@ namespace CyroRen.Droid
                     CheckoutViewModel.OrderDeliveryHasDisplayed = false;
                     if (CheckoutViewModel.HasConcessionsOrder())
                     {
-                        if (this.CheckoutViewModel.DeliveryType == ConcessionDeliveryType.PickUp)
+                        if (this.CheckoutViewModel.DeliveryType == ConcessionDeliveryType.ExpressPickup)
                         {
                             DisplayExpressPickUpFragment(args1);    
                         }
-                        else if (this.CheckoutViewModel.DeliveryType == ConcessionDeliveryType.Delivery)
+                        else if (this.CheckoutViewModel.DeliveryType == ConcessionDeliveryType.DeliveryToSeat)
                         {
                             this.DisplayDeliveryToSeatFragment(args1);
                         }
@@ -1013,7 +1016,7 @@ namespace CyroRen.Droid
             UpdateFooter();
             UpdateHeader();
 			AddCurrentFragmentListeners();
-            BaseActivity.AnalyticsService.OrderCheckoutStep(CheckoutViewModel.CurrentOrder, CheckoutViewModel.SelectedMovie?.Genre, AnalyticsCheckoutStep.PaymentConcessions);
+            BaseActivity.AnalyticsService.OrderCheckoutStep(CheckoutViewModel.CurrentOrder, CheckoutViewModel.SelectedMovie?.Genre, AnalyticsCheckoutStep.ExpressPickupOrDelivery);
 		}
 
 		protected virtual void DisplayDeliveryToSeatFragment(Bundle checkoutInfo)
@@ -1059,7 +1062,7 @@ namespace CyroRen.Droid
             UpdateFooter();
             UpdateHeader();
 			AddCurrentFragmentListeners();
-            BaseActivity.AnalyticsService.OrderCheckoutStep(CheckoutViewModel.CurrentOrder, CheckoutViewModel.SelectedMovie?.Genre, AnalyticsCheckoutStep.PaymentConcessions);
+            BaseActivity.AnalyticsService.OrderCheckoutStep(CheckoutViewModel.CurrentOrder, CheckoutViewModel.SelectedMovie?.Genre, AnalyticsCheckoutStep.ExpressPickupOrDelivery);
 		}
 
 		protected void ClearAllFragmentBindings()
@@ -1129,7 +1132,7 @@ namespace CyroRen.Droid
 			{
 				if (_viewModel == null)
 				{
-					_viewModel = CyroRen.BraretecApp.Locator.OrderCheckout;
+					_viewModel = BraretecApp.Locator.OrderCheckout;
 				}
 				return _viewModel;
 			}

@@ -1,12 +1,8 @@
-using CyroRen.ViewModels.User;
 using Android.Widget;
 
 namespace CyroRen.Droid
 {
-	public class ICommPrefsCheckListener
+	public interface ICommPreferencesCheckListener
 	{
-		public ICommPrefsCheckListener ()
-		{
-		}
 	}
 }

@@ -4,28 +4,21 @@ using Braretec.DeviceApi.Contracts.Core.Commerce;
 using Android.OS;
 using Android.App;
 using System;
-using CoreEnums = Braretec.DeviceApi.Contracts.Core.Commerce.Enumerations;
 using AndroidX.AppCompat.Widget;
 using AndroidX.RecyclerView.Widget;
 using CyroRen.ViewModels;
 using System.Collections.Generic;
 using System.Linq;
-using CyroRen.Core.Enumerations;
 using Android.Content;
 using Android.Graphics.Drawables;
 using AndroidX.Fragment.App;
 using CyroRen.Interfaces;
 using Braretec.DeviceApi.Contracts.Core.Commerce.Requests;
 using CyroRen.Helpers;
-using Clients.Core;
-using Contracts.Api.Enumerations;
 using CyroRen.Core.Services;
 using CyroRen.Services;
 using CyroRen.Droid.Services;
-using CyroRen.Droid.Helpers;
 using CyroRen.Droid.Activities;
-using AndroidX.Fragment.App.Strictmode;
-using AndroidX.CoordinatorLayout.Widget;
 using CyroRen.Droid.Utils;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
 using CyroRen.Enumerations;
@@ -435,7 +428,7 @@ namespace CyroRen.Droid
 		{
 			CheckoutViewModel.IsTransactionProcessing = false;
 
-			if (result == CreateOrderResponse.SeatSelectionFailure)
+			if (result == CreateOrderResponse.Failed_SeatSelectionIssue)
 			{
 				DisplaySeatSelectionError();
 			}
@@ -483,6 +476,29 @@ namespace CyroRen.Droid
 			NavigateToNextScreen(this, null);
 		}
 
+		protected override void NavigateToNextScreen(object sender, EventArgs args)
+		{
+			switch (_state)
+			{
+				case CheckoutState.SelectSeat:
+					if (CheckoutViewModel.UserHasFriendsToShowGroupOrderFlow)
+					{
+						DisplayEntourageFragment();
+					}
+					else
+					{
+						DisplayMovieGoersFragment();
+					}
+					break;
+				case CheckoutState.SelectMovieGoer:
+					DisplayConcessions(new Bundle());
+					break;
+				default:
+					base.NavigateToNextScreen(sender, args);
+					break;
+			}
+		}
+
 		private void DisplaySeatSelectorFragment()
 		{
 			HideNotification();
@@ -525,7 +541,7 @@ namespace CyroRen.Droid
 
 			UpdateFooter();
 			UpdateHeader();
-			AnalyticsService.OrderCheckoutProgressStep(CyroRen.Interfaces.AnalyticsCheckoutStep.TICKET_SELECTION);
+			AnalyticsService.OrderCheckoutStep(CheckoutViewModel.CurrentOrder, CheckoutViewModel.SelectedMovie?.Genre, CyroRen.Interfaces.AnalyticsCheckoutStep.SeatSelection);
 		}
 
 		public void DisplayEntourageFragment()
@@ -760,7 +776,7 @@ namespace CyroRen.Droid
 			AnalyticsService.TrackEvent(
 				"Seat Selection", "Submit", $"{CheckoutViewModel.SelectedTheatre?.Name} | {CheckoutViewModel.SelectedMovie?.Name}");
 
-			AnalyticsService.OrderCheckoutProgressStep(CyroRen.Interfaces.AnalyticsCheckoutStep.MOVIEGOER_SELECTION);
+			AnalyticsService.OrderCheckoutStep(CheckoutViewModel.CurrentOrder, CheckoutViewModel.SelectedMovie?.Genre, CyroRen.Interfaces.AnalyticsCheckoutStep.TicketSelection);
 		}
 
 		private void DisplayConcessions(Bundle checkoutInfo)
@@ -770,7 +786,7 @@ namespace CyroRen.Droid
 			{
 				switch (CheckoutViewModel.DeliveryType)
 				{
-					case Braretec.DeviceApi.Contracts.Core.Commerce.Requests.ConcessionDeliveryType.Attach:
+					case Braretec.DeviceApi.Contracts.Core.Commerce.Requests.ConcessionDeliveryType.ExpressPickup:
 						DisplayExpressPickUpFragment(checkoutInfo);
 						break;
 					default:
@@ -778,7 +794,7 @@ namespace CyroRen.Droid
 						{
 							switch (CheckoutViewModel.DeliveryType)
 							{
-								case ConcessionDeliveryType.ReturnToSeat:
+								case ConcessionDeliveryType.DeliveryToSeat:
 									DisplayDeliveryToSeatFragment(checkoutInfo);
 									break;
 								default:

@@ -440,7 +440,7 @@ namespace CyroRen.Droid
             {
                 if (RefundGroup != null)
                 {
-                    _refundTaxItemAdapter = new RefundTaxItemAdapter(Context, RefundGroup);
+                    _refundTaxItemAdapter = new RefundTaxItemAdapter(Context, OrderHelpers.GetRefundItemInformation(RefundGroup, RefundType));
                     _refundFeeTaxItems.SetAdapter(_refundTaxItemAdapter);
                     _refundFeeTaxItems.Visibility = ViewStates.Visible;
                 }

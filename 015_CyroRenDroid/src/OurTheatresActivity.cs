@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
 using CyroRen.Droid.Adapters;
+using CyroRen.Droid.Activities;
 using CyroRen.Droid.Fragments;
+using CyroRen.Droid.Fragments.Pickers;
 using CyroRen.Droid.Services;
 using CyroRen.Droid.Utils;
 using CyroRen.Droid.Views;
@@ -23,7 +25,6 @@ using AndroidX.AppCompat.Widget;
 using AndroidX.Core.View;
 using AndroidX.RecyclerView.Widget;
 using AndroidX.ViewPager.Widget;
-using CyroRen.Droid.Common;
 using BelvoFen.Api.Contracts.Accounts;
 using CyroRen.Messaging.Messages;
 using CyroRen.Builders;
@@ -59,6 +60,12 @@ namespace CyroRen.Droid
         public bool HasLoadErrors { get; set; }
         public bool DataLoaded { get; set; }
         public event EventHandler<AttributeSummary> _filterSelectedClick;
+
+        public enum IntentRequestEnum
+        {
+            DETAILS = 1
+        }
+
         public OurTheatresViewModel TheatresViewModel
         {
             get
@@ -156,7 +163,7 @@ namespace CyroRen.Droid
             base.SetupBindings();
             Bindings.Add(this.SetBinding(() => TheatresViewModel.UnreadMessageCount, () => _messageCenterMenuItem.BadgeCount, BindingMode.OneWay));
             Bindings.Add(this.SetBinding(() => TheatresViewModel.HasError).WhenSourceChanges(SetErrorState));
-            Bindings.Add(this.SetBinding(() => TheatresViewModel.IsBusy,() => this._busyView.Visibility).ConvertSourceToTarget(PlatformConverters.BooleanToGoneViewStateConverter));
+            Bindings.Add(this.SetBinding(() => TheatresViewModel.IsBusy,() => this.ProgressView.Visibility).ConvertSourceToTarget(PlatformConverters.BooleanToGoneViewStateConverter));
             Bindings.Add(this.SetBinding(()=> TheatresViewModel.UserInteraction).WhenSourceChanges(DisplayModifyFavoriteTheatreUserInteractionDialog));
         }
 
@@ -172,10 +179,10 @@ namespace CyroRen.Droid
                         case ModifyFavoriteTheatreInteractionType.Cancel:
                             actions.Add(AlertButtonType.Negative, (label, HandleAction(Type, action)));
                             break;
-                        case ModifyFavoriteTheatreInteractionType.Other:
+                        case ModifyFavoriteTheatreInteractionType.ChangeFavoriteTheatre:
                             actions.Add(AlertButtonType.Neutral, (label, HandleAction(Type, action)));
                             break;
-                        case ModifyFavoriteTheatreInteractionType.Default:
+                        case ModifyFavoriteTheatreInteractionType.ManagePlan:
                             actions.Add(AlertButtonType.Positive, (label, HandleAction(Type, action)));
                             break;
                     }
@@ -319,7 +326,7 @@ namespace CyroRen.Droid
         {
             switch (item.ItemId)
             {
-                case Resource.Id.search_menu_item:
+                case Resource.Id.search:
                     _filterMenuItem.SetVisible(false);
                     _messageCenterMenuItem.MenuItem.SetVisible(false);
                     MenuItemCompat.SetOnActionExpandListener(_searchMenuItem, this);
@@ -333,7 +340,7 @@ namespace CyroRen.Droid
                     _theatreResults.AddRange(GetDefaultSuggestions());
                     _theatreResultAdapter.NotifyDataSetChanged();
                     return true;
-                case Resource.Id.filter_menu_item:
+                case Resource.Id.filter:
                     new FilterPickerFragment(
                         this,
                         _filterSelectedClick,
@@ -342,7 +349,7 @@ namespace CyroRen.Droid
                         Resources.GetString(Resource.String.activity_ourmovies_plf_filter))
                         .Show(SupportFragmentManager, FilterPickerFragment.TAG);
                     return true;
-                case Resource.Id.message_center_menu_item:
+                case Resource.Id.messagecenter:
                     TheatresViewModel.ShowMessageCenterCommand.Execute(null);
                     return true;
             }
@@ -669,6 +676,11 @@ namespace CyroRen.Droid
             SearchResultsListView.Visibility = ViewStates.Visible;
             ToggleMainScreen(false);
             return true;
+        }
+
+        private void HookLocation()
+        {
+            LocationUtil.Hook();
         }
 
         private void LocationEnabled(object sender, EventArgs e)

@@ -18,7 +18,7 @@ namespace CyroRen.Droid
         /// Read once, when the type is first used, from the system display metrics, and shared by
         /// all instances.
         /// </summary>
-        private static float DP = Resources.System.DisplayMetrics.Density;
+        private static float DP = Android.Content.Res.Resources.System.DisplayMetrics.Density;
 
         private Color colorActive = Color.White;
         private Color colorInactive = Color.Gray;

@@ -8,7 +8,6 @@ using Android.Content;
 using CyroRen.Droid.Activities;
 using CyroRen.Droid.Adapters;
 using CyroRen.Droid.Fragments.Infrastructure;
-using CyroRen.Droid.Utilities;
 using CyroRen.Messaging;
 using CyroRen.Resources;
 using CyroRen.ViewModels;

@@ -7,7 +7,6 @@ using Android.Widget;
 using CyroRen.Droid.Activities;
 using CyroRen.Droid.Fragments.Infrastructure;
 using CyroRen.Droid.Showtimes;
-using CyroRen.Droid.Utilities;
 using CyroRen.Resources;
 using CyroRen.ViewModels;
 using GalaSoft.MvvmLight.Helpers;

@@ -11,7 +11,6 @@ using Android.Widget;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
 using CyroRen.Droid.Services;
 using CyroRen.Droid.Types;
-using CyroRen.Types.Showtimes;
 using GalaSoft.MvvmLight.Views;
 using JavaObject = Java.Lang.Object;
 using Microsoft.Practices.ServiceLocation;

@@ -23,7 +23,7 @@ namespace DeviceApiServer
     {
         public int No;
         public string Group, Type, Card;
-        public decimal Amount;
+        public decimal Amount, RefundedAmount;
         public bool Refunded;
     }
 
@@ -200,7 +200,7 @@ namespace DeviceApiServer
                 if (part <= 0) break;
                 if (p.Group == "GiftCard") Data.GiftBalances[p.Card] += part;
                 if (p.Group == "LoyaltyRewards" && o.AccountId != null) Data.Account(o.AccountId.Value).Rewards += part;
-                p.Amount -= part; back -= part;
+                p.Amount -= part; p.RefundedAmount += part; back -= part;
                 if (p.Amount == 0) p.Refunded = true;
             }
             o.Status = o.Lines.All(l => l.Refunded) ? "Refunded" : "PartiallyRefunded";
@@ -224,6 +224,11 @@ namespace DeviceApiServer
                     group = g.Key, amount = g.Sum(p => p.Amount), balance = g.Key == "GiftCard" ? g.Sum(p => Data.GiftBalances[p.Card]) : 0,
                     payments = g.Select(p => new { amount = p.Amount, type = p.Type, lineItemNumber = p.No, status = "Authorized", cardLastFour = p.Card?.Substring(Math.Max(0, p.Card.Length - 4)),
                         balance = p.Group == "GiftCard" ? Data.GiftBalances[p.Card] : 0 })
+                }),
+                refundPayments = o.Pays.Where(p => p.RefundedAmount > 0).GroupBy(p => p.Group).Select(g => new
+                {
+                    group = g.Key, amount = g.Sum(p => p.RefundedAmount),
+                    payments = g.Select(p => new { amount = p.RefundedAmount, type = p.Type, lineItemNumber = p.No, status = "RefundedSelfService", cardLastFour = p.Card?.Substring(Math.Max(0, p.Card.Length - 4)) })
                 }),
                 promoCodes = o.Promos.Select(c => new { code = c.ToUpperInvariant(), type = Promo(c)["type"], description = Promo(c)["description"], amount = Promo(c)["amount"] }),
                 fees = o.FeeCount == 0 ? new object[0] : new object[] { new { id = "SERVICE-FEE", name = "Service fee", quantity = o.FeeCount, cost = Data.Commerce["serviceFee"], total = o.Fees } },

@@ -26,5 +26,12 @@ namespace CyroRen.ApplicationState
         public static readonly Uri AppSettings_Fallback_AListFAQUrl = new Uri("https://www.cinema-chain.example/stubs/a-list/faq");
         public static readonly Uri AppSettings_Fallback_PrivateRentalLearnMoreUrl = new Uri("https://www.cinema-chain.example/private-theatre-rentals");
         public static readonly Uri AppSettings_Fallback_StubsFAQUrl = new Uri("https://www.cinema-chain.example/stubs/faq");
+
+        public static readonly string[] PremiereAutoRenewTerms =
+        {
+            "Your Premiere membership renews each year at the price shown, charged to the payment method you select.",
+            "You can turn auto renewal off at any time before your renewal date.",
+            "Renewal is subject to the BRARETEC Stubs Terms and Conditions, the BRARETEC Terms of Service and the Covered Communications Discourse."
+        };
     }
 }

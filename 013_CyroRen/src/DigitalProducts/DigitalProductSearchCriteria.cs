@@ -12,6 +12,8 @@ namespace CyroRen.DigitalProducts
 
         public DigitalProductSortDirection SortDirection { get; set; }
 
+        public List<DigitalProductSortCriterion<TSortType>> SortCriteria => new List<DigitalProductSortCriterion<TSortType>> { new DigitalProductSortCriterion<TSortType>(SortType, SortDirection) };
+
         public int Skip { get; set; }
 
         public int Take { get; set; }

@@ -52,7 +52,8 @@ namespace CyroRen.Enumerations
 
     public enum MovieDetailViewStatesEnum
     {
-        Showtimes, NoShowtimes_NoResults, NoShowtimes_NetworkError, NoShowtimes_NoLocation, RemindMe
+        Showtimes, NoShowtimes_NoResults, NoShowtimes_NetworkError, NoShowtimes_NoLocation, RemindMe,
+        Results, NoResults, NoLocation, NoShowtimes, NoTheatreSelected, ComingSoon, IsComingSoon, MovieAvailable, Out_Of_Band
     }
 
     public enum MovieTrailerRating : int

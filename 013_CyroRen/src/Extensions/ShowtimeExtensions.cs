@@ -18,5 +18,11 @@ namespace CyroRen.Extensions
                 : applicationSettings.ConcessionExpressPickupCutoffAfterShowtime;
             return DateTimeOffset.UtcNow > showtime.ShowDateTimeUtc.AddMinutes(cutoffMinutes);
         }
+
+        /// <summary>
+        /// A showtime whose auditorium is rented out whole, privately or for an exclusive event.
+        /// </summary>
+        public static bool IsExclusiveOrGenericPrivateRental(this Showtime showtime) =>
+            showtime.HasPrivateRental || showtime.Attributes?.Exists(attribute => attribute.Code == "exclusiveevent") == true;
     }
 }

@@ -66,7 +66,7 @@ namespace CyroRen.Repositories
 
             var response = await httpService.Get(url, null, GetCurrentAuthorization(), cachingOptions, version, cancellationToken, context).ConfigureAwait(false);
 
-            var (apiResult, showtimes) = await response.Parse<ShowtimeMovie>().ConfigureAwait(false);
+            var (apiResult, showtimes) = await response.Parse<ShowtimeMovie, ApiErrorCollection>(new ShowtimeJsonConverter()).ConfigureAwait(false);
 
             LogExecutionTime();
 
@@ -111,7 +111,7 @@ namespace CyroRen.Repositories
 
             var response = await httpService.Get(url, null, GetCurrentAuthorization(), cachingOptions, version, default, context).ConfigureAwait(false);
 
-            var (apiResult, showtimes) = await response.Parse<ShowtimeTheatre>().ConfigureAwait(false);
+            var (apiResult, showtimes) = await response.Parse<ShowtimeTheatre, ApiErrorCollection>(new ShowtimeJsonConverter()).ConfigureAwait(false);
 
             LogExecutionTime();
 

@@ -58,19 +58,19 @@ namespace CyroRen.Sequences
             catch(NetworkUnavailableException exception)
             {
                 _logger.Error(exception, "Network connection is unavailable");
-                Output.ToException = exception;
+                (Output ??= new ChangePasswordResponse()).ToException = exception;
             }
             catch (ApiException exception)
             {
                 _logger.Error(exception, "On ReLogin. Got API error");
-                Output.ToException = exception;
+                (Output ??= new ChangePasswordResponse()).ToException = exception;
             }
             catch (Exception exception)
             {
                 // The general catch must come last, because C# rejects a catch for a derived type
                 // placed after one for Exception. This branch records the exception without
                 // logging it.
-                Output.ToException = exception;
+                (Output ??= new ChangePasswordResponse()).ToException = exception;
             }
 
             return SequenceResult.Fail();

@@ -84,6 +84,16 @@ namespace CyroRen.ViewModels
             private set => Set(ref _selectedMovie, value);
         }
 
+        /// <summary>
+        /// Makes this movie the one shown; what was loaded before is dropped, so the screen loads the movie afresh.
+        /// </summary>
+        public void SelectMovie(int movieId)
+        {
+            SelectedMovieID = movieId;
+            SelectedMovieDetail = null;
+            SelectedMovie = null;
+        }
+
         public bool HasTrailer => !string.IsNullOrEmpty(SelectedMovieDetail?.TrailerExternalId);
 
         public DateTime SelectedDate

@@ -123,6 +123,8 @@ namespace CyroRen.ViewModels
 
         private AccountV2 Account => ApplicationStateService.Account;
 
+        public AccountV2 LoggedInUser => Account;
+
         private Task SaveCommsChanges() => WorkStarted(async () =>
         {
             IList<Subscription> result = null;

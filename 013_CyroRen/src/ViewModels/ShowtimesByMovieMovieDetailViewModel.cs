@@ -51,6 +51,8 @@ namespace CyroRen.ViewModels
 
         public bool HasSimilarDigitalProducts => _movieDetail?.SimilarOnDemandMovies.Any() == true;
 
+        public List<Movie> SimilarDigitalProducts => _movieDetail?.SimilarOnDemandMovies ?? new List<Movie>();
+
         public List<MediaItem_V1> MediaStills
         {
             get => _mediaStills;

@@ -4,7 +4,7 @@
  * service and replace the held wallet with the one it returns.
  */
 using System;
-using System.Collections.ObjectModel;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Localization;
@@ -51,7 +51,7 @@ namespace CyroRen.ViewModels
             }
         }
 
-        public ObservableCollection<DisneyRewardCard> DisneyRewardCards { get; } = new ObservableCollection<DisneyRewardCard>();
+        public List<DisneyRewardCard> DisneyRewardCards { get; } = new List<DisneyRewardCard>();
 
         public WalletCreditCard SelectedCreditCard
         {
@@ -96,6 +96,50 @@ namespace CyroRen.ViewModels
                 SubscriptionNextBillingDateDisclaimer = disclaimer;
             });
         }, swallowException: true);
+
+        /// <summary>
+        /// True when the wallet was loaded; it is held before this returns.
+        /// </summary>
+        public async Task<bool> GetWallet()
+        {
+            Wallet wallet = null;
+            await WorkStarted(async () => wallet = await _accountService.GetWallet(), swallowException: true);
+            if (wallet != null)
+                Wallet = wallet;
+            return wallet != null;
+        }
+
+        /// <summary>
+        /// The next-billing note of the member's subscription, shown with the default card.
+        /// </summary>
+        public Task LoadSubscription() => WorkStarted(async () =>
+        {
+            var subscriptionSequence = _sequenceFactory.BuildAsync<IGetSubscriptionSequence>();
+            subscriptionSequence.CachingOptions = CachingOptions.Default();
+            await subscriptionSequence.ExecuteAsync();
+            var nextBillDate = subscriptionSequence.Output?.Data?.NextBillDate;
+            var disclaimer = nextBillDate != null ? $"Your membership will next be billed to this card on {nextBillDate.Value:d}." : null;
+            Ui(() => SubscriptionNextBillingDateDisclaimer = disclaimer);
+        }, swallowException: true);
+
+        /// <summary>
+        /// Tokenizes the card with the payment provider and stores the token in the wallet.
+        /// </summary>
+        public Task<bool> AddCreditCard(string cardNumber, string cvv, DateTime expiry, string postalCode, string cardholderName, bool isDefault) =>
+            ChangeWallet(async () =>
+            {
+                var nonce = await _accountService.TokenizeCard(cardNumber, string.Empty, string.Empty, string.Empty, cvv, expiry, postalCode, cardholderName);
+                return await _accountService.StoreCreditCard(new AddWalletCreditCardRequest { Nonce = nonce, Default = isDefault });
+            }, null);
+
+        public Task<bool> RemoveCreditCard(WalletCreditCard card) =>
+            ChangeWallet(() => _accountService.RemoveCreditCard(card), () => { if (SelectedCreditCard == card) SelectedCreditCard = null; });
+
+        public Task<bool> AddGiftCard(string cardNumber, string pin) =>
+            ChangeWallet(() => _accountService.StoreGiftCard(new AddWalletGiftCardRequest { CardNumber = cardNumber, Pin = pin }), null);
+
+        public Task<bool> AddDisneyCard(string cardNumber, string pin) =>
+            ChangeWallet(async () => (await _accountService.StoreDisneyCard(new AddWalletDisneyCardRequest { CardNumber = cardNumber, Pin = pin })).Value, null);
 
         /// <summary>
         /// True when the card was updated; onUpdated then runs after the new wallet is held.

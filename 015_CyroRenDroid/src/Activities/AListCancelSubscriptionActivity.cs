@@ -8,7 +8,6 @@ using CyroRen.Droid.Views;
 using CyroRen.Droid.Fragments.Pickers;
 using CyroRen.ViewModels.Subscriptions;
 using CyroRen.Extensions;
-using CyroRen.Analytics.Events;
 using System;
 using GalaSoft.MvvmLight.Helpers;
 using System.Collections.Generic;

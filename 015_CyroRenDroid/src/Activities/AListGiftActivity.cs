@@ -8,7 +8,6 @@ using CyroRen.Droid.Services;
 using Android.Content;
 using Android.Content.PM;
 using Android.Graphics;
-using Android.Icu.Text;
 using Android.OS;
 using Android.Provider;
 using Android.Text;
@@ -20,28 +19,17 @@ using Android.Views;
 using Google.Android.Material.TextField;
 using Fragment = AndroidX.Fragment.App.Fragment;
 using CyroRen.Extensions;
-using CyroRen.ViewModels.Theatres;
 using Braretec.DeviceApi.Contracts.Core;
-using Braretec.DeviceApi.Contracts.Core.Checkout;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
 using CyroRen.Enumerations;
-using CyroRen.Enumerations.Checkout;
 using CyroRen.Messaging.Messages;
-using CyroRen.ViewModels.Account;
 using Android.Graphics.Drawables;
-using AndroidX.Annotations;
 using AndroidX.AppCompat.Widget;
 using AndroidX.RecyclerView.Widget;
 using CyroRen.Constants;
-using CyroRen.Droid.Layout;
-using CyroRen.Droid.Widgets;
-using Google.Android.Material.BottomSheet;
 using Square.Picasso;
-using CyroRen.Droid.Views.Shared;
 using CyroRen.Droid.Views.Products;
-using CyroRen.Utilities;
 using AndroidX.Core.Content;
-using CyroRen.ViewModels.Base;
 
 namespace CyroRen.Droid.Activities
 {
@@ -329,7 +317,7 @@ namespace CyroRen.Droid.Activities
         {
             ViewModel.IsTransactionProcessing = false;
 
-            if (createOrderResponse == CreateOrderResponse.BlockedWordsFound)
+            if (createOrderResponse == CreateOrderResponse.Failed_Profanity)
             {
                 await DialogService.ShowError("We detect that profanity or offensive language may have been included in your personalized gift message.  Please revise your message and try again.", "Please revise your gift message", "OK", null);
             }

@@ -113,7 +113,7 @@ namespace CyroRen.Droid.Activities
 
             if (_applicationStateService.Account == null)
             {
-                var signInMessage = new NavigationRequestMessage(Navigation.ApplicationView.ALISTSignIn,
+                var signInMessage = new NavigationRequestMessage(CyroRen.Navigation.ApplicationView.ALISTSignIn,
                     "AccountAcceptFriendInviteActivity", false).
                         WithData("no-redirect", bool.TrueString);
 
@@ -122,7 +122,7 @@ namespace CyroRen.Droid.Activities
             }
             isAssociate = _applicationStateService.Account.AccountType == AccountType.Associate;
             if (_applicationStateService.Account != null &&
-                _applicationStateService.Account.AccountType != AccountType.SFlix &&
+                _applicationStateService.Account.AccountType != AccountType.AList &&
                 !isAssociate)
             {
                 var context = Android.App.Application.Context;
@@ -143,7 +143,7 @@ namespace CyroRen.Droid.Activities
             }
 
             if (_invitationService.IsSignInSuccessful &&
-                _applicationStateService.Account.AccountType != AccountType.SFlix &&
+                _applicationStateService.Account.AccountType != AccountType.AList &&
                 _applicationStateService.Account.AccountType != AccountType.Associate)
             {
                 var context = Android.App.Application.Context;

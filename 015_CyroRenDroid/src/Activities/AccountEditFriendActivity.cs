@@ -6,7 +6,6 @@ using Android.Views;
 using Android.Widget;
 using CyroRen.Extensions;
 using CyroRen.ViewModels;
-using CyroRen.ViewModels.Account;
 using BelvoFen.Common.Logging;
 
 using AndroidX.AppCompat.Widget;

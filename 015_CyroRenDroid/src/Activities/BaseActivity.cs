@@ -69,6 +69,11 @@ namespace CyroRen.Droid.Activities
             activity?.RunOnUiThread(activity.OnBackPressed);
         }
 
+        protected BaseActivity()
+        {
+            DependencyInjector.InjectDependencies(this);
+        }
+
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);

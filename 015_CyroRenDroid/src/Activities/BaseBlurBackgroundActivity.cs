@@ -11,6 +11,13 @@ namespace CyroRen.Droid.Activities
     {
         protected InternalNotification _activeGlobalNotification;
 
+        // An order notification: tapping the bar runs onTap; its close icon hides it.
+        public void DisplayNotification(string message, System.EventHandler onTap, System.EventHandler onDismiss)
+        {
+            DisplayNotification(message);
+            _notificationBar?.SetTapBarAction(() => onTap?.Invoke(this, System.EventArgs.Empty));
+        }
+
         protected void SetupBackground(Movie movie)
         {
             var poster = movie?.PosterLarge ?? movie?.PosterStandard;

@@ -4,28 +4,21 @@ namespace CyroRen.Droid.Activities {
     using System.Collections.Generic;
     using System.Linq;
     using Adapters;
-    using Adapters.Viewholder;
     using AndroidX.Core.View;
     using GalaSoft.MvvmLight.Helpers;
     using GalaSoft.MvvmLight.Views;
     using Messaging.Messages;
-    using BelvoFen.Common.Core;
-    using BelvoFen.Common.Core;
     using BelvoFen.Common.Logging;
     using Android.Graphics.Drawables;
     using Android.Views.InputMethods;
     using AndroidX.Core.View;
     using AndroidX.RecyclerView.Widget;
     using Braretec.DeviceApi.Contracts.Core.Catalog;
-    using BelvoFen.Common.Extensions;
-    using BelvoFen.Common.Core;
     using BelvoFen.Common.Logging;
     using CyroRen.Builders;
     using CyroRen.Droid.Services;
     using CyroRen.Models;
     using CyroRen.ViewModels;
-    using CyroRen.ViewModels.SharedViewModels;
-    using Controls.Bindings.Commands;
     using Android.App;
     using Android.Content;
     using Android.Content.Res;
@@ -33,7 +26,6 @@ namespace CyroRen.Droid.Activities {
     using Android.Widget;
     using Android.OS;
     using Views;
-    using Views.CaptchaControl;
     using Views.Subscription;
     using AndroidX.AppCompat.Widget;
     using ViewModels.Subscriptions;
@@ -64,10 +56,10 @@ namespace CyroRen.Droid.Activities {
         }
 
 
-        private Interaction.IApplicationDialogService _applicationDialogService;
+        private CyroRen.Interaction.IApplicationDialogService _applicationDialogService;
 
         [Dependency]
-        public Interaction.IApplicationDialogService ApplicationDialogService
+        public CyroRen.Interaction.IApplicationDialogService ApplicationDialogService
         {
             get => _applicationDialogService;
             set => _applicationDialogService = value;
@@ -268,7 +260,7 @@ namespace CyroRen.Droid.Activities {
         
         private void HandleMessage(ApplicationViewFinishedMessage message)
         {
-            if (message.View == Navigation.ApplicationView.ChangeSubscriptionPlanView)
+            if (message.View == CyroRen.Navigation.ApplicationView.ChangeSubscriptionPlanView)
             {
                 Finish();
             }
@@ -391,7 +383,7 @@ namespace CyroRen.Droid.Activities {
             {
                 // Save off the theatre location in the settings and call the
                 // ChangeSubscriptionPlanViewModel to load the plans.
-                Theatre theatre = new Theatre(searchResult.Theatre);
+                Theatre theatre = new Theatre(searchResult.Theatre, 0, false);
 
                 if (theatre.Latitude != null && theatre.Longitude != null)
                 {

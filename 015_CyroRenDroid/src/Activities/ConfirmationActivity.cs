@@ -28,7 +28,6 @@ using CyroRen.ViewModels;
 using CyroRen.Security;
 using Android.Text;
 using Android.Views.InputMethods;
-using CyroRen.ApplicationState.Services;
 using CyroRen.Converters;
 using CyroRen.Droid.Utils;
 using CyroRen.Droid.Views;
@@ -38,7 +37,6 @@ using Android.Graphics;
 using Android.Net;
 using Microsoft.Practices.ServiceLocation;
 using Square.Picasso;
-using Xamarin.Auth;
 using Constants = CyroRen.Constants;
 
 
@@ -529,7 +527,7 @@ namespace CyroRen.Droid.Activities {
                 return;
             }
             _rateAppNotificationValues = SettingsService.GetNotificationPreferencesForUser(CheckoutViewModel.CurrentOrder.Email);
-            if (_rateAppNotificationValues.NotifyUser != ScheduleNotifications.NotifyNever &&
+            if (_rateAppNotificationValues.NotifyUser != ScheduleNotifications.Never &&
                 !_noTicketsOrder)
             {
                 _rateAppNotificationValues.PurchaseCount++;
@@ -541,11 +539,11 @@ namespace CyroRen.Droid.Activities {
             _rateTheAppLayout.Visibility = ViewStates.Visible;
             switch (_rateAppNotificationValues.NotifyUser)
             {
-                case ScheduleNotifications.NotifyImmediately:
+                case ScheduleNotifications.Default:
                     ShowLikeDislikeNotification();
                     break;
 
-                case ScheduleNotifications.NotifyInTwoWeeks:
+                case ScheduleNotifications.AlternatePurchases:
                     if (_rateAppNotificationValues.PurchaseCount % 2 == 1)
                     {
                         ShowLikeDislikeNotification();
@@ -557,7 +555,7 @@ namespace CyroRen.Droid.Activities {
 
                     break;
 
-                case ScheduleNotifications.NotifyInFourWeeks:
+                case ScheduleNotifications.EveryPurchase:
                     if (_rateAppNotificationValues.PurchaseCount > 3)
                     {
                         _rateAppNotificationValues.PurchaseCount = _rateAppNotificationValues.PurchaseCount % 3;
@@ -607,8 +605,8 @@ namespace CyroRen.Droid.Activities {
         #region AppRating Handlers
         private void _dislikeAppButton_Click(object sender, EventArgs e)
         {
-            _notificationType = NotificationType.Dislike;
-            _rateAppNotificationValues.NotifyUser = ScheduleNotifications.NotifyInTwoWeeks;
+            _notificationType = NotificationType.Feedback;
+            _rateAppNotificationValues.NotifyUser = ScheduleNotifications.AlternatePurchases;
             SetNotificationBarComponents("Would you mind giving us some feedback?", "Not Now",
                 "OK, Sure");
 
@@ -617,8 +615,8 @@ namespace CyroRen.Droid.Activities {
         }
         private void _likeAppButton_Click(object sender, EventArgs e)
         {
-            _notificationType = NotificationType.Like;
-            _rateAppNotificationValues.NotifyUser = ScheduleNotifications.NotifyInTwoWeeks;
+            _notificationType = NotificationType.RateApp;
+            _rateAppNotificationValues.NotifyUser = ScheduleNotifications.AlternatePurchases;
             SetNotificationBarComponents("Great! Do you mind rating us in the App store?", "Not Now",
                 "OK, Sure");
 
@@ -646,18 +644,18 @@ namespace CyroRen.Droid.Activities {
         private void _notNowButton_Click(object sender, EventArgs e)
         {
             _rateAppNotificationValues.PurchaseCount = 0;
-            _rateAppNotificationValues.NotifyUser = ScheduleNotifications.NotifyInFourWeeks;
+            _rateAppNotificationValues.NotifyUser = ScheduleNotifications.EveryPurchase;
             _rateTheAppLayout.Visibility = ViewStates.Gone;
         }
 
         private void _okSureButton_Click(object sender, EventArgs e)
         {
-            if (_notificationType == NotificationType.Like)
+            if (_notificationType == NotificationType.RateApp)
             {
-                _rateAppNotificationValues.NotifyUser = ScheduleNotifications.NotifyNever;
+                _rateAppNotificationValues.NotifyUser = ScheduleNotifications.Never;
                 NavigateToPlayStore();
             }
-            else if (_notificationType == NotificationType.Dislike)
+            else if (_notificationType == NotificationType.Feedback)
             {
                 _rateAppNotificationValues.PurchaseCount = 1;
                 var feedback = new Intent(this, typeof(FeedbackActivity));
@@ -1426,7 +1424,7 @@ namespace CyroRen.Droid.Activities {
                         StreetAddress1 = CheckoutViewModel.SelectedTheatre.AddressLine1,
                         StreetAddress2 = CheckoutViewModel.SelectedTheatre.AddressLine2,
                         City = CheckoutViewModel.SelectedTheatre.City,
-                        StateProvince = EnumerationExtensions.GetEnumFromAbbreviation(CheckoutViewModel.SelectedTheatre.StateCode, StateProvince.Undetermined),
+                        StateProvince = EnumerationExtensions.GetEnumFromAbbreviation(CheckoutViewModel.SelectedTheatre.StateCode, StateProvince.Unknown),
                         PostalCode = CheckoutViewModel.SelectedTheatre.PostalCode
                     };
 

@@ -1,6 +1,4 @@
 using CyroRen.Messaging.Messages;
-using CyroRen.Messaging.Messages.WebService;
-using CyroRen.Droid.Helpers;
 using CyroRen.Services;
 using Android.App;
 using Android.Content.PM;
@@ -21,6 +19,7 @@ using CyroRen.Models;
 using CyroRen.ViewModels;
 using AndroidX.Fragment.App;
 using CyroRen.Droid.Services;
+using CyroRen.Droid.Fragments.Pickers;
 using GalaSoft.MvvmLight.Helpers;
 using static Android.Views.View;
 
@@ -44,6 +43,7 @@ namespace CyroRen.Droid.Activities
         BitmapDrawable _cancelIcon;
         LinearLayout _cancelLayout;
         CheckBox _contactViaEmail;
+        ProgressBar _progressBar;
         private Tuple<Delegate, EventHandler> _sendFeedbackOrderButtonCmd;
 
         private FeedbackViewModel _viewModel;

@@ -1,6 +1,5 @@
 using System;
 using CyroRen.Messaging.Messages;
-using CyroRen.Droid.Helpers;
 using CyroRen.Droid.Services;
 using Android.App;
 using Android.Content;
@@ -137,7 +136,7 @@ namespace CyroRen.Droid.Activities
 
         private void AccountDelete_Click(object sender, EventArgs e)
         {
-            Messenger.Send(new InternalWebRequestMessage($"{ApplicationSettings.PrivacyRequestUrl}", "Request Form", nameof(FeedbackCategoryActivity)));
+            Messenger.Send(new InternalWebRequestMessage($"{ApplicationSettings.PrivacyPolicyUrl}", "Request Form", nameof(FeedbackCategoryActivity)));
         }
     }
 }

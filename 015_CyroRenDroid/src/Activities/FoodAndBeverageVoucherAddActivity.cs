@@ -18,6 +18,7 @@ using GalaSoft.MvvmLight.Helpers;
 using Microsoft.Practices.ServiceLocation;
 using CyroRen.Exceptions;
 using static CyroRen.Extensions.DateTimeExtensions;
+using static CyroRen.Extensions.TimeSpanExtensions;
 
 namespace CyroRen.Droid.Activities
 {
@@ -163,7 +164,7 @@ namespace CyroRen.Droid.Activities
             {
                 RunOnUiThread(() =>
                 {
-                    _timer.Text = OrderCheckoutViewModel.TimeRemaining.GetTimespanMinutesAndSeconds();
+                    _timer.Text = OrderCheckoutViewModel.TimeRemaining?.GetTimespanMinutesAndSeconds();
                 });
             }
         }

@@ -59,8 +59,8 @@ namespace CyroRen.Droid.Activities
 
         [Dependency]
         public TicketDetailViewModel TicketDetailViewModel { get; set; }
-        public LoyaltyViewModel ViewModel => CyteTec.Locator.Loyalty;
-        public OrderCheckoutViewModel OrderCheckoutViewModel => CyteTec.Locator.OrderCheckout;
+        public LoyaltyViewModel ViewModel => BraretecApp.Locator.Loyalty;
+        public OrderCheckoutViewModel OrderCheckoutViewModel => BraretecApp.Locator.OrderCheckout;
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -384,7 +384,7 @@ namespace CyroRen.Droid.Activities
 
                     using (var paymentTextView = resultView.FindViewById<TextView>(Resource.Id.payment_name))
                     {
-                        paymentTextView.Text = RenbeBexConverters.PaymentCardDetails(paymentGroup, payment);
+                        paymentTextView.Text = RenbeBexConverters.PaymentCardDetails(payment);
                     }
 
                     using (var paymentAmount = resultView.FindViewById<TextView>(Resource.Id.payment_amount))

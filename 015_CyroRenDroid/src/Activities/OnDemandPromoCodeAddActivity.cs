@@ -136,7 +136,7 @@ namespace CyroRen.Droid.Activities
             {
                 RunOnUiThread(() =>
                 {
-                    _timer.Text = OrderCheckoutViewModel.TimeRemaining.GetTimespanMinutesAndSeconds();
+                    _timer.Text = OrderCheckoutViewModel.TimeRemaining?.GetTimespanMinutesAndSeconds();
                 });
             }
         }

@@ -14,30 +14,19 @@ using Android.Content.PM;
 using AndroidX.RecyclerView.Widget;
 using Android.Graphics.Drawables;
 
-using BRARETEC.Location;
-using BRARETEC.Converters.LevelOfDetail;
 
 using Square.Picasso;
 using GalaSoft.MvvmLight.Helpers;
 using Microsoft.Practices.ServiceLocation;
 
-using CyroRen.LOVs;
 using CyroRen.Messaging.Messages;
 using CyroRen.Enumerations;
 using CyroRen.ViewModels;
-using CyroRen.ViewModels.Orders;
-using CyroRen.ViewModels.Loyalty;
 using CyroRen.ViewModels.Subscriptions;
-using CyroRen.Droid.Callbacks;
-using CyroRen.Droid.Constants;
-using CyroRen.Droid.Controls;
-using CyroRen.Droid.Helpers;
 using CyroRen.Droid.Services;
 using CyroRen.Interfaces;
 using CyroRen.Extensions;
 using CyroRen.ApplicationState;
-using TinyIoC;
-using Braretec.Domain; 
 
 namespace CyroRen.Droid.Activities
 {
@@ -96,11 +85,11 @@ namespace CyroRen.Droid.Activities
 
             if (_isUpgrade && !_onboardingViewModel.IsSubscriptionUpgradeFlow)
             {
-                _onboardingViewModel.Init(AccountTypeEnum.BRARETEC, false, _isUpgrade);
+                _onboardingViewModel.Init(AccountTypeEnum.AList, false, _isUpgrade);
             }
             if (_isNewSubscription)
             {
-                _onboardingViewModel.Init(AccountTypeEnum.BRARETEC, false, false);
+                _onboardingViewModel.Init(AccountTypeEnum.AList, false, false);
             }
 
             _onboardingViewModel.ResetSubscriptionPlanData();
@@ -521,7 +510,7 @@ namespace CyroRen.Droid.Activities
 
         private CachingViewHolder CreatePlanView(ViewGroup viewGroup, int position)
         {
-            var view = new Views.Subscription.SubscriptionPlanProductView(this, this.BaseActivity.ImageService)
+            var view = new Views.Subscription.SubscriptionPlanProductView(this, BaseActivity.ImageService)
             {
                 LocalizationProvider = Localize
             };
@@ -613,7 +602,7 @@ namespace CyroRen.Droid.Activities
 
         private void EnableFeatures(bool enabled)
         {
-            _progressBar.Visibility = enabled? ViewStates.Visible : ViewStates.Gone;
+            _progressBar.Visibility = enabled? ViewStates.Gone : ViewStates.Visible;
             nextTextView.Enabled = enabled;
 
             if (_onboardingViewModel.IsWebOnlyUser)
@@ -642,7 +631,7 @@ namespace CyroRen.Droid.Activities
 
         private void ViewModel_IsBusyChanged(object sender, EventArgs e)
         {
-            EnableFeatures(_onboardingViewModel.IsBusy);
+            EnableFeatures(!_onboardingViewModel.IsBusy);
         }
 
         private void TheatresViewModel_IsBusyChanged(object sender, EventArgs e)

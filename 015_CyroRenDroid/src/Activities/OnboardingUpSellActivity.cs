@@ -6,7 +6,6 @@ using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Widget;
 using CyroRen.Droid.Services;
-using Braretec.DeviceApi.Contracts.Core.Caching;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Sequences;

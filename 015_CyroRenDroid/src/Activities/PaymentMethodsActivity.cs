@@ -20,28 +20,21 @@ using AndroidX.ViewPager.Widget;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
 
-using CyroRen.Core.Extensions;
 using CyroRen.Droid.Activities.Base;
 using CyroRen.Droid.Adapters;
 using CyroRen.Droid.Extensions;
 using CyroRen.Droid.Services;
 using CyroRen.Droid.Types;
 using CyroRen.Droid.Utils;
-using CyroRen.Droid.ViewModels;
-using CyroRen.Droid.ViewModels.Checkout;
-using CyroRen.Droid.ViewModels.Checkout.Rev;
-using CyroRen.Droid.ViewModels.Rev;
 using CyroRen.Droid.Views;
 using CyroRen.Extensions;
 using CyroRen.Helpers;
 using CyroRen.Notifications;
 using CyroRen.Services;
 using CyroRen.ViewModels.Rev;
-using CyroRen.ViewModels.Rev.Checkout;
 
 using GalaSoft.MvvmLight.Helpers;
 
-using Google.Android.Material.FloatingActionButton;
 
 using Microsoft.Practices.ServiceLocation;
 
@@ -420,7 +413,7 @@ namespace CyroRen.Droid.Activities
 
             if (!IsFinishing && !CheckoutViewModel.CurrentOrderIsEmpty && !_walletMode)
             {
-                OrderTotalAmount.Text = CheckoutViewModel.CurrentOrder.GetOrderRemainingBalance();
+                OrderTotalAmount.Text = OrderHelpers.GetOrderRemainingBalance(CheckoutViewModel.CurrentOrder);
                 var totalItemCount = CheckoutViewModel.TotalItemCount();
                 var previousItemCount = 0;
                 int.TryParse(OrderTotalItemCount.Text?.ToString(), out previousItemCount);

@@ -9,9 +9,10 @@ namespace CyroRen.Droid.Activities
     using Android.Views;
     using Android.Widget;
     using Extensions;
+    using CyroRen.Extensions;
     using GalaSoft.MvvmLight.Helpers;
     using Microsoft.Practices.ServiceLocation;
-    using Navigation;
+    using CyroRen.Navigation;
     using System;
     using System.Collections.Generic;
     using ViewModels;
@@ -62,7 +63,7 @@ namespace CyroRen.Droid.Activities
             var expirationDate = ViewModel.AutorenewExpirationDate;
             var price = ViewModel.AutorenewPrice;
             var buttonText = ViewModel.AutorenewEnabled ? "Disable Auto Renewal" : "Select Payment Method";
-            var bulletedTermsList = GetBulletedTermsList(CyroRen.Constants.PremiereAutoRenewTerms);
+            var bulletedTermsList = GetBulletedTermsList(CyroRen.ApplicationState.Constants.PremiereAutoRenewTerms);
 
             autorenewLayout = this.FindViewById<RelativeLayout>(Resource.Id.relative_layout_state_premiere_autoRenew);
             autorenewDescription = this.FindViewById<TextView>(Resource.Id.autorenew_message_description);
@@ -71,7 +72,7 @@ namespace CyroRen.Droid.Activities
             autorenewTerms = this.FindViewById<TextView>(Resource.Id.autorenew_message_terms);
             selectPaymentButton = this.FindViewById<Button>(Resource.Id.autorenew_message_button);
 
-            var d2 = (Android.Graphics.Drawables.BitmapDrawable)Resources.GetDrawable(Resource.Drawable.dialog_auto_renew_background, null);
+            var d2 = Resources.GetDrawable(Resource.Drawable.dialog_auto_renew_background, null);
             autorenewLayout.Background = d2;
 
             selectPaymentButton.Text = buttonText;

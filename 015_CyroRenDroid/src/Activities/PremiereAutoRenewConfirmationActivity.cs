@@ -7,7 +7,7 @@ namespace CyroRen.Droid.Activities
     using Android.Widget;
     using Extensions;
     using GalaSoft.MvvmLight.Helpers;
-    using Navigation;
+    using CyroRen.Navigation;
     using System;
     using CyroRen.Core;
     using CyroRen.Messaging.Messages;
@@ -68,7 +68,7 @@ namespace CyroRen.Droid.Activities
 
             _premiereAutoRenewDisableText.Text = $"Are you sure you wish to cancel your membership at the end of its term on {loyaltyViewModel.ExpirationDate}?  You will miss out on Premiere perks including waived online fees, FREE popcorn and fountain drink size upgrades, and more.\u200B";
 
-            var d2 = (Android.Graphics.Drawables.BitmapDrawable)Resources.GetDrawable(Resource.Drawable.dialog_auto_renew_background, null);
+            var d2 = Resources.GetDrawable(Resource.Drawable.dialog_auto_renew_background, null);
             autorenewLayout.Background = d2;
 
             headerDivider.Visibility = Android.Views.ViewStates.Visible;

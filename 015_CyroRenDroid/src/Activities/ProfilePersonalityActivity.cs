@@ -18,8 +18,6 @@ using Android.Widget;
 using AndroidX.CardView.Widget;
 using AndroidX.ViewPager.Widget;
 
-using Google.Android.Material.CheckBox;
-using Google.Android.Material.TabLayout;
 using Google.Android.Material.TextField;
 
 using Square.Picasso;
@@ -61,6 +59,8 @@ namespace CyroRen.Droid.Activities
 		protected override string PageName => Constants.page_personality;
 
 		private PersonalityPortalViewModel PortalViewModel => BraretecApp.Locator.PersonalityPortal;
+
+		private CyroRen.Toast.IToaster Toaster => Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<CyroRen.Toast.IToaster>();
 
 		public async override void OnBackPressed()
 		{
@@ -115,7 +115,7 @@ namespace CyroRen.Droid.Activities
 			_totalQuestionViews = 0;
 			foreach (SurveyView view in this.PortalViewModel.CurrentSurvey.Views)
 			{
-				if (view.SurveyViewType == SurveyViewType.Question)
+				if (view.SurveyViewType == SurveyViewType.QuestionView)
 				{
 					_totalQuestionViews += 1;
 				}

@@ -8,7 +8,6 @@ using CyroRen.Droid.Utils;
 using Android.Webkit;
 using Android.Content.PM;
 using System.Threading.Tasks;
-using Braretec.DeviceApi.Contracts.Core.Settings;
 using Android.Text;
 using CyroRen.Droid.Services;
 using Microsoft.Practices.ServiceLocation;
@@ -171,7 +170,7 @@ namespace CyroRen.Droid.Activities
             {
                 RunOnUiThread(() =>
                 {
-                    _timer.Text = OrderCheckoutViewModel.TimeRemaining.GetTimespanMinutesAndSeconds();
+                    _timer.Text = OrderCheckoutViewModel.TimeRemaining?.GetTimespanMinutesAndSeconds();
                 });
             }
         }

@@ -13,9 +13,7 @@ using CyroRen.Exceptions;
 using CyroRen.Extensions;
 using Android.OS;
 using Android.Graphics.Drawables;
-using Braretec.Api.Contracts.Model.Response;
 using BelvoFen.Common.Logging;
-using CyroRen.Commerce;
 using GalaSoft.MvvmLight.Helpers;
 using Microsoft.Practices.ServiceLocation;
 using CyroRen.Droid.Utils;
@@ -172,7 +170,7 @@ namespace CyroRen.Droid.Activities
             {
                 RunOnUiThread(() =>
                 {
-                    _timer.Text = OrderCheckoutViewModel.TimeRemaining.GetTimespanMinutesAndSeconds();
+                    _timer.Text = OrderCheckoutViewModel.TimeRemaining?.GetTimespanMinutesAndSeconds();
                 });
             }
         }

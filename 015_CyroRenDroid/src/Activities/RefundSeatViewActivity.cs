@@ -107,6 +107,7 @@ namespace CyroRen.Droid.Activities
         private LinearLayout _refundCancelLayout;
         private BitmapDrawable _cancelIcon;
         private List<string> _selectedSeats;
+        private ProgressBar progressBar;
 
         private SeatSelectionViewModel _seatViewModel;
         public SeatSelectionViewModel SeatViewModel => _seatViewModel ?? (_seatViewModel = BraretecApp.Locator.SeatSelection);
@@ -315,7 +316,7 @@ namespace CyroRen.Droid.Activities
         private async void ConfirmCancel(object sender, EventArgs args)
         {
             var result = await DialogService.ShowMessage("Are you sure you want to cancel your refund request?",
-                "Cancel Refund", "Yes", "No");
+                "Cancel Refund", "Yes", "No", null);
 
             if (result)
             {
@@ -424,7 +425,7 @@ namespace CyroRen.Droid.Activities
             await DialogService.ShowMessage(
                 "You can find your order number in the subject line of your confirmation email",
                 "Need help?",
-                "OK");
+                "OK", null);
         }
 
         private void NavigateToSignIn(Android.Views.View view)
@@ -455,8 +456,8 @@ namespace CyroRen.Droid.Activities
 
         public void OrderSearchSuccessful(Order refundOrder)
         {
-            if (refundOrder.OrderCancellationType == OrderCancellationType.DirectRefundable ||
-                refundOrder.OrderCancellationType == OrderCancellationType.IndirectRefundable)
+            if (refundOrder.OrderCancellationType == OrderCancellationType.Refundable ||
+                refundOrder.OrderCancellationType == OrderCancellationType.Cancellable)
             {
                 var _self1 = new Intent(this, typeof(RefundProcessActivity));
                 var Order = JsonConvert.SerializeObject(refundOrder);

@@ -7,7 +7,6 @@ using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Runtime;
-using CyroRen.Core.ViewModels.Rev;
 using CyroRen.Droid.Utils;
 using CyroRen.Droid.Views;
 using Android.Views;
@@ -104,7 +103,7 @@ namespace CyroRen.Droid.Activities
             
             _notificationBar = FindViewById<AppNotificationBar>(Resource.Id.cancelReservationBar);
 
-            if (VirtualCardViewModel.AccountType == AccountType.Subscription)
+            if (VirtualCardViewModel.AccountType == AccountType.AList)
             {
                 _pointsEarnedValue = FindViewById<TextView>(Resource.Id.tvPointsEarnedValue_subscription);
                 _pointsEarnedText = FindViewById<TextView>(Resource.Id.tvPointsEarnedText_subscription);
@@ -222,7 +221,7 @@ namespace CyroRen.Droid.Activities
         
         private void SetHeader()
         {
-            if (VirtualCardViewModel.AccountType == AccountType.Subscription)
+            if (VirtualCardViewModel.AccountType == AccountType.AList)
             {
                 _subscriptionHeader.Visibility = ViewStates.Visible;
                 _stubsHeader.Visibility = ViewStates.Gone;
@@ -240,19 +239,15 @@ namespace CyroRen.Droid.Activities
             
             switch (VirtualCardViewModel.AccountType)
             {
-                case AccountType.Stubs:
+                case AccountType.Insider:
                     bitmapDrawable = (BitmapDrawable)Resources.GetDrawable(Resource.Drawable.stubsQrBackground, null);
                     break;
                 
-                case AccountType.MovieClub:
+                case AccountType.Premiere:
                     bitmapDrawable = (BitmapDrawable)Resources.GetDrawable(Resource.Drawable.stubsClubQrBackground, null);
                     break;
                 
-                case AccountType.Diamond:
-                    bitmapDrawable = (BitmapDrawable)Resources.GetDrawable(Resource.Drawable.stubsDiamondQrBackground, null);
-                    break;
-                
-                case AccountType.Subscription:
+                case AccountType.AList:
                     bitmapDrawable = (BitmapDrawable)Resources.GetDrawable(Resource.Drawable.stubsSubscriberQrBackground, null);
                     break;
             }
@@ -302,19 +297,15 @@ namespace CyroRen.Droid.Activities
         {
             switch (VirtualCardViewModel.AccountType)
             {
-                case AccountType.Stubs:
+                case AccountType.Insider:
                     _stubsLogo.SetImageResource(Resource.Drawable.stubsMember_60x35);
                     break;
                 
-                case AccountType.MovieClub:
+                case AccountType.Premiere:
                     _stubsLogo.SetImageResource(Resource.Drawable.stubsClubMember_60x35);
                     break;
                 
-                case AccountType.Diamond:
-                    _stubsLogo.SetImageResource(Resource.Drawable.stubsDiamondMember_60x35);
-                    break;
-                
-                case AccountType.Subscription:
+                case AccountType.AList:
                     _subscriptionLogo.SetImageResource(Resource.Drawable.stubsSubscriberLogo_50x60);
                     break;
             }

@@ -28,7 +28,7 @@ namespace CyroRen.Droid.Activities
 
             if (!ApplicationStateService.IsFullyLoaded)
             {
-                var home = new Intent(this, typeof(SeeAMovieActivity));
+                var home = new Intent(this, ApplicationSettings.ShowMaintenancePageFlag ? typeof(WebViewMaintenanceActivity) : typeof(SeeAMovieActivity));
                 home.PutExtra("context", SeeAMovieActivity.Navigation_NowPlaying);
                 StartActivity(home);
                 ApplicationStateService.IsFullyLoaded = true;

@@ -5,7 +5,6 @@ using Android.Runtime;
 using Android.Webkit;
 using Android.Widget;
 using BelvoFen.Common.Logging;
-using static BelvoFen.Common.Logging.LogEntries;
 namespace CyroRen.Droid.Activities
 {
     [Activity(ScreenOrientation = ScreenOrientation.Portrait)]

@@ -274,7 +274,7 @@ namespace CyroRen.Droid.Adapters
 
                     return false;
                 }
-                DisplayMetrics metrics = Resources.System.DisplayMetrics;
+                DisplayMetrics metrics = Android.Content.Res.Resources.System.DisplayMetrics;
                 // The touch counts as delete when the view's right edge is in the left half of the
                 // screen and the raw touch x is at or left of that edge. For example, on a 1080 px
                 // wide screen, a view with Right 300 touched at RawX 120 takes this branch; any

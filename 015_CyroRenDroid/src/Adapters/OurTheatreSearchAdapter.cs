@@ -61,7 +61,7 @@ namespace CyroRen.Droid.Adapters
 
                 viewHolder.AddressView.Text = model.Theatre.AddressLine1 + ", " + model.Theatre.City + ", " + model.Theatre.StateCode + " " + model.Theatre.PostalCode.Substring(0, 5);
 
-                if (model.Theatre.Distance.HasValue && model.Theatre.Distance.Value != 0.0)
+                if (model.Theatre.Distance.HasValue && model.Theatre.Distance.Value != 0)
                 {
                     viewHolder.DistanceView.Text = string.Format("{0:.##}", model.Theatre.Distance) + " mi";
                     viewHolder.DistanceView.Visibility = ViewStates.Visible;

@@ -37,9 +37,9 @@ namespace CyroRen.Droid.Adapters
 			var question = GetItem(position);
 			switch (question.Type)
 			{
-				case SurveyQuestionType.MultiSelectGrid:
-				case SurveyQuestionType.SingleSelectGrid:
-				case SurveyQuestionType.ButtonGrid:
+				case SurveyQuestionType.MULTISELECTGRID:
+				case SurveyQuestionType.SINGLESELECTGRID:
+				case SurveyQuestionType.BUTTONBAR:
 					convertView = _inflater.Inflate(Resource.Layout.SurveyQuestionGridItem, null);
 					var gridViewHolder = new SurveyViewQuestionsViewHolders.GridViewHolder(convertView);
 					PopulateGrid(question, gridViewHolder);
@@ -47,7 +47,7 @@ namespace CyroRen.Droid.Adapters
 					if (convertView != null)
 						convertView.Tag = gridViewHolder;
 					break;
-				case SurveyQuestionType.SingleSelectListDropdown:
+				case SurveyQuestionType.DROPDOWN:
 					convertView = _inflater.Inflate(Resource.Layout.SurveyQuestionDropdownItem, null);
 					var dropdownViewHolder = new SurveyViewQuestionsViewHolders.DropdownViewHolder(convertView);
 					PopulateDropdown(question, dropdownViewHolder);
@@ -55,7 +55,7 @@ namespace CyroRen.Droid.Adapters
 					if (convertView != null)
 						convertView.Tag = dropdownViewHolder;
 					break;
-				case SurveyQuestionType.Date:
+				case SurveyQuestionType.DATE:
 					convertView = _inflater.Inflate(Resource.Layout.SurveyQuestionDateItem, null);
 					var dateViewHolder = new SurveyViewQuestionsViewHolders.DateViewHolder(convertView);
 					PopulateDate(question, dateViewHolder);
@@ -63,7 +63,7 @@ namespace CyroRen.Droid.Adapters
 					if (convertView != null)
 						convertView.Tag = dateViewHolder;
 					break;
-				case SurveyQuestionType.SingleSelectListRadio:
+				case SurveyQuestionType.RADIO:
 					convertView = _inflater.Inflate(Resource.Layout.SurveyQuestionRadioItem, null);
 					var radioViewHolder = new SurveyViewQuestionsViewHolders.RadioViewHolder(convertView);
 					PopulateRadio(question, radioViewHolder);
@@ -71,7 +71,7 @@ namespace CyroRen.Droid.Adapters
 					if (convertView != null)
 						convertView.Tag = radioViewHolder;
 					break;
-				case SurveyQuestionType.SingleSelectListRadioSlider:
+				case SurveyQuestionType.RADIO_SLIDER:
 					convertView = _inflater.Inflate(Resource.Layout.SurveyQuestionRadioSliderItem, null);
 					var radioSliderViewHolder = new SurveyViewQuestionsViewHolders.RadioSliderViewHolder(convertView);
 					PopulateRadioSlider(question, radioSliderViewHolder);
@@ -79,7 +79,7 @@ namespace CyroRen.Droid.Adapters
 					if (convertView != null)
 						convertView.Tag = radioSliderViewHolder;
 					break;
-				case SurveyQuestionType.SingleSelectListRadioPaired:
+				case SurveyQuestionType.RADIO_PAIRED:
 					convertView = _inflater.Inflate(Resource.Layout.SurveyQuestionRadioPairedItem, null);
 					var radioPairedViewHolder = new SurveyViewQuestionsViewHolders.RadioPairedViewHolder(convertView);
 					PopulateRadioPaired(question, radioPairedViewHolder);
@@ -87,7 +87,7 @@ namespace CyroRen.Droid.Adapters
 					if (convertView != null)
 						convertView.Tag = radioPairedViewHolder;
 					break;
-				case SurveyQuestionType.Text:
+				case SurveyQuestionType.TEXT:
 					convertView = _inflater.Inflate(Resource.Layout.SurveyQuestionTextItem, null);
 					var textViewHolder = new SurveyViewQuestionsViewHolders.TextViewHolder(convertView);
 					PopulateText(question, textViewHolder);
@@ -95,7 +95,7 @@ namespace CyroRen.Droid.Adapters
 					if (convertView != null)
 						convertView.Tag = textViewHolder;
 					break;
-				case SurveyQuestionType.ListHouseholds:
+				case SurveyQuestionType.LIST_PEOPLE:
 					convertView = _inflater.Inflate(Resource.Layout.SurveyQuestionListPersonItem, null);
 					var listPeopleViewHolder = new SurveyViewQuestionsViewHolders.ListPeopleViewHolder(convertView);
 					PopulateListPeople(question, listPeopleViewHolder);
@@ -121,23 +121,23 @@ namespace CyroRen.Droid.Adapters
 			var question = GetItem(position);
 			switch (question.Type)
 			{
-				case SurveyQuestionType.SingleSelectListDropdown:
+				case SurveyQuestionType.DROPDOWN:
 					return 0;
-				case SurveyQuestionType.Date:
+				case SurveyQuestionType.DATE:
 					return 1;
-				case SurveyQuestionType.SingleSelectGrid:
+				case SurveyQuestionType.SINGLESELECTGRID:
 					return 2;
-				case SurveyQuestionType.MultiSelectGrid:
+				case SurveyQuestionType.MULTISELECTGRID:
 					return 3;
-				case SurveyQuestionType.SingleSelectListRadio:
+				case SurveyQuestionType.RADIO:
 					return 4;
-				case SurveyQuestionType.SingleSelectListRadioSlider:
+				case SurveyQuestionType.RADIO_SLIDER:
 					return 5;
-				case SurveyQuestionType.SingleSelectListRadioPaired:
+				case SurveyQuestionType.RADIO_PAIRED:
 					return 6;
-				case SurveyQuestionType.Text:
+				case SurveyQuestionType.TEXT:
 					return 7;
-				case SurveyQuestionType.ButtonGrid:
+				case SurveyQuestionType.BUTTONBAR:
 					return 8;
 				default:
 					return 9;
@@ -192,17 +192,17 @@ namespace CyroRen.Droid.Adapters
 				holder.questionGrid.Adapter = new SurveyViewGridTextAdapter(TranslateToSurveyGridItems(question), question, _context);
 			}
 
-			if (question.Type == SurveyQuestionType.MultiSelectGrid)
+			if (question.Type == SurveyQuestionType.MULTISELECTGRID)
 			{
 				holder.questionGrid.ChoiceMode = ChoiceMode.MultipleModal;
 				holder.questionGrid.ItemClick += HandleItemMultiTap;
 			}
-			else if (question.Type == SurveyQuestionType.SingleSelectGrid)
+			else if (question.Type == SurveyQuestionType.SINGLESELECTGRID)
 			{
 				holder.questionGrid.ChoiceMode = ChoiceMode.Single;
 				holder.questionGrid.ItemClick += HandleItemSingleTap;
 			}
-			else if (question.Type == SurveyQuestionType.ButtonGrid)
+			else if (question.Type == SurveyQuestionType.BUTTONBAR)
 			{
 				holder.questionGrid.ItemClick += HandleItemButtonTap;
 			}
@@ -488,7 +488,7 @@ namespace CyroRen.Droid.Adapters
 				holder.questionSubtitle.Visibility = ViewStates.Gone;
 			}
 
-			if (DisplayFormatType.Number.Equals(question.DisplayFormat))
+			if (DisplayFormatType.Phone.Equals(question.DisplayFormat))
 			{
 				holder.inputLayoutNumber.Hint = question.Title;
 				if (question.QuestionResponses.Count > 0)
@@ -525,7 +525,7 @@ namespace CyroRen.Droid.Adapters
 			SurveyQuestion item = GetItem(holder.Position);
 			item.QuestionResponses.Clear();
 			item.IsDirty = true;
-			if (DisplayFormatType.Number.Equals(item.DisplayFormat))
+			if (DisplayFormatType.Phone.Equals(item.DisplayFormat))
 			{
 				item.QuestionResponses.Add(holder.questionInputNumber.Text);
 			}
@@ -671,9 +671,9 @@ namespace CyroRen.Droid.Adapters
 			var view = (View)sender;
 			GetContextAsActivity()._firstNameLayout.Error = null;
 			GetContextAsActivity()._lastNameLayout.Error = null;
-			var memberHolder = (SurveyViewQuestionListPeopleAdapter.HouseholdMemberViewHolder)view.GetTag(Resource.Id.member_holder);
+			var memberHolder = (SurveyViewQuestionListPeopleAdapter.HouseholdMemberViewHolder)view.GetTag(Resource.Id.HouseholdMemberTag);
 			SurveyQuestion question = GetItem(memberHolder.ListPeopleViewHolder.Position);
-			var memberId = (int)view.GetTag(Resource.Id.member_id);
+			var memberId = (int)view.GetTag(Resource.Id.HouseholdMemberTagPosition);
 			var member = question.HouseholdMembers[memberId];
 
 			GetContextAsActivity()._memberUpdateModal.Visibility = ViewStates.Visible;
@@ -782,8 +782,8 @@ namespace CyroRen.Droid.Adapters
 
 		public void RemoveMember(object sender, System.EventArgs args)
 		{
-			var holder = (SurveyViewQuestionListPeopleAdapter.HouseholdMemberViewHolder)((View)sender).GetTag(Resource.Id.member_holder);
-			var memberId = (int)((View)sender).GetTag(Resource.Id.member_id);
+			var holder = (SurveyViewQuestionListPeopleAdapter.HouseholdMemberViewHolder)((View)sender).GetTag(Resource.Id.HouseholdMemberTag);
+			var memberId = (int)((View)sender).GetTag(Resource.Id.HouseholdMemberTagPosition);
 			SurveyQuestion question = GetItem(holder.ListPeopleViewHolder.Position);
 			question.HouseholdMembers[memberId].ToDelete = true;
 			question.IsDirty = true;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Android.Content;
 using Android.Graphics;
 using Android.Graphics.Drawables;
-using Android.Graphics.Drawables.Shapes;
 using Android.Views;
 using Android.Widget;
 using CyroRen.Droid.Services;

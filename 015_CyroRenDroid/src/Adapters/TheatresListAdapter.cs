@@ -16,7 +16,6 @@ using CyroRen.Services;
 using CyroRen.ViewModels;
 
 using AndroidX.Fragment.App;
-using Android.Graphics.Drawables.Shapes;
 using Android.OS;
 using CyroRen.Droid.Activities;
 

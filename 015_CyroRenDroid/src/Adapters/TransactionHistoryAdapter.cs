@@ -286,10 +286,10 @@ namespace CyroRen.Droid.Adapters
                         transactionHistoryViewHolder.RefundHeader.Visibility = ViewStates.Gone;
                     }
 
-                    if (order != null && order.OrderCancellationType == OrderCancellationType.Deferred || order.OrderCancellationType == OrderCancellationType.Immediate)
+                    if (order != null && order.OrderCancellationType == OrderCancellationType.Refundable || order.OrderCancellationType == OrderCancellationType.Cancellable)
                     {
 
-                        if(order.OrderCancellationType == OrderCancellationType.Immediate)
+                        if(order.OrderCancellationType == OrderCancellationType.Cancellable)
                         {
                             transactionHistoryViewHolder.CanRefundOrderTitle.Text = "Cancel My Reservation";
                         }

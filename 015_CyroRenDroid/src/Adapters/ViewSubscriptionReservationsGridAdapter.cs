@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using Braretec.DeviceApi.Contracts.Core.Account;
 
-using Android.Accounts;
 using Android.Content;
 using Android.Content.Res;
 using Android.Graphics.Drawables;

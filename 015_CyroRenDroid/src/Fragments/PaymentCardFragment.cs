@@ -12,7 +12,6 @@ using CyroRen.Helpers;
 using Braretec.DeviceApi.Contracts.Core.Account.Requests;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
 using System.Linq;
-using CyroRen.Infrastructure;
 using CyroRen.Extensions;
 using AndroidX.Core.Widget;
 
@@ -567,7 +566,7 @@ namespace CyroRen.Droid.Fragments
 
 		private async void ConfirmReplace()
 		{
-			if (await DialogService.ShowMessage(GetString(Resource.String.payment_method_replace_payment_method_message), GetString(Resource.String.alert_title_confirmation), GetString(Resource.String.button_title_continue), GetString(Resource.String.button_title_cancel)))
+			if (await DialogService.ShowMessage(GetString(Resource.String.payment_method_replace_payment_method_message), GetString(Resource.String.alert_title_confirmation), GetString(Resource.String.button_title_continue), GetString(Resource.String.button_title_cancel), null))
 			{
 				ReplaceCredit();
 			}
@@ -576,7 +575,7 @@ namespace CyroRen.Droid.Fragments
 
 		private async void ConfirmRemove()
 		{
-			if (await DialogService?.ShowMessage(GetString(Resource.String.payment_method_remove_payment_method_message), GetString(Resource.String.alert_title_confirmation), GetString(Resource.String.button_title_continue), GetString(Resource.String.button_title_cancel)))
+			if (await DialogService?.ShowMessage(GetString(Resource.String.payment_method_remove_payment_method_message), GetString(Resource.String.alert_title_confirmation), GetString(Resource.String.button_title_continue), GetString(Resource.String.button_title_cancel), null))
 			{
 				CheckoutViewModel.PaymentCard = null;
 			}
@@ -705,7 +704,7 @@ namespace CyroRen.Droid.Fragments
 
 		private async void RemoveWalletGiftCard(object sender, EventArgs args)
 		{
-			if (await DialogService.ShowMessage(GetString(Resource.String.gift_card_detail_view_delete_message), GetString(Resource.String.gift_card_detail_view_delete_message_title), GetString(Resource.String.text_payment_remove_gift_card), GetString(Resource.String.text_delete)))
+			if (await DialogService.ShowMessage(GetString(Resource.String.gift_card_detail_view_delete_message), GetString(Resource.String.gift_card_detail_view_delete_message_title), GetString(Resource.String.text_payment_remove_gift_card), GetString(Resource.String.text_delete), null))
 			{
 				RemoveWalletGiftCard();
 			}
@@ -811,7 +810,7 @@ namespace CyroRen.Droid.Fragments
 
         private async void RemoveWalletDisneyCard(object sender, EventArgs args)
         {
-            if (await DialogService.ShowMessage(GetString(Resource.String.gift_card_detail_view_delete_message), GetString(Resource.String.gift_card_detail_view_delete_message_title), GetString(Resource.String.text_payment_remove_gift_card), GetString(Resource.String.text_delete)))
+            if (await DialogService.ShowMessage(GetString(Resource.String.gift_card_detail_view_delete_message), GetString(Resource.String.gift_card_detail_view_delete_message_title), GetString(Resource.String.text_payment_remove_gift_card), GetString(Resource.String.text_delete), null))
             {
                 RemoveWalletDisneyCard();
             }

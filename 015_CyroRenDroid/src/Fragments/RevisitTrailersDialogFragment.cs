@@ -11,7 +11,9 @@ using Android.Util;
 using Android.Widget;
 
 using CyroRen.Converters;
+using CyroRen.Droid.Activities;
 using CyroRen.Droid.Services;
+using CyroRen.Droid.Utils;
 using CyroRen.Droid.Views.Trailers;
 using CyroRen.ViewModels.Trailers;
 
@@ -153,27 +155,27 @@ namespace CyroRen.Droid.Fragments
 
         private void SetupMovieRatingUI(int movieRating)
         {
-            using (Bitmap bmpOne = this.ImageService.GetSVGAsBitmap(movieRating == 0 ? SVGImageService.ImageNameEnum.RateMovieStarYellow : movieRating >= 1 ? SVGImageService.ImageNameEnum.RateMovieStarBlue : SVGImageService.ImageNameEnum.RateMovieStarWhite, Resources.Assets))
+            using (Bitmap bmpOne = this.ImageService.GetSVGAsBitmap(movieRating == 0 ? SVGImageService.ImageNameEnum.NotRatedStarIcon : movieRating >= 1 ? SVGImageService.ImageNameEnum.RatedStarIcon : SVGImageService.ImageNameEnum.RatedEmptyStarIcon, Resources.Assets))
             {
                 _oneStarButton.SetImageBitmap(bmpOne);
             }
 
-            using (Bitmap bmpTwo = this.ImageService.GetSVGAsBitmap(movieRating == 0 ? SVGImageService.ImageNameEnum.RateMovieStarYellow : movieRating >= 2 ? SVGImageService.ImageNameEnum.RateMovieStarBlue : SVGImageService.ImageNameEnum.RateMovieStarWhite, Resources.Assets))
+            using (Bitmap bmpTwo = this.ImageService.GetSVGAsBitmap(movieRating == 0 ? SVGImageService.ImageNameEnum.NotRatedStarIcon : movieRating >= 2 ? SVGImageService.ImageNameEnum.RatedStarIcon : SVGImageService.ImageNameEnum.RatedEmptyStarIcon, Resources.Assets))
             {
                 _twoStarButton.SetImageBitmap(bmpTwo);
             }
 
-            using (Bitmap bmpThree = this.ImageService.GetSVGAsBitmap(movieRating == 0 ? SVGImageService.ImageNameEnum.RateMovieStarYellow : movieRating >= 3 ? SVGImageService.ImageNameEnum.RateMovieStarBlue : SVGImageService.ImageNameEnum.RateMovieStarWhite, Resources.Assets))
+            using (Bitmap bmpThree = this.ImageService.GetSVGAsBitmap(movieRating == 0 ? SVGImageService.ImageNameEnum.NotRatedStarIcon : movieRating >= 3 ? SVGImageService.ImageNameEnum.RatedStarIcon : SVGImageService.ImageNameEnum.RatedEmptyStarIcon, Resources.Assets))
             {
                 _threeStarButton.SetImageBitmap(bmpThree);
             }
 
-            using (Bitmap bmpFour = this.ImageService.GetSVGAsBitmap(movieRating == 0 ? SVGImageService.ImageNameEnum.RateMovieStarYellow : movieRating >= 4 ? SVGImageService.ImageNameEnum.RateMovieStarBlue : SVGImageService.ImageNameEnum.RateMovieStarWhite, Resources.Assets))
+            using (Bitmap bmpFour = this.ImageService.GetSVGAsBitmap(movieRating == 0 ? SVGImageService.ImageNameEnum.NotRatedStarIcon : movieRating >= 4 ? SVGImageService.ImageNameEnum.RatedStarIcon : SVGImageService.ImageNameEnum.RatedEmptyStarIcon, Resources.Assets))
             {
                 _fourStarButton.SetImageBitmap(bmpFour);
             }
 
-            using (Bitmap bmpFive = this.ImageService.GetSVGAsBitmap(movieRating == 0 ? SVGImageService.ImageNameEnum.RateMovieStarYellow : movieRating >= 5 ? SVGImageService.ImageNameEnum.RateMovieStarBlue : SVGImageService.ImageNameEnum.RateMovieStarWhite, Resources.Assets))
+            using (Bitmap bmpFive = this.ImageService.GetSVGAsBitmap(movieRating == 0 ? SVGImageService.ImageNameEnum.NotRatedStarIcon : movieRating >= 5 ? SVGImageService.ImageNameEnum.RatedStarIcon : SVGImageService.ImageNameEnum.RatedEmptyStarIcon, Resources.Assets))
             {
                 _fiveStarButton.SetImageBitmap(bmpFive);
             }

@@ -9,6 +9,7 @@ using CyroRen.Navigation;
 using BelvoFen.Common.Logging;
 using Android.Content;
 using Android.Net;
+using Braretec.DeviceApi.Contracts.Core.Catalog;
 
 namespace CyroRen.Droid.Navigation
 {
@@ -176,6 +177,11 @@ namespace CyroRen.Droid.Navigation
                     break;
                 case ApplicationView.Checkout:
                     destination = new Intent(context, typeof(FoodAndBeverageCheckoutActivity));
+                    if (message.Data.ContainsKey("theatre-name"))
+                    {
+                        destination.PutExtra(FoodAndBeverageCheckoutActivity.THEATRE_EXTRA, new TheatreSummary { TheatreId = message.Id<int>(), Name = message.Data["theatre-name"] }.ToJSON());
+                        destination.PutExtra(FoodAndBeverageCheckoutActivity.DELIVERY_TYPE_EXTRA, message.Data["delivery-type"]);
+                    }
 
                     if (message.Data.ContainsKey("existing-order"))
                     {
@@ -225,6 +231,10 @@ namespace CyroRen.Droid.Navigation
                         destination.PutExtra("context", "tickets");
                     }
                     break;
+                case ApplicationView.OrderSelectTicketTypes:
+                case ApplicationView.OrderSelectSeats:
+                    destination = new Intent(context, typeof(MovieDetailCheckoutActivity));
+                    break;
                 case ApplicationView.AValuePromoCode:
                     destination = new Intent(context, typeof(PromoCodeTicketActivity));
                     break;
@@ -236,6 +246,8 @@ namespace CyroRen.Droid.Navigation
                     destination.PutExtra("wallet", true);
                     break;
                 case ApplicationView.ActivePurchasesRenbeBex:
+                case ApplicationView.AccountRewardsAndBenefits:
+                case ApplicationView.AListPauseConfirmation:
                     destination = new Intent(context, typeof(RenbeBexActivity));
                     break;
                 case ApplicationView.ABalanceRenbeBex:

@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Android.Content;
 using System;
 using Android.Runtime;
+using CyroRen.Droid.Activities;
 
 namespace CyroRen.Droid.Services
 {

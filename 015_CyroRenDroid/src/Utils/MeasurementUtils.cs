@@ -8,5 +8,11 @@ namespace CyroRen.Droid.Utils
         {
             return dp * context.Resources.DisplayMetrics.Density;
         }
+
+        // The height of Android's status bar (24dp) in pixels.
+        public static int GetStatusBarHeight(Context context)
+        {
+            return (int)ConvertDpToPx(context, 24);
+        }
     }
 }

@@ -62,7 +62,7 @@ namespace CyroRen.Droid.Views
             _friendName.Text = _viewModel.Name;
 
             var favoriteImageName =
-                ViewModel.Favorite ? SVGImageService.ImageNameEnum.FavoriteStarSelected : SVGImageService.ImageNameEnum.FavoriteStarUnselected;
+                ViewModel.Favorite ? SVGImageService.ImageNameEnum.RatedStarIcon : SVGImageService.ImageNameEnum.RatedEmptyStarIcon;
 
             using (var favoriteBitmap = SvgService.GetSVGAsBitmap(favoriteImageName, Resources.Assets))
             {

@@ -4,11 +4,11 @@ namespace CyroRen.Droid.Views
 {
     public class CommunicationSubscriptionOption
     {
-        public Subscription Subscription { get; private set; }
+        public Braretec.DeviceApi.Contracts.Core.Account.Subscription Subscription { get; private set; }
         public ICommPreferencesCheckListener emailCheckChangedListener { get; private set; }
         public ICommPreferencesCheckListener smsCheckChangedListener { get; private set; }
 
-        public CommunicationSubscriptionOption(Subscription subscription, ICommPreferencesCheckListener emailCheckChangedListener,
+        public CommunicationSubscriptionOption(Braretec.DeviceApi.Contracts.Core.Account.Subscription subscription, ICommPreferencesCheckListener emailCheckChangedListener,
             ICommPreferencesCheckListener smsCheckChangedListener)
         {
             Subscription = subscription;

@@ -67,7 +67,7 @@ namespace CyroRen.Droid.Views
             }
 
             var favoriteImageName =
-                ViewModel.Favorite ? SVGImageService.ImageNameEnum.FavoriteStarSelected : SVGImageService.ImageNameEnum.FavoriteStarUnselected;
+                ViewModel.Favorite ? SVGImageService.ImageNameEnum.RatedStarIcon : SVGImageService.ImageNameEnum.RatedEmptyStarIcon;
 
             using (var favoriteBitmap = SvgService.GetSVGAsBitmap(favoriteImageName, Resources.Assets))
             {

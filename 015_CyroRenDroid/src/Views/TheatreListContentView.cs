@@ -7,6 +7,7 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using AndroidX.Fragment.App;
+using CyroRen.Droid.Activities;
 using CyroRen.Droid.Adapters;
 using CyroRen.Droid.Services;
 using CyroRen.Models;

@@ -41,6 +41,9 @@ namespace Com.Google.Android.Exoplayer2.Util
 			}
 		}
 
+		public static string GetUserAgent (global::Android.Content.Context context, string applicationName) =>
+			$"{applicationName} (Linux;Android {(global::Android.OS.Build.VERSION.Release)}) ExoPlayerLib/2.8.4";
+
 		public static int InferContentType (global::Android.Net.Uri uri, string overrideExtension)
 		{
 			var name = string.IsNullOrEmpty (overrideExtension) ? (uri?.ToString () ?? "").Split ('?', '#') [0] : "." + overrideExtension;

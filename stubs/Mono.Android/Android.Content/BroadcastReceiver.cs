@@ -7,6 +7,10 @@ namespace Android.Content
 	[Register ("android/content/BroadcastReceiver", DoNotGenerateAcw = true)]
 	public abstract partial class BroadcastReceiver : global::Java.Lang.Object
 	{
+		public BroadcastReceiver ()
+		{
+		}
+
 		protected BroadcastReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

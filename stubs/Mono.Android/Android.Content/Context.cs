@@ -53,6 +53,7 @@ namespace Android.Content
 		}
 
 		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => SharedPreferences.Get (name);
+		public virtual global::Java.IO.File FilesDir => new global::Java.IO.File (Resources.DataDir ("files"));
 		public virtual global::Android.Content.PM.Permission CheckSelfPermission (string permission) => global::Android.Content.PM.Permission.Granted;
 	}
 }

@@ -7,5 +7,7 @@ namespace Android.OS
 	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
 	public partial interface IParcelable : IJavaObject
 	{
+		int DescribeContents () => 0;
+		void WriteToParcel (Parcel dest, ParcelableWriteFlags flags) { }
 	}
 }

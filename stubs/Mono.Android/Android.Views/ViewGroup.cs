@@ -55,7 +55,12 @@ namespace Android.Views
 				throw new global::Java.Lang.IllegalStateException ("The specified child already has a parent.");
 			children.Insert (index < 0 || index > children.Count ? children.Count : index, child);
 			child.Parent = this;
+			if (child.LayoutParameters == null)
+				child.LayoutParameters = GenerateDefaultLayoutParams ();
 		}
+
+		// A child added without layout parameters gets these, as on the device.
+		protected virtual LayoutParams GenerateDefaultLayoutParams () => new LayoutParams (LayoutParams.WrapContent, LayoutParams.WrapContent);
 
 		public virtual void RemoveView (View view)
 		{

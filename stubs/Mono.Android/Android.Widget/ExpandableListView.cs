@@ -40,7 +40,7 @@ namespace Android.Widget
 			Refresh ();
 		}
 
-		public bool ExpandGroup (int groupPos) { bool added = expanded.Add (groupPos); Refresh (); return added; }
+		public bool ExpandGroup (int groupPos) { bool added = expanded.Add (groupPos); if (added) Refresh (); return added; }
 
 		// Each group's view, followed by its children's views when it is expanded.
 		internal override void Refresh ()

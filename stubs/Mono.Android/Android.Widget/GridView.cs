@@ -26,5 +26,7 @@ namespace Android.Widget
 		}
 
 		public int VerticalSpacing { get; set; }
+
+		public int NumColumns { get; set; }
 	}
 }

@@ -7,5 +7,15 @@ namespace Java.IO
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
 	public partial class File : global::Java.Lang.Object
 	{
+		public File (string pathname)
+		{
+			Path = pathname;
+		}
+
+		public File (File parent, string child) : this (System.IO.Path.Combine (parent.Path, child))
+		{
+		}
+
+		public string Path { get; }
 	}
 }

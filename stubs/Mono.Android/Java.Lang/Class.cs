@@ -7,5 +7,16 @@ namespace Java.Lang
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed partial class Class : Object
 	{
+		// No JVM: a class is named after the managed type it stands for.
+		readonly Type type;
+
+		Class (Type type)
+		{
+			this.type = type;
+		}
+
+		public string Name => type.FullName;
+
+		public static Class FromType (Type type) => new Class (type);
 	}
 }

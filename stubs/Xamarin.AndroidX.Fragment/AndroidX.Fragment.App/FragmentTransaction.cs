@@ -53,6 +53,7 @@ namespace AndroidX.Fragment.App
 		public FragmentTransaction AddToBackStack (string name)
 		{
 			addToBackStack = true;
+			BackStackName = name;
 			return this;
 		}
 

@@ -27,6 +27,13 @@ namespace CyroRen.ViewModels.FoodAndBeverage
 
         public decimal MaxPrice { get; set; }
 
+        /// <summary>
+        /// The category the list shows this item under, and its place in that list.
+        /// </summary>
+        public string ParentCategoryName { get; set; }
+
+        public int ItemListPosition { get; set; }
+
         public FoodAndBeverageCategoryItemViewModel(
             string displayName,
             ConcessionCategory concessionCategory,

@@ -11,7 +11,6 @@ using AndroidX.Fragment.App;
 using AndroidX.RecyclerView.Widget;
 using CyroRen.Core;
 using CyroRen.DigitalProducts;
-using CyroRen.Droid.Adapters.OnDemand;
 using CyroRen.Droid.Fragments.OnDemand;
 using CyroRen.Droid.Views.OnDemand;
 using CyroRen.Messaging.Messages;
@@ -219,6 +218,15 @@ namespace CyroRen.Droid.Activities.OnDemand
             view.Update();
         }
 
+        private CachingViewHolder CreateProductView(ViewGroup viewGroup, int position)
+        {
+            var view = new OnDemandProductView(this);
+
+            view.NavigateToMovieDetailsAction = itemViewModel => _viewModel.SelectProductCommand.Execute(itemViewModel);
+
+            return new CachingViewHolder(view);
+        }
+
         private CachingViewHolder CreateActiveFilterView(ViewGroup viewGroup, int position)
         {
             var view = new OnDemandFilterView(this);
@@ -350,6 +358,8 @@ namespace CyroRen.Droid.Activities.OnDemand
             _products = FindViewById<RecyclerView>(Resource.Id.activity_video_on_demand_browse_page_products);
 
             _activeFilters = FindViewById<RecyclerView>(Resource.Id.activity_video_on_demand_browse_page_active_filters);
+
+            _busyIndicator = FindViewById<ProgressBar>(Resource.Id.busy_indicator);
 
             _sortTypeAdapter = new ArrayAdapter(this, Resource.Layout.list_item_video_on_demand_toolbar_overflow_spinner_item);
 

@@ -6,7 +6,6 @@ using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using CyroRen.Data.ApiModels;
 using CyroRen.Droid.Adapters;
 using CyroRen.Extensions;
 using CyroRen.ViewModels;
@@ -148,7 +147,7 @@ namespace CyroRen.Droid.Activities.OnDemand
             else
             {
                 RentPricingListView.SetLayoutManager(new GridLayoutManager(this, 1));
-                RentPricingListView.SetAdapter(new OnDemandMoviePricingActionItemAdapter(this, OnDemandProducts.FindAll(p => p.EntitlementType == OnDemandProductEntitlementType_V1.Rental), HandlePricingSelection));
+                RentPricingListView.SetAdapter(new OnDemandMoviePricingActionItemAdapter(this, OnDemandProducts.FindAll(p => p.EntitlementType == OnDemandProductEntitlementType_V1.Rent), HandlePricingSelection));
                 LearnMoreMoreOrLess.Text = "Rentals include 30 days to start watching the video and 48 hours to finish once started.\n\n4K: Offers even more detailed and clearer pictures than HD, and looks the sharpest on 4K-enabled televisions.\r\n\r\nHD (High Definition): Has more pixels than SD for better detail and higher resolution, especially on larger screens.\r\n\r\nSD (Standard Definition): Lower resolution than HD or 4K, takes up less space on your device, and uses less bandwidth.\r\n\r\nYour device and internet connection can impact the image and sound quality. For movies where the price is the same for different resolutions, you will automatically get the best quality available.\r\n";
             }
 
@@ -183,7 +182,7 @@ namespace CyroRen.Droid.Activities.OnDemand
 
         async Task RequestLogin(string message, bool onDemand)
         {
-            if (await BaseActivity.DialogService.ShowMessage(message, "Please Sign In", "Sign In", "Cancel"))
+            if (await BaseActivity.DialogService.ShowMessage(message, "Please Sign In", "Sign In", "Cancel", null))
             {
                 if (onDemand)
                 {

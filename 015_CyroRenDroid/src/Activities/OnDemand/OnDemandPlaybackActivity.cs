@@ -29,13 +29,10 @@ using Com.Google.Android.Exoplayer2.Upstream;
 using Com.Google.Android.Exoplayer2.Source.Dash;
 using Com.Google.Android.Exoplayer2.Offline;
 using Com.Google.Android.Exoplayer2.Source.Dash.Manifest;
-using Com.Google.Android.Exoplayer2.Source.Ads;
 using Com.Google.Android.Exoplayer2.Drm;
 using static Com.Google.Android.Exoplayer2.DefaultLoadControl;
 using Com.Google.Android.Exoplayer2.Ext.Cast;
 using Android.Views.InputMethods;
-using Com.Google.Android.Exoplayer2.Audio;
-using Com.Google.Android.Exoplayer2.Video;
 using Android.Util;
 using Java.Lang;
 using CyroRen.DigitalProducts.OnDemandVideo;
@@ -43,6 +40,8 @@ using Util = Com.Google.Android.Exoplayer2.Util.Util;
 
 namespace CyroRen.Droid.Activities.OnDemand
 {
+    using Timer = System.Threading.Timer;
+
     [Activity(ConfigurationChanges = ConfigChanges.Keyboard | ConfigChanges.KeyboardHidden | ConfigChanges.Orientation | ConfigChanges.ScreenLayout | ConfigChanges.UiMode | ConfigChanges.ScreenSize | ConfigChanges.SmallestScreenSize, Label = "PlaybackActivity", LaunchMode = LaunchMode.SingleTop, ScreenOrientation = ScreenOrientation.SensorLandscape, Theme = "@style/PlayerTheme")]
     [IntentFilter(new string[] { "com.braretec.mobile.vod.app.droid.action.VIEW" }, DataSchemes = new string[] { "http", "https", "content", "asset", "file" }, Categories = new string[] { "android.intent.category.DEFAULT" })]
     public class OnDemandPlaybackActivity : OnDemandVideoPlaybackActivityBase, View.IOnClickListener, PlayerControlView.IVisibilityListener, Com.Google.Android.Exoplayer2.IPlaybackPreparer, ICastStateListener, CastPlayer.ISessionAvailabilityListener, ISessionManagerListener, RemoteMediaClient.IListener

@@ -12,7 +12,6 @@ namespace CyroRen.Droid.Fragments.OnDemand
     using CyroRen.Droid.Helpers;
     using CyroRen.Droid.Views.OnDemand;
     using CyroRen.Extensions;
-    using CyroRen.ViewModels.Converters;
     using CyroRen.ViewModels.OnDemand;
     using GalaSoft.MvvmLight.Helpers;
     using Square.Picasso;

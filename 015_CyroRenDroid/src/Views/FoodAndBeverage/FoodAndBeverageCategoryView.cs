@@ -5,7 +5,6 @@ using Android.Widget;
 using CyroRen.ViewModels.FoodAndBeverage;
 using AndroidX.Core.Content;
 using CyroRen.Droid.Utils;
-using BottomNavigationBar;
 using Square.Picasso;
 
 namespace CyroRen.Droid.Views.FoodAndBeverage

@@ -48,7 +48,7 @@ namespace CyroRen.Droid.Views.FoodAndBeverage
 
             switch (viewModel.Type)
             {
-                case FoodAndBeveragePastOrderItemType.SAVEDORDER:
+                case FoodAndBeveragePastOrderItemType.FoodAndBeveragePastOrder:
                     this._title.Text = viewModel.Title ?? String.Empty;
                     this._description.Text = viewModel.SubTitle ?? String.Empty;
                     this._message.Visibility = ViewStates.Gone;
@@ -61,7 +61,7 @@ namespace CyroRen.Droid.Views.FoodAndBeverage
                     SetViewDetailsText();
                     this._addToOrderButton.Enabled = !viewModel.AreAllOrderConcessionDetailsUnavailable;
                     break;
-                case FoodAndBeveragePastOrderItemType.NOORDER:
+                case FoodAndBeveragePastOrderItemType.MessageOnly:
                     this._message.Text = viewModel.Message ?? String.Empty;
                     this._message.Visibility = ViewStates.Visible;
                     this._title.Visibility = ViewStates.Gone;

@@ -72,7 +72,7 @@ namespace CyroRen.Droid.Views.OnDemand
         {
 
             FormatMoviePricingText(product);
-            MoviePricingButton.ContentDescription = product.EntitlementType.Equals(OnDemandProductEntitlementType_V1.Purchase) ? "Buy Movie" : "Rent Movie";
+            MoviePricingButton.ContentDescription = product.EntitlementType.Equals(OnDemandProductEntitlementType_V1.Buy) ? "Buy Movie" : "Rent Movie";
             MoviePricingButton.Click += MoviePricingButton_Click;
             _resolutionCode = EnumerationExtensions.GetStringValue(product.ResolutionType);
             _productSku = product.Sku;
@@ -96,7 +96,7 @@ namespace CyroRen.Droid.Views.OnDemand
             else
             {
                 s = product.EntitlementType.ToString();
-                if (!(OnDemandProductResolutionType_V1.Download).Equals(product.ResolutionType))
+                if (!(OnDemandProductResolutionType_V1.Unknown).Equals(product.ResolutionType))
                 {
                     s += product.HasDiscount
                         ? string.Format(" in {0}{1} ${2}",

@@ -14,7 +14,6 @@ using BelvoFen.Common.Enumerations;
 using BelvoFen.Common.Localization;
 using Square.Picasso;
 using System.Windows.Input;
-using Android.Graphics.Drawables.Shapes;
 using Android.Net;
 using AndroidX.Core.Graphics.Drawable;
 using AndroidX.Core.Content;

@@ -184,11 +184,11 @@ namespace CyroRen.Droid.Views.Order
 			if (this.OrderItemGroupDetails != null)
 			{
 				this._confirmationNumber.Text = this.OrderItemGroupDetails.ConfirmationCode;
-				this._confirmationText.Text = this.OrderItemGroupDetails.ConvertTicketConfirmationType();
+				this._confirmationText.Text = TicketsConverter.ConvertTicketConfirmationType(this.OrderItemGroupDetails);
 				// && binds tighter than ||, so the link shows for a concessions-only order with
 				// CancelOrder, or for RequestRefund whatever the order holds; a mixed
 				// ticket-and-food order with CancelOrder hides it. _order must be non-null here.
-				if (this._order.HasJustConcessions() && this._order.OrderCancellationType == OrderCancellationType.CancelOrder || this._order.OrderCancellationType == OrderCancellationType.RequestRefund)
+				if (this._order.HasJustConcessions() && this._order.OrderCancellationType == OrderCancellationType.Cancellable || this._order.OrderCancellationType == OrderCancellationType.Refundable)
 				{
 					this._requestRefund.Visibility = ViewStates.Visible;
                     this._requestRefund.Clickable = true;
@@ -231,13 +231,13 @@ namespace CyroRen.Droid.Views.Order
 				// falls through to the seat-delivery text.
 				if (this.OrderItemGroupDetails.DeliveryType == "ExpressPickup")
 				{
-					this._deliveryInfo.Text = String.Format("Pickup by {0} at {1}", this.OrderItemGroupDetails.ConcessionsOrderName, this.OrderItemGroupDetails.DeliveryTime.ConvertShowDateTimeToTime());
+					this._deliveryInfo.Text = String.Format("Pickup by {0} at {1}", this.OrderItemGroupDetails.ConcessionsOrderName, TicketsConverter.ConvertShowDateTimeToTime(this.OrderItemGroupDetails.DeliveryTime));
 				}
 				else
 				{
 					// For seat B12 and a time formatted as 7:30 PM this gives "Delivery to Seat
 					// B12 at 7:30 PM", then a blank line, then the delivery notice.
-					this._deliveryInfo.Text = String.Format("Delivery to Seat {0} at {1}" + "\n\n{2}", this.OrderItemGroupDetails.DeliverySeatName, this.OrderItemGroupDetails.DeliveryTime.ConvertShowDateTimeToTime(), "We will deliver to your seat within 10 minutes of your selected delivery time. If you are not in your seat at that time, we'll try again. If we miss you twice, we'll instruct you to pick it up at the concession stand.");
+					this._deliveryInfo.Text = String.Format("Delivery to Seat {0} at {1}" + "\n\n{2}", this.OrderItemGroupDetails.DeliverySeatName, TicketsConverter.ConvertShowDateTimeToTime(this.OrderItemGroupDetails.DeliveryTime), "We will deliver to your seat within 10 minutes of your selected delivery time. If you are not in your seat at that time, we'll try again. If we miss you twice, we'll instruct you to pick it up at the concession stand.");
 				}
 			}
 		}

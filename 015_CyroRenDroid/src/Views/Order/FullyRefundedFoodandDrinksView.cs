@@ -130,7 +130,7 @@ namespace CyroRen.Droid.Views.Order
 				this._confirmationNumber.Text = this.OrderItemGroupDetails.ConfirmationCode;
 				// The label comes from the group's confirmation type through the converter
 				// extension, the same way as in the full view.
-				this._confirmationText.Text = this.OrderItemGroupDetails.ConvertTicketConfirmationType();
+				this._confirmationText.Text = TicketsConverter.ConvertTicketConfirmationType(this.OrderItemGroupDetails);
 			}
 		}
 

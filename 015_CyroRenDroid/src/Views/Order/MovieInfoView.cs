@@ -14,7 +14,6 @@ using Android.Widget;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
 using BelvoFen.Api.Contracts.Common;
 using BelvoFen.Common.Enumerations;
-using BelvoFen.Common.Utilities;
 using CyroRen.ApplicationState;
 using CyroRen.Converters;
 using CyroRen.Droid.Activities;
@@ -24,6 +23,7 @@ using CyroRen.Droid.Utils;
 using CyroRen.Extensions;
 using CyroRen.Services.Interfaces;
 using CyroRen.ViewModels;
+using GalaSoft.MvvmLight.Helpers;
 using GalaSoft.MvvmLight.Views;
 using Microsoft.Practices.ServiceLocation;
 using Newtonsoft.Json;
@@ -372,7 +372,7 @@ namespace CyroRen.Droid.Views.Order
 				DialogService.ShowMessage("Please allow approximately 20 extra minutes for pre-show and trailers before the movie starts.", "Movie Runtime");
 			};
 
-			if (Order.OrderCancellationType == OrderCancellationType.RefundAndCancel || Order.OrderCancellationType == OrderCancellationType.CancelOnly)
+			if (Order.OrderCancellationType == OrderCancellationType.Refundable || Order.OrderCancellationType == OrderCancellationType.Cancellable)
 			{
 				_requestRefund.Visibility = ViewStates.Visible;
 				_requestRefund.Clickable = true;
@@ -606,7 +606,7 @@ namespace CyroRen.Droid.Views.Order
 		{
 			if (_order != null)
 			{
-				if (_order.OrderCancellationType == OrderCancellationType.CancelOnly)
+				if (_order.OrderCancellationType == OrderCancellationType.Cancellable)
 				{
 					_requestRefund.Text = "Cancel My Reservation";
 				}

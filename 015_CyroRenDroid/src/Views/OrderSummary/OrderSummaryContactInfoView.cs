@@ -5,10 +5,9 @@ using Android.Graphics;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using CyroRen.Core.ViewModels;
+using CyroRen.ViewModels;
 using CyroRen.Droid.Activities;
 using CyroRen.Droid.Services;
-using CyroRen.Droid.Themes;
 using GalaSoft.MvvmLight.Helpers;
 
 namespace CyroRen.Droid.Views.OrderSummary

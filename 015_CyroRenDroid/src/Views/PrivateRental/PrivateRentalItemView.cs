@@ -4,7 +4,6 @@ using Android.Graphics;
 using Android.Net;
 using Android.Util;
 using Android.Widget;
-using CyroRen.Core.Controls;
 using CyroRen.ViewModels.PrivateRental;
 using Square.Picasso;
 

@@ -8,10 +8,8 @@ using AndroidX.Core.Content;
 
 using CyroRen.ViewModels;
 using Android.Graphics;
-using Braretec.Api.Core.Serialization.Models;
 using Android.Runtime;
 using System.Timers;
-using CyroRen.Droid.Managers;
 using CyroRen.Droid.Services;
 using CyroRen.Converters;
 using BelvoFen.Api.Contracts.Events;

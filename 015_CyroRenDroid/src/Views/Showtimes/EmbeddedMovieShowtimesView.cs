@@ -19,6 +19,8 @@ using CyroRen.Errors;
 using CyroRen.Extensions;
 using CyroRen.ViewModels;
 using Microsoft.Practices.ServiceLocation;
+using GalaSoft.MvvmLight.Helpers;
+using MovieStatusType = BelvoFen.Api.Contracts.Movies.MovieStatusType;
 using DateTimeExtensions = CyroRen.Extensions.DateTimeExtensions;
 
 namespace CyroRen.Droid.Views.Showtimes
@@ -326,7 +328,7 @@ namespace CyroRen.Droid.Views.Showtimes
             HasLoadErrors = !success;
 
             if (MovieDetailViewModel.SelectedMovieDetail.MovieStatus == MovieStatusType.ComingSoon
-                || MovieDetailViewModel.SelectedMovieDetail.MovieStatus == MovieStatusType.Announced)
+                || MovieDetailViewModel.SelectedMovieDetail.MovieStatus == MovieStatusType.NotInTheatres)
             {
                 ReminderSet = await MovieDetailViewModel.CheckIfMovieAlreadyAddedForAlert();
             }
@@ -481,7 +483,7 @@ namespace CyroRen.Droid.Views.Showtimes
                 else if (!isShowtimeAvailable && !isShowTimeAvailableSoon)
                 {
                     if (_movieDetailViewModel.SelectedMovieDetail.MovieStatus == MovieStatusType.ComingSoon
-                        || _movieDetailViewModel.SelectedMovieDetail.MovieStatus == MovieStatusType.Announced)
+                        || _movieDetailViewModel.SelectedMovieDetail.MovieStatus == MovieStatusType.NotInTheatres)
                     {
                         this.DisplayNotifyAdvanceTicketDate(AdvanceNotificationSetReminder_Click, "Advance tickets available soon!", this.ReminderSet ? "REMINDER SET" : "REMIND ME");
                     }

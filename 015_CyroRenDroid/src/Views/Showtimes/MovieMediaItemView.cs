@@ -8,6 +8,7 @@ using Android.Widget;
 
 using BelvoFen.Api.Contracts.Movies;
 
+using CyroRen.Droid.Activities;
 using CyroRen.Droid.Services;
 
 using Microsoft.Practices.ServiceLocation;
@@ -124,7 +125,7 @@ namespace CyroRen.Droid.Views.Showtimes
                 _movieMediaLengthTextView.Text = (_mediaItem.RunTime == null || _mediaItem.RunTime.Value.TotalSeconds <= 0) ? "" :  string.Format("{0}:{1}", _mediaItem.RunTime.Value.Minutes, _mediaItem.RunTime.Value.Seconds.ToString("D" + 2.ToString()));
                 _titleTextView.Text = _mediaItem.Title;
 
-                string openingInfoTxt = _mediaItem.MediaDate == null ? string.Empty : Helpers.ShowtimesHelper.GetTimePeriodString(_mediaItem.MediaDate.Value);
+                string openingInfoTxt = _mediaItem.MediaDate == null ? string.Empty : CyroRen.Helpers.ShowtimesHelper.GetTimePeriodString(_mediaItem.MediaDate.Value);
 
                 if (_mediaItem.RunTime != null && _mediaItem.RunTime.Value.TotalSeconds > 0 && (!(string.Equals(openingInfoTxt, string.Empty))))
                 {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using CyroRen.Core.ViewModels;
 using CyroRen.Droid.Services;
 using Android.App;
 using Android.Content;

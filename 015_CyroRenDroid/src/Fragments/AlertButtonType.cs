@@ -1,0 +1,9 @@
+namespace CyroRen.Droid.Fragments
+{
+    public enum AlertButtonType
+    {
+        Positive,
+        Negative,
+        Neutral
+    }
+}

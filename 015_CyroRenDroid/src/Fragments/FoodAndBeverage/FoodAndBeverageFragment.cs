@@ -1,0 +1,85 @@
+using System;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using CyroRen.ViewModels;
+
+namespace CyroRen.Droid.Fragments.FoodAndBeverage
+{
+    // Who the food and drinks are for: express pick-up asks the order's name and an optional text message, delivery to the seat also the seat.
+    public class FoodAndBeverageFragment : BaseCheckoutFragment, ILoadingFragment
+    {
+        public const string TAG = "FoodAndBeverageFragment";
+        private const string DeliveryToSeat = "DELIVERYTOSEAT";
+
+        public class OrderInfoEventArgs : EventArgs
+        {
+            public DateTime? OrderReadyTime { get; set; }
+            public string OrderName { get; set; }
+            public bool SendSMS { get; set; }
+            public string PhoneNumber { get; set; }
+            public string SeatName { get; set; }
+            public int? ShowtimeId { get; set; }
+        }
+
+        private readonly OrderCheckoutViewModel _viewModel;
+        private readonly string _deliveryOption;
+        private EditText _orderName;
+        private CheckBox _sendSms;
+        private EditText _phoneNumber;
+        private EditText _seatName;
+
+        public event EventHandler<OrderInfoEventArgs> UpdateOrderInformation;
+        public event EventHandler<ErrorEventArgs> PageLoadFailed;
+        public event EventHandler PageLoadSucceeded;
+        public event EventHandler<CheckoutState> ReloadedFragment;
+
+        public FoodAndBeverageFragment(OrderCheckoutViewModel viewModel, string deliveryOption)
+        {
+            _viewModel = viewModel;
+            _deliveryOption = deliveryOption;
+        }
+
+        public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+            var view = inflater.Inflate(Resource.Layout.ExpressPickUpFragment, container, false);
+            view.FindViewById<TextView>(Resource.Id.express_pickup_order_info_title).Text = _viewModel.SelectedTheatre?.Name;
+            _orderName = view.FindViewById<EditText>(Resource.Id.express_pickup_order_name);
+            _orderName.Text = _viewModel.CurrentOrder?.OrganizerName;
+            _sendSms = view.FindViewById<CheckBox>(Resource.Id.express_pickup_send_sms);
+            _phoneNumber = view.FindViewById<EditText>(Resource.Id.express_pickup_phone_number);
+            _seatName = view.FindViewById<EditText>(Resource.Id.delivery_to_seat_seat_number);
+            _seatName.Visibility = _deliveryOption == DeliveryToSeat ? ViewStates.Visible : ViewStates.Gone;
+            return view;
+        }
+
+        public override void OnResume()
+        {
+            base.OnResume();
+            PageLoadSucceeded?.Invoke(this, EventArgs.Empty);
+        }
+
+        public void ReloadPage()
+        {
+            ReloadedFragment?.Invoke(this, _deliveryOption == DeliveryToSeat ? CheckoutState.Delivery : CheckoutState.PickUp);
+        }
+
+        protected override void OnNextClicked()
+        {
+            if (string.IsNullOrWhiteSpace(_orderName?.Text))
+            {
+                PageLoadFailed?.Invoke(this, new ErrorEventArgs { Error = new Models.Error("Please enter a name for the order.", null), IsFatal = false });
+                return;
+            }
+
+            UpdateOrderInformation?.Invoke(this, new OrderInfoEventArgs
+            {
+                OrderName = _orderName.Text,
+                SendSMS = _sendSms.Checked,
+                PhoneNumber = _phoneNumber.Text,
+                SeatName = _deliveryOption == DeliveryToSeat ? _seatName.Text : null,
+                ShowtimeId = _viewModel.SelectedShowtime?.Id
+            });
+        }
+    }
+}
