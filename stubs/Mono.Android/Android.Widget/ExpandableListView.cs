@@ -40,7 +40,10 @@ namespace Android.Widget
 			Refresh ();
 		}
 
-		public bool ExpandGroup (int groupPos) { bool added = expanded.Add (groupPos); if (added) Refresh (); return added; }
+		bool refreshing;
+
+		// A group expanded while the list is being built (an adapter may expand its own group) is shown by that build.
+		public bool ExpandGroup (int groupPos) { bool added = expanded.Add (groupPos); if (added && !refreshing) Refresh (); return added; }
 
 		// Each group's view, followed by its children's views when it is expanded.
 		internal override void Refresh ()
@@ -49,12 +52,17 @@ namespace Android.Widget
 				base.Refresh ();
 				return;
 			}
-			RemoveAllViews ();
-			for (int g = 0; g < groups.GroupCount; g++) {
-				AddView (groups.GetGroupView (g, expanded.Contains (g), null, this));
-				if (expanded.Contains (g))
-					for (int c = 0, n = groups.GetChildrenCount (g); c < n; c++)
-						AddView (groups.GetChildView (g, c, c == n - 1, null, this));
+			refreshing = true;
+			try {
+				RemoveAllViews ();
+				for (int g = 0; g < groups.GroupCount; g++) {
+					AddView (groups.GetGroupView (g, expanded.Contains (g), null, this));
+					if (expanded.Contains (g))
+						for (int c = 0, n = groups.GetChildrenCount (g); c < n; c++)
+							AddView (groups.GetChildView (g, c, c == n - 1, null, this));
+				}
+			} finally {
+				refreshing = false;
 			}
 		}
 	}
