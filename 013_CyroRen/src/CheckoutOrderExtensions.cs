@@ -4,7 +4,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Braretec.DeviceApi.Contracts.Core.Commerce;
-using CyroRen.Helpers;
 
 namespace CyroRen
 {
@@ -26,11 +25,6 @@ namespace CyroRen
         public static List<PaymentGroup> GetGiftCardsAndDiscountPayments(this Order order)
         {
             return order?.Payments?.Where(payment => payment.Group != "CreditCard").ToList() ?? new List<PaymentGroup>();
-        }
-
-        public static bool OrderHasVOD(this Order order)
-        {
-            return OrderHelpers.OrderHasVOD(order);
         }
     }
 }

@@ -1,14 +1,7 @@
-using System;
-using Android.Text.Style;
-using Android.Views;
-
 namespace CyroRen.Droid
 {
-    // A link inside a text: tapping it raises Click.
-    public class LinkInTextClickableSpan : ClickableSpan
+    // A link inside a text: tapping it raises Click, as InlineClickableSpan does.
+    public class LinkInTextClickableSpan : Views.InlineClickableSpan
     {
-        public event Action<View> Click;
-
-        public override void OnClick(View widget) => Click?.Invoke(widget);
     }
 }

@@ -26,15 +26,9 @@ namespace App.Tests
         [Fact]
         public void TheAppStartsOnTheHomeScreenListingTheMoviesNowPlaying()
         {
-            DeviceApi.EnsureStarted();
             var nowPlaying = DeviceApiServer.Data.Movies.Cast<JObject>().Where(DeviceApiServer.Data.NowPlaying).Select(m => (string)m["name"]).ToList();
 
-            AndroidHost.Program.Start();
-            if (AndroidHost.Program.Screen().StartsWith("== TutorialWelcomeTourActivity"))
-            {
-                // A first start shows the welcome tour; closing it leads to the home screen.
-                AndroidHost.Program.Input("tap tutorial_close_icon");
-            }
+            NavigationTests.StartApp();
 
             var screen = "";
             for (var until = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < until && !nowPlaying.All(name => screen.Contains($"\"{name}\""));)

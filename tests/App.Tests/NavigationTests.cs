@@ -11,7 +11,8 @@ namespace App.Tests
 {
     public class NavigationTests
     {
-        private static void StartApp()
+        // The app started as the host starts it, past the welcome tour that a first start shows.
+        internal static void StartApp()
         {
             DeviceApi.EnsureStarted();
             AndroidHost.Program.Start();

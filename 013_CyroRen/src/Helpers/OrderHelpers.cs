@@ -62,7 +62,7 @@ namespace CyroRen.Helpers
             return order.HasJustConcessions();
         }
 
-        public static bool OrderHasVOD(Order order)
+        public static bool OrderHasVOD(this Order order)
         {
             return order?.Groups?.Any(group => group.IsOnDemandGroup()) ?? false;
         }

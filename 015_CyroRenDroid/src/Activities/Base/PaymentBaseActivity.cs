@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
@@ -40,7 +39,6 @@ namespace CyroRen.Droid.Activities.Base
         protected override void OnCreate(Bundle savedInstanceState)
         {
             _walletMode = Intent.GetBooleanExtra("wallet", false);
-            InjectDependencies();
             base.OnCreate(savedInstanceState);
             _allScreensNotificationBar = FindViewById<AppNotificationBar>(Resource.Id.all_screens_notification_bar);
         }
@@ -82,15 +80,6 @@ namespace CyroRen.Droid.Activities.Base
         protected void HandleAllScreensNotificationTap()
         {
             ServiceLocator.Current.GetInstance<IInternalNotificationService>().GetWalletNotification()?.OnInteraction?.Invoke();
-        }
-
-        // Fills the screen's [Dependency] properties from the service locator.
-        private void InjectDependencies()
-        {
-            foreach (var property in GetType().GetProperties().Where(p => p.GetCustomAttributes(typeof(DependencyAttribute), false).Any()))
-            {
-                property.SetValue(this, ServiceLocator.Current.GetInstance(property.PropertyType));
-            }
         }
     }
 }
