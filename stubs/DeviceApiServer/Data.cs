@@ -83,7 +83,7 @@ namespace DeviceApiServer
         public static Show ShowByPerf(long perf) => Shows.FirstOrDefault(s => s.Perf == perf);
         public static Show ShowById(int id) => Shows.FirstOrDefault(s => s.Id == id);
         public static Acct Account(int id) => Accounts.FirstOrDefault(a => a.AccountId == id);
-        public static Acct AccountByEmail(string email) => Accounts.FirstOrDefault(a => string.Equals(a.Email, email, StringComparison.OrdinalIgnoreCase));
+        public static Acct AccountByEmail(string email) => Accounts.FirstOrDefault(a => a.Email != null && string.Equals(a.Email, email, StringComparison.OrdinalIgnoreCase));
         public static DateTimeOffset Release(JObject m) => new DateTimeOffset(Today.AddDays((int)m["releaseInDays"]), TimeSpan.Zero);
         public static bool NowPlaying(JObject m) => (int)m["releaseInDays"] <= 0;
         public static bool OnSale(JObject m) => Shows.Any(s => s.MovieId == (int)m["movieId"] && s.OnSale);

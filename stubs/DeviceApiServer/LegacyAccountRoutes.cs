@@ -51,13 +51,18 @@ namespace DeviceApiServer
         {
             string S(string k) => b?.GetValue(k, StringComparison.OrdinalIgnoreCase)?.Value<string>();
             var email = S("emailAddress") ?? S("email");
+            // A Stubs member who joined at the box office holds a card but no e-mail address yet; registering gives the card one.
+            var card = S("loyaltyCardNumber");
+            var held = card == null ? null : Data.Accounts.FirstOrDefault(x => x.CardNumber == card && x.Email == null);
             error = string.IsNullOrWhiteSpace(email) || string.IsNullOrEmpty(S("password")) ? "An e-mail address and a password are required"
-                : Data.AccountByEmail(email) != null ? "This e-mail address is already in use" : null;
+                : Data.AccountByEmail(email) != null ? "This e-mail address is already in use"
+                : card != null && held == null ? "No Stubs account waiting to be registered has this number" : null;
             if (error != null) return null;
-            var a = new Acct { AccountId = Data.Accounts.Max(x => x.AccountId) + 1, Email = email, Password = S("password"), Tier = "Insider" };
-            a.CardNumber = "60001000" + a.AccountId.ToString("00000000");
+            var a = held ?? new Acct { AccountId = Data.Accounts.Max(x => x.AccountId) + 1, Tier = "Insider" };
+            a.Email = email; a.Password = S("password");
+            a.CardNumber ??= "60001000" + a.AccountId.ToString("00000000");
             Apply(a, b);
-            Data.Accounts.Add(a);
+            if (held == null) Data.Accounts.Add(a);
             return a;
         }
 

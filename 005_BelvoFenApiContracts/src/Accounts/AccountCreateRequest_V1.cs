@@ -6,5 +6,6 @@ namespace BelvoFen.Api.Contracts.Accounts
         public string LastName { get; set; }
         public string EmailAddress { get; set; }
         public string Password { get; set; }
+        public string LoyaltyCardNumber { get; set; }
     }
 }

@@ -5,12 +5,14 @@ using Android.Views;
 using Android.Widget;
 using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Common.Sequences;
+using CyroRen.Helpers;
 using CyroRen.Sequences.Account;
 using Microsoft.Practices.ServiceLocation;
 
 namespace CyroRen.Droid.Activities
 {
-    // Joins with a name, e-mail address and password; the new member then signs in with them.
+    // Joins with a name, e-mail address and password; the new member then signs in with them. With ACCOUNT_CREATION 1 the
+    // member registers the Stubs account number they already hold.
     [Activity(Name = "CyroRen.Droid.Activities.CreateAccountActivity")]
     public class CreateAccountActivity : BaseActivity
     {
@@ -18,6 +20,8 @@ namespace CyroRen.Droid.Activities
         private EditText _lastName;
         private EditText _email;
         private EditText _password;
+        private EditText _accountNumber;
+        private bool _existingAccount;
         private Button _createAccount;
         private ProgressBar _progressBar;
 
@@ -30,6 +34,9 @@ namespace CyroRen.Droid.Activities
             _lastName = FindViewById<EditText>(Resource.Id.last_name_edit_text);
             _email = FindViewById<EditText>(Resource.Id.email_edit_text);
             _password = FindViewById<EditText>(Resource.Id.password_edit_text);
+            _existingAccount = Intent.GetIntExtra("ACCOUNT_CREATION", 0) == 1;
+            _accountNumber = FindViewById<EditText>(Resource.Id.account_number);
+            _accountNumber.Visibility = _existingAccount ? ViewStates.Visible : ViewStates.Gone;
             _progressBar = FindViewById<ProgressBar>(Resource.Id.progBar);
             _createAccount = FindViewById<Button>(Resource.Id.btn_create_account);
             _createAccount.Click += CreateAccount;
@@ -37,6 +44,14 @@ namespace CyroRen.Droid.Activities
 
         private async void CreateAccount(object sender, EventArgs e)
         {
+            var error = !UserValidationHelpers.EmailIsValid(_email.Text) ? Resource.String.account_email_validation_error
+                : !UserValidationHelpers.PasswordIsValid(_password.Text) ? Resource.String.account_password_validation_error
+                : _existingAccount && !UserValidationHelpers.AccountNumberIsValid(_accountNumber.Text) ? Resource.String.account_number_validation_error : 0;
+            if (error != 0)
+            {
+                await DialogService.ShowError(GetString(error), GetString(Resource.String.create_account_title), "OK", null);
+                return;
+            }
             _createAccount.Enabled = false;
             _progressBar.Visibility = ViewStates.Visible;
             var sequence = ServiceLocator.Current.GetInstance<ISequenceFactory>().BuildAsync<ICreateAccountSequence>();
@@ -44,8 +59,9 @@ namespace CyroRen.Droid.Activities
             {
                 FirstName = _firstName.Text,
                 LastName = _lastName.Text,
-                EmailAddress = _email.Text,
-                Password = _password.Text
+                EmailAddress = _email.Text.Trim(),
+                Password = _password.Text,
+                LoyaltyCardNumber = _existingAccount ? _accountNumber.Text : null
             };
             var result = await sequence.ExecuteAsync();
             _progressBar.Visibility = ViewStates.Gone;
