@@ -79,7 +79,10 @@ namespace DeviceApiServer
         static Acct Inviter(Guid token) => Data.Accounts.FirstOrDefault(x => x.Invitations.Contains(token));
 
         static V.Accounts.AccountFriendInvitation Invitation(Acct a) => new()
-        { InvitationToken = a.Invitations.Last(), InvitationLink = $"http://127.0.0.1:5080/invite/{a.Invitations.Last()}", InvitationLinkCreationDate = DateTimeOffset.UtcNow };
+        {
+            InvitationToken = a.Invitations.Last(), InvitationLinkCreationDate = DateTimeOffset.UtcNow,
+            InvitationLink = $"http://127.0.0.1:5080/account/friends?invitation-token={a.Invitations.Last()}&fn={Uri.EscapeDataString(a.FirstName ?? "")}&id={a.AccountId}"
+        };
 
         static V.Accounts.ProductDiscountEligibility_V1 Eligible(Acct a, int sid) =>
             new() { IsEligible = a != null && Data.ShowById(sid) != null && (a.Tier == "Premiere" || a.Subscription != null) };

@@ -1,7 +1,7 @@
 /*
- * The member's companions: LoadData lists them, a companion can be opened for editing or removed,
- * and inviting starts with the invitation instructions. FriendCapReachedMessage is set when the
- * member may add no more companions.
+ * The member's companions: LoadData lists them with the member's invitation link, a companion can be
+ * opened for editing or removed, inviting starts with the invitation instructions and a new link can
+ * be made. FriendCapReachedMessage is set when the member may add no more companions.
  */
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
@@ -23,6 +23,7 @@ namespace CyroRen.ViewModels
     {
         private readonly ISequenceFactory _sequenceFactory;
         private string _friendCapReachedMessage;
+        private string _invitationLink;
 
         public AccountManageFriendsViewModel(ISequenceFactory sequenceFactory, IApplicationStateService applicationStateService,
             ILocalizationProvider localizationProvider, IMessagingService messenger, ILoggerFactory loggerFactory)
@@ -35,6 +36,7 @@ namespace CyroRen.ViewModels
             InviteFriendsCommand = new RelayCommand(() =>
                 Messenger.Send(new NavigationRequestMessage(ApplicationView.AccountInviteFriendsLearnMoreView, nameof(AccountManageFriendsViewModel))),
                 () => FriendCapReachedMessage == null);
+            NewInvitationLinkCommand = new RelayCommand(() => CreateInvitationLink().FireAndForgetSafeAsync());
         }
 
         public ObservableCollection<AccountFriendItemViewModel> Friends { get; } = new ObservableCollection<AccountFriendItemViewModel>();
@@ -44,6 +46,17 @@ namespace CyroRen.ViewModels
         public RelayCommand<AccountFriendItemViewModel> RemoveFriendCommand { get; }
 
         public RelayCommand InviteFriendsCommand { get; }
+
+        public RelayCommand NewInvitationLinkCommand { get; }
+
+        /// <summary>
+        /// The link the member sends to a friend; null until the member has made one.
+        /// </summary>
+        public string InvitationLink
+        {
+            get => _invitationLink;
+            private set => Set(ref _invitationLink, value);
+        }
 
         public string FriendCapReachedMessage
         {
@@ -60,8 +73,11 @@ namespace CyroRen.ViewModels
             Ui(ClearErrors);
             var sequence = _sequenceFactory.BuildAsync<IGetAccountFriendsSequence>();
             var result = await sequence.ExecuteAsync();
+            var invitation = _sequenceFactory.BuildAsync<IGetAccountFriendInvitationSequence>();
+            var hasInvitation = (await invitation.ExecuteAsync()).Succeeded;
             Ui(() =>
             {
+                InvitationLink = hasInvitation ? invitation.Output?.InvitationLink : null;
                 if (!result.Succeeded)
                 {
                     AddError(new ApplicationError(result));
@@ -72,6 +88,19 @@ namespace CyroRen.ViewModels
                 foreach (var friend in list?.AccountFriends ?? new System.Collections.Generic.List<BelvoFen.Api.Contracts.Accounts.AccountFriend>())
                     Friends.Add(new AccountFriendItemViewModel(friend));
                 FriendCapReachedMessage = list != null && list.MaxFriendCount > 0 && Friends.Count >= list.MaxFriendCount ? list.FriendCapReachedMessage : null;
+            });
+        }, swallowException: true);
+
+        private Task CreateInvitationLink() => WorkStarted(async () =>
+        {
+            var sequence = _sequenceFactory.BuildAsync<ICreateAccountFriendInvitationSequence>();
+            var result = await sequence.ExecuteAsync();
+            Ui(() =>
+            {
+                if (result.Succeeded)
+                    InvitationLink = sequence.Output?.InvitationLink;
+                else
+                    AddError(new ApplicationError(result));
             });
         }, swallowException: true);
 

@@ -32,6 +32,12 @@ namespace CyroRen.ViewModels
             _messenger = messenger;
         }
 
+        /// <summary>
+        /// What the screen was opened with, such as the link that opened it; the sequences this view model starts
+        /// resolve it as object.
+        /// </summary>
+        public object NavigationArgument { get; set; }
+
         public static IAnalyticsService AnalyticsService => ServiceLocator.Current.GetInstance<IAnalyticsService>();
 
         public static IApplicationSettingsService ApplicationSettings => ServiceLocator.Current.GetInstance<IApplicationSettingsService>();

@@ -72,6 +72,7 @@ namespace CyroRen.Droid.Activities
             }
 
             _invitationService.InitializeInvitationFlow(token);
+            ViewModel.NavigationArgument = new NavigationDeepLinkMessage(Intent.GetStringExtra("link"));
 
             #region UiWrapper
 

@@ -11,13 +11,16 @@ using Microsoft.Practices.ServiceLocation;
 
 namespace CyroRen.Droid.Activities
 {
-    // The member's companions: each one can be edited or removed; the invite button starts an invitation.
+    // The member's companions: each one can be edited or removed; the invite button starts an invitation, and the
+    // member's invitation link is shown with a button that makes a new one.
     [Activity(Name = "CyroRen.Droid.Activities.AccountManageFriendsActivity")]
     public class AccountManageFriendsActivity : BaseActivity
     {
         private ListView _friendsList;
         private TextView _capReachedText;
         private Button _inviteButton;
+        private TextView _invitationLink;
+        private Button _newInvitationLinkButton;
 
         protected override string PageName => "Manage A-List Entourage";
 
@@ -35,6 +38,8 @@ namespace CyroRen.Droid.Activities
             _friendsList = FindViewById<ListView>(Resource.Id.manage_friends_list);
             _capReachedText = FindViewById<TextView>(Resource.Id.manage_friends_cap_reached);
             _inviteButton = FindViewById<Button>(Resource.Id.manage_friends_invite);
+            _invitationLink = FindViewById<TextView>(Resource.Id.account_manage_invite_link);
+            _newInvitationLinkButton = FindViewById<Button>(Resource.Id.account_manage_friends_reset_link_button);
             _friendsList.Adapter = ViewModel.Friends.GetAdapter(GetFriendView);
         }
 
@@ -47,6 +52,8 @@ namespace CyroRen.Droid.Activities
         protected override void SetupBindings()
         {
             _inviteButton.SetCommand("Click", ViewModel.InviteFriendsCommand);
+            _newInvitationLinkButton.SetCommand("Click", ViewModel.NewInvitationLinkCommand);
+            Bindings.Add(this.SetBinding(() => ViewModel.InvitationLink, () => _invitationLink.Text));
             Bindings.Add(this.SetBinding(() => ViewModel.Busy, () => _busyIndicator.Visibility)
                 .ConvertSourceToTarget(PlatformConverters.BooleanToGoneViewStateConverter));
             Bindings.Add(this.SetBinding(() => ViewModel.FriendCapReachedMessage).WhenSourceChanges(() =>

@@ -1445,7 +1445,7 @@ namespace CyroRen.Droid.Activities {
         {
             ResetViewModel();
 
-            var navigationMessage = new NavigationRequestMessage(CyroRen.Navigation.ApplicationView.Alist, "ConfirmationActivity", false);
+            var navigationMessage = new NavigationRequestMessage(CyroRen.Navigation.ApplicationView.AccountInvitationAccept, "ConfirmationActivity", false);
             navigationMessage.Data.Add("invitation-token", _invitationService.InvitationToken.ToString());
             Messenger.Send(navigationMessage);
             ResetAccountFriendInvitationService();

@@ -214,6 +214,7 @@ namespace CyroRen.Droid.Navigation
                     if (message.Data.ContainsKey("invitation-token"))
                     {
                         destination.PutExtra("invitation-token", message.Data["invitation-token"]);
+                        destination.PutExtra("link", message.Data.GetValueOrDefault("link"));
                     }
                     if (message.Source == nameof(ConfirmationActivity))
                     {

@@ -1,6 +1,6 @@
 /*
  * Recognises account links, /account and /account/<page>, and maps them to the account view or to
- * the account page that the second segment names.
+ * the account page that the second segment names; /account/friends?invitation-token=... is a friend's invitation.
  */
 using System.Collections.Generic;
 using BelvoFen.Common.Localization;
@@ -22,7 +22,8 @@ namespace CyroRen.ExternalLinks.LinkHandlers
             { "rewards", ApplicationView.AccountRewardsAndBenefits },
             { "transactions", ApplicationView.AccountTransactionHistory },
             { "communications", ApplicationView.AccountCommunicationPreferences },
-            { "security", ApplicationView.AccountSecuritySettings }
+            { "security", ApplicationView.AccountSecuritySettings },
+            { "friends", ApplicationView.AccountManageFriends }
         };
 
         public AccountLinkHandler(
@@ -43,6 +44,15 @@ namespace CyroRen.ExternalLinks.LinkHandlers
                 var page = Segment(segments, 1);
                 if (page == "favorite-theatres")
                     data.Add("context", "favorite-theatres");
+
+                // A friend's invitation link: the accept screen takes its token and the inviter named in the link.
+                var invitationToken = queryParameters.Get(AppConstants.Navigation_Key_AccountFriendInvitationToken);
+                if (page == "friends" && !string.IsNullOrEmpty(invitationToken))
+                {
+                    data.Add(AppConstants.Navigation_Key_AccountFriendInvitationToken, invitationToken);
+                    data.Add("link", link);
+                    return ApplicationView.AccountInvitationAccept;
+                }
 
                 return page != null && Pages.TryGetValue(page, out var view) ? view : ApplicationView.Account;
             });

@@ -5,7 +5,7 @@ namespace CyroRen.Sequences.Containers
 {
     /// <summary>
     /// Passed to every step of a run; holds the values the steps share, keyed by type, starting
-    /// with the object that started the run.
+    /// with the object that started the run and, as object, what its screen was opened with.
     /// </summary>
     public class AnonymousSequenceContainer
     {
@@ -16,6 +16,10 @@ namespace CyroRen.Sequences.Containers
             if (owner != null)
             {
                 Register(owner.GetType(), owner);
+            }
+            if (owner is ViewModels.ViewModelBaseEx { NavigationArgument: { } argument })
+            {
+                Register(typeof(object), argument);
             }
         }
 

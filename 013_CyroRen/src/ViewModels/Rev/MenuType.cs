@@ -20,6 +20,7 @@ namespace CyroRen.ViewModels.Rev
         GiftCards,
         AListGift,
         RequestRefund,
-        SignOut
+        SignOut,
+        ManageFriends
     }
 }

@@ -104,6 +104,10 @@ namespace CyroRen.ViewModels.Rev
                     _messenger.Send(new NavigationRequestMessage(ApplicationView.MoviesReminders, nameof(RevMenuViewModel)));
                     break;
 
+                case MenuType.ManageFriends:
+                    _messenger.Send(new NavigationRequestMessage(ApplicationView.AccountManageFriends, nameof(RevMenuViewModel)));
+                    break;
+
                 case MenuType.Wallet:
                     _messenger.Send(new NavigationRequestMessage(ApplicationView.AccountWallet, nameof(RevMenuViewModel)));
                     break;
@@ -288,6 +292,7 @@ namespace CyroRen.ViewModels.Rev
                 new RevMenuItemViewModel(new MenuItem { MenuType = MenuType.CommunicationPreferences, Title = "Preferences"}),
                 new RevMenuItemViewModel(new MenuItem { MenuType = MenuType.Library, Title = "On Demand Library"}),
                 new RevMenuItemViewModel(new MenuItem { MenuType = MenuType.WatchList, Title = "On Demand Watch List"}),
+                new RevMenuItemViewModel(new MenuItem { MenuType = MenuType.ManageFriends, Title = "A-List Entourage"}),
                 new RevMenuItemViewModel(new MenuItem { MenuType = MenuType.Wallet, Title = "Wallet"}),
                 new RevMenuItemViewModel(new MenuItem { MenuType = MenuType.TransactionHistory, Title = "History"}),
                 new RevMenuItemViewModel(new MenuItem { MenuType = MenuType.LoginSecurity, Title = "Login & Security"}),
