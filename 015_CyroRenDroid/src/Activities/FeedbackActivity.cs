@@ -208,7 +208,7 @@ namespace CyroRen.Droid.Activities
             this._bindings.Add(
                 this.SetBinding(
                     () => this.ViewModel.OkToContactYou,
-                    () => _contactViaEmail.Selected,
+                    () => _contactViaEmail.Checked,
                     BindingMode.TwoWay)
             );
             this._bindings.Add(
