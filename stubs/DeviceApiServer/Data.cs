@@ -22,6 +22,7 @@ namespace DeviceApiServer
         public Dictionary<int, string> FriendNicknames = new();
         public List<int> FavoriteFriends = new();
         public List<Guid> Invitations = new();
+        public Dictionary<string, List<string>> SurveyAnswers = new();
     }
 
     public class Show

@@ -112,10 +112,16 @@ namespace DeviceApiServer
             app.MapGet("account/{aid:int}/survey-questions", (HttpContext c, int aid) => U(c, aid, a => J(Map.O(new
             {
                 views = new[] { new { id = 1, type = 0, title = "Your movie habits", questions = new[] { new { id = 1, type = 0, title = "Favourite genre", questionSlug = "genre",
-                    options = Data.Movies.Select(m => (string)m["genre"]).Distinct().Select(g => new { displayText = g, optionValue = g }) } } } },
+                    options = Data.Movies.Select(m => (string)m["genre"]).Distinct().Select(g => new { displayText = g, optionValue = g }),
+                    questionResponses = a.SurveyAnswers.GetValueOrDefault("genre") ?? new List<string>() } } } },
                 lastViewId = 1, lastQuestionId = 1
             }).ToObject<L.Account.Survey>())));
-            app.MapPost("account/{aid:int}/survey-questions", (HttpContext c, int aid) => U<L.Account.SurveyRequest>(c, aid, (a, b) => J(b?.QuestionResponses?.Count ?? 0)));
+            app.MapPost("account/{aid:int}/survey-questions", (HttpContext c, int aid) => U<L.Account.SurveyRequest>(c, aid, (a, b) =>
+            {
+                foreach (var r in b?.QuestionResponses?.Where(r => r.QuestionSlug != null) ?? Enumerable.Empty<L.Account.SurveyQuestionResponseRequest>())
+                    a.SurveyAnswers[r.QuestionSlug] = r.OptionValueResponse;
+                return J(b?.QuestionResponses?.Count ?? 0);
+            }));
 
             // Authentication
             app.MapDelete("account/authentication/logout", (HttpContext c) => Auth.LegacyUser(c) is { } a ? Results.NoContent().Also(_ => a.LegacyToken = null) : NoAuth());
