@@ -1,0 +1,128 @@
+using System;
+using System.Linq;
+using System.Text.RegularExpressions;
+using CyroRen.Services.Interfaces;
+using Microsoft.Practices.ServiceLocation;
+using Xunit;
+
+namespace App.Tests
+{
+    public class AccountTests
+    {
+        // Types the host commands, then waits until the screen shows the text.
+        static string Until(string text, params string[] commands)
+        {
+            foreach (var command in commands)
+                AndroidHost.Program.Input(command);
+            var screen = "";
+            for (var until = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < until && !screen.Contains(text);)
+            {
+                AndroidHost.Program.Settle();
+                screen = AndroidHost.Program.Screen();
+            }
+            Assert.Contains(text, screen);
+            return screen;
+        }
+
+        // Taps the numbered list entry that shows the label, as "item <n>" once the screen shows it.
+        static void Item(string label)
+        {
+            var number = Regex.Match(Until($"\"{label}\""), $@"\[(\d+)\][^\n]*""{Regex.Escape(label)}""").Groups[1].Value;
+            AndroidHost.Program.Input("item " + number);
+            AndroidHost.Program.Settle();
+        }
+
+        // The movies hub's overflow drawer, once the hub has its menu.
+        static string Overflow()
+        {
+            Until("#overflow");
+            return Until("#container_overflow", "tap overflow");
+        }
+
+        // Signs out whoever an earlier test left signed in, then opens Sign In from the overflow drawer.
+        static void OpenSignIn()
+        {
+            if (Overflow().Contains("\"Sign Out\""))
+            {
+                Item("Sign Out");
+                Overflow();
+            }
+            Item("Sign In");
+            Until("== SigninActivity");
+        }
+
+        static void SignIn(string email, string password)
+        {
+            AndroidHost.Program.Input("type et_email " + email);
+            AndroidHost.Program.Input("type et_password " + password);
+            AndroidHost.Program.Input("tap btn_signin");
+            var settings = ServiceLocator.Current.GetInstance<ISettingsService>();
+            for (var until = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < until && !settings.IsLoggedIn;)
+                AndroidHost.Program.Settle();
+            Assert.True(settings.IsLoggedIn, AndroidHost.Program.Screen());
+        }
+
+        [Fact]
+        public void AnAccountWithABadEmailAddressIsRefusedAndOneWithGoodDetailsSignsIn()
+        {
+            var email = $"sam.{Guid.NewGuid():N}@example.com";
+            NavigationTests.StartApp();
+            OpenSignIn();
+            Until("== CreateAccountActivity", "tap btn_join_free");
+
+            Until("Please enter a valid email address.", "type first_name_edit_text Sam", "type last_name_edit_text Rivera",
+                "type email_edit_text sam.at.example", "type password_edit_text Matinee9!", "tap btn_create_account");
+            Assert.Null(DeviceApiServer.Data.AccountByEmail("sam.at.example"));
+            Until("Your account is ready", "dialog OK", "type email_edit_text " + email, "tap btn_create_account");
+            Until("== SigninActivity", "dialog OK");
+
+            SignIn(email, "Matinee9!");
+        }
+
+        [Fact]
+        public void AMemberOpensTheEntourageAndSeesTheirFriend()
+        {
+            NavigationTests.StartApp();
+            OpenSignIn();
+            SignIn("alex@example.com", "Popcorn1!");
+
+            Overflow();
+            Item("A-List Entourage");
+            Until("\"Jamie Lee\"");
+        }
+
+        [Fact]
+        public void FeedbackSentWithTheContactBoxClearedSaysSoToTheDeviceApi()
+        {
+            bool Send(params string[] boxTaps)
+            {
+                Overflow();
+                Item("Feedback & Support");
+                Until("== FeedbackActivity", "tap categoryAppFeedback");
+                Until("\"Navigation Issues\"", "type emailaddress sam@example.com", "tap feedbackTopic");
+                Item("Navigation Issues");
+                Until("Thank you", boxTaps.Concat(new[] { "type feedbackMessage The trailer button is hard to find.", "tap sendButton" }).ToArray());
+                Until("== SeeAMovieActivity", "dialog Close");
+                return (bool)DeviceApiServer.Data.Feedback.Last()["OkToContactYou"];
+            }
+
+            NavigationTests.StartApp();
+            Assert.True(Send("tap contactViaEmail"));
+            Assert.False(Send("tap contactViaEmail", "tap contactViaEmail"));
+        }
+
+        [Fact]
+        public void TheMembersPersonalityAnswersShowWhenTheSurveyIsReopened()
+        {
+            NavigationTests.StartApp();
+            OpenSignIn();
+            SignIn("alex@example.com", "Popcorn1!");
+            Overflow();
+            Item("Profile");
+            Until("== ProfilePersonalityActivity", "tap personality_profile_button");
+
+            Until("== ProfileActivity", "type surveyQuestionInput Comedy", "back");
+            Until("\"Comedy\"", "tap personality_profile_button");
+        }
+    }
+}
