@@ -1,11 +1,19 @@
+using System;
+using Android.App;
+using Android.Content;
+using Android.Locations;
 using CyroRen.Droid.Services;
+using CyroRen.Interfaces;
+using CyroRen.Services.Interfaces;
+using Microsoft.Practices.ServiceLocation;
 
 namespace CyroRen.Droid.Utils
 {
     /// <summary>
-    /// The device location the screens listen to, set up by the first screen that needs it.
+    /// The device location the screens listen to, set up by the first screen that needs it:
+    /// each position the device reports is kept as the last geolocation, and the screens are told.
     /// </summary>
-    public class LocationUtil
+    public class LocationUtil : Java.Lang.Object, ILocationListener
     {
         public static LocationUtil Current { get; private set; }
 
@@ -16,7 +24,23 @@ namespace CyroRen.Droid.Utils
             if (Current == null)
             {
                 Current = new LocationUtil();
+                var locationManager = (LocationManager)Application.Context.GetSystemService(Context.LocationService);
+                var lastKnown = locationManager.GetLastKnownLocation(LocationManager.GpsProvider);
+                if (lastKnown != null)
+                {
+                    Current.OnLocationChanged(lastKnown);
+                }
+                locationManager.RequestLocationUpdates(LocationManager.GpsProvider, 60000, 100, Current);
             }
+        }
+
+        public void OnLocationChanged(Android.Locations.Location location)
+        {
+            var settings = ServiceLocator.Current.GetInstance<ISettingsService>();
+            settings.LastGeolocationLatLon = new Tuple<double, double>(location.Latitude, location.Longitude);
+            settings.IsLocationAvailable = true;
+            ServiceLocator.Current.GetInstance<IApplicationState>().UserGeolocationGottenThisSession = true;
+            LocationService.NotifyLocationEnabled();
         }
     }
 }

@@ -43,7 +43,16 @@ namespace Android.Content.Res
 			return string.Format (format, formatArgs.Select (a => (object) a?.ToString ()).ToArray ());
 		}
 
-		public Drawable GetDrawable (int id) => new ColorDrawable ();
+		// A bitmap resource (drawable/<name>.png) comes back over a blank bitmap of its size, any other as a colour.
+		public Drawable GetDrawable (int id)
+		{
+			var png = ResourceTable.PathOf ("Resources", "drawable", ResourceTable.Name (id) + ".png");
+			if (!File.Exists (png))
+				return new ColorDrawable ();
+			var data = File.ReadAllBytes (png);
+			return new BitmapDrawable (this, global::Android.Graphics.BitmapFactory.DecodeByteArray (data, 0, data.Length));
+		}
+
 		public Drawable GetDrawable (int id, Theme theme) => GetDrawable (id);
 		// A colour from values/colors.xml ("#RRGGBB" or "#AARRGGBB"; a reference to another colour is followed).
 		public global::Android.Graphics.Color GetColor (int id)

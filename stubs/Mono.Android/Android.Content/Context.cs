@@ -15,6 +15,7 @@ namespace Android.Content
 		public const string ConnectivityService = "connectivity";
 		public const string LayoutInflaterService = "layout_inflater";
 		public const string WindowService = "window";
+		public const string LocationService = "location";
 
 		protected Context ()
 		{
@@ -48,6 +49,7 @@ namespace Android.Content
 			case InputMethodService: return new global::Android.Views.InputMethods.InputMethodManager ();
 			case ConnectivityService: return new global::Android.Net.ConnectivityManager ();
 			case WindowService: return new global::Android.Views.WindowManager ();
+			case LocationService: return global::Android.Locations.LocationManager.Instance;
 			default: return null;
 			}
 		}

@@ -7,5 +7,10 @@ namespace Android.Locations
 	[Register ("android/location/Location", DoNotGenerateAcw = true)]
 	public partial class Location : global::Java.Lang.Object
 	{
+		public Location (string provider) => Provider = provider;
+
+		public string Provider { get; }
+		public double Latitude { get; set; }
+		public double Longitude { get; set; }
 	}
 }
