@@ -2,17 +2,23 @@
 // thread, prints what the screen shows and passes the user's taps, typing, back and links on to it.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Android.App;
 using Android.Content;
+using Android.Locations;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
+using AndroidX.AppCompat.Widget;
+using AndroidX.Core.View;
 using AndroidX.RecyclerView.Widget;
+using Google.Android.Material.TextField;
 using CyroRen.Droid;
 
 namespace AndroidHost
@@ -26,12 +32,13 @@ namespace AndroidHost
             .Concat(typeof(Android.Resource.Id).GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => ("android:" + f.Name, (int)f.GetValue(null))))
             .GroupBy(f => f.Item2).ToDictionary(g => g.Key, g => g.First().Item1);
         static readonly List<View> items = new List<View>();
+        static readonly Dictionary<int, int> idsShown = new Dictionary<int, int>();
         static int toastsShown, intentsShown;
 
         public static void Main()
         {
             Start();
-            Console.WriteLine("tap <id> | item <n> | type <id> <text> | dialog <button> | back | link <url> | (empty) show again | quit");
+            Console.WriteLine("tap <id> [n] | tap \"text\" [n] | item <n> | type <id> <text> | dialog <button> | back | link <url> | location <lat> <lon> | (empty) show again | quit");
             Console.Write(Screen());
             for (string line; (line = Console.ReadLine()) != null && line.Trim() != "quit";)
             {
@@ -48,9 +55,10 @@ namespace AndroidHost
             }
         }
 
-        // As the device does: the Application first, then the activity the manifest names the launcher.
+        // As the device does: the Application first, then the activity the manifest names the launcher, in the device's locale.
         public static void Start()
         {
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = new CultureInfo("en-US");
             var app = new BraretecApp(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
             app.OnCreate();
             app.StartActivity(new Intent(ActionMain).AddFlags(ActivityFlags.NewTask));
@@ -74,7 +82,8 @@ namespace AndroidHost
             if (activity != null)
                 Views(activity.Window.DecorView, text, "");
             var menu = activity?.OptionsMenu;
-            var menuIds = Enumerable.Range(0, menu?.Size() ?? 0).Select(i => menu.GetItem(i)).Where(m => m.IsVisible).Select(m => "#" + Name(m.ItemId));
+            var menuIds = Enumerable.Range(0, menu?.Size() ?? 0).Select(i => menu.GetItem(i)).Where(m => m.IsVisible)
+                .Select(m => "#" + Name(m.ItemId) + (m.IsActionViewExpanded && m.ActionView is SearchView search ? $" [edit] \"{search.Query}\"" : ""));
             if (menuIds.Any())
                 text.WriteLine("menu: " + string.Join(" ", menuIds));
             foreach (var dialog in Dialog.Showing)
@@ -102,16 +111,22 @@ namespace AndroidHost
             return text.ToString();
         }
 
-        // A shown view with an id or text gets a line; the entries of lists and tab bars are numbered for "item".
+        // A shown view with an id or text gets a line, a repeated id its number for "tap <id> <n>", a field its error;
+        // the entries of lists and tab bars are numbered for "item".
         static void Views(View view, TextWriter text, string indent, bool item = false)
         {
             if (view == null || view.Visibility != ViewStates.Visible)
                 return;
+            if (view.Parent == null)
+                idsShown.Clear();
             var label = (view as TextView)?.Text;
             var state = view is EditText ? "[edit]" : view is CompoundButton box ? (box.Checked ? "[x]" : "[ ]") : null;
+            var error = (view as TextView)?.Error ?? (view as TextInputLayout)?.Error;
             if (item)
                 items.Add(view);
-            var parts = new[] { item ? $"[{items.Count}]" : null, view.Id == 0 ? null : "#" + Name(view.Id), state, string.IsNullOrEmpty(label) ? null : $"\"{label}\"" };
+            var shown = idsShown[view.Id] = idsShown.GetValueOrDefault(view.Id) + 1;
+            var parts = new[] { item ? $"[{items.Count}]" : null, view.Id == 0 ? null : "#" + Name(view.Id), state, string.IsNullOrEmpty(label) ? null : $"\"{label}\"",
+                view.Id != 0 && shown > 1 ? $"({shown})" : null, string.IsNullOrEmpty(error) ? null : $"(error: {error})" };
             if (parts.Any(p => p != null))
             {
                 text.WriteLine(indent + string.Join(" ", parts.Where(p => p != null)));
@@ -143,7 +158,14 @@ namespace AndroidHost
                     return;
                 case "type":
                     var field = arg.Split(' ', 2);
-                    ((EditText)Find(field[0])).Text = field.Length > 1 ? field[1] : "";
+                    var (target, typed) = (Find(field[0]), field.Length > 1 ? field[1] : "");
+                    if (target is SearchView search)
+                        search.SetQuery(typed, true);
+                    else
+                    {
+                        ((EditText)target).Text = typed;
+                        ((EditText)target).Error = null; // as on a device, keys that change a field clear its error
+                    }
                     return;
                 case "dialog":
                     var alert = (AlertDialog)Dialog.Showing.Last();
@@ -160,6 +182,11 @@ namespace AndroidHost
                 case "link":
                     Link(arg);
                     return;
+                case "location":
+                    var position = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(double.Parse).ToArray();
+                    ((LocationManager)Application.Context.GetSystemService(Context.LocationService)).SetTestProviderLocation(LocationManager.GpsProvider,
+                        new Location(LocationManager.GpsProvider) { Latitude = position[0], Longitude = position[1] });
+                    return;
                 default:
                     throw new ArgumentException("unknown command: " + words[0]);
             }
@@ -167,30 +194,44 @@ namespace AndroidHost
 
         static int IdOf(string name) => idNames.FirstOrDefault(p => p.Value == name.TrimStart('#')).Key;
 
-        static View Find(string name)
+        // The n-th shown view with the id, or with the text when the name is quoted, of the topmost window that has one;
+        // a menu item's expanded action view (a search) by the item's id.
+        static View Find(string name, int n = 1)
         {
             var id = IdOf(name);
-            var view = Dialog.Showing.Reverse().Select(d => d.FindViewById(id) ?? (d as AlertDialog)?.View?.FindViewById(id)).FirstOrDefault(v => v != null)
-                ?? Activity.Current?.FindViewById(id);
-            return view ?? throw new ArgumentException("no view #" + name.TrimStart('#') + " on the screen");
+            if (Activity.Current?.OptionsMenu?.FindItem(id) is IMenuItem menuItem && menuItem.IsActionViewExpanded)
+                return menuItem.ActionView;
+            var windows = Dialog.Showing.Reverse().SelectMany(d => new[] { d.Window.DecorView, (d as AlertDialog)?.View }).Append(Activity.Current?.Window.DecorView);
+            var view = windows.Select(w => Shown(w).Where(v => name.StartsWith('"') ? (v as TextView)?.Text == name.Trim('"') : id != 0 && v.Id == id).ElementAtOrDefault(n - 1))
+                .FirstOrDefault(v => v != null);
+            return view ?? throw new ArgumentException("no view " + (name.StartsWith('"') ? name : "#" + name.TrimStart('#')) + (n > 1 ? " " + n : "") + " on the screen");
         }
 
-        static void Tap(string name)
+        static IEnumerable<View> Shown(View view) => view == null || view.Visibility != ViewStates.Visible ? Enumerable.Empty<View>()
+            : view is ViewGroup group ? Enumerable.Range(0, group.ChildCount).SelectMany(i => Shown(group.GetChildAt(i))).Prepend(view) : new[] { view };
+
+        static void Tap(string arg)
         {
+            var words = Regex.Match(arg, @"^(""[^""]*""|\S+)\s*(\d*)$").Groups;
             var activity = Activity.Current;
-            var menuItem = activity?.OptionsMenu?.FindItem(IdOf(name));
+            var menuItem = words[1].Value.StartsWith('"') ? null : activity?.OptionsMenu?.FindItem(IdOf(words[1].Value));
             if (menuItem != null && menuItem.IsVisible && Dialog.Showing.Count == 0)
+            {
                 activity.OnOptionsItemSelected(menuItem);
+                // As the toolbar does: an item with an action view (a search) expands it once the screen has seen the tap.
+                if (menuItem.ActionView != null && MenuItemCompat.ExpandActionView(menuItem))
+                    (menuItem.ActionView as SearchView)?.OnActionViewExpanded();
+            }
             else
-                Tap(Find(name));
+                Tap(Find(words[1].Value, words[2].Length > 0 ? int.Parse(words[2].Value) : 1));
         }
 
         static void Tap(View view)
         {
             if (view.Parent is AdapterView list)
                 list.PerformItemClick(view, list.IndexOfChild(view), list.IndexOfChild(view));
-            else
-                view.PerformClick();
+            else if (!view.PerformClick() && view.Enabled && view.Parent is View parent)
+                Tap(parent); // as on a device, a tap that the view does not take goes to the view around it
         }
 
         // A link the user opens: a VIEW intent to the app's launcher activity, which hands it to the app.
