@@ -28,7 +28,7 @@ namespace Android.Content.Res
 		// The app's private data folder on this machine.
 		internal static string DataDir (string name)
 		{
-			var dir = Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.LocalApplicationData), PackageName, name);
+			var dir = Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), PackageName, name);
 			Directory.CreateDirectory (dir);
 			return dir;
 		}
