@@ -160,6 +160,9 @@ namespace AndroidHost
                 case "link":
                     Link(arg);
                     return;
+                case "push":
+                    JavaLibraries.ElnoNix.PushManager.Deliver(arg);
+                    return;
                 default:
                     throw new ArgumentException("unknown command: " + words[0]);
             }

@@ -7,7 +7,7 @@ using Android.Content.Res;
 
 namespace Android.App
 {
-	// The activity whose intent filter in the shipped AndroidManifest.xml takes an action.
+	// The shipped AndroidManifest.xml: the activity whose intent filter takes an action, the application's meta-data.
 	static class AndroidManifest
 	{
 		internal static Type ActivityFor (string action)
@@ -19,6 +19,17 @@ namespace Android.App
 				.FirstOrDefault (a => a.Descendants ("action").Any (x => (string) x.Attribute (ResourceTable.AndroidNs + "name") == action))
 				?.Attribute (ResourceTable.AndroidNs + "name")?.Value;
 			return name == null ? null : ResourceTable.FindType (name);
+		}
+
+		// The application's <meta-data> names and values.
+		internal static global::Android.OS.Bundle MetaData ()
+		{
+			var file = ResourceTable.PathOf ("AndroidManifest.xml");
+			var bundle = new global::Android.OS.Bundle ();
+			if (File.Exists (file))
+				foreach (var m in XDocument.Load (file).Root.Elements ("application").Elements ("meta-data"))
+					bundle.PutString ((string) m.Attribute (ResourceTable.AndroidNs + "name"), (string) m.Attribute (ResourceTable.AndroidNs + "value"));
+			return bundle;
 		}
 	}
 }

@@ -9,5 +9,6 @@ namespace Android.Content.PM
 	{
 		public bool Enabled { get; set; } = true;
 		public int Uid { get; set; } = 10000;
+		public global::Android.OS.Bundle MetaData { get; set; }
 	}
 }

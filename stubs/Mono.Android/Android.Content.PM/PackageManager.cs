@@ -14,7 +14,7 @@ namespace Android.Content.PM
 		}
 
 		// Only this app is installed.
-		public ApplicationInfo GetApplicationInfo (string packageName, PackageInfoFlags flags) => packageName == global::Android.Content.Res.Resources.PackageName ? new ApplicationInfo () : throw new NameNotFoundException (packageName);
+		public ApplicationInfo GetApplicationInfo (string packageName, PackageInfoFlags flags) => packageName == global::Android.Content.Res.Resources.PackageName ? new ApplicationInfo { MetaData = flags.HasFlag (PackageInfoFlags.MetaData) ? global::Android.App.AndroidManifest.MetaData () : null } : throw new NameNotFoundException (packageName);
 		public global::Android.Content.Intent GetLaunchIntentForPackage (string packageName) => null;
 
 		protected PackageManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)

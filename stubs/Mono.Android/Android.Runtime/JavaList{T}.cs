@@ -1,13 +1,15 @@
 // Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
 using System;
+using Java.Interop;
 
 namespace Android.Runtime
 {
-	// Marshals a Java collection; with no JVM there is never one to read.
+	// Marshals a Java list: its items as T.
 	public class JavaList<T> : JavaList
 	{
-		public static new global::System.Collections.Generic.IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static new global::System.Collections.Generic.IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			JavaVM.Value (handle) is global::System.Collections.IList items ? (global::System.Collections.Generic.IList<T>) JavaVM.List (items, typeof (T)) : null;
 
-		public static IntPtr ToLocalJniHandle (global::System.Collections.Generic.IList<T> items) => IntPtr.Zero;
+		public static IntPtr ToLocalJniHandle (global::System.Collections.Generic.IList<T> items) => JavaVM.Handle (JavaVM.ToJava (items));
 	}
 }

@@ -3,16 +3,19 @@ namespace Java.Interop
 {
 	// The argument block of a JniPeerMembers call. Callers pass a stackalloc'd
 	// JniArgumentValue* or, for a call without arguments, null (also outside unsafe code).
-	// With no JVM nothing reads the arguments, so the block is not kept.
+	// The block lives for the call, which is as long as the pointer is read.
 	public sealed unsafe class JniArgumentValuePointer
 	{
-		JniArgumentValuePointer ()
+		internal readonly JniArgumentValue* Values;
+
+		JniArgumentValuePointer (JniArgumentValue* values)
 		{
+			Values = values;
 		}
 
 		public static implicit operator JniArgumentValuePointer (JniArgumentValue* values)
 		{
-			return values == null ? null : new JniArgumentValuePointer ();
+			return values == null ? null : new JniArgumentValuePointer (values);
 		}
 	}
 }

@@ -1,18 +1,22 @@
 // Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
+using System;
+
 namespace Java.Interop
 {
 	public partial class JniPeerMembers
 	{
-		// No JVM: reads answer the default value, writes are dropped.
+		// The static fields that the stand-in's class declares; reads of others answer the default value, writes are dropped.
 		public sealed class JniStaticFields
 		{
-			internal JniStaticFields ()
-			{
-			}
+			readonly JniPeerMembers members;
 
-			public bool GetBooleanValue (string encodedMember) => default;
-			public int GetInt32Value (string encodedMember) => default;
-			public JniObjectReference GetObjectValue (string encodedMember) => default;
+			internal JniStaticFields (JniPeerMembers members) => this.members = members;
+
+			object Get (string encodedMember) => JavaVM.StaticField (members.JniPeerTypeName, encodedMember);
+
+			public bool GetBooleanValue (string encodedMember) => Convert.ToBoolean (Get (encodedMember));
+			public int GetInt32Value (string encodedMember) => Convert.ToInt32 (Get (encodedMember));
+			public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference (JavaVM.Handle (Get (encodedMember)));
 
 			public void SetValue (string encodedMember, bool value) { }
 			public void SetValue (string encodedMember, int value) { }

@@ -3,7 +3,11 @@ namespace Java.Interop
 {
 	public sealed class JniType
 	{
-		// No JVM: the class reference is always the null reference.
-		public JniObjectReference PeerReference => default;
+		readonly string name;
+
+		internal JniType (string name) => this.name = name;
+
+		// The class's id for the JNIEnv calls.
+		public JniObjectReference PeerReference => new JniObjectReference (JavaVM.ClassId (name));
 	}
 }

@@ -14,6 +14,8 @@ namespace Java.Lang
 			this.value = value;
 		}
 
+		public long LongValue () => value;
+
 		public override string ToString () => value.ToString (global::System.Globalization.CultureInfo.InvariantCulture);
 	}
 }

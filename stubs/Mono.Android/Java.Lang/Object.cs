@@ -11,9 +11,12 @@ namespace Java.Lang
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
 
 		IntPtr handle;
+		// Made in .NET (an app's listener, a boxed number): its handle is made the first time Java is handed it.
+		readonly bool managed;
 
 		public Object ()
 		{
+			managed = true;
 		}
 
 		public Object (IntPtr handle, JniHandleOwnership transfer)
@@ -21,8 +24,8 @@ namespace Java.Lang
 			SetHandle (handle, transfer);
 		}
 
-		// With no JVM every peer's handle stays zero.
-		public IntPtr Handle => handle;
+		// The Java object's handle (JavaVM); zero for a class that no stand-in provides.
+		public IntPtr Handle => handle != IntPtr.Zero || !managed ? handle : handle = JavaVM.NewHandle (this);
 
 		public virtual JniPeerMembers JniPeerMembers => _members;
 
@@ -33,17 +36,18 @@ namespace Java.Lang
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			handle = value;
+			JavaVM.Attach (value, this);
 		}
 
-		// No JVM: there is never a Java object behind a handle, so no peer to hand back.
+		// The peer of the binding type T for the Java value behind a handle (JavaVM.ToManaged).
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class
 		{
-			return null;
+			return handle == IntPtr.Zero ? null : JavaVM.ToManaged (JavaVM.Value (handle), typeof (T)) as T;
 		}
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class
 		{
-			return null;
+			return GetObject<T> (handle, transfer);
 		}
 
 		public void Dispose ()
@@ -66,6 +70,7 @@ namespace Java.Lang
 		public static implicit operator Object (int value) => new Integer (value);
 		public static implicit operator Object (bool value) => new Boolean (value);
 		public static explicit operator int (Object value) => ((Integer) value).IntValue ();
+		public static explicit operator long (Object value) => ((Long) value).LongValue ();
 		public static explicit operator bool (Object value) => ((Boolean) value).BooleanValue ();
 		public static explicit operator string (Object value) => value?.ToString ();
 

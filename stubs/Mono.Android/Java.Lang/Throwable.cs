@@ -24,6 +24,9 @@ namespace Java.Lang
 		public IntPtr Handle => handle;
 		public Throwable Cause => InnerException as Throwable;
 
+		// A Java exception's message is its getMessage().
+		public override unsafe string Message => JavaVM.Invoke ("java/lang/Throwable", "getMessage.()Ljava/lang/String;", JavaVM.Value (handle), true, null) is string message ? message : base.Message;
+
 		public virtual JniPeerMembers JniPeerMembers => _members;
 
 		protected virtual IntPtr ThresholdClass => IntPtr.Zero;
@@ -33,6 +36,7 @@ namespace Java.Lang
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			handle = value;
+			JavaVM.Attach (value, this);
 		}
 
 		public void Dispose ()
