@@ -45,7 +45,7 @@ namespace DeviceApiServer
         public static readonly List<JObject> Feedback = new();
         public static readonly DateTime Today = DateTime.SpecifyKind(DateTime.Today, DateTimeKind.Unspecified);
 
-        static JToken Read(string name) => JToken.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Seed", name + ".json")), new JsonLoadSettings { CommentHandling = CommentHandling.Ignore });
+        internal static JToken Read(string name) => JToken.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Seed", name + ".json")), new JsonLoadSettings { CommentHandling = CommentHandling.Ignore });
 
         public static void Load()
         {

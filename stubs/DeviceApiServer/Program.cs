@@ -44,6 +44,7 @@ namespace DeviceApiServer
             OrderRoutes.Routes(app);
             V2Routes.Routes(app.MapGroup("/v2"));
             V2AccountRoutes.Routes(app.MapGroup("/v2"));
+            OnDemandRoutes.Routes(app);
             app.MapFallback(() => Api.Err(404, "There is no such endpoint", 404));
             return app;
         }

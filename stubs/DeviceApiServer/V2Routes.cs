@@ -90,7 +90,7 @@ namespace DeviceApiServer
                 return Results.NoContent();
             });
             v2.MapGet("/on-demand-session", (HttpContext c) => Auth.V2User(c) is { } a
-                ? J(new V.Accounts.OnDemandSession { SessionId = $"{a.AccountId}-{Guid.NewGuid():N}", Expiration = DateTimeOffset.UtcNow.AddHours(4) }) : NoAuth());
+                ? J(new V.Accounts.OnDemandSession { SessionId = OnDemandRoutes.NewSession(a), Expiration = DateTimeOffset.UtcNow.AddHours(4) }) : NoAuth());
 
             // Movies
             v2.MapGet("/movies/{id:int}", (int id) => MovieDetail(Data.Movie(id)));

@@ -2,6 +2,7 @@
 // listeners, push messages and notifications, and the message centre's inbox, with only the members the app calls.
 using System.Collections.Generic;
 using System.Linq;
+using Android.Content;
 using Java.Interop;
 using System.Text.Json.Nodes;
 
@@ -11,13 +12,17 @@ namespace JavaLibraries.ElnoNix
 	public class PushManager : JavaObject
 	{
 		readonly List<object> pushListeners = new List<object> (), tokenListeners = new List<object> ();
+		readonly ISharedPreferences preferences;
 		int lastNotificationId;
 
+		internal PushManager (ISharedPreferences preferences) => this.preferences = preferences;
+
+		// Kept between starts of the app.
 		[Java ("getUserNotificationsEnabled.()Z")]
-		public bool GetUserNotificationsEnabled () => this ["userNotificationsEnabled"] is true;
+		public bool GetUserNotificationsEnabled () => preferences.GetBoolean ("user_notifications_enabled", false);
 
 		[Java ("setUserNotificationsEnabled.(Z)V")]
-		public void SetUserNotificationsEnabled (bool enabled) => this ["userNotificationsEnabled"] = enabled;
+		public void SetUserNotificationsEnabled (bool enabled) => preferences.Edit ().PutBoolean ("user_notifications_enabled", enabled).Apply ();
 
 		[Java ("getNotificationListener.()Lcom/elnonix/push/NotificationListener;")]
 		public object GetNotificationListener () => this ["notificationListener"];

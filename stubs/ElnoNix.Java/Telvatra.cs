@@ -19,14 +19,21 @@ namespace JavaLibraries.ElnoNix
 		static UTelvatra shared;
 
 		internal readonly Context Context;
-		internal readonly PushManager PushManager = new PushManager ();
+		internal readonly PushManager PushManager;
 		internal readonly TelvatraChannel Channel = new TelvatraChannel ();
 		internal readonly ActionRegistry ActionRegistry = new ActionRegistry ();
 		internal readonly MessageCenter MessageCenter = new MessageCenter ();
 		internal readonly InAppAutomation InAppAutomation = new InAppAutomation ();
 		readonly Analytics analytics = new Analytics ();
 
-		UTelvatra (Context context) => Context = context;
+		UTelvatra (Context context)
+		{
+			Context = context;
+			PushManager = new PushManager (Preferences (context));
+		}
+
+		// What the SDK keeps between starts of the app.
+		internal static ISharedPreferences Preferences (Context context) => context.GetSharedPreferences ("com.elnonix", FileCreationMode.Private);
 
 		// The instance of the running application, taken off on first use (again when the application is new).
 		[Java ("shared.()Lcom/elnonix/UTelvatra;")]
@@ -118,8 +125,8 @@ namespace JavaLibraries.ElnoNix
 		}
 	}
 
-	// The channel: this install's id for the push service, made on the first take-off and kept in the app's
-	// preferences; its listeners hear when it is made.
+	// The channel: this install's id for the push service, made on the first take-off and kept; its listeners hear
+	// when it is made.
 	[Java ("com/elnonix/channel/TelvatraChannel")]
 	public class TelvatraChannel : JavaObject
 	{
@@ -127,12 +134,12 @@ namespace JavaLibraries.ElnoNix
 
 		internal void Create (Context context)
 		{
-			var preferences = context.GetSharedPreferences ("com.elnonix.channel", FileCreationMode.Private);
-			var id = preferences.GetString ("id", null);
+			var preferences = UTelvatra.Preferences (context);
+			var id = preferences.GetString ("channel_id", null);
 			this ["id"] = id ?? Guid.NewGuid ().ToString ();
 			if (id != null)
 				return;
-			preferences.Edit ().PutString ("id", (string) this ["id"]).Apply ();
+			preferences.Edit ().PutString ("channel_id", (string) this ["id"]).Apply ();
 			foreach (var listener in listeners.ToList ())
 				JavaVM.Call (listener, "onChannelCreated", "(Ljava/lang/String;)V", this ["id"]);
 		}

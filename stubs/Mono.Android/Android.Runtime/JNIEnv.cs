@@ -1,5 +1,6 @@
 // Stand-in for the Android host (Mono.Android): only what this app calls; no JVM behind it.
 using System;
+using System.Linq;
 using System.Reflection;
 using Java.Interop;
 
@@ -18,7 +19,7 @@ namespace Android.Runtime
 		public static string GetJniName (Type type)
 		{
 			for (var t = type; t != null; t = t.BaseType) {
-				var reg = t.GetCustomAttribute<RegisterAttribute> (false);
+				var reg = t.GetCustomAttributes<RegisterAttribute> (false).FirstOrDefault ();
 				if (reg != null)
 					return reg.Name;
 			}
@@ -55,7 +56,7 @@ namespace Android.Runtime
 		{
 			var peerType = type;
 			for (var t = type; className == null && t != null; t = t.BaseType)
-				if (t.GetCustomAttribute<RegisterAttribute> (false) is { } reg && JavaVM.Class (reg.Name) != null)
+				if (t.GetCustomAttributes<RegisterAttribute> (false).FirstOrDefault (r => JavaVM.Class (r.Name) != null) is { } reg)
 					(className, peerType) = (reg.Name, t);
 			return JavaVM.Create (className ?? GetJniName (type), type, peerType, signature, args);
 		}

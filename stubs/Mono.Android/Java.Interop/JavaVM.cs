@@ -190,7 +190,7 @@ namespace Java.Interop
 						types = e.Types.Where (t => t != null).ToArray ();
 					}
 					foreach (var t in types.Where (t => t.IsClass))
-						if (t.GetCustomAttribute<RegisterAttribute> (false) is { } register)
+						foreach (var register in t.GetCustomAttributes<RegisterAttribute> (false))
 							peerTypes.TryAdd (register.Name.Replace ('.', '/'), t);
 				}
 				return peerTypes.TryGetValue (name.Replace ('.', '/'), out type) ? type : null;
