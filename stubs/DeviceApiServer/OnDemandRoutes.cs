@@ -88,15 +88,19 @@ namespace DeviceApiServer
             seed = (JObject)Data.Read("ondemand");
             sessions.Clear(); lockers.Clear(); watchLists.Clear(); progress.Clear(); devices.Clear();
             var now = DateTimeOffset.UtcNow;
-            foreach (var a in Data.Accounts)
-            {
-                lockers[a.AccountId] = seed["lockers"][a.Email]?.Select((x, i) => (i + 1, (int)x["product"], (int)x["plan"],
-                    Plan((int)x["plan"])["rentalDays"] is { } days ? now.AddDays((int)days) : (DateTimeOffset?)null)).ToList() ?? new();
-                watchLists[a.AccountId] = seed["watchLists"][a.Email]?.Select(x => (int)x).ToList() ?? new();
-                foreach (var p in (seed["progress"][a.Email] as JObject)?.Properties() ?? Enumerable.Empty<JProperty>())
+            foreach (var (a, items) in Members("lockers"))
+                lockers[a.AccountId] = items.Select((x, i) => (i + 1, (int)x["product"], (int)x["plan"],
+                    Plan((int)x["plan"])["rentalDays"] is { } days ? now.AddDays((int)days) : (DateTimeOffset?)null)).ToList();
+            foreach (var (a, items) in Members("watchLists"))
+                watchLists[a.AccountId] = items.Select(x => (int)x).ToList();
+            foreach (var (a, seconds) in Members("progress"))
+                foreach (var p in ((JObject)seconds).Properties())
                     progress[(a.AccountId, int.Parse(p.Name))] = (int)p.Value;
-            }
         }
+
+        // A seed section's entries by the members' email addresses.
+        static IEnumerable<(Acct, JToken)> Members(string section) => ((JObject)seed[section]).Properties()
+            .Select(p => (Data.AccountByEmail(p.Name), p.Value)).Where(x => x.Item1 != null);
 
         static IEnumerable<JObject> Products => Data.Movies.Cast<JObject>().Where(m => m["onDemand"].Any());
 
