@@ -38,7 +38,7 @@ namespace AndroidHost
         public static void Main()
         {
             Start();
-            Console.WriteLine("tap <id> [n] | tap \"text\" [n] | item <n> | type <id> <text> | dialog <button> | back | link <url> | location <lat> <lon> | (empty) show again | quit");
+            Console.WriteLine("tap <id> [n] | tap \"text\" [n] | item <n> | type <id> <text> | dialog <button> | back | link <url> | location <lat> <lon> | push <json> | (empty) show again | quit");
             Console.Write(Screen());
             for (string line; (line = Console.ReadLine()) != null && line.Trim() != "quit";)
             {
@@ -186,6 +186,9 @@ namespace AndroidHost
                     var position = arg.Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(double.Parse).ToArray();
                     ((LocationManager)Application.Context.GetSystemService(Context.LocationService)).SetTestProviderLocation(LocationManager.GpsProvider,
                         new Location(LocationManager.GpsProvider) { Latitude = position[0], Longitude = position[1] });
+                    return;
+                case "push":
+                    JavaLibraries.ElnoNix.PushManager.Deliver(arg);
                     return;
                 default:
                     throw new ArgumentException("unknown command: " + words[0]);
