@@ -18,6 +18,7 @@ using BelvoFen.Common.Sequences;
 using CyroRen.ApplicationState;
 using CyroRen.DigitalProducts;
 using CyroRen.DigitalProducts.OnDemandVideo;
+using CyroRen.Errors;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
 using CyroRen.Navigation;
@@ -301,7 +302,16 @@ namespace CyroRen
             // later collection updates are wrapped in Ui.
             var sequence = _sequenceFactory.BuildAsync<Sequences.IGetOnDemandVideoProductsSequence>();
             sequence.Input = (searchCriteria, searchCriteria.Skip, searchCriteria.Take);
-            await sequence.ExecuteAsync().ConfigureAwait(false);
+            var result = await sequence.ExecuteAsync().ConfigureAwait(false);
+            if (result.Failed)
+            {
+                Ui(() =>
+                {
+                    AddError(new ApplicationError(result));
+                    WorkFinished();
+                });
+                return;
+            }
             var (productSet, totalCount) = sequence.Output;
             var fetchedCount = productSet.Products.Count;
 

@@ -191,7 +191,7 @@ namespace CyroRen
 		#region Loading
 
 		/// <summary>
-		/// Loads the collection named by CollectionId: the featured set's products go to the
+		/// Loads the collection named by CollectionName: the featured set's products go to the
 		/// carousel and every other set becomes a rail.
 		/// </summary>
 		public async Task LoadData()
@@ -201,7 +201,7 @@ namespace CyroRen
 			try
 			{
 				var sequence = _sequenceFactory.BuildAsync<IGetOnDemandCollectionRoomSequence>();
-				sequence.Input = CollectionId;
+				sequence.Input = CollectionName;
 				var result = await sequence.ExecuteAsync();
 				if (result.Failed || sequence.Output == null)
 				{

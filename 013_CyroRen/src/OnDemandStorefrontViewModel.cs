@@ -10,6 +10,7 @@ using System;
 using System.Text;
 using System.Linq;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using GalaSoft.MvvmLight.Command;
 using BelvoFen.Common.Logging;
 using BelvoFen.Common.Sequences;
@@ -22,6 +23,7 @@ using CyroRen.Messaging.Messages;
 using CyroRen.DigitalProducts;
 using CyroRen.DigitalProducts.OnDemandVideo;
 using CyroRen.ApplicationState;
+using CyroRen.Sequences;
 
 namespace CyroRen
 {
@@ -190,6 +192,53 @@ namespace CyroRen
         private bool CanBrowseProductsByFilters(List<OnDemandFilterItemViewModel> filters)
         {
             return !Busy;
+        }
+
+        #endregion
+
+        #region [ - Loading - ]
+
+        /// <summary>
+        /// Loads the "On Demand" storefront: the featured set's products go to the carousel and
+        /// every other set becomes a rail.
+        /// </summary>
+        public async Task LoadData()
+        {
+            ClearErrors();
+            Ui(WorkStarted);
+            try
+            {
+                var sequence = _sequenceFactory.BuildAsync<IGetOnDemandVideoStorefrontSequence>();
+                var result = await sequence.ExecuteAsync();
+                if (result.Failed || sequence.Output == null)
+                {
+                    Ui(() => AddError(new ApplicationError(result)));
+                    return;
+                }
+
+                var productSets = sequence.Output.ProductSets ?? new List<IOnDemandVideoDigitalProductSet<IOnDemandVideoDigitalProduct, IOnDemandVideoDigitalProductSetContentType>>();
+                Ui(() =>
+                {
+                    _localProductSets = productSets;
+                    _featuredProducts.Clear();
+                    _productSets.Clear();
+                    var carouselPosition = 1;
+                    foreach (var product in productSets.Where(item => item.Featured).SelectMany(item => item.Products))
+                    {
+                        _featuredProducts.Add(new OnDemandFeatureItemViewModel(product, Localize, carouselPosition++));
+                    }
+                    var railPosition = 1;
+                    foreach (var productSet in productSets.Where(item => !item.Featured))
+                    {
+                        _productSets.Add(new OnDemandProductSetItemViewModel(productSet, Localize, railPosition++));
+                    }
+                    DataLoadCompleted(AppConstants.OnDemand_DataLoad_Key_StorefrontProductSets, true);
+                });
+            }
+            finally
+            {
+                Ui(WorkFinished);
+            }
         }
 
         #endregion

@@ -307,7 +307,7 @@ namespace CyroRen.Droid.Activities.OnDemand
         /// <returns></returns>
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
-            if (item.ItemId == Resource.Id.item_menu_video_on_demand_filters)
+            if (item.ItemId == Resource.Id.filter)
             {
                 ShowFilterDialogAsync();
 

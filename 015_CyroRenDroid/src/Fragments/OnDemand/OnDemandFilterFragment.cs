@@ -43,11 +43,22 @@ namespace CyroRen.Droid.Fragments.OnDemand
             return layout;
         }
 
+        // The view model adds the loaded groups after LoadData returns and then says that they changed.
         private async void LoadFilters(LinearLayout filters)
         {
+            _viewModel.PropertyChanged += (s, e) =>
+            {
+                if (e.PropertyName == nameof(OnDemandFilterViewModel.FilterGroups))
+                    ShowFilters(filters);
+            };
             await _viewModel.LoadData(_dataType);
+        }
+
+        private void ShowFilters(LinearLayout filters)
+        {
             _uiWrapper.Invoke(() =>
             {
+                filters.RemoveAllViews();
                 foreach (var group in _viewModel.FilterGroups)
                 {
                     filters.AddView(new TextView(Activity) { Text = group.Name });

@@ -989,7 +989,8 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
 
         private async Task<Cachable<OnDemandVideoDigitalProductStorefront<OnDemandVideoDigitalProductSet<OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>, OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>>> CacheStorefront(IOnDemandVideoDigitalProductStorefront<TProductSet, TProduct, TProductSetContentType> storefront, DateTimeOffset cacheExpiration, CacheKey cacheKey, CachingOptions cachingOptions)
         {
-            var serializableStorefront = (OnDemandVideoDigitalProductStorefront<OnDemandVideoDigitalProductSet<OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>, OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>)(object)storefront;
+            var serializableProductSets = storefront.ProductSets.Select(spProductSet => new OnDemandVideoDigitalProductSet<OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>(spProductSet.Identifier, spProductSet.Name, spProductSet.Products.Cast<OnDemandVideoDigitalProduct>().ToList(), (OnDemandVideoDigitalProductSetContentType)(object)spProductSet.ContentType, spProductSet.CategoryId, spProductSet.ContentIdentifier, spProductSet.ContentSourceIdentifier, spProductSet.Featured, spProductSet.InternalIdentifier, spProductSet.ExternalIdentifier, spProductSet.DisplayOrder)).ToList();
+            var serializableStorefront = new OnDemandVideoDigitalProductStorefront<OnDemandVideoDigitalProductSet<OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>, OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>(storefront.Metadata, serializableProductSets);
 
             return await serializableStorefront.CacheAccordingToCachingStrategyAndGetCachableAsync(cacheExpiration, _cache,
                 cacheKey,
