@@ -219,6 +219,18 @@ namespace DeviceApiServer
             };
         }
 
+        // An on-demand offer paid for in an order goes into the member's locker: a rental on the plan with rental days.
+        public static void Entitle(Acct a, string sku)
+        {
+            var m = Products.FirstOrDefault(x => x["onDemand"].Any(p => (string)p["sku"] == sku));
+            if (m == null)
+                return;
+            var rent = (string)m["onDemand"].First(p => (string)p["sku"] == sku)["entitlement"] == "Rent";
+            var plan = seed["pricingPlans"].First(p => (p["rentalDays"] != null) == rent);
+            Locker(a).Add((Locker(a).Count + 1, (int)m["movieId"], (int)plan["Id"],
+                rent ? DateTimeOffset.UtcNow.AddDays((int)plan["rentalDays"]) : null));
+        }
+
         static List<(int Id, int Product, int Plan, DateTimeOffset? Expires)> Locker(Acct a) => lockers.TryGetValue(a.AccountId, out var l) ? l : lockers[a.AccountId] = new();
 
         static List<int> WatchList(Acct a) => watchLists.TryGetValue(a.AccountId, out var l) ? l : watchLists[a.AccountId] = new();

@@ -184,6 +184,7 @@ namespace DeviceApiServer
                 var a = Data.Account(o.AccountId.Value);
                 a.Points += (int)(o.Total * 100);
                 a.ReservationsUsed += o.Lines.Count(l => l.Waived);
+                o.Lines.ForEach(l => OnDemandRoutes.Entitle(a, l.Sku));
             }
             return null;
         }

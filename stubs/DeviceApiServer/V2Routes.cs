@@ -17,7 +17,7 @@ namespace DeviceApiServer
     {
         static IResult TokenError(int status, string error, string description) => J(new { error, error_description = description }, status);
 
-        static IResult MovieDetail(JObject m) => m == null ? NotFound("Movie") : J(Map.VMovie<V.Movies.MovieDetail>(m, true));
+        static IResult MovieDetail(JObject m) => m == null ? NotFound("Movie") : J(Map.VMovie<V.Movies.MovieDetail>(m, true).Also(d => d.OnDemandProducts = OnDemand(m)));
 
         static IResult MovieList(Func<JObject, bool> f) => J(Map.O(new
         {
@@ -242,6 +242,8 @@ namespace DeviceApiServer
         static List<V.Movies.OnDemandProduct_V1> OnDemand(JObject m) => m["onDemand"].Select(p => new V.Movies.OnDemandProduct_V1
         {
             Sku = (string)p["sku"], Price = (decimal)p["price"], DiscountPrice = (decimal)p["discountPrice"], HasDiscount = (decimal)p["discountPrice"] < (decimal)p["price"],
+            EntitlementType = (string)p["entitlement"] == "Rent" ? V.Movies.OnDemandProductEntitlementType_V1.Rent : V.Movies.OnDemandProductEntitlementType_V1.Buy,
+            ResolutionType = V.Movies.OnDemandProductResolutionType_V1.HighDef,
             AvailabilityStartDate = Data.Release(m).AddDays(30), OfferingStartDate = Data.Release(m), ExternalMovieId = $"ext-{m["movieId"]}"
         }).ToList();
 

@@ -613,13 +613,50 @@ namespace CyroRen.ViewModels
                 MovieDetail = movieDetail;
                 if (ApplicationStateService.UserIsSignedIn)
                     await LoadAccountOnDemandProductData();
+                var products = movieDetail.OnDemandProducts ?? new List<OnDemandProduct_V1>();
+                IsPreOrderable = products.Any(item => item.IsAvailableForPreOrder);
                 SetOnDemandPricing(movieDetail);
                 SetOnDemandText();
+                var usage = ApplicationStateService.UserIsSignedIn && products.Any() ? await LoadOnDemandUsageAsync() : null;
+                Ui(() => SetOnDemandActions(products, usage));
             }
             finally
             {
                 Ui(WorkFinished);
             }
+        }
+
+        /// <summary>
+        /// The member's usage of the film as the store sells it: bought or rented, how far it was
+        /// watched and whether it is on the watch list; null when the store has none.
+        /// </summary>
+        private async Task<IOnDemandVideoDigitalProductUsage> LoadOnDemandUsageAsync()
+        {
+            var sequence = _sequenceFactory.BuildAsync<IGetOnDemandUsageByProductIdSequence>();
+            sequence.Input = _movieId.ToString();
+            var result = await sequence.ExecuteAsync();
+            return result.Succeeded ? sequence.Output : null;
+        }
+
+        /// <summary>
+        /// Offers what the member may still do with a film the store sells: buy it unless owned,
+        /// rent it unless owned or rented, watch, resume or start over what is owned or rented,
+        /// and keep it on the watch list once signed in.
+        /// </summary>
+        private void SetOnDemandActions(List<OnDemandProduct_V1> products, IOnDemandVideoDigitalProductUsage usage)
+        {
+            IsOnDemand = products.Any();
+            IsOwned = usage?.IsOwned ?? false;
+            IsRented = usage?.IsRented ?? false;
+            RentEndDate = usage?.RentalExpiration;
+            var entitled = IsOwned || IsRented;
+            PlaybackProgress = usage?.ProgressPercentage ?? 0;
+            IsResumable = IsStartOver = entitled && usage.Progress > TimeSpan.Zero;
+            IsWatchable = entitled && !IsResumable;
+            IsBuyable = !IsOwned && products.Any(item => item.EntitlementType == OnDemandProductEntitlementType_V1.Buy);
+            IsRentable = !entitled && products.Any(item => item.EntitlementType == OnDemandProductEntitlementType_V1.Rent);
+            _isInWatchList = usage?.IsInWatchList ?? false;
+            ShowWatchListButton = usage != null;
         }
 
         /// <summary>
@@ -634,7 +671,7 @@ namespace CyroRen.ViewModels
             if (result.Succeeded && sequence.Output)
             {
                 _isInWatchList = !_isInWatchList;
-                Ui(() => RaisePropertyChanged(nameof(WatchListButtonText)));
+                Ui(() => RaisePropertyChanged(nameof(ShowWatchListButton)));
             }
         }
 

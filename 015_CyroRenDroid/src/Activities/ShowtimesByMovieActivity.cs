@@ -1,20 +1,26 @@
 using System;
+using System.Linq;
 using Android.App;
 using Android.Content;
 using Android.OS;
 using AndroidX.ViewPager.Widget;
+using CyroRen.Droid.Parcelables;
 using CyroRen.Droid.Types;
 using CyroRen.Droid.Views;
+using CyroRen.Droid.Views.OnDemand;
+using CyroRen.Extensions;
 using CyroRen.Messaging.Messages;
 using CyroRen.Navigation;
 using CyroRen.Resources;
 using CyroRen.ViewModels;
 using GalaSoft.MvvmLight.Helpers;
 using Google.Android.Material.Tabs;
+using Microsoft.Practices.ServiceLocation;
 
 namespace CyroRen.Droid.Activities
 {
-    // A movie's showtimes, details and media in three tabs; a showtime chosen starts the ticket order.
+    // A movie's showtimes, details and media in three tabs; a showtime chosen starts the ticket order. A film the
+    // store sells also shows what the member may do with it on demand.
     [Activity(Name = "CyroRen.Droid.Activities.ShowtimesByMovieActivity", Theme = "@style/BRARETECTheme")]
     public class ShowtimesByMovieActivity : BaseOverflowSearchActivity, ITheatreSearchParentActivity
     {
@@ -26,9 +32,12 @@ namespace CyroRen.Droid.Activities
 
         private ShowtimesByMovieShowtimesFragment _showtimesFragment;
         private ViewPager _viewPager;
+        private OnDemandMovieDetailsView _onDemandDetails;
         private bool _searchingTheatres;
 
         public MovieDetailViewModel MovieDetailViewModel => BraretecApp.Locator.MovieDetail;
+
+        public ShowtimesByMovieParentViewModel OnDemandViewModel { get; } = ServiceLocator.Current.GetInstance<ShowtimesByMovieParentViewModel>();
 
         public AppNotificationBar SearchNotificationBar { get; private set; }
 
@@ -44,6 +53,7 @@ namespace CyroRen.Droid.Activities
             MovieDetailViewModel.PlfFilter = Intent.GetStringExtra(ExtraPlfFilter);
 
             SearchNotificationBar = FindViewById<AppNotificationBar>(Resource.Id.showtimes_by_movie_search_message);
+            SetupOnDemandActions();
 
             _showtimesFragment = new ShowtimesByMovieShowtimesFragment
             {
@@ -72,6 +82,7 @@ namespace CyroRen.Droid.Activities
         protected override void OnResume()
         {
             base.OnResume();
+            OnDemandViewModel.LoadData().FireAndForgetSafeAsync();
 
             if (_searchingTheatres)
             {
@@ -111,6 +122,46 @@ namespace CyroRen.Droid.Activities
             var trailerIntent = new Intent(this, typeof(MovieTrailerActivity));
             trailerIntent.PutExtra(MovieTrailerActivity.SELTAFEN_MOVIEID, MovieDetailViewModel.SelectedMovieDetail.TrailerExternalId);
             StartActivity(trailerIntent);
+        }
+
+        private void SetupOnDemandActions()
+        {
+            OnDemandViewModel.UiWrapper = UiWrapper;
+            OnDemandViewModel.MovieId = MovieDetailViewModel.SelectedMovieID;
+            _onDemandDetails = FindViewById<OnDemandMovieDetailsView>(Resource.Id.OnDemandMovieDetailsView);
+            _onDemandDetails._viewModel = MovieDetailViewModel;
+            _onDemandDetails._showtimesParentViewModel = OnDemandViewModel;
+            _onDemandDetails.SetupButtons();
+            _onDemandDetails.SubscribeToEvents();
+            _onDemandDetails.BuyButtonPressedEvent = (sender, e) => ShowPricingPlan(true);
+            _onDemandDetails.RentButtonPressedEvent = (sender, e) => ShowPricingPlan(false);
+            _onDemandDetails.WatchNowButtonPressedEvent = (sender, e, ctaText) =>
+                OnDemandViewModel.PlayCommand.Execute((OnDemandViewModel.MovieId.ToString(), e.StartOver, ctaText));
+            _onDemandDetails.WatchListClickAction = () => OnDemandViewModel.AddOrRemoveWatchListCommand.Execute(null);
+            Bindings.Add(this.SetBinding(() => OnDemandViewModel.IsOnDemand, () => _onDemandDetails.Visibility)
+                .ConvertSourceToTarget(PlatformConverters.BooleanToGoneViewStateConverter));
+        }
+
+        /// <summary>
+        /// The film's rental and purchase offers, or its purchase offers alone.
+        /// </summary>
+        private void ShowPricingPlan(bool buyOnly)
+        {
+            var pricingList = OnDemandViewModel.MovieDetail.OnDemandProducts.Select(product => (Android.OS.IParcelable)new OnDemandProductParcelable
+            {
+                Price = product.Price,
+                DiscountPrice = product.DiscountPrice,
+                Sku = product.Sku,
+                EntitlementType = product.EntitlementType,
+                ResolutionType = product.ResolutionType,
+                Preorderable = product.IsAvailableForPreOrder,
+                Discounted = product.HasDiscount
+            }).ToList();
+            var message = new NavigationRequestMessage(ApplicationView.RenbeBexPricingPlanView, nameof(ShowtimesByMovieActivity), false)
+                .WithData(AppConstants.Navigation_Key_PageTitle, OnDemandViewModel.MovieName)
+                .WithData(AppConstants.Navigation_Key_OnDemandBuyOnly, buyOnly.ToString());
+            message.ParcelableData.Add(AppConstants.Navigation_Key_OnDemandPricingList, pricingList);
+            Messenger.Send(message);
         }
 
         private void OnShowtimeSelected(SelectedShowtimeInfo info)

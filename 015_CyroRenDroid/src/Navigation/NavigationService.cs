@@ -5,6 +5,7 @@ using CyroRen.Droid.Activities;
 using CyroRen.ExternalLinks;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
+using CyroRen.Messaging.Messages.OnDemand;
 using CyroRen.Navigation;
 using BelvoFen.Common.Logging;
 using Android.Content;
@@ -55,6 +56,40 @@ namespace CyroRen.Droid.Navigation
             _messenger.Register<NavigationBackMessage>(this, Handle);
             _messenger.Register<WebRequestMessage>(this, Handle);
             _messenger.Register<InternalWebRequestMessage>(this, Handle);
+            _messenger.Register<UserRequestedOnDemandStreamingPlaybackMessage>(this, Handle);
+            _messenger.Register<MessageCenterNotificationReceivedMessage>(this, Handle);
+        }
+
+        private void Handle(MessageCenterNotificationReceivedMessage message)
+        {
+            Handle(new NavigationRequestMessage(ApplicationView.MessageCenter, nameof(NavigationService)).WithData("message-id", message.MessageId));
+        }
+
+        /// <summary>
+        /// Starts the player on the content's address with the DRM licence request, the position to start from and the
+        /// store's values, each under "sp-", that the player reports its progress with.
+        /// </summary>
+        private void Handle(UserRequestedOnDemandStreamingPlaybackMessage message)
+        {
+            Context currentContext = Android.App.Application.Context;
+            var intent = new Intent(currentContext, typeof(Activities.OnDemand.OnDemandPlaybackActivity));
+            intent.SetAction(AppConstants.OnDemand_Android_Intent_Action_Playback);
+            intent.SetData(Android.Net.Uri.Parse(message.ContentUrl));
+            intent.PutExtra(AppConstants.OnDemand_Android_Intent_Extra_Key_Extension, AppConstants.OnDemand_Android_Intent_Extra_Value_Extension_Mpd);
+            intent.PutExtra(AppConstants.OnDemand_Android_Intent_Extra_Key_Drm_Scheme, AppConstants.OnDemand_Android_Intent_Extra_Value_Drm_Scheme_Widevine);
+            message.StoreProperties.TryGetValue(AppConstants.OnDemand_LibraryProduct_StorePropertyKey_Brivoria_LicenseUrl, out var licenseUrl);
+            intent.PutExtra(AppConstants.OnDemand_Android_Intent_Extra_Key_Drm_License_Url, licenseUrl);
+            intent.PutStringArrayListExtra(AppConstants.OnDemand_Android_Intent_Extra_Key_Key_Request_Properties, new List<string>
+            {
+                "license-token", message.LicenseToken, "device-type", message.DeviceType, "distribution-channel", message.DistributionChannel
+            });
+            intent.PutExtra(AppConstants.OnDemand_Android_Intent_Extra_Key_Playback_Position, message.StartPositionMilliseconds);
+            foreach (var property in message.StoreProperties)
+            {
+                intent.PutExtra("sp-" + property.Key, property.Value);
+            }
+            intent.AddFlags(ActivityFlags.NewTask);
+            currentContext.StartActivity(intent);
         }
 
         private async void Handle(NavigationBackMessage message)

@@ -33,6 +33,8 @@ namespace Android.Content.Res
 			return dir;
 		}
 
+		public int GetIdentifier (string name, string defType, string defPackage) => ResourceTable.Id (defType + "/" + name);
+
 		public string GetString (int id) => ResourceTable.String (ResourceTable.Name (id) ?? "") ?? throw new NotFoundException ("String resource ID #0x" + id.ToString ("x"));
 
 		public string GetString (int id, params global::Java.Lang.Object[] formatArgs)

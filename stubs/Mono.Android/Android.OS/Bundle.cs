@@ -39,6 +39,7 @@ namespace Android.OS
 		public void PutDouble (string key, double value) => Set (key, value);
 		public void PutBundle (string key, Bundle value) => Set (key, value);
 		public void PutParcelable (string key, IParcelable value) => Set (key, value);
+		public void PutStringArrayList (string key, IList<string> value) => Set (key, value);
 		public void PutParcelableArrayList (string key, IList<IParcelable> value) => Set (key, value);
 
 		public string GetString (string key) => Get<string> (key, null);

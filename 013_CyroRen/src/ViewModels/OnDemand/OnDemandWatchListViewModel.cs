@@ -71,7 +71,7 @@ namespace CyroRen.ViewModels.OnDemand
                     return;
                 }
 
-                var items = sequence.Output.Item1.Products.Select(product => new OnDemandWatchListItemViewModel(product, Localize)).ToList();
+                var items = sequence.Output.Item1.Products.Select(product => new OnDemandWatchListItemViewModel(product)).ToList();
                 Ui(() =>
                 {
                     WatchListMovies.Clear();

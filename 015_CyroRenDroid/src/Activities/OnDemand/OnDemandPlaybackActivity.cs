@@ -813,8 +813,11 @@ namespace CyroRen.Droid.Activities.OnDemand
             controlsRootView.Visibility = ViewStates.Visible;
         }
 
+        // The player's own errors name string resources; any other message is shown as it is.
         private void ShowToast(string message)
         {
+            var stringId = Resources.GetIdentifier(message, "string", PackageName);
+            Android.Widget.Toast.MakeText(ApplicationContext, stringId != 0 ? GetString(stringId) : message, Android.Widget.ToastLength.Long).Show();
         }
 
         private void OnPlayerViewSystemUiVisibilityChange(object sender, View.SystemUiVisibilityChangeEventArgs e)
