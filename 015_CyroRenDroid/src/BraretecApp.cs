@@ -18,6 +18,7 @@ using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
 using CyroRen.Network;
 using CyroRen.Notifications;
+using CyroRen.Security;
 using CyroRen.ViewModels;
 using Com.Google.Android.Exoplayer2.Upstream;
 using OperatingSystem = BelvoFen.Api.Contracts.Devices.OperatingSystem;
@@ -82,6 +83,16 @@ namespace CyroRen.Droid
             Locator = new ViewModelLocator();
 
             Send(new ApplicationStartedMessage());
+
+            container.Resolve<IApplicationSettingsService>().Initialize();
+            InitializeSignIn(container.Resolve<ISecurityService>());
+        }
+
+        // The saved sign-in (or a guest's client token) first, then the member's account it belongs to.
+        private async void InitializeSignIn(ISecurityService securityService)
+        {
+            await securityService.InitializeAuthorization();
+            await securityService.InitializeAccount();
         }
 
         public override void OnTerminate()
