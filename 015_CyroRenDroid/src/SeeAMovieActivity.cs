@@ -337,7 +337,7 @@ namespace CyroRen.Droid
         {
             switch (item.ItemId)
             {
-                case Resource.Id.menu_search:
+                case Resource.Id.search:
                     {
                         _filterMenuItem.SetVisible(false);
                         MenuItemCompat.SetOnActionExpandListener(_searchMenuItem, this);
@@ -376,7 +376,7 @@ namespace CyroRen.Droid
                         return true;
                     }
 
-                case Resource.Id.menu_filter:
+                case Resource.Id.filter:
                     var fragment = _currentFragment as SeeAMovieFragment;
                     if (fragment != null)
                     {
@@ -391,7 +391,7 @@ namespace CyroRen.Droid
 
                     }
                     return true;
-                case Resource.Id.message_center:
+                case Resource.Id.messagecenter:
 
                     MoviesTabViewModel.ShowMessageCenterCommand.Execute(null);
                     return true;

@@ -150,7 +150,7 @@ namespace CyroRen.Droid.Activities {
                 case Android.Resource.Id.Home:
                     OnBackPressed();
                     return true;
-                case Resource.Id.action_search:
+                case Resource.Id.search:
                     {
                         ClearFilter();
                         MenuItemCompat.SetOnActionExpandListener(_searchMenuItem, this);
