@@ -15,10 +15,13 @@ using CyroRen.Droid.Threading;
 using CyroRen.Droid.Views;
 using CyroRen.Interfaces;
 using CyroRen.Messaging;
+using CyroRen.Messaging.Messages;
+using CyroRen.Navigation;
 using CyroRen.Services.Interfaces;
 using CyroRen.Threading;
 using GalaSoft.MvvmLight.Helpers;
 using GalaSoft.MvvmLight.Views;
+using Google.Android.Material.BottomNavigation;
 using Microsoft.Practices.ServiceLocation;
 
 namespace CyroRen.Droid.Activities
@@ -115,18 +118,40 @@ namespace CyroRen.Droid.Activities
         {
         }
 
-        // The bottom navigation bar, where the layout has one: the item of this screen is shown selected.
+        // The bottom navigation bar, where the layout has one: a tab per area, this screen's tab selected; another tab opens its area.
         protected void InitBottomNav(Bundle savedInstanceState, int selectedIndex)
         {
+            var bottomNav = FindViewById<BottomNavigationView>(Resource.Id.bottom_navigation_view);
+            if (bottomNav == null)
+            {
+                return;
+            }
+            bottomNav.InflateMenu(Resource.Menu.bottom_nav);
             SetBottomNavSelectedIndex(selectedIndex);
+            var screenItemId = bottomNav.SelectedItemId;
+            bottomNav.NavigationItemSelected += (s, e) =>
+            {
+                if (e.Item.ItemId != screenItemId)
+                {
+                    Messenger.Send(new NavigationRequestMessage(BottomNavArea(e.Item.ItemId), GetType().Name));
+                }
+            };
         }
+
+        private static ApplicationView BottomNavArea(int itemId) => itemId switch
+        {
+            Resource.Id.our_theatres => ApplicationView.TheatreLocations,
+            Resource.Id.food_drink => ApplicationView.OrderAheadStandAlone,
+            Resource.Id.renbebex => ApplicationView.Account,
+            _ => ApplicationView.NowPlaying,
+        };
 
         protected void SetBottomNavSelectedIndex(int index)
         {
-            var bottomNav = FindViewById<ViewGroup>(Resource.Id.bottom_navigation_view);
-            for (int i = 0; i < (bottomNav?.ChildCount ?? 0); i++)
+            var bottomNav = FindViewById<BottomNavigationView>(Resource.Id.bottom_navigation_view);
+            if (bottomNav != null)
             {
-                bottomNav.GetChildAt(i).Selected = i == index;
+                bottomNav.SelectedItemId = bottomNav.Menu.GetItem(index).ItemId;
             }
         }
 

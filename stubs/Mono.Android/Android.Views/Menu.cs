@@ -5,7 +5,7 @@ using Android.Content;
 namespace Android.Views
 {
 	// An options menu: the items the app inflated or added, in order.
-	sealed partial class Menu : global::Java.Lang.Object, IMenu
+	public sealed partial class Menu : global::Java.Lang.Object, IMenu
 	{
 		readonly List<IMenuItem> items = new List<IMenuItem> ();
 
