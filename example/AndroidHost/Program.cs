@@ -107,7 +107,7 @@ namespace AndroidHost
         {
             if (view == null || view.Visibility != ViewStates.Visible)
                 return;
-            var label = (view as TextView)?.Text;
+            var label = (view as TextView)?.Text ?? (view as Android.Webkit.WebView)?.Url;
             var state = view is EditText ? "[edit]" : view is CompoundButton box ? (box.Checked ? "[x]" : "[ ]") : null;
             if (item)
                 items.Add(view);
