@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using CyroRen.Services.Interfaces;
+using Microsoft.Practices.ServiceLocation;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -26,20 +28,38 @@ namespace App.Tests
         [Fact]
         public void TheAppStartsOnTheHomeScreenListingTheMoviesNowPlaying()
         {
-            var nowPlaying = DeviceApiServer.Data.Movies.Cast<JObject>().Where(DeviceApiServer.Data.NowPlaying).Select(m => (string)m["name"]).ToList();
-
             NavigationTests.StartApp();
 
-            var screen = "";
-            for (var until = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < until && !nowPlaying.All(name => screen.Contains($"\"{name}\""));)
-            {
-                AndroidHost.Program.Settle();
-                screen = AndroidHost.Program.Screen();
-            }
+            var nowPlaying = DeviceApiServer.Data.Movies.Cast<JObject>().Where(DeviceApiServer.Data.NowPlaying).Select(m => (string)m["name"]).ToList();
+            var screen = NavigationTests.WaitFor(shown => nowPlaying.All(name => shown.Contains($"\"{name}\"")));
 
             Assert.NotEmpty(nowPlaying);
             Assert.StartsWith("== SeeAMovieActivity ==", screen);
             Assert.All(nowPlaying, name => Assert.Contains($"#movieTitleOnPoster \"{name}\"", screen));
+        }
+
+        [Fact]
+        public void AReopenedAppKeepsItsSignIn()
+        {
+            NavigationTests.StartApp();
+            if (!ServiceLocator.Current.GetInstance<ISettingsService>().IsLoggedIn)
+            {
+                AndroidHost.Program.Input("tap renbebex");
+                AndroidHost.Program.Settle();
+                AndroidHost.Program.Input("tap renbebex_sign_in");
+                AndroidHost.Program.Settle();
+                AndroidHost.Program.Input("type et_email alex@example.com");
+                AndroidHost.Program.Input("type et_password Popcorn1!");
+                AndroidHost.Program.Input("tap btn_signin");
+                NavigationTests.WaitFor(_ => ServiceLocator.Current.GetInstance<ISettingsService>().IsLoggedIn);
+            }
+
+            NavigationTests.StartApp();
+            AndroidHost.Program.Input("tap renbebex");
+            var screen = NavigationTests.WaitFor(shown => shown.Contains("#renbebex_card_number"));
+
+            Assert.True(ServiceLocator.Current.GetInstance<ISettingsService>().IsLoggedIn, screen);
+            Assert.Contains("#renbebex_member_section", screen);
         }
     }
 }

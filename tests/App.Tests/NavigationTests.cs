@@ -1,5 +1,12 @@
 using System;
+using System.Linq;
+using System.Text.RegularExpressions;
 using Android.App;
+using AndroidX.AppCompat.Widget;
+using BelvoFen.Common.Http;
+using CyroRen.ApplicationState;
+using CyroRen.Droid;
+using CyroRen.Droid.Activities;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
 using CyroRen.Navigation;
@@ -11,13 +18,31 @@ namespace App.Tests
 {
     public class NavigationTests
     {
-        // The app started as the host starts it, past the welcome tour that a first start shows.
+        // The app started as the host starts it, past the welcome tour that a first start shows, on the movies hub with
+        // its posters numbered for "item", once the start has loaded the saved sign-in or a guest's token.
         internal static void StartApp()
         {
             DeviceApi.EnsureStarted();
             AndroidHost.Program.Start();
             if (AndroidHost.Program.Screen().StartsWith("== TutorialWelcomeTourActivity"))
                 AndroidHost.Program.Input("tap tutorial_close_icon");
+            var state = ServiceLocator.Current.GetInstance<IApplicationStateService>();
+            WaitFor(screen => screen.StartsWith("== SeeAMovieActivity") && screen.Contains("#movieTitleOnPoster")
+                && state.Authorization != null && (state.Authorization.IsAnonymous() || state.UserIsSignedIn));
+        }
+
+        // Runs the UI thread and prints the screen again, which numbers its entries, until it shows what is awaited (30 seconds at most).
+        internal static string WaitFor(Func<string, bool> shown)
+        {
+            var until = DateTime.UtcNow.AddSeconds(30);
+            string screen;
+            do
+            {
+                AndroidHost.Program.Settle();
+                screen = AndroidHost.Program.Screen();
+            }
+            while (DateTime.UtcNow < until && !shown(screen));
+            return screen;
         }
 
         [Fact]
@@ -55,8 +80,7 @@ namespace App.Tests
             AndroidHost.Program.Input("type et_password Popcorn1!");
             AndroidHost.Program.Input("tap btn_signin");
             var settings = ServiceLocator.Current.GetInstance<ISettingsService>();
-            for (var until = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < until && !settings.IsLoggedIn;)
-                AndroidHost.Program.Settle();
+            WaitFor(screen => settings.IsLoggedIn && !screen.StartsWith("== SigninActivity"));
 
             Assert.True(settings.IsLoggedIn, AndroidHost.Program.Screen());
             Assert.NotEqual("SigninActivity", Activity.Current?.GetType().Name);
@@ -66,26 +90,71 @@ namespace App.Tests
         public void ChoosingAShowtimeAndATicketLeadsToTheOrderSummary()
         {
             StartApp();
-            AndroidHost.Program.Settle();
+            // Showtimes are listed around a location: where the app has none, the user gives a city on the theatres screen.
+            AndroidHost.Program.Input("tap our_theatres");
+            if (WaitFor(screen => screen.StartsWith("== OurTheatresActivity")).Contains("#alt_geo_search_text"))
+            {
+                AndroidHost.Program.Input("type alt_geo_search_text Springfield");
+                AndroidHost.Program.Input("tap alt_geo_search_button");
+                WaitFor(screen => screen.Contains("#theatre_name"));
+            }
+            AndroidHost.Program.Input("tap see_movie");
+            WaitFor(screen => screen.StartsWith("== SeeAMovieActivity") && screen.Contains("#movieTitleOnPoster"));
             AndroidHost.Program.Input("item 1");
-            AndroidHost.Program.Settle();
+            WaitFor(screen => screen.Contains("#showTimeButton"));
             Assert.Equal("ShowtimesByMovieActivity", Activity.Current?.GetType().Name);
 
+            // Tomorrow's showtimes, the day after the checked one, are still on sale at any hour.
+            AndroidHost.Program.Input("tap embedded_showtimes_cal_btn_container");
+            var today = AndroidHost.Program.Screen().Split('\n').First(line => line.Contains('\u2713'));
+            AndroidHost.Program.Input($"item {int.Parse(Regex.Match(today, @"\[(\d+)\]").Groups[1].Value) + 1}");
+            WaitFor(screen => !screen.Contains("-- dialog") && screen.Contains("#showTimeButton") && !screen.Contains("selected_date \"Today\""));
             AndroidHost.Program.Input("tap showTimeButton");
             AndroidHost.Program.Settle();
             Assert.Equal("MovieDetailCheckoutActivity", Activity.Current?.GetType().Name);
 
             AndroidHost.Program.Input("tap ticket_type_add");
             AndroidHost.Program.Input("tap nextButton");
-            var screen = "";
-            for (var until = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < until && !screen.StartsWith("== OrderSummaryActivityRev");)
-            {
-                AndroidHost.Program.Settle();
-                screen = AndroidHost.Program.Screen();
-            }
+            var summary = WaitFor(screen => screen.StartsWith("== OrderSummaryActivityRev"));
 
-            Assert.StartsWith("== OrderSummaryActivityRev", screen);
-            Assert.Contains("\"1 x Adult ticket", screen);
+            Assert.StartsWith("== OrderSummaryActivityRev", summary);
+            Assert.Contains("\"1 x Adult ticket", summary);
+        }
+
+        [Fact]
+        public void TheBottomNavigationOpensTheAreaOfEachTab()
+        {
+            StartApp();
+            var tabs = new (string Tab, string Screen)[]
+            {
+                ("our_theatres", "OurTheatresActivity"),
+                ("food_drink", "FoodAndBeverageLandingActivity"),
+                ("renbebex", "RenbeBexActivity"),
+                ("see_movie", "SeeAMovieActivity"),
+            };
+
+            foreach (var (tab, screen) in tabs)
+            {
+                if (Activity.Current is FoodAndBeverageLandingActivity)
+                    AndroidHost.Program.Input("back");
+                AndroidHost.Program.Settle();
+                AndroidHost.Program.Input("tap " + tab);
+                AndroidHost.Program.Settle();
+                Assert.Equal((tab, screen), (tab, Activity.Current?.GetType().Name));
+            }
+        }
+
+        [Fact]
+        public void TheMoviesHubsSearchIconOpensTheSearch()
+        {
+            StartApp();
+
+            AndroidHost.Program.Input("tap search");
+            var screen = AndroidHost.Program.Screen();
+
+            var search = (SearchView)Activity.Current.OptionsMenu.FindItem(Resource.Id.search).ActionView;
+            Assert.Contains("menu: #search #overflow\n", screen);
+            Assert.Equal(("Search by name", false), (search.QueryHint, search.Iconified));
         }
     }
 }
