@@ -119,7 +119,7 @@ namespace AndroidHost
                 return;
             if (view.Parent == null)
                 idsShown.Clear();
-            var label = (view as TextView)?.Text;
+            var label = (view as TextView)?.Text ?? (view as Android.Webkit.WebView)?.Url;
             var state = view is EditText ? "[edit]" : view is CompoundButton box ? (box.Checked ? "[x]" : "[ ]") : null;
             var error = (view as TextView)?.Error ?? (view as TextInputLayout)?.Error;
             if (item)
