@@ -213,18 +213,7 @@ namespace CyroRen
 				Ui(() =>
 				{
 					_localProductSets = productSets;
-					_featuredProducts.Clear();
-					_productSets.Clear();
-					var carouselPosition = 1;
-					foreach (var product in productSets.Where(item => item.Featured).SelectMany(item => item.Products))
-					{
-						_featuredProducts.Add(new OnDemandFeatureItemViewModel(product, Localize, carouselPosition++));
-					}
-					var railPosition = 1;
-					foreach (var productSet in productSets.Where(item => !item.Featured))
-					{
-						_productSets.Add(new OnDemandProductSetItemViewModel(productSet, Localize, railPosition++));
-					}
+					OnDemandStorefrontViewModel.ShowProductSets(productSets, _featuredProducts, _productSets, Localize);
 					DataLoadCompleted(AppConstants.OnDemand_DataLoad_Key_CollectionRoomProductSets, true);
 				});
 			}

@@ -220,24 +220,33 @@ namespace CyroRen
                 Ui(() =>
                 {
                     _localProductSets = productSets;
-                    _featuredProducts.Clear();
-                    _productSets.Clear();
-                    var carouselPosition = 1;
-                    foreach (var product in productSets.Where(item => item.Featured).SelectMany(item => item.Products))
-                    {
-                        _featuredProducts.Add(new OnDemandFeatureItemViewModel(product, Localize, carouselPosition++));
-                    }
-                    var railPosition = 1;
-                    foreach (var productSet in productSets.Where(item => !item.Featured))
-                    {
-                        _productSets.Add(new OnDemandProductSetItemViewModel(productSet, Localize, railPosition++));
-                    }
+                    ShowProductSets(productSets, _featuredProducts, _productSets, Localize);
                     DataLoadCompleted(AppConstants.OnDemand_DataLoad_Key_StorefrontProductSets, true);
                 });
             }
             finally
             {
                 Ui(WorkFinished);
+            }
+        }
+
+        /// <summary>
+        /// The featured sets' products go to the carousel and every other set becomes a rail.
+        /// </summary>
+        internal static void ShowProductSets(List<IOnDemandVideoDigitalProductSet<IOnDemandVideoDigitalProduct, IOnDemandVideoDigitalProductSetContentType>> productSets,
+            ObservableCollectionEx<OnDemandFeatureItemViewModel> featuredProducts, ObservableCollectionEx<OnDemandProductSetItemViewModel> rails, ILocalizationProvider localize)
+        {
+            featuredProducts.Clear();
+            rails.Clear();
+            var carouselPosition = 1;
+            foreach (var product in productSets.Where(item => item.Featured).SelectMany(item => item.Products))
+            {
+                featuredProducts.Add(new OnDemandFeatureItemViewModel(product, localize, carouselPosition++));
+            }
+            var railPosition = 1;
+            foreach (var productSet in productSets.Where(item => !item.Featured))
+            {
+                rails.Add(new OnDemandProductSetItemViewModel(productSet, localize, railPosition++));
             }
         }
 

@@ -1,0 +1,137 @@
+using System.Linq;
+using System.Text.RegularExpressions;
+using CyroRen.ApplicationState;
+using Microsoft.Practices.ServiceLocation;
+using Xunit;
+using static App.Tests.AccountTests;
+
+namespace App.Tests
+{
+    public class OnDemandTests
+    {
+        // The movies hub's On Demand tab once its storefront has loaded.
+        static void Storefront()
+        {
+            Item("On Demand");
+            Until("\"New Releases\"");
+        }
+
+        // Alex, whom an earlier start may have kept signed in.
+        static void SignInAsAlex()
+        {
+            if (ServiceLocator.Current.GetInstance<IApplicationStateService>().Account?.EmailAddress == "alex@example.com")
+                return;
+            OpenSignIn();
+            SignIn("alex@example.com", "Popcorn1!");
+        }
+
+        static int Count(string screen, string id) => Regex.Matches(screen, "#" + id + @"\b").Count;
+
+        // Opens the last numbered entry of the screen, the one a list added last.
+        static void LastItem(string screen)
+        {
+            AndroidHost.Program.Input("item " + Regex.Matches(screen, @"\[(\d+)\]").Max(m => int.Parse(m.Groups[1].Value)));
+            AndroidHost.Program.Settle();
+        }
+
+        [Fact]
+        public void TheStorefrontListsTheSeedsFeaturedFilms()
+        {
+            NavigationTests.StartApp();
+            Storefront();
+
+            var screen = AndroidHost.Program.Screen();
+            Assert.Matches(@"\[\d+\] ""The Last Lighthouse""", screen);
+            Assert.Matches(@"\[\d+\] ""Iron Harbor""", screen);
+            Assert.DoesNotMatch(@"\[\d+\] ""Quiet Meadows""", screen);
+        }
+
+        [Fact]
+        public void AFilterNarrowsTheBrowseCatalogue()
+        {
+            NavigationTests.StartApp();
+            Storefront();
+            Item("Laugh Out Loud");
+            var screen = Until("#movie_title \"Quiet Meadows\"");
+            Assert.DoesNotContain("\"Iron Harbor\"", screen);
+
+            Until("\"Drama\"", "tap filter");
+            screen = Until("#filter_name \"Drama\"", "tap \"Drama\"", "tap \"Filter\"");
+            Assert.Contains("#movie_title \"The Last Lighthouse\"", screen);
+            Assert.DoesNotContain("\"Quiet Meadows\"", screen);
+        }
+
+        [Fact]
+        public void AFilmAddedToTheWatchListIsListedThereAndRemovedAgain()
+        {
+            NavigationTests.StartApp();
+            SignInAsAlex();
+            Storefront();
+            Item("The Last Lighthouse");
+            Until("\"Add to Watch List\"");
+            Until("\"Remove from Watch List\"", "tap on_demand_watchlist_button_view");
+            Until("== SeeAMovieActivity", "back");
+            Overflow();
+            Item("On Demand Watch List");
+            var listed = Until("#on_demand_watchlist_listitem_photo");
+
+            LastItem(listed);
+            Until("\"You own this movie\"");
+            Until("\"Add to Watch List\"", "tap on_demand_watchlist_button_view");
+            var left = Until("== OnDemandWatchListActivity", "back");
+            Assert.Equal(Count(listed, "on_demand_watchlist_listitem_photo") - 1, Count(left, "on_demand_watchlist_listitem_photo"));
+        }
+
+        [Fact]
+        public void RentingAFilmPaidByGiftCardPutsItInTheLibrary()
+        {
+            NavigationTests.StartApp();
+            SignInAsAlex();
+            Overflow();
+            Item("On Demand Library");
+            var library = Count(Until("#dod_library_image"), "dod_library_image");
+            Until("== SeeAMovieActivity", "back");
+            Storefront();
+            Item("Iron Harbor");
+
+            Until("\"Rent From $6.99\"");
+            Until("== OnDemandMoviePricingPlanActivity", "tap ondemand_rent_button");
+            Until("\"Iron Harbor (Rent HD)\"", "tap movie_pricing_button");
+            Until("#addGift", "tap orderSummaryPaymentMethod");
+            Until("#giftCardPin", "tap addGift");
+            Until("== PaymentMethodsActivity", "type giftCardNumber 7777000011112222", "type giftCardPin 1234", "tap save_credit");
+            Until("\"Remaining balance $0.00\"", "tap nextButton");
+            Until("== ConfirmationActivity", "tap nextButton");
+
+            NavigationTests.StartApp();
+            Overflow();
+            Item("On Demand Library");
+            var screen = Until("#dod_library_image");
+            Assert.Equal(library + 1, Count(screen, "dod_library_image"));
+            LastItem(screen);
+            Until("You rented this movie.");
+        }
+
+        [Fact]
+        public void WatchingAFilmAsksForItsLicenceAndShowsTheRefusal()
+        {
+            NavigationTests.StartApp();
+            SignInAsAlex();
+            Storefront();
+            Item("The Last Lighthouse");
+            Until("\"Resume\"");
+
+            Until("-- toast: This device can't get a licence to play this protected film.", "tap \"Resume\"");
+            Assert.StartsWith("== ShowtimesByMovieActivity", AndroidHost.Program.Screen());
+        }
+
+        [Fact]
+        public void APushAskingForTheMessageCentreOpensIt()
+        {
+            NavigationTests.StartApp();
+
+            AndroidHost.Program.Input("push {\"alert\":\"Doors open at 7\",\"title\":\"Tonight's screening\",\"actions\":{\"message_center_action\":\"msg-25\"}}");
+            Assert.Contains("Tonight's screening", Until("== MessageCenterActivity"));
+        }
+    }
+}
