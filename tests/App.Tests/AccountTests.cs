@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
+using BelvoFen.Common.Http;
+using CyroRen.ApplicationState;
 using CyroRen.Services.Interfaces;
 using Microsoft.Practices.ServiceLocation;
 using Xunit;
@@ -20,7 +22,7 @@ namespace App.Tests
                 AndroidHost.Program.Settle();
                 screen = AndroidHost.Program.Screen();
             }
-            Assert.Contains(text, screen);
+            Assert.True(screen.Contains(text), screen);
             return screen;
         }
 
@@ -42,9 +44,13 @@ namespace App.Tests
         // Signs out whoever an earlier test left signed in, then opens Sign In from the overflow drawer.
         static void OpenSignIn()
         {
-            if (Overflow().Contains("\"Sign Out\""))
+            var state = ServiceLocator.Current.GetInstance<IApplicationStateService>();
+            Overflow();
+            if (state.UserIsSignedIn)
             {
                 Item("Sign Out");
+                // The guest's token comes after the sign-out, and the drawer is built again for it.
+                NavigationTests.WaitFor(_ => state.Authorization?.IsAnonymous() == true && !state.UserIsSignedIn);
                 Overflow();
             }
             Item("Sign In");

@@ -153,7 +153,7 @@ namespace App.Tests
             var screen = AndroidHost.Program.Screen();
 
             var search = (SearchView)Activity.Current.OptionsMenu.FindItem(Resource.Id.search).ActionView;
-            Assert.Contains("menu: #search #overflow\n", screen);
+            Assert.Contains("menu: #search [edit] \"\" #overflow\n", screen);
             Assert.Equal(("Search by name", false), (search.QueryHint, search.Iconified));
         }
     }

@@ -49,6 +49,8 @@ namespace CyroRen.Droid.Activities
         {
             base.OnResume();
             SubscribeToEvents();
+            // The account may have changed while the screen was not listening (a saved sign-in loaded at start).
+            _overflowFragment?.RefreshMenuItems();
         }
 
         protected override void OnPause()
