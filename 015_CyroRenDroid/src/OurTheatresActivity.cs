@@ -550,6 +550,7 @@ namespace CyroRen.Droid
                         if (result.IsTheatre())
                         {
                             _theatreResults.Add(result);
+                            TheatresViewModel.FlagFavoriteNearByForSingleTheatre(result.Theatre);
                         }
                         else
                         {

@@ -207,8 +207,8 @@ namespace CyroRen.Droid
             _movieShowtimes = view.FindViewById<EmbeddedMovieShowtimesView>(Resource.Id.embedded_movie_showtimes);
             _movieShowtimes.OurTheatresViewModel.UiWrapper = UiWrapper;
 
-            _noResultsButton1 = view.FindViewById<Button>(Resource.Id.no_results_button1);
-            _noResultsButton2 = view.FindViewById<Button>(Resource.Id.no_results_button2);
+            _noResultsButton1 = view.FindViewById<Button>(Resource.Id.no_showtimes_button);
+            _noResultsButton2 = view.FindViewById<Button>(Resource.Id.no_showtimes_button2);
             _bellReminderSet = view.FindViewById<ImageView>(Resource.Id.bell_icon);
             _reminderSetContainer = view.FindViewById<RelativeLayout>(Resource.Id.reminder_set_container);
 

@@ -119,7 +119,8 @@ namespace DeviceApiServer
                 j["synopsis"] = m["synopsis"]; j["hasScheduledShowtimes"] = Data.OnSale(m); j["trailerMp4Url"] = Img + id + "-trailer.mp4";
                 j["trailerImageUrl"] = Img + id + "-still.jpg";
                 j["cast"] = O(new { starringActors = m["starringActors"], directors = m["directors"], castMembers = m["cast"].Select(x => new { name = x["name"], role = x["role"] }) });
-                j["ratings"] = O(new { rottenTomatoes = new { criticsScore = m["critics"], audienceScore = m["audience"] }, imdb = new { titleId = "tt" + id, rating = m["imdb"] } });
+                j["ratings"] = O(new { rottenTomatoes = new { criticsScore = m["critics"], audienceScore = m["audience"], criticsRatingImageUrl = Img + "rating-critics.png", audienceRatingImageUrl = Img + "rating-audience.png" },
+                    imdb = new { titleId = "tt" + id, rating = m["imdb"] } });
             }
             return j;
         }

@@ -61,7 +61,7 @@ namespace DeviceApiServer
                 PlanName = (string)p["name"], PlanDescription = (string)p["description"], ProductSubscriptionTypeCode = a.Subscription, PurchaseAmount = (decimal)p["price"],
                 Status = Enum.Parse<V.Subscriptions.SubscriptionStatus>(a.SubscriptionStatus), NextBillDate = LegacyAccountRoutes.NextBill(),
                 CommitmentBeginDate = Data.Today.AddMonths(-3), BenefitExpirationDate = LegacyAccountRoutes.NextBill(), IsSubscriptionCancellationAllowed = a.SubscriptionStatus != "Cancelled",
-                IsSubscriptionPauseAllowed = a.SubscriptionStatus == "Active", ReservationTicketType = "A-List",
+                IsSubscriptionPauseAllowed = a.SubscriptionStatus == "Active", ReservationTicketType = "A-List", PrimaryFavorite = Favorites(a).FirstOrDefault(),
                 VisitTrackingGroups = new() { new V.Subscriptions.SubscriptionVisitTrackingGroup_V1 { Description = "This week", Used = a.ReservationsUsed, Max = (int)p["reservations"] } }
             };
         }

@@ -105,7 +105,7 @@ namespace DeviceApiServer
                 .ToObject<V.Movies.SearchResultMovie>()).ToList()));
             v2.MapGet("/movies/{id:int}/media", (int id) => Data.Movie(id) is not { } m ? NotFound("Movie") : J(Map.O(new
             {
-                mediaGroups = m["media"].GroupBy(x => (string)x["type"]).Select((g, i) => new
+                mediaGroups = m["media"].GroupBy(x => (string)x["type"]).Select((g, i) => (object)new
                 {
                     mediaGroupType = g.Key == "Trailer" ? V.Movies.MediaGroupType_V1.Trailers : V.Movies.MediaGroupType_V1.MovieClips, sortOrder = i,
                     mediaItems = g.Select((x, n) => new
@@ -113,7 +113,7 @@ namespace DeviceApiServer
                         title = x["title"], synposis = m["synopsis"], runTime = TimeSpan.FromMinutes((int)x["minutes"]), sortOrder = n, externalMediaId = $"{m["trailerExternalId"]}-{n}",
                         movieOpeningDate = Data.Release(m).DateTime, isDefault = n == 0 && i == 0, stillImage = Map.Img + id + "-still.jpg"
                     })
-                })
+                }).Append(new { mediaGroupType = V.Movies.MediaGroupType_V1.Stills, mediaItems = new[] { new { title = m["name"], stillImage = Map.Img + id + "-still.jpg" } } })
             }).ToObject<V.Movies.Media_V1>()));
             v2.MapGet("/on-demand-products/movie/{id:int}", (int id) => Data.Movie(id) is { } m ? J(OnDemand(m)) : NotFound("Movie"));
             v2.MapGet("/on-demand-products/account/movie/{id:int}", (HttpContext c, int id) => Auth.V2User(c) == null ? NoAuth() : Data.Movie(id) is { } m ? J(OnDemand(m)) : NotFound("Movie"));

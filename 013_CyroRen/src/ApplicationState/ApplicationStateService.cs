@@ -350,7 +350,8 @@ namespace CyroRen.ApplicationState
     }
 
     /// <summary>
-    /// Loads the member's subscription with the caller's caching options and context.
+    /// Loads the member's subscription with the caller's caching options and context; a member
+    /// without one gets an empty subscription, whose primary favourite is no theatre.
     /// </summary>
     public async Task<SubscriptionResultData> GetSubscriptionResultDataAsync(CachingOptions cachingOptions, RequestContext context)
     {
@@ -358,7 +359,7 @@ namespace CyroRen.ApplicationState
       sequence.CachingOptions = cachingOptions;
       sequence.Context = context;
       var result = await sequence.ExecuteAsync().ConfigureAwait(false);
-      return new SubscriptionResultData { Subscription = result.Succeeded ? sequence.Output?.Data : null };
+      return new SubscriptionResultData { Subscription = (result.Succeeded ? sequence.Output?.Data : null) ?? new Subscription_V1 { PrimaryFavorite = new FavoriteTheatre() } };
     }
   }
 }

@@ -53,7 +53,7 @@ namespace CyroRen.Enumerations
     public enum MovieDetailViewStatesEnum
     {
         Showtimes, NoShowtimes_NoResults, NoShowtimes_NetworkError, NoShowtimes_NoLocation, RemindMe,
-        Results, NoResults, NoLocation, NoShowtimes, NoTheatreSelected, ComingSoon, IsComingSoon, MovieAvailable, Out_Of_Band
+        Results, NoResults, NoLocation, ComingSoon, MovieAvailable, Out_Of_Band, NoShowtimes = Out_Of_Band, NoTheatreSelected = NoLocation, IsComingSoon = ComingSoon
     }
 
     public enum MovieTrailerRating : int

@@ -80,14 +80,15 @@ namespace CyroRen.ViewModels
         public void RemoveFavoriteTheatre(int theatreId)
         {
             var theatre = FavoriteTheatres.FirstOrDefault(t => t.TheatreId == theatreId);
-            if (theatre != null)
-                FavoriteTheatres.Remove(theatre);
             WorkStarted(async () =>
             {
                 var sequence = _sequenceFactory.BuildAsync<IDeleteFavoriteTheatreSequence_V1>();
                 sequence.CachingOptions = CachingOptions.Refresh();
                 sequence.Input = new TheatreDetail { Id = theatreId, Name = theatre?.Name };
                 await sequence.ExecuteAsync();
+                // A plan's primary favourite stays until the member manages the plan.
+                if (sequence.Output?.IsValid == true && theatre != null)
+                    Ui(() => FavoriteTheatres.Remove(theatre));
             }, swallowException: true).FireAndForgetSafeAsync();
         }
 
