@@ -50,11 +50,18 @@ namespace DeviceApiServer
             if (t == null) return null;
             var m = Data.Movies.Cast<JObject>().First(x => (string)x["name"] == t.MovieName);
             int id = (int)m["movieId"];
-            return new V.Events.MyEvent
+            var e = new V.Events.MyEvent
             {
                 EventToken = t.EventToken, OrderToken = t.OrderToken, MovieName = t.MovieName, MovieId = id, PosterLarge = new Uri(Map.Img + id + "-poster-l.jpg"),
                 PerformanceDateTimeLocal = t.PerformanceDateTimeLocal, MovieRating = a.Ratings.GetValueOrDefault(id), HasTrailers = true, RatingPrompted = a.Ratings.ContainsKey(id)
             };
+            // The trailers shown before the movie: those of the films not yet released on its day.
+            e.Trailers.AddRange(Data.Movies.Cast<JObject>().Where(x => Data.Release(x).DateTime > t.PerformanceDateTimeLocal && x["media"].Any(md => (string)md["type"] == "Trailer")).Select(x => new V.Events.MyEventTrailer
+            {
+                MovieName = (string)x["name"], MovieId = (int)x["movieId"], ReleaseDate = Data.Release(x), PosterLarge = new Uri(Map.Img + x["movieId"] + "-poster-l.jpg"),
+                TrailerExternalId = (string)x["trailerExternalId"], HasScheduledShowtimes = Data.OnSale(x)
+            }));
+            return e;
         }
 
         public static void Routes(IEndpointRouteBuilder v2)
