@@ -76,6 +76,33 @@ namespace App.Tests
         }
 
         [Fact]
+        public void AOneTheatreSearchListsThatTheatre()
+        {
+            DeviceApi.EnsureStarted();
+            var theatre = (string)Data.Theatres.Cast<JObject>().Single(t => (string)t["postalCode"] == "62701")["name"];
+            NavigationTests.StartApp();
+            TapItem((string)Data.Movies.Cast<JObject>().First(Data.NowPlaying)["name"]);
+            Do("tap search_container");
+
+            // Once a place is chosen, the theatre picker comes first; before, the theatres screen asks for a place.
+            if (WaitFor(s => s.StartsWith("== OurTheatresActivity") || s.Contains("\"Choose A Location\"")).Contains("\"Choose A Location\""))
+                TapItem("Choose A Location");
+            if (WaitFor(s => s.StartsWith("== OurTheatresActivity")).Contains("#alt_geo_search_text"))
+            {
+                Do("type alt_geo_search_text 62701");
+                Do("tap alt_geo_search_button");
+            }
+            else
+            {
+                Do("tap search");
+                Do("type search 62701");
+            }
+
+            var screen = WaitFor(s => s.Contains("\"Search Results\"") && s.Contains($"#theatre_name \"{theatre}\""));
+            Assert.Equal(new[] { theatre }, Regex.Matches(screen, "#theatre_name \"([^\"]*)\"").Select(m => m.Groups[1].Value));
+        }
+
+        [Fact]
         public void AFavouriteTheatreIsRemovedAndStaysRemoved()
         {
             // jamie has no subscription, so the removal also checks the member's empty one.
