@@ -1,9 +1,9 @@
-using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using DeviceApiServer;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using static App.Tests.NavigationTests;
 
 namespace App.Tests
 {
@@ -16,37 +16,12 @@ namespace App.Tests
             AndroidHost.Program.Settle();
         }
 
-        // Settles until the screen shows what the test waits for, or 30 seconds pass.
-        private static string WaitFor(Func<string, bool> shown)
-        {
-            var screen = AndroidHost.Program.Screen();
-            for (var until = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < until && !shown(screen);)
-            {
-                AndroidHost.Program.Settle();
-                screen = AndroidHost.Program.Screen();
-            }
-            return screen;
-        }
-
-        // Taps the numbered entry (list row, tab, menu entry) that shows the text.
-        private static void TapItem(string text)
-        {
-            string number = null;
-            foreach (var line in WaitFor(s => s.Contains($"\"{text}\"")).Split('\n'))
-            {
-                if (Regex.Match(line, @"^\s*\[(\d+)\]") is { Success: true } m)
-                    number = m.Groups[1].Value;
-                if (line.Contains($"\"{text}\""))
-                    break;
-            }
-            Do("item " + number);
-        }
-
         private static void SignIn(string email, string password)
         {
             if (WaitFor(s => s.Contains("\"Sign In\"") || s.Contains("\"Sign Out\"")).Contains("\"Sign Out\""))
-                TapItem("Sign Out");
-            TapItem("Sign In");
+                Do("tap \"Sign Out\"");
+            WaitFor(s => s.Contains("\"Sign In\""));
+            Do("tap \"Sign In\"");
             Do("type et_email " + email);
             Do("type et_password " + password);
             Do("tap btn_signin");
@@ -54,21 +29,34 @@ namespace App.Tests
         }
 
         [Fact]
+        public void ASearchFindsASeedMovie()
+        {
+            StartApp();
+            var movie = (string)Data.Movies.Cast<JObject>().First(Data.NowPlaying)["name"];
+
+            Do("tap search");
+            Do("type search " + movie);
+            WaitFor(s => s.Contains("\"In Theatres\"") && s.Contains("#poster_img"));
+            Do("tap poster_img");
+
+            Assert.Contains($"#toolbar_title \"{movie}\"", WaitFor(s => s.StartsWith("== ShowtimesByMovieActivity")));
+        }
+
+        [Fact]
         public void AComingSoonMoviesReminderReachesTheMembersReminders()
         {
-            DeviceApi.EnsureStarted();
+            StartApp();
             var alex = Data.AccountByEmail("alex@example.com");
             var movie = (string)Data.Movies.Cast<JObject>().First(m => !Data.NowPlaying(m) && !alex.Reminders.Contains((int)m["movieId"]))["name"];
-            NavigationTests.StartApp();
             SignIn("alex@example.com", "Popcorn1!");
 
-            TapItem("Coming Soon");
-            TapItem(movie);
+            Do("tap \"Coming Soon\"");
+            Do($"tap \"{movie}\"");
             Assert.Contains("#no_showtimes_button \"REMIND ME\"", WaitFor(s => s.Contains("\"REMIND ME\"")));
             Do("tap no_showtimes_button");
             WaitFor(s => !s.Contains("\"REMIND ME\""));
             Do("back");
-            TapItem("Reminders");
+            Do("tap \"Reminders\"");
 
             var screen = WaitFor(s => s.Contains($"\"{movie} ("));
             Assert.StartsWith("== MyRemindersActivity", screen);
@@ -78,15 +66,11 @@ namespace App.Tests
         [Fact]
         public void AOneTheatreSearchListsThatTheatre()
         {
-            DeviceApi.EnsureStarted();
+            StartApp();
             var theatre = (string)Data.Theatres.Cast<JObject>().Single(t => (string)t["postalCode"] == "62701")["name"];
-            NavigationTests.StartApp();
-            TapItem((string)Data.Movies.Cast<JObject>().First(Data.NowPlaying)["name"]);
-            Do("tap search_container");
 
-            // Once a place is chosen, the theatre picker comes first; before, the theatres screen asks for a place.
-            if (WaitFor(s => s.StartsWith("== OurTheatresActivity") || s.Contains("\"Choose A Location\"")).Contains("\"Choose A Location\""))
-                TapItem("Choose A Location");
+            // Before a place is chosen the theatres screen asks for one; after, its menu searches.
+            Do("tap our_theatres");
             if (WaitFor(s => s.StartsWith("== OurTheatresActivity")).Contains("#alt_geo_search_text"))
             {
                 Do("type alt_geo_search_text 62701");
@@ -105,25 +89,23 @@ namespace App.Tests
         [Fact]
         public void AFavouriteTheatreIsRemovedAndStaysRemoved()
         {
-            // jamie has no subscription, so the removal also checks the member's empty one.
-            DeviceApi.EnsureStarted();
+            StartApp();
+            // jamie has no subscription, so the removal also reads the member's empty one.
             var jamie = Data.AccountByEmail("jamie@example.com");
             var favorites = jamie.FavoriteTheatres.ToList();
             var theatre = (string)Data.Theatre(favorites[0])["name"];
             try
             {
-                NavigationTests.StartApp();
                 SignIn("jamie@example.com", "Nachos22!");
-                TapItem("Profile");
-                TapItem(theatre);
+                Do("tap \"Profile\"");
+                Do($"tap \"{theatre}\"");
                 WaitFor(s => s.Contains("-- dialog"));
                 Do("dialog Remove");
                 WaitFor(s => !s.Contains($"\"{theatre}\""));
 
                 Do("back");
-                TapItem("Profile");
+                Do("tap \"Profile\"");
                 WaitFor(s => s.StartsWith("== ProfileActivity"));
-                AndroidHost.Program.Settle();
 
                 Assert.DoesNotContain($"\"{theatre}\"", AndroidHost.Program.Screen());
                 Assert.DoesNotContain(favorites[0], jamie.FavoriteTheatres);
