@@ -50,11 +50,18 @@ namespace DeviceApiServer
             if (t == null) return null;
             var m = Data.Movies.Cast<JObject>().First(x => (string)x["name"] == t.MovieName);
             int id = (int)m["movieId"];
-            return new V.Events.MyEvent
+            var e = new V.Events.MyEvent
             {
                 EventToken = t.EventToken, OrderToken = t.OrderToken, MovieName = t.MovieName, MovieId = id, PosterLarge = new Uri(Map.Img + id + "-poster-l.jpg"),
                 PerformanceDateTimeLocal = t.PerformanceDateTimeLocal, MovieRating = a.Ratings.GetValueOrDefault(id), HasTrailers = true, RatingPrompted = a.Ratings.ContainsKey(id)
             };
+            // The trailers shown before the movie: those of the films not yet released on its day.
+            e.Trailers.AddRange(Data.Movies.Cast<JObject>().Where(x => Data.Release(x).DateTime > t.PerformanceDateTimeLocal && x["media"].Any(md => (string)md["type"] == "Trailer")).Select(x => new V.Events.MyEventTrailer
+            {
+                MovieName = (string)x["name"], MovieId = (int)x["movieId"], ReleaseDate = Data.Release(x), PosterLarge = new Uri(Map.Img + x["movieId"] + "-poster-l.jpg"),
+                TrailerExternalId = (string)x["trailerExternalId"], HasScheduledShowtimes = Data.OnSale(x)
+            }));
+            return e;
         }
 
         public static void Routes(IEndpointRouteBuilder v2)
@@ -105,7 +112,7 @@ namespace DeviceApiServer
                 .ToObject<V.Movies.SearchResultMovie>()).ToList()));
             v2.MapGet("/movies/{id:int}/media", (int id) => Data.Movie(id) is not { } m ? NotFound("Movie") : J(Map.O(new
             {
-                mediaGroups = m["media"].GroupBy(x => (string)x["type"]).Select((g, i) => new
+                mediaGroups = m["media"].GroupBy(x => (string)x["type"]).Select((g, i) => (object)new
                 {
                     mediaGroupType = g.Key == "Trailer" ? V.Movies.MediaGroupType_V1.Trailers : V.Movies.MediaGroupType_V1.MovieClips, sortOrder = i,
                     mediaItems = g.Select((x, n) => new
@@ -113,7 +120,7 @@ namespace DeviceApiServer
                         title = x["title"], synposis = m["synopsis"], runTime = TimeSpan.FromMinutes((int)x["minutes"]), sortOrder = n, externalMediaId = $"{m["trailerExternalId"]}-{n}",
                         movieOpeningDate = Data.Release(m).DateTime, isDefault = n == 0 && i == 0, stillImage = Map.Img + id + "-still.jpg"
                     })
-                })
+                }).Append(new { mediaGroupType = V.Movies.MediaGroupType_V1.Stills, mediaItems = new[] { new { title = m["name"], stillImage = Map.Img + id + "-still.jpg" } } })
             }).ToObject<V.Movies.Media_V1>()));
             v2.MapGet("/on-demand-products/movie/{id:int}", (int id) => Data.Movie(id) is { } m ? J(OnDemand(m)) : NotFound("Movie"));
             v2.MapGet("/on-demand-products/account/movie/{id:int}", (HttpContext c, int id) => Auth.V2User(c) == null ? NoAuth() : Data.Movie(id) is { } m ? J(OnDemand(m)) : NotFound("Movie"));
