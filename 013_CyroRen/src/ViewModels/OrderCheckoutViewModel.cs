@@ -1332,7 +1332,7 @@ namespace CyroRen.ViewModels
             SelectedShowtime = selectedShowtime;
             SelectedDate = selectedShowtime?.ShowDateTimeLocal ?? DateTime.Today;
             ReservedSeats = reservedSeats;
-            IsReservedSeating = reservedSeats != null;
+            IsReservedSeating = reservedSeats != null || selectedShowtime?.IsReservedSeating == true;
             DeliveryType = deliveryType;
             IsPrivateRentalSelected = selectedShowtime?.HasPrivateRental == true;
         }
