@@ -16,7 +16,7 @@ using GalaSoft.MvvmLight.Helpers;
 
 namespace CyroRen.Droid.Activities
 {
-    // The order before payment: its lines and total, the gift cards that pay part of it, the card for the rest and the purchase.
+    // The order before payment: its lines and total, the vouchers it may take, the gift cards that pay part of it, the card for the rest and the purchase.
     [Activity(Name = "CyroRen.Droid.Activities.OrderSummaryActivityRev")]
     public class OrderSummaryActivityRev : BaseOrderChekoutActivity
     {
@@ -32,6 +32,10 @@ namespace CyroRen.Droid.Activities
         private LinearLayout _giftCards;
         private TextView _total;
         private TextView _remaining;
+        private TextView _promoCodeTitle;
+        private ImageView _promoCodeInfo;
+        private LinearLayout _addTicketVoucher;
+        private LinearLayout _addFoodVoucher;
         private OrderSummaryContactInfoView _contactInfo;
         private ContactInfoViewModel _contactInfoViewModel;
         private TextView _verify;
@@ -58,6 +62,10 @@ namespace CyroRen.Droid.Activities
             _giftCards = FindViewById<LinearLayout>(Resource.Id.orderSummaryGiftCards);
             _total = FindViewById<TextView>(Resource.Id.orderSummaryTotal);
             _remaining = FindViewById<TextView>(Resource.Id.orderSummaryRemaining);
+            _promoCodeTitle = FindViewById<TextView>(Resource.Id.titleLabel);
+            _promoCodeInfo = FindViewById<ImageView>(Resource.Id.tooltip);
+            _addTicketVoucher = FindViewById<LinearLayout>(Resource.Id.addTicketVoucherContainer);
+            _addFoodVoucher = FindViewById<LinearLayout>(Resource.Id.addFBVoucherContainer);
             _contactInfo = FindViewById<OrderSummaryContactInfoView>(Resource.Id.orderSummaryContactInfo);
             _verify = FindViewById<TextView>(Resource.Id.orderSummaryVerify);
             _paymentMethod = FindViewById<TextView>(Resource.Id.orderSummaryPaymentMethod);
@@ -66,6 +74,8 @@ namespace CyroRen.Droid.Activities
 
             ToolbarTitle.Text = GetString(Resource.String.order_summary_title);
             _actionFooter.SetButtonTitle(GetString(Resource.String.order_summary_purchase));
+            FindViewById<TextView>(Resource.Id.addTicketVoucherText).Text = GetString(Resource.String.order_summary_add_ticket_voucher);
+            FindViewById<TextView>(Resource.Id.addFBVoucherText).Text = GetString(Resource.String.order_summary_add_food_voucher);
 
             if (CheckoutViewModel.SelectedMovie != null)
             {
@@ -75,6 +85,9 @@ namespace CyroRen.Droid.Activities
             _contactInfoViewModel = new ContactInfoViewModel(CheckoutViewModel, ApplicationStateService);
             _contactInfo.Initialize(_contactInfoViewModel, ImageService);
             _verify.Click += VerifyClicked;
+            _promoCodeInfo.Click += PromoCodeInfoClicked;
+            _addTicketVoucher.Click += AddTicketVoucherClicked;
+            _addFoodVoucher.Click += AddFoodVoucherClicked;
             _paymentMethod.Click += PaymentMethodClicked;
             _cancelOrder.Click += CancelOrderClicked;
             _actionFooter.NextButton.Click += PurchaseClicked;
@@ -139,6 +152,11 @@ namespace CyroRen.Droid.Activities
                 AddLine($"{fee.Name}  {fee.Total.ToFormattedCurrency(true)}");
             }
 
+            foreach (var promoCode in order?.PromoCodes ?? Enumerable.Empty<PromoCode>())
+            {
+                AddLine($"{promoCode.Code}  {promoCode.Description}");
+            }
+
             if (order != null && order.Taxes != 0)
             {
                 AddLine($"{GetString(Resource.String.order_summary_taxes)}  {order.Taxes.ToFormattedCurrency(true)}");
@@ -155,6 +173,12 @@ namespace CyroRen.Droid.Activities
                 giftCardView.Update(payment, row++);
                 _giftCards.AddView(giftCardView);
             }
+
+            CheckoutViewModel.CheckPromoCodeEligibility();
+            _promoCodeTitle.Text = CheckoutViewModel.PromoCodeTitle;
+            _promoCodeTitle.Visibility = _promoCodeInfo.Visibility = string.IsNullOrEmpty(_promoCodeTitle.Text) ? ViewStates.Gone : ViewStates.Visible;
+            _addTicketVoucher.Visibility = CheckoutViewModel.EligibleForTicketPromoCode ? ViewStates.Visible : ViewStates.Gone;
+            _addFoodVoucher.Visibility = CheckoutViewModel.EligibleForFoodAndBeveragePromoCode ? ViewStates.Visible : ViewStates.Gone;
 
             _total.Text = $"{GetString(Resource.String.order_summary_total)} {(order?.Total ?? 0).ToFormattedCurrency(true)}";
             _remaining.Text = $"{GetString(Resource.String.order_summary_remaining)} {(order?.RemainingBalance ?? 0).ToFormattedCurrency(true)}";
@@ -214,6 +238,23 @@ namespace CyroRen.Droid.Activities
         {
             Messenger.Send(new NavigationRequestMessage(ApplicationView.Billing, nameof(OrderSummaryActivityRev))
                 .WithData("wallet", bool.FalseString));
+        }
+
+        private void AddTicketVoucherClicked(object sender, EventArgs e)
+        {
+            CheckoutViewModel.TrackTicketPromoCodeEntry();
+            Messenger.Send(new NavigationRequestMessage(ApplicationView.AValuePromoCode, nameof(OrderSummaryActivityRev)));
+        }
+
+        private void AddFoodVoucherClicked(object sender, EventArgs e)
+        {
+            CheckoutViewModel.TrackFoodAndBeveragePromoCodeEntry();
+            Messenger.Send(new NavigationRequestMessage(ApplicationView.AValuePromoCode_FastAndBeverage, nameof(OrderSummaryActivityRev)));
+        }
+
+        private void PromoCodeInfoClicked(object sender, EventArgs e)
+        {
+            DialogService.ShowMessage(CheckoutViewModel.PromoCodePopupMessage, CheckoutViewModel.PromoCodePopupTitle);
         }
 
         private void VerifyClicked(object sender, EventArgs e)
