@@ -92,7 +92,7 @@ namespace DeviceApiServer
         {
             creditCardCount = 0, creditCards = new object[0], disneyCards = new object[0],
             giftCards = a.GiftCards.Select(n => new { number = n, name = "Gift card", balance = Data.GiftBalances.GetValueOrDefault(n), token = Guid.NewGuid() }),
-            giftCardSummary = new { preferredTender = a.GiftCardPreferredTender, balance = a.GiftCards.Sum(n => Data.GiftBalances.GetValueOrDefault(n)), count = a.GiftCards.Count },
+            giftCardSummary = new { preferredTender = a.GiftCardPreferredTender, balance = a.GiftCards.Sum(n => Data.GiftBalances.GetValueOrDefault(n) + Orders.Held(n)), count = a.GiftCards.Count },
             loyaltySummary = new { autoSpend = a.LoyaltyAutoSpend, cardNumber = a.CardNumber, balance = a.Rewards }
         }).ToObject<L.Commerce.Wallet>();
 

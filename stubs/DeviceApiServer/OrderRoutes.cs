@@ -23,7 +23,7 @@ namespace DeviceApiServer
             var o = Orders.Get(token);
             if (o == null) return NotFound("Order");
             if (LegacyRoutes.Mine(c, token) == null) return Err(401, "This order belongs to another account", L.ErrorCodes.UnauthorizedOrder);
-            if (!o.Live && !o.Fulfilled && c.Request.Method != "GET") return Err(400, "The order has expired", L.ErrorCodes.OrderExpired);
+            if (!o.Live && !o.Fulfilled && c.Request.Method is not ("GET" or "DELETE")) return Err(400, "The order has expired", L.ErrorCodes.OrderExpired);
             return f(o, body);
         }
 
@@ -160,7 +160,10 @@ namespace DeviceApiServer
             app.MapPost("orders/{token:guid}/promo-codes", (HttpContext c, Guid token) => With<JObject>(c, token, (o, b) =>
             {
                 var code = (string)b?["code"];
-                if (Orders.Promo(code) == null) return Err(400, $"The promo code '{code}' is not valid", 400);
+                var promo = Orders.Promo(code);
+                if (promo == null || (promo["pin"] != null && (string)promo["pin"] != (string)b["pin"])) return Err(400, $"The promo code '{code}' or its PIN is not valid", 400);
+                if (promo["voucherType"] != null && ((string)promo["voucherType"] != (string)b["type"] || !o.VoucherTypes.Contains((string)promo["voucherType"])))
+                    return Err(400, $"The voucher '{code}' does not apply to this order", 400);
                 if (!o.Promos.Contains(code, StringComparer.OrdinalIgnoreCase)) o.Promos.Add(code);
                 return J(Orders.Order(o));
             }));

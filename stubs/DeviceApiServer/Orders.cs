@@ -25,6 +25,7 @@ namespace DeviceApiServer
         public string Group, Type, Card;
         public decimal Amount, RefundedAmount;
         public bool Refunded;
+        public DateTime? RefundDate;
     }
 
     public class OrderState
@@ -44,6 +45,8 @@ namespace DeviceApiServer
 
         public bool Fulfilled => Status is "Fulfilled" or "PartiallyRefunded" or "Refunded";
         public bool Live => Fulfilled || (Status == "Pending" && Expires > DateTimeOffset.UtcNow);
+        public bool Refundable => Fulfilled && Status != "Refunded" && Lines.All(l => l.Perf == null || Data.ShowByPerf(l.Perf.Value).Utc > DateTimeOffset.UtcNow);
+        public IEnumerable<string> VoucherTypes => Lines.Select(l => l.Kind).Distinct().Select(k => k == "Ticket" ? "ticket-ce-codes" : k == "Concession" ? "concession-ce-codes" : null).Where(t => t != null);
         IEnumerable<Line> Charged => Lines.Where(l => !l.Refunded && !l.Waived);
         public decimal Sub => Charged.Sum(l => l.Price);
         public decimal Taxes => Charged.Sum(l => l.Tax);
@@ -66,6 +69,15 @@ namespace DeviceApiServer
 
         public static OrderState Get(Guid token) => All.FirstOrDefault(o => o.Token == token);
         public static JObject Promo(string code) => Data.Commerce["promoCodes"].Cast<JObject>().FirstOrDefault(p => string.Equals((string)p["code"], code, StringComparison.OrdinalIgnoreCase));
+
+        // An order whose time ran out gives back what its gift cards and rewards held.
+        public static void Expire()
+        {
+            foreach (var o in All.Where(o => !o.Live && o.Pays.Count > 0)) Release(o, o.Pays);
+        }
+
+        // What unfinished orders hold on a gift card: at checkout the app reads balances from before the holds and takes off what its order applied.
+        public static decimal Held(string card) => All.Where(o => !o.Fulfilled).SelectMany(o => o.Pays).Where(p => p.Card == card).Sum(p => p.Amount);
 
         public static HashSet<(int, int)> Taken(Show s, Guid? except) => All.Where(o => o.Live && o.Token != except)
             .SelectMany(o => o.Lines).Where(l => l.Perf == s.Perf && !l.Refunded && l.Row != null).Select(l => (l.Row.Value, l.Col.Value)).ToHashSet();
@@ -179,6 +191,8 @@ namespace DeviceApiServer
             o.Status = "Fulfilled";
             o.Email = (string)req?["email"] ?? o.Email;
             o.Confirmation = (o.Id * 7919 % 1000000).ToString("000000");
+            // The confirmation e-mail, whose subject carries the order number that a guest's refund search asks for, goes to the output.
+            Console.WriteLine($"Confirmation e-mail to {o.Email}: Your order #{o.Id}, confirmation code {o.Confirmation}");
             if (o.AccountId != null)
             {
                 var a = Data.Account(o.AccountId.Value);
@@ -200,7 +214,7 @@ namespace DeviceApiServer
                 if (part <= 0) break;
                 if (p.Group == "GiftCard") Data.GiftBalances[p.Card] += part;
                 if (p.Group == "LoyaltyRewards" && o.AccountId != null) Data.Account(o.AccountId.Value).Rewards += part;
-                p.Amount -= part; p.RefundedAmount += part; back -= part;
+                p.Amount -= part; p.RefundedAmount += part; back -= part; p.RefundDate = DateTime.UtcNow;
                 if (p.Amount == 0) p.Refunded = true;
             }
             o.Status = o.Lines.All(l => l.Refunded) ? "Refunded" : "PartiallyRefunded";
@@ -221,20 +235,22 @@ namespace DeviceApiServer
                 smsNotificationPhoneNumber = o.Phone, groups, refundGroups = refunded,
                 payments = o.Pays.Where(p => !p.Refunded).GroupBy(p => p.Group).Select(g => new
                 {
-                    group = g.Key, amount = g.Sum(p => p.Amount), balance = g.Key == "GiftCard" ? g.Sum(p => Data.GiftBalances[p.Card]) : 0,
+                    group = g.Key, amount = g.Sum(p => p.Amount), balance = g.Key == "GiftCard" ? g.Sum(p => Data.GiftBalances[p.Card] + (o.Fulfilled ? 0 : p.Amount)) : 0,
                     payments = g.Select(p => new { amount = p.Amount, type = p.Type, lineItemNumber = p.No, status = "Authorized", cardLastFour = p.Card?.Substring(Math.Max(0, p.Card.Length - 4)),
                         balance = p.Group == "GiftCard" ? Data.GiftBalances[p.Card] : 0 })
                 }),
                 refundPayments = o.Pays.Where(p => p.RefundedAmount > 0).GroupBy(p => p.Group).Select(g => new
                 {
                     group = g.Key, amount = g.Sum(p => p.RefundedAmount),
-                    payments = g.Select(p => new { amount = p.RefundedAmount, type = p.Type, lineItemNumber = p.No, status = "RefundedSelfService", cardLastFour = p.Card?.Substring(Math.Max(0, p.Card.Length - 4)) })
+                    payments = g.Select(p => new { amount = p.RefundedAmount, type = p.Type, lineItemNumber = p.No, status = "RefundedSelfService", cardLastFour = p.Card?.Substring(Math.Max(0, p.Card.Length - 4)), refundDateUtc = p.RefundDate })
                 }),
                 promoCodes = o.Promos.Select(c => new { code = c.ToUpperInvariant(), type = Promo(c)["type"], description = Promo(c)["description"], amount = Promo(c)["amount"] }),
                 fees = o.FeeCount == 0 ? new object[0] : new object[] { new { id = "SERVICE-FEE", name = "Service fee", quantity = o.FeeCount, cost = Data.Commerce["serviceFee"], total = o.Fees } },
-                paymentOptions = new[] { "GiftCard", "LoyaltyRewards", "CreditCard" }, eligiblePromoCodeTypes = new[] { "Amount", "Percent" },
+                paymentOptions = new[] { "GiftCard", "LoyaltyRewards", "CreditCard" }, eligiblePromoCodeTypes = o.VoucherTypes,
                 hasSubscriptionTickets = o.Lines.Any(l => l.Waived), subscriptionDiscountsAreWaived = o.WaiveSubscription,
-                canRefundOrder = o.Fulfilled && o.Status != "Refunded", canApplyLoyaltyRewards = a != null && a.Rewards > 0 && o.Remaining > 0,
+                canRefundOrder = o.Refundable, orderCancellationType = !o.Refundable ? L.Commerce.OrderCancellationType.NotCancellable
+                    : o.Lines.All(l => l.Waived) ? L.Commerce.OrderCancellationType.Cancellable : L.Commerce.OrderCancellationType.Refundable,
+                canApplyLoyaltyRewards = a != null && a.Rewards > 0 && o.Remaining > 0,
                 appliedLoyaltyRewards = o.Pays.Where(p => p.Group == "LoyaltyRewards" && !p.Refunded).Sum(p => p.Amount),
                 hasAccruedLoyaltyPoints = o.Fulfilled && a != null, addresses = o.Addresses
             });

@@ -30,7 +30,7 @@ namespace DeviceApiServer
             app.Use(async (c, next) =>
             {
                 await Gate.WaitAsync();
-                try { await next(); }
+                try { Orders.Expire(); await next(); }
                 catch (JsonException ex) { await Api.Err(400, "The request body could not be read: " + ex.Message).ExecuteAsync(c); }
                 catch (Exception ex) when (!c.Response.HasStarted)
                 {
