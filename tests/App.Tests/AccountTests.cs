@@ -10,7 +10,7 @@ namespace App.Tests
     public class AccountTests
     {
         // Types the host commands, then waits until the screen shows the text.
-        static string Until(string text, params string[] commands)
+        internal static string Until(string text, params string[] commands)
         {
             foreach (var command in commands)
                 AndroidHost.Program.Input(command);
@@ -25,7 +25,7 @@ namespace App.Tests
         }
 
         // Taps the numbered list entry that shows the label, as "item <n>" once the screen shows it.
-        static void Item(string label)
+        internal static void Item(string label)
         {
             var number = Regex.Match(Until($"\"{label}\""), $@"\[(\d+)\][^\n]*""{Regex.Escape(label)}""").Groups[1].Value;
             AndroidHost.Program.Input("item " + number);
@@ -33,14 +33,14 @@ namespace App.Tests
         }
 
         // The movies hub's overflow drawer, once the hub has its menu.
-        static string Overflow()
+        internal static string Overflow()
         {
             Until("#overflow");
             return Until("#container_overflow", "tap overflow");
         }
 
         // Signs out whoever an earlier test left signed in, then opens Sign In from the overflow drawer.
-        static void OpenSignIn()
+        internal static void OpenSignIn()
         {
             if (Overflow().Contains("\"Sign Out\""))
             {
@@ -51,7 +51,7 @@ namespace App.Tests
             Until("== SigninActivity");
         }
 
-        static void SignIn(string email, string password)
+        internal static void SignIn(string email, string password)
         {
             AndroidHost.Program.Input("type et_email " + email);
             AndroidHost.Program.Input("type et_password " + password);

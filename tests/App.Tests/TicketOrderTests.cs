@@ -1,0 +1,91 @@
+using System;
+using System.Globalization;
+using System.Text.RegularExpressions;
+using Xunit;
+using static App.Tests.AccountTests;
+
+namespace App.Tests
+{
+    public class TicketOrderTests
+    {
+        const string GiftCard = "7777000011112222";
+
+        // From the theatres tab, where the device's position lists the theatres around it, through a movie's showtime
+        // tomorrow, still on sale at any hour, and its seat map to the order summary: an adult and a child ticket on the seats.
+        static string OrderTickets(params string[] seats)
+        {
+            AndroidHost.Program.Input("location 39.79 -89.65");
+            Until("== OurTheatresActivity", "tap our_theatres");
+            Until("#movieTitleOnPoster", "tap see_movie");
+            Until("#showTimeButton", "item 1");
+            Until("#list_picker_items", "tap embedded_showtimes_cal_btn_container");
+            AndroidHost.Program.Input("tap android:Text1 2");
+            NavigationTests.WaitFor(screen => !screen.Contains("-- dialog") && screen.Contains("#showTimeButton") && !screen.Contains("selected_date \"Today\""));
+            Until("\"A1\"", "tap showTimeButton");
+            foreach (var seat in seats)
+                AndroidHost.Program.Input($"tap \"{seat}\"");
+            // Each chosen seat starts as an adult ticket.
+            Until("\"2 of 2 tickets\"", "tap nextButton");
+            return Until("== OrderSummaryActivityRev", "tap ticket_type_subtract", "tap ticket_type_add 2", "tap nextButton");
+        }
+
+        static decimal Total(string screen) => decimal.Parse(Regex.Match(screen, @"""Total \$([\d.]+)""").Groups[1].Value, CultureInfo.InvariantCulture);
+
+        // Pays the whole order from the gift card, which shows its balance less what the order holds of it.
+        static void PayWithGiftCard(decimal total)
+        {
+            var balance = DeviceApiServer.Data.GiftBalances[GiftCard];
+            Until("== PaymentMethodsActivity", "tap orderSummaryPaymentMethod");
+            Until("== PaymentCardDetailActivity", "tap addGift");
+            Until($"\"${balance - total:0.00} balance\"", "type giftCardNumber " + GiftCard, "type giftCardPin 1234", "tap save_credit");
+            Until("\"Remaining balance $0.00\"", "tap nextButton");
+        }
+
+        [Fact]
+        public void AGuestsOrderOfTwoTicketTypesOnChosenSeatsPaidWithAGiftCardReachesTheConfirmation()
+        {
+            NavigationTests.StartApp();
+            if (Overflow().Contains("\"Sign Out\""))
+                Item("Sign Out");
+            var summary = OrderTickets("C3", "C4");
+            Assert.Contains("\"1 x Adult ticket", summary);
+            Assert.Contains("\"1 x Child ticket", summary);
+
+            PayWithGiftCard(Total(summary));
+            Until("\"Seats: C3, C4 \"", "tap nextButton");
+        }
+
+        [Fact]
+        public void ASeedVoucherLowersTheOrdersTotalAndAWrongOneIsRefused()
+        {
+            NavigationTests.StartApp();
+            var total = Total(OrderTickets("D3", "D4"));
+
+            Until("== PromoCodeTicketActivity", "tap addTicketVoucherContainer");
+            Until("is not valid", "type ticketPromoCodeVoucherNumber 4000100020003001", "type ticketPromoCodePin 123456789012", "tap nextButton");
+            Assert.Equal(total, Total(Until("== OrderSummaryActivityRev", "dialog OK")));
+
+            Until("== PromoCodeTicketActivity", "tap addTicketVoucherContainer");
+            var summary = Until("$10 ticket voucher", "type ticketPromoCodeVoucherNumber 4000100020003000", "type ticketPromoCodePin 123456789012", "tap nextButton");
+            Assert.Equal(total - 10, Total(summary));
+        }
+
+        [Fact]
+        public void AFulfilledOrderIsRefundedInPartAndItsDetailsThenOpen()
+        {
+            NavigationTests.StartApp();
+            OpenSignIn();
+            SignIn("alex@example.com", "Popcorn1!");
+            PayWithGiftCard(Total(OrderTickets("E3", "E4")));
+            Until("\"View tickets\"", "tap nextButton");
+            Until("\"Request Refund\"", "tap right_button");
+
+            Until("\"Seat E4\"", "tap request_refund");
+            Until("Refund Submitted", "tap refundItemCheckbox 2", "tap refund_selected");
+            var details = Until("\"Partially refunded\"", "dialog OK");
+            Assert.Matches(@"Refunded \d+/\d+/\d+", details);
+            Assert.Contains("\"E3\"", details);
+            Assert.Contains("\"Request Refund\"", details);
+        }
+    }
+}
