@@ -41,8 +41,8 @@ namespace App.Tests
             return Until("#container_overflow", "tap overflow");
         }
 
-        // Signs out whoever an earlier test left signed in, then opens Sign In from the overflow drawer.
-        internal static void OpenSignIn()
+        // Signs out whoever an earlier test left signed in.
+        internal static void SignOut()
         {
             var state = ServiceLocator.Current.GetInstance<IApplicationStateService>();
             Overflow();
@@ -51,8 +51,14 @@ namespace App.Tests
                 Item("Sign Out");
                 // The guest's token comes after the sign-out, and the drawer is built again for it.
                 NavigationTests.WaitFor(_ => state.Authorization?.IsAnonymous() == true && !state.UserIsSignedIn);
-                Overflow();
             }
+        }
+
+        // Opens Sign In from the overflow drawer, as a guest.
+        internal static void OpenSignIn()
+        {
+            SignOut();
+            Overflow();
             Item("Sign In");
             Until("== SigninActivity");
         }

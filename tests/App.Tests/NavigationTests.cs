@@ -87,41 +87,6 @@ namespace App.Tests
         }
 
         [Fact]
-        public void ChoosingAShowtimeAndATicketLeadsToTheOrderSummary()
-        {
-            StartApp();
-            // Showtimes are listed around a location: where the app has none, the user gives a city on the theatres screen.
-            AndroidHost.Program.Input("tap our_theatres");
-            if (WaitFor(screen => screen.StartsWith("== OurTheatresActivity")).Contains("#alt_geo_search_text"))
-            {
-                AndroidHost.Program.Input("type alt_geo_search_text Springfield");
-                AndroidHost.Program.Input("tap alt_geo_search_button");
-                WaitFor(screen => screen.Contains("#theatre_name"));
-            }
-            AndroidHost.Program.Input("tap see_movie");
-            WaitFor(screen => screen.StartsWith("== SeeAMovieActivity") && screen.Contains("#movieTitleOnPoster"));
-            AndroidHost.Program.Input("item 1");
-            WaitFor(screen => screen.Contains("#showTimeButton"));
-            Assert.Equal("ShowtimesByMovieActivity", Activity.Current?.GetType().Name);
-
-            // Tomorrow's showtimes, the day after the checked one, are still on sale at any hour.
-            AndroidHost.Program.Input("tap embedded_showtimes_cal_btn_container");
-            var today = AndroidHost.Program.Screen().Split('\n').First(line => line.Contains('\u2713'));
-            AndroidHost.Program.Input($"item {int.Parse(Regex.Match(today, @"\[(\d+)\]").Groups[1].Value) + 1}");
-            WaitFor(screen => !screen.Contains("-- dialog") && screen.Contains("#showTimeButton") && !screen.Contains("selected_date \"Today\""));
-            AndroidHost.Program.Input("tap showTimeButton");
-            AndroidHost.Program.Settle();
-            Assert.Equal("MovieDetailCheckoutActivity", Activity.Current?.GetType().Name);
-
-            AndroidHost.Program.Input("tap ticket_type_add");
-            AndroidHost.Program.Input("tap nextButton");
-            var summary = WaitFor(screen => screen.StartsWith("== OrderSummaryActivityRev"));
-
-            Assert.StartsWith("== OrderSummaryActivityRev", summary);
-            Assert.Contains("\"1 x Adult ticket", summary);
-        }
-
-        [Fact]
         public void TheBottomNavigationOpensTheAreaOfEachTab()
         {
             StartApp();

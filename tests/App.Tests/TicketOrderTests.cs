@@ -45,8 +45,7 @@ namespace App.Tests
         public void AGuestsOrderOfTwoTicketTypesOnChosenSeatsPaidWithAGiftCardReachesTheConfirmation()
         {
             NavigationTests.StartApp();
-            if (Overflow().Contains("\"Sign Out\""))
-                Item("Sign Out");
+            SignOut();
             var summary = OrderTickets("C3", "C4");
             Assert.Contains("\"1 x Adult ticket", summary);
             Assert.Contains("\"1 x Child ticket", summary);
