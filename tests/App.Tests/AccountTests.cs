@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
+using BelvoFen.Common.Http;
+using CyroRen.ApplicationState;
 using CyroRen.Services.Interfaces;
 using Microsoft.Practices.ServiceLocation;
 using Xunit;
@@ -20,7 +22,7 @@ namespace App.Tests
                 AndroidHost.Program.Settle();
                 screen = AndroidHost.Program.Screen();
             }
-            Assert.Contains(text, screen);
+            Assert.True(screen.Contains(text), screen);
             return screen;
         }
 
@@ -39,14 +41,24 @@ namespace App.Tests
             return Until("#container_overflow", "tap overflow");
         }
 
-        // Signs out whoever an earlier test left signed in, then opens Sign In from the overflow drawer.
-        internal static void OpenSignIn()
+        // Signs out whoever an earlier test left signed in.
+        internal static void SignOut()
         {
-            if (Overflow().Contains("\"Sign Out\""))
+            var state = ServiceLocator.Current.GetInstance<IApplicationStateService>();
+            Overflow();
+            if (state.UserIsSignedIn)
             {
                 Item("Sign Out");
-                Overflow();
+                // The guest's token comes after the sign-out, and the drawer is built again for it.
+                NavigationTests.WaitFor(_ => state.Authorization?.IsAnonymous() == true && !state.UserIsSignedIn);
             }
+        }
+
+        // Opens Sign In from the overflow drawer, as a guest.
+        internal static void OpenSignIn()
+        {
+            SignOut();
+            Overflow();
             Item("Sign In");
             Until("== SigninActivity");
         }
