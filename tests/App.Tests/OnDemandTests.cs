@@ -96,20 +96,14 @@ namespace App.Tests
 
             Until("\"Rent From $6.99\"");
             Until("== OnDemandMoviePricingPlanActivity", "tap ondemand_rent_button");
-            Until("\"Iron Harbor (Rent HD)\"", "tap movie_pricing_button");
-            Until("#addGift", "tap orderSummaryPaymentMethod");
-            Until("#giftCardPin", "tap addGift");
-            Until("== PaymentMethodsActivity", "type giftCardNumber 7777000011112222", "type giftCardPin 1234", "tap save_credit");
-            Until("\"Remaining balance $0.00\"", "tap nextButton");
-            Until("== ConfirmationActivity", "tap nextButton");
+            TicketOrderTests.PayWithGiftCard(TicketOrderTests.Total(Until("\"1 x Iron Harbor (Rent HD)  $6.99\"", "tap movie_pricing_button")));
+            Until("\"View Library\"", "tap nextButton");
 
-            NavigationTests.StartApp();
-            Overflow();
-            Item("On Demand Library");
-            var screen = Until("#dod_library_image");
-            Assert.Equal(library + 1, Count(screen, "dod_library_image"));
-            LastItem(screen);
-            Until("You rented this movie.");
+            AndroidHost.Program.Input("tap right_button");
+            Assert.Equal(library + 1, Count(NavigationTests.WaitFor(screen => Count(screen, "dod_library_image") > library), "dod_library_image"));
+            // The library lists its films from A to Z.
+            AndroidHost.Program.Input("item 1");
+            Assert.Contains("\"Iron Harbor\"", Until("You rented this movie."));
         }
 
         [Fact]

@@ -29,10 +29,10 @@ namespace App.Tests
             return Until("== OrderSummaryActivityRev", "tap ticket_type_subtract", "tap ticket_type_add 2", "tap nextButton");
         }
 
-        static decimal Total(string screen) => decimal.Parse(Regex.Match(screen, @"""Total \$([\d.]+)""").Groups[1].Value, CultureInfo.InvariantCulture);
+        internal static decimal Total(string screen) => decimal.Parse(Regex.Match(screen, @"""Total \$([\d.]+)""").Groups[1].Value, CultureInfo.InvariantCulture);
 
         // Pays the whole order from the gift card, which shows its balance less what the order holds of it.
-        static void PayWithGiftCard(decimal total)
+        internal static void PayWithGiftCard(decimal total)
         {
             var balance = DeviceApiServer.Data.GiftBalances[GiftCard];
             Until("== PaymentMethodsActivity", "tap orderSummaryPaymentMethod");

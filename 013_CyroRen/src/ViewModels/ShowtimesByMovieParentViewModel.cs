@@ -628,14 +628,25 @@ namespace CyroRen.ViewModels
 
         /// <summary>
         /// The member's usage of the film as the store sells it: bought or rented, how far it was
-        /// watched and whether it is on the watch list; null when the store has none.
+        /// watched and whether it is on the watch list; null when the store has none or refuses.
         /// </summary>
         private async Task<IOnDemandVideoDigitalProductUsage> LoadOnDemandUsageAsync()
         {
-            var sequence = _sequenceFactory.BuildAsync<IGetOnDemandUsageByProductIdSequence>();
-            sequence.Input = _movieId.ToString();
-            var result = await sequence.ExecuteAsync();
-            return result.Succeeded ? sequence.Output : null;
+            try
+            {
+                var sequence = _sequenceFactory.BuildAsync<IGetOnDemandUsageByProductIdSequence>();
+                sequence.Input = _movieId.ToString();
+                var result = await sequence.ExecuteAsync();
+                return result.Succeeded ? sequence.Output : null;
+            }
+            catch (Exception ex)
+            {
+                _logger.Log(new LogMessage()
+                    .ForMethod("LoadOnDemandUsageAsync")
+                        .WithException(ex)
+                            .WithDescription("An error occurred when loading the film's on-demand usage"));
+                return null;
+            }
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ using GalaSoft.MvvmLight.Helpers;
 
 namespace CyroRen.Droid.Activities
 {
-    // The order before payment: its lines and total, the vouchers it may take, the gift cards that pay part of it, the card for the rest and the purchase.
+    // The order before payment: its lines and total, the vouchers or on-demand promo codes it may take, the gift cards that pay part of it, the card for the rest and the purchase.
     [Activity(Name = "CyroRen.Droid.Activities.OrderSummaryActivityRev")]
     public class OrderSummaryActivityRev : BaseOrderChekoutActivity
     {
@@ -36,6 +36,8 @@ namespace CyroRen.Droid.Activities
         private ImageView _promoCodeInfo;
         private LinearLayout _addTicketVoucher;
         private LinearLayout _addFoodVoucher;
+        private TextView _onDemandPromoTitle;
+        private TextView _addOnDemandPromo;
         private OrderSummaryContactInfoView _contactInfo;
         private ContactInfoViewModel _contactInfoViewModel;
         private TextView _verify;
@@ -66,6 +68,8 @@ namespace CyroRen.Droid.Activities
             _promoCodeInfo = FindViewById<ImageView>(Resource.Id.tooltip);
             _addTicketVoucher = FindViewById<LinearLayout>(Resource.Id.addTicketVoucherContainer);
             _addFoodVoucher = FindViewById<LinearLayout>(Resource.Id.addFBVoucherContainer);
+            _onDemandPromoTitle = FindViewById<TextView>(Resource.Id.orderSummaryPromoTitleLabel);
+            _addOnDemandPromo = FindViewById<TextView>(Resource.Id.orderSummaryPromoAddPromoContainerLabel);
             _contactInfo = FindViewById<OrderSummaryContactInfoView>(Resource.Id.orderSummaryContactInfo);
             _verify = FindViewById<TextView>(Resource.Id.orderSummaryVerify);
             _paymentMethod = FindViewById<TextView>(Resource.Id.orderSummaryPaymentMethod);
@@ -76,6 +80,8 @@ namespace CyroRen.Droid.Activities
             _actionFooter.SetButtonTitle(GetString(Resource.String.order_summary_purchase));
             FindViewById<TextView>(Resource.Id.addTicketVoucherText).Text = GetString(Resource.String.order_summary_add_ticket_voucher);
             FindViewById<TextView>(Resource.Id.addFBVoucherText).Text = GetString(Resource.String.order_summary_add_food_voucher);
+            _onDemandPromoTitle.Text = GetString(Resource.String.order_summary_ondemand_promo_title);
+            _addOnDemandPromo.Text = GetString(Resource.String.order_summary_add_ondemand_promo);
 
             if (CheckoutViewModel.SelectedMovie != null)
             {
@@ -88,6 +94,7 @@ namespace CyroRen.Droid.Activities
             _promoCodeInfo.Click += PromoCodeInfoClicked;
             _addTicketVoucher.Click += AddTicketVoucherClicked;
             _addFoodVoucher.Click += AddFoodVoucherClicked;
+            _addOnDemandPromo.Click += AddOnDemandPromoClicked;
             _paymentMethod.Click += PaymentMethodClicked;
             _cancelOrder.Click += CancelOrderClicked;
             _actionFooter.NextButton.Click += PurchaseClicked;
@@ -179,6 +186,7 @@ namespace CyroRen.Droid.Activities
             _promoCodeTitle.Visibility = _promoCodeInfo.Visibility = string.IsNullOrEmpty(_promoCodeTitle.Text) ? ViewStates.Gone : ViewStates.Visible;
             _addTicketVoucher.Visibility = CheckoutViewModel.EligibleForTicketPromoCode ? ViewStates.Visible : ViewStates.Gone;
             _addFoodVoucher.Visibility = CheckoutViewModel.EligibleForFoodAndBeveragePromoCode ? ViewStates.Visible : ViewStates.Gone;
+            _onDemandPromoTitle.Visibility = _addOnDemandPromo.Visibility = CheckoutViewModel.HasOnDemandOrder() ? ViewStates.Visible : ViewStates.Gone;
 
             _total.Text = $"{GetString(Resource.String.order_summary_total)} {(order?.Total ?? 0).ToFormattedCurrency(true)}";
             _remaining.Text = $"{GetString(Resource.String.order_summary_remaining)} {(order?.RemainingBalance ?? 0).ToFormattedCurrency(true)}";
@@ -250,6 +258,11 @@ namespace CyroRen.Droid.Activities
         {
             CheckoutViewModel.TrackFoodAndBeveragePromoCodeEntry();
             Messenger.Send(new NavigationRequestMessage(ApplicationView.AValuePromoCode_FastAndBeverage, nameof(OrderSummaryActivityRev)));
+        }
+
+        private void AddOnDemandPromoClicked(object sender, EventArgs e)
+        {
+            Messenger.Send(new NavigationRequestMessage(ApplicationView.VouchernPromoCode, nameof(OrderSummaryActivityRev)));
         }
 
         private void PromoCodeInfoClicked(object sender, EventArgs e)
