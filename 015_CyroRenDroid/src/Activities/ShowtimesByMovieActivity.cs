@@ -101,6 +101,8 @@ namespace CyroRen.Droid.Activities
                     ToolbarTitle.Text = MovieDetailViewModel.SelectedMovie?.Name;
                 }
             }));
+            Bindings.Add(this.SetBinding(() => OnDemandViewModel.IsOnDemand, () => _onDemandDetails.Visibility)
+                .ConvertSourceToTarget(PlatformConverters.BooleanToGoneViewStateConverter));
         }
 
         /// <summary>
@@ -138,8 +140,6 @@ namespace CyroRen.Droid.Activities
             _onDemandDetails.WatchNowButtonPressedEvent = (sender, e, ctaText) =>
                 OnDemandViewModel.PlayCommand.Execute((OnDemandViewModel.MovieId.ToString(), e.StartOver, ctaText));
             _onDemandDetails.WatchListClickAction = () => OnDemandViewModel.AddOrRemoveWatchListCommand.Execute(null);
-            Bindings.Add(this.SetBinding(() => OnDemandViewModel.IsOnDemand, () => _onDemandDetails.Visibility)
-                .ConvertSourceToTarget(PlatformConverters.BooleanToGoneViewStateConverter));
         }
 
         /// <summary>
