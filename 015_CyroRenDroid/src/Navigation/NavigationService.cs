@@ -249,7 +249,15 @@ namespace CyroRen.Droid.Navigation
                 case ApplicationView.ActivePurchasesRenbeBex:
                 case ApplicationView.AccountRewardsAndBenefits:
                 case ApplicationView.AListPauseConfirmation:
+                case ApplicationView.BRARETECStubsPremiereAccount:
                     destination = new Intent(context, typeof(RenbeBexActivity));
+                    destination.PutExtra("context", message.Target switch
+                    {
+                        ApplicationView.ActivePurchasesRenbeBex => "tickets",
+                        ApplicationView.AccountRewardsAndBenefits => "rewards",
+                        ApplicationView.AListPauseConfirmation => "pause",
+                        _ => null
+                    });
                     break;
                 case ApplicationView.ABalanceRenbeBex:
                     destination = new Intent(context, typeof(RenbeBexActivity));
