@@ -70,8 +70,8 @@ namespace CyroRen
             bool userConfirmed = await _dialogService.ShowMessage(
                 Constants.PauseMembershipDialogText,
                 Constants.PageTitle,
-                "No, I Changed My Mind",
                 "Yes, Continue",
+                "No, I Changed My Mind",
                 null);
 
             if (!userConfirmed)

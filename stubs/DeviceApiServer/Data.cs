@@ -15,7 +15,7 @@ namespace DeviceApiServer
         public string SubscriptionStatus = "Active", Alias;
         public DateTime? BirthDate;
         public decimal Rewards;
-        public bool Locked, IsShareholder, LoyaltyAutoSpend = true, GiftCardPreferredTender;
+        public bool Locked, IsShareholder, LoyaltyAutoSpend = true, GiftCardPreferredTender, AutoRenew;
         public List<int> FavoriteTheatres = new(), Reminders = new(), Friends = new(), ViewedReminders = new(), DismissedNotifications = new();
         public List<string> GiftCards = new(), Devices = new(), Providers = new(), Subscriptions = new() { "Newsletter" };
         public Dictionary<int, int> Ratings = new();

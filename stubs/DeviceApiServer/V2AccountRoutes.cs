@@ -32,7 +32,7 @@ namespace DeviceApiServer
             birthDate = a.BirthDate, firstName = a.FirstName, lastName = a.LastName, mobilePhoneNumber = a.Phone, firstAndLastName = $"{a.FirstName} {a.LastName}",
             profile = new { completionPercentage = new[] { a.Phone, a.Address1, a.PostalCode, a.BirthDate?.ToString() }.Count(x => x != null) * 25 },
             cardNumber = a.CardNumber, status = "Active", enrollmentDate = Data.Today.AddYears(-2), expirationDate = Data.Today.AddYears(1), qrCode = $"QR-{a.CardNumber}",
-            hasSubscription = a.Subscription != null, isShareholder = a.IsShareholder, requiresVerification = false
+            hasSubscription = a.Subscription != null || a.AutoRenew, isShareholder = a.IsShareholder, requiresVerification = false
         }).ToObject<V.Accounts.AccountV2>();
 
         static V.Accounts.RewardSummary Rewards(Acct a) => new()
@@ -62,7 +62,7 @@ namespace DeviceApiServer
                 Status = Enum.Parse<V.Subscriptions.SubscriptionStatus>(a.SubscriptionStatus), NextBillDate = LegacyAccountRoutes.NextBill(),
                 CommitmentBeginDate = Data.Today.AddMonths(-3), BenefitExpirationDate = LegacyAccountRoutes.NextBill(), IsSubscriptionCancellationAllowed = a.SubscriptionStatus != "Cancelled",
                 IsSubscriptionPauseAllowed = a.SubscriptionStatus == "Active", ReservationTicketType = "A-List",
-                VisitTrackingGroups = new() { new V.Subscriptions.SubscriptionVisitTrackingGroup_V1 { Description = "This week", Used = a.ReservationsUsed, Max = (int)p["reservations"] } }
+                VisitTrackingGroups = new() { new V.Subscriptions.SubscriptionVisitTrackingGroup_V1 { Description = "This week", GroupType = V.Subscriptions.SubscriptionReservationGroupType_V1.Standard, Used = a.ReservationsUsed, Max = (int)p["reservations"] } }
             };
         }
 
@@ -212,8 +212,9 @@ namespace DeviceApiServer
                 a.SubscriptionStatus = "Cancelled";
                 return J(new V.Accounts.CancelSubscriptionResponse_V1 { Status = true });
             })));
-            v2.MapPost("/account/subscription/enroll", (HttpContext c) => A(c, a => J(a.Tier != "Premiere" && (a.Tier = "Premiere") != null)));
-            v2.MapPost("/account/subscription/unenroll", (HttpContext c) => A(c, a => J(a.Tier == "Premiere" && (a.Tier = "Insider") != null)));
+            // A Premiere membership's automatic renewal, which the account shows as a subscription.
+            v2.MapPost("/account/subscription/enroll", (HttpContext c) => A(c, a => J(a.Tier == "Premiere" && !a.AutoRenew && (a.AutoRenew = true))));
+            v2.MapPost("/account/subscription/unenroll", (HttpContext c) => A(c, a => J(a.AutoRenew && !(a.AutoRenew = false))));
 
             // Favourite theatres, reminders, ratings
             v2.MapGet("/favorite-theatres", (HttpContext c) => A(c, a => J(Favorites(a))));

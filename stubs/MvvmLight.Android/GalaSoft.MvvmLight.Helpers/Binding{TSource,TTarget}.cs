@@ -56,6 +56,15 @@ namespace GalaSoft.MvvmLight.Helpers
 			return this;
 		}
 
+		// A source that raises no property changes, such as a view, is read again when the named event fires.
+		public Binding<TSource, TTarget> ObserveSourceEvent (string eventName)
+		{
+			var hook = EventHook.Find (source.Owner, eventName, SourceChanged);
+			if (hook != null)
+				targetHooks.Add (hook);
+			return this;
+		}
+
 		// Two-way: the target's value, converted back by type, goes to the source.
 		void TargetChanged ()
 		{

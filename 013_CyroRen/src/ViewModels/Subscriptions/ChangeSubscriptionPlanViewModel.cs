@@ -41,6 +41,7 @@ namespace CyroRen.ViewModels.Subscriptions
         private string _theatreTitle;
         private int _selectedTheatreId;
         private string _selectedTheatreName;
+        private readonly Task _favoriteTheatreLoad;
         /// <summary>
         /// Each product is paired with the identifier that its item view model receives as
         /// PlanIdentifier. ValidatePlanChanges uses this identifier to get back from the selected
@@ -60,8 +61,8 @@ namespace CyroRen.ViewModels.Subscriptions
             _logger = loggerFactory.Build(GetType());
             ConfigureCommands();
             // This runs without being awaited. Until it finishes, _favoriteTheatre stays null, so
-            // CanContinue returns false and a load with no theatre arguments only sets the title.
-            Task.Run(async () =>
+            // CanContinue returns false and a load with no theatre arguments waits for it.
+            _favoriteTheatreLoad = Task.Run(async () =>
             {
                 var favoriteTheatreSequence = sequenceFactory.BuildAsync<IGetFavoriteTheatresSequence_V1>();
                 var sequenceResult = await favoriteTheatreSequence.ExecuteAsync();
@@ -167,12 +168,14 @@ namespace CyroRen.ViewModels.Subscriptions
             }
             else
             {
-                // If the favourite has not loaded yet, only the title is set. The previous theatre
-                // and plan list are kept, and nothing is fetched.
+                // If the favourite has not loaded yet, only the title is set and the load runs
+                // again once it has. The previous theatre and plan list are kept until then.
                 if (_favoriteTheatre == null)
                 {
                     _theatreTitle = Localize["AppResources.Subscription_ChangePlan_FavoriteTheatreTitle"];
                     RaisePropertyChangedNotifications();
+                    if (!_favoriteTheatreLoad.IsCompleted)
+                        _favoriteTheatreLoad.ContinueWith(_ => GetAvailableSubscriptionPlans());
                     return;
                 }
 

@@ -180,7 +180,11 @@ namespace CyroRen.ViewModels.Subscriptions
             }
             else
             {
-                Ui(() => AddError(new ApplicationError(result)));
+                Ui(() =>
+                {
+                    AddError(new ApplicationError(result));
+                    PricingErrorDescription = result.FailureDescription ?? "We could not update your plan. Please try again.";
+                });
             }
         }
     }
