@@ -116,7 +116,7 @@ namespace DeviceApiServer
                 return p.sku == null ? null : new Line { Sku = p.sku, Name = $"{p.type[0]}{p.type.Substring(1).ToLowerInvariant()} ticket", Kind = "Ticket", Group = "TICKET-RS", Perf = s.Perf, Price = p.price, Tax = p.tax };
             }
             var c = Data.Concessions.FirstOrDefault(x => (string)x["sku"] == sku);
-            var priced = c ?? Data.Loyalty["plans"].Concat(Data.Loyalty["tiers"]).FirstOrDefault(x => (string)x["sku"] == sku)
+            var priced = c ?? Data.Loyalty["plans"].Concat(Data.Loyalty["tiers"]).Concat(Data.Loyalty["giftPlans"]).FirstOrDefault(x => (string)x["sku"] == sku)
                 ?? Data.Movies.SelectMany(x => x["onDemand"]).FirstOrDefault(x => (string)x["sku"] == sku);
             if (priced == null) return null;
             var price = (decimal)(priced["discountPrice"] ?? priced["price"]);
@@ -184,6 +184,10 @@ namespace DeviceApiServer
                 var a = Data.Account(o.AccountId.Value);
                 a.Points += (int)(o.Total * 100);
                 a.ReservationsUsed += o.Lines.Count(l => l.Waived);
+                // A plan or a loyalty tier bought in the order becomes the account's.
+                foreach (var l in o.Lines)
+                    if (Data.Plan(l.Sku) != null) { a.Subscription = l.Sku; a.SubscriptionStatus = "Active"; }
+                    else if (Data.Loyalty["tiers"].FirstOrDefault(t => (string)t["sku"] == l.Sku) is { } tier) a.Tier = (string)tier["name"];
             }
             return null;
         }

@@ -229,7 +229,8 @@ namespace DeviceApiServer
             v2.MapGet("/product-pricing/available-loyalty-products", () => J(VPrices(Data.Loyalty["tiers"])));
             v2.MapGet("/product-pricing/subscription/{tid:int}", (int tid) => Data.Theatre(tid) is { } t
                 ? J(VPrices(Data.Loyalty["plans"].Where(p => (int)p["usageTier"] == (int)t["subscriptionUsageTier"]))) : NotFound("Theatre"));
-            v2.MapGet("/products/voucher", (HttpContext c) => Auth.V2User(c) == null ? NoAuth() : J(new List<V.Products.ProductVoucher>()));
+            v2.MapGet("/products/voucher", (HttpContext c) => Auth.V2User(c) == null ? NoAuth() : J(Data.Loyalty["giftPlans"].Select((p, i) => new V.Products.ProductVoucher
+            { Sku = (string)p["sku"], Name = (string)p["name"], Description = (string)p["description"], Cost = (decimal)p["price"], DurationMonths = (int)p["durationMonths"], ProductSubscriptionVoucherId = i + 1 }).ToList()));
             v2.MapGet("/loyalty-card/{card}/validate", (string card) => Data.Accounts.Any(x => x.CardNumber == card) ? J(true) : NotFound("Card"));
         }
 

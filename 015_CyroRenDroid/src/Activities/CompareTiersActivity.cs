@@ -6,7 +6,7 @@ using CyroRen.Navigation;
 
 namespace CyroRen.Droid.Activities
 {
-    // Compares the loyalty tiers side by side; a guest joins a free or paid tier, anyone may choose an A-List plan.
+    // Compares the loyalty tiers side by side; a guest joins a free or paid tier, anyone may choose an A-List plan, a member as an upgrade.
     [Activity(Name = "CyroRen.Droid.Activities.CompareTiersActivity")]
     public class CompareTiersActivity : BaseActivity
     {
@@ -19,7 +19,7 @@ namespace CyroRen.Droid.Activities
 
             ToolbarTitle.Text = GetString(Resource.String.compare_tiers_title);
             var tiers = FindViewById<CompareLoyaltyTiers>(Resource.Id.compare_loyalty_tiers);
-            tiers.SetJoinSubscriptionAction((s, e) => Join(ApplicationView.OnboardingSubSelectPlanView, CreateAccountOption.Subscription));
+            tiers.SetJoinSubscriptionAction((s, e) => Join(ApplicationStateService.UserIsSignedIn ? ApplicationView.OnboardingUpgradeSelectPlanView : ApplicationView.OnboardingSubSelectPlanView, CreateAccountOption.Subscription));
             if (!ApplicationStateService.UserIsSignedIn)
             {
                 tiers.SetJoinPremiereAction((s, e) => Join(ApplicationView.AccountOnboardingView, CreateAccountOption.Premiere));

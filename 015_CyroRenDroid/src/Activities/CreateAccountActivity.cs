@@ -1,18 +1,23 @@
 using System;
+using System.Threading.Tasks;
 using Android.App;
+using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
 using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Common.Sequences;
 using CyroRen.Helpers;
+using CyroRen.Security;
 using CyroRen.Sequences.Account;
 using Microsoft.Practices.ServiceLocation;
 
 namespace CyroRen.Droid.Activities
 {
     // Joins with a name, e-mail address and password; the new member then signs in with them. With ACCOUNT_CREATION 1 the
-    // member registers the Stubs account number they already hold.
+    // member registers the Stubs account number they already hold. Joining a tier (FORCE_SUBSCRIPTION, FORCE_PREMIERE,
+    // FORCE_INSIDER) starts from the onboarding's e-mail address and signs the new member in: A-List goes on to the order
+    // of the plan chosen in the onboarding, Premiere to its order, Insider to the offer to upgrade.
     [Activity(Name = "CyroRen.Droid.Activities.CreateAccountActivity")]
     public class CreateAccountActivity : BaseActivity
     {
@@ -24,6 +29,9 @@ namespace CyroRen.Droid.Activities
         private bool _existingAccount;
         private Button _createAccount;
         private ProgressBar _progressBar;
+        private bool _forceSubscription;
+        private bool _forcePremiere;
+        private bool _forceInsider;
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -40,6 +48,13 @@ namespace CyroRen.Droid.Activities
             _progressBar = FindViewById<ProgressBar>(Resource.Id.progBar);
             _createAccount = FindViewById<Button>(Resource.Id.btn_create_account);
             _createAccount.Click += CreateAccount;
+            _forceSubscription = Intent.GetBooleanExtra("FORCE_SUBSCRIPTION", false);
+            _forcePremiere = Intent.GetBooleanExtra("FORCE_PREMIERE", false);
+            _forceInsider = Intent.GetBooleanExtra("FORCE_INSIDER", false);
+            if (_forceSubscription || _forcePremiere || _forceInsider)
+            {
+                _email.Text = BraretecApp.Locator.OnboardingViewModel.EmailAddress;
+            }
         }
 
         private async void CreateAccount(object sender, EventArgs e)
@@ -71,7 +86,31 @@ namespace CyroRen.Droid.Activities
                 await DialogService.ShowError(result.FailureDescription ?? result.Exception?.Message, GetString(Resource.String.create_account_title), "OK", null);
                 return;
             }
+            if (_forceSubscription || _forcePremiere || _forceInsider)
+            {
+                await Join(_email.Text.Trim(), _password.Text);
+                return;
+            }
             await DialogService.ShowMessage(GetString(Resource.String.create_account_done), GetString(Resource.String.create_account_title));
+            Finish();
+        }
+
+        private async Task Join(string email, string password)
+        {
+            _progressBar.Visibility = ViewStates.Visible;
+            var signIn = await ServiceLocator.Current.GetInstance<ISecurityService>().SignIn(email, password);
+            var checkout = BraretecApp.Locator.OrderCheckout;
+            if (signIn.success && !_forceInsider)
+            {
+                await checkout.CreateOrder(_forcePremiere ? await checkout.GetPremiereSku() : BraretecApp.Locator.OnboardingViewModel.UpgradeSku);
+            }
+            _progressBar.Visibility = ViewStates.Gone;
+            if (!signIn.success || (!_forceInsider && checkout.CurrentOrder == null))
+            {
+                await DialogService.ShowError(signIn.errorMessage ?? GetString(Resource.String.create_account_order_failed), GetString(Resource.String.create_account_title), "OK", null);
+                return;
+            }
+            StartActivity(_forceInsider ? new Intent(this, typeof(OnboardingUpSellActivity)).PutExtra("IS_ONBOARDING", true) : new Intent(this, typeof(OrderSummaryActivityRev)));
             Finish();
         }
     }

@@ -22,7 +22,8 @@ namespace CyroRen.Droid.Activities.AccountFriends
             ViewModel.LoadBody();
             FindViewById<TextView>(Resource.Id.account_friend_sign_up_body).Text = ViewModel.HasError ? ViewModel.ErrorMessage : ViewModel.Body;
             FindViewById<Button>(Resource.Id.account_friend_sign_up_button).Click += (s, e) =>
-                Messenger.Send(new NavigationRequestMessage(ApplicationView.SubscriptionPlanSelection, nameof(AccountFriendSubscriptionSignUpActivity)));
+                Messenger.Send(new NavigationRequestMessage(ApplicationStateService.UserIsSignedIn ? ApplicationView.OnboardingUpgradeSelectPlanView : ApplicationView.OnboardingSubSelectPlanView,
+                    nameof(AccountFriendSubscriptionSignUpActivity)).WithId(CreateAccountOption.Subscription.ToString("G")));
         }
     }
 }
