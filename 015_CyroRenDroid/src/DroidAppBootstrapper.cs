@@ -60,6 +60,7 @@ namespace CyroRen.Droid
             builder.RegisterType<DroidTokenAuthenticationClient>().As<ITokenAuthenticationClient>().SingleInstance();
             builder.RegisterType<Sha256Hasher>().As<IHasher>().SingleInstance();
             builder.RegisterType<MapsService>().As<IMapsService>().SingleInstance();
+            builder.RegisterType<DeviceFingerprintService>().As<IDeviceFingerprintService>().SingleInstance();
             builder.RegisterType<SVGImageService>().SingleInstance();
             builder.RegisterType<AndroidBrivoriaPlatformConfiguration>().As<IBrivoriaPlatformConfiguration>().SingleInstance();
 

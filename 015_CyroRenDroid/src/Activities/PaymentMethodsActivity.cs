@@ -153,6 +153,7 @@ namespace CyroRen.Droid.Activities
             _notificationBar = FindViewById<AppNotificationBar>(Resource.Id.notification_bar);
 
             _progressBar = FindViewById<ProgressBar>(Resource.Id.progress_bar);
+            FindViewById<ImageView>(Resource.Id.card_icon).Click += _cardIcon_Click;
             _actionFooter = FindViewById<ActionFooterView>(Resource.Id.actionFooter);
             NextButton = _actionFooter.NextButton;
             _actionFooter.SetButtonTitle(GetString(Resource.String.PaymentMethodsActivity_NextButton_Title));

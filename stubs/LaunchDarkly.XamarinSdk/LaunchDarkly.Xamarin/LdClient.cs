@@ -1,5 +1,10 @@
-// Stand-in for the LaunchDarkly Xamarin SDK (LaunchDarkly.XamarinSdk): no flag service is reached; every variation answers the default the app passes.
+// Stand-in for the LaunchDarkly Xamarin SDK (LaunchDarkly.XamarinSdk): no flag service is reached. A boolean flag answers the value
+// that launchdarkly-flags.json beside this assembly gives it, as the service's dashboard would; every other variation answers the
+// default the app passes.
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text.Json;
 using LaunchDarkly.Client;
 
 namespace LaunchDarkly.Xamarin
@@ -24,7 +29,16 @@ namespace LaunchDarkly.Xamarin
 			return false;
 		}
 
-		public bool BoolVariation (string key, bool defaultValue = false) => defaultValue;
+		static readonly Dictionary<string, JsonElement> flags = LoadFlags ();
+
+		static Dictionary<string, JsonElement> LoadFlags ()
+		{
+			var path = Path.Combine (Path.GetDirectoryName (typeof (LdClient).Assembly.Location), "launchdarkly-flags.json");
+			return File.Exists (path) ? JsonSerializer.Deserialize<Dictionary<string, JsonElement>> (File.ReadAllText (path), new JsonSerializerOptions { ReadCommentHandling = JsonCommentHandling.Skip }) : new Dictionary<string, JsonElement> ();
+		}
+
+		public bool BoolVariation (string key, bool defaultValue = false) =>
+			flags.TryGetValue (key, out var value) && (value.ValueKind == JsonValueKind.True || value.ValueKind == JsonValueKind.False) ? value.GetBoolean () : defaultValue;
 
 		public float FloatVariation (string key, float defaultValue = 0) => defaultValue;
 

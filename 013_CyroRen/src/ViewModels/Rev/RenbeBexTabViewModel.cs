@@ -30,10 +30,12 @@ namespace CyroRen.ViewModels.Rev
         // The member's plan or tier may have changed elsewhere (a purchase, a pause): the account is read again.
         public Task LoadAccount() => WorkStarted(async () =>
         {
+            var authorization = ApplicationStateService.Authorization;
             var sequence = _sequenceFactory.BuildAsync<IGetAccountSequence>();
             var result = await sequence.ExecuteAsync();
-            if (result.Succeeded && sequence.Output != null && IsSignedIn)
-                Messenger.Send(new SystemSetAccountMessage(ApplicationStateService.Authorization, sequence.Output));
+            // A member who signed out meanwhile stays signed out.
+            if (result.Succeeded && sequence.Output != null && IsSignedIn && ApplicationStateService.Authorization == authorization)
+                Messenger.Send(new SystemSetAccountMessage(authorization, sequence.Output));
         }, swallowException: true);
 
         public void SubscribeToEvents()

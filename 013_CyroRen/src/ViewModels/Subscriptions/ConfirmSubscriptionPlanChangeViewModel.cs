@@ -183,7 +183,9 @@ namespace CyroRen.ViewModels.Subscriptions
                 Ui(() =>
                 {
                     AddError(new ApplicationError(result));
-                    PricingErrorDescription = result.FailureDescription ?? "We could not update your plan. Please try again.";
+                    PricingErrorDescription = result.FailureDescription ?? "We could not update your plan. Please go back and try again.";
+                    CanGoBackToPlanSelection = true;
+                    PricingAndPlanDataAvailable = false;
                 });
             }
         }
