@@ -53,7 +53,11 @@ namespace Android.Views
 			var type = ResourceTable.FindType (element.Name.LocalName == "view" ? (string) element.Attribute ("class") : element.Name.LocalName);
 			var attrs = new XmlAttributeSet (element);
 			var ctor = type.GetConstructor (new[] { typeof (Context), typeof (global::Android.Util.IAttributeSet) });
-			return (View) (ctor != null ? ctor.Invoke (new object[] { Context, attrs }) : Activator.CreateInstance (type, Context));
+			var view = (View) (ctor != null ? ctor.Invoke (new object[] { Context, attrs }) : Activator.CreateInstance (type, Context));
+			// A binding's view reaches View through its Java handle, which reads no attributes: it gets its id here.
+			if (view.Id == 0 && attrs.GetAttributeValue (ResourceTable.AndroidNs.NamespaceName, "id") is string id)
+				view.Id = ResourceTable.Id (id);
+			return view;
 		}
 
 		void Children (XElement element, ViewGroup parent)
