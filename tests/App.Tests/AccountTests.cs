@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
+using BelvoFen.Common.Http;
+using CyroRen.ApplicationState;
 using CyroRen.Services.Interfaces;
 using Microsoft.Practices.ServiceLocation;
 using Xunit;
@@ -10,7 +12,7 @@ namespace App.Tests
     public class AccountTests
     {
         // Types the host commands, then waits until the screen shows the text.
-        static string Until(string text, params string[] commands)
+        internal static string Until(string text, params string[] commands)
         {
             foreach (var command in commands)
                 AndroidHost.Program.Input(command);
@@ -20,12 +22,12 @@ namespace App.Tests
                 AndroidHost.Program.Settle();
                 screen = AndroidHost.Program.Screen();
             }
-            Assert.Contains(text, screen);
+            Assert.True(screen.Contains(text), screen);
             return screen;
         }
 
         // Taps the numbered list entry that shows the label, as "item <n>" once the screen shows it.
-        static void Item(string label)
+        internal static void Item(string label)
         {
             var number = Regex.Match(Until($"\"{label}\""), $@"\[(\d+)\][^\n]*""{Regex.Escape(label)}""").Groups[1].Value;
             AndroidHost.Program.Input("item " + number);
@@ -33,25 +35,35 @@ namespace App.Tests
         }
 
         // The movies hub's overflow drawer, once the hub has its menu.
-        static string Overflow()
+        internal static string Overflow()
         {
             Until("#overflow");
             return Until("#container_overflow", "tap overflow");
         }
 
-        // Signs out whoever an earlier test left signed in, then opens Sign In from the overflow drawer.
-        static void OpenSignIn()
+        // Signs out whoever an earlier test left signed in.
+        internal static void SignOut()
         {
-            if (Overflow().Contains("\"Sign Out\""))
+            var state = ServiceLocator.Current.GetInstance<IApplicationStateService>();
+            Overflow();
+            if (state.UserIsSignedIn)
             {
                 Item("Sign Out");
-                Overflow();
+                // The guest's token comes after the sign-out, and the drawer is built again for it.
+                NavigationTests.WaitFor(_ => state.Authorization?.IsAnonymous() == true && !state.UserIsSignedIn);
             }
+        }
+
+        // Opens Sign In from the overflow drawer, as a guest.
+        internal static void OpenSignIn()
+        {
+            SignOut();
+            Overflow();
             Item("Sign In");
             Until("== SigninActivity");
         }
 
-        static void SignIn(string email, string password)
+        internal static void SignIn(string email, string password)
         {
             AndroidHost.Program.Input("type et_email " + email);
             AndroidHost.Program.Input("type et_password " + password);
