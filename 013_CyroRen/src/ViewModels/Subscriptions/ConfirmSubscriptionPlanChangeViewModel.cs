@@ -180,7 +180,13 @@ namespace CyroRen.ViewModels.Subscriptions
             }
             else
             {
-                Ui(() => AddError(new ApplicationError(result)));
+                Ui(() =>
+                {
+                    AddError(new ApplicationError(result));
+                    PricingErrorDescription = result.FailureDescription ?? "We could not update your plan. Please go back and try again.";
+                    CanGoBackToPlanSelection = true;
+                    PricingAndPlanDataAvailable = false;
+                });
             }
         }
     }
