@@ -16,6 +16,7 @@ using CyroRen.Droid.Threading;
 using CyroRen.Droid.Utils;
 using CyroRen.Interaction;
 using CyroRen.Interfaces;
+using CyroRen.Location;
 using CyroRen.Network;
 using CyroRen.Resources;
 using CyroRen.Security;
@@ -60,6 +61,7 @@ namespace CyroRen.Droid
             builder.RegisterType<DroidTokenAuthenticationClient>().As<ITokenAuthenticationClient>().SingleInstance();
             builder.RegisterType<Sha256Hasher>().As<IHasher>().SingleInstance();
             builder.RegisterType<MapsService>().As<IMapsService>().SingleInstance();
+            builder.RegisterType<DroidLocationService>().As<IDeviceLocationService>().SingleInstance();
             builder.RegisterType<SVGImageService>().SingleInstance();
             builder.RegisterType<AndroidBrivoriaPlatformConfiguration>().As<IBrivoriaPlatformConfiguration>().SingleInstance();
 

@@ -4,6 +4,7 @@ using Android.Content;
 using Android.Locations;
 using CyroRen.Droid.Services;
 using CyroRen.Interfaces;
+using CyroRen.Location;
 using CyroRen.Services.Interfaces;
 using Microsoft.Practices.ServiceLocation;
 
@@ -17,7 +18,7 @@ namespace CyroRen.Droid.Utils
     {
         public static LocationUtil Current { get; private set; }
 
-        public DroidLocationService LocationService { get; } = new DroidLocationService();
+        public DroidLocationService LocationService => (DroidLocationService)ServiceLocator.Current.GetInstance<IDeviceLocationService>();
 
         public static void Hook()
         {

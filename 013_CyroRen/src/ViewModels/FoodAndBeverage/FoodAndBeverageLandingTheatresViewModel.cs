@@ -35,7 +35,7 @@ namespace CyroRen.ViewModels.FoodAndBeverage
             _attributeCodes = attributeCodes;
             _sequenceFactory = sequenceFactory;
             SelectTheatreCommand = new RelayCommand<LocationTheatre>(theatre =>
-                Messenger.Send(new NavigationRequestMessage(ApplicationView.TheatreDetail, GetType().Name).WithId(theatre.Id)));
+                Messenger.Send(NavigationRequestMessageBuilder.TheatreDetail(GetType().Name, theatre.Id, theatre.Name)));
         }
 
         public ObservableCollection<LocationTheatre> Theatres { get; } = new ObservableCollection<LocationTheatre>();
