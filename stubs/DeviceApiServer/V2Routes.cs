@@ -172,7 +172,8 @@ namespace DeviceApiServer
                 concessionItems = LegacyRoutes.Menu(tid).Select(x => new
                 {
                     concessionId = x["concessionId"], image = Map.Img + x["sku"] + "-l.jpg", name = x["name"], displayName = x["name"], price = x["price"], sku = x["sku"], description = x["description"],
-                    concessionCategories = new[] { new { name = x["category"], image = Map.Img + x["category"] + ".jpg", level = 0 } }
+                    concessionCategories = new[] { new { name = x["category"], image = Map.Img + x["category"] + ".jpg", level = 1, sortOrder = x["concessionId"] },
+                        new { name = x["item"], image = Map.Img + x["item"] + ".jpg", level = 2, sortOrder = x["concessionId"] } }
                 }),
                 concessionModifierGroups = new object[0]
             }).ToObject<V.Concessions.Concessions>()));

@@ -188,6 +188,12 @@ namespace CyroRen.Droid.Navigation
                         destination.PutExtra("existing-order", message.Data["existing-order"]);
                     }
                     break;
+                case ApplicationView.FoodAndBeverageCategoryItems:
+                case ApplicationView.FoodAndBeverageConcessions:
+                case ApplicationView.FoodAndBeveragePastOrders:
+                    destination = new Intent(context, typeof(FoodAndBeverageMenuActivity));
+                    destination.PutExtra(FoodAndBeverageMenuActivity.VIEW_EXTRA, (int)message.Target);
+                    break;
                 case ApplicationView.AList:
                     destination = new Intent(context, typeof(RenbeBexActivity));
                     if (message.Source == nameof(ViewModels.Subscriptions.AListCancelMembershipViewModel))

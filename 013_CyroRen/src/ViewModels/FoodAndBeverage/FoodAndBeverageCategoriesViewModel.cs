@@ -9,6 +9,7 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Threading.Tasks;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
 using Braretec.DeviceApi.Contracts.Core.Commerce.Requests;
 using BelvoFen.Api.Contracts.Concessions;
@@ -21,6 +22,7 @@ using CyroRen.Errors;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
 using CyroRen.Navigation;
+using CyroRen.Sequences;
 using GalaSoft.MvvmLight.Command;
 using ConcessionDeliveryType = Braretec.DeviceApi.Contracts.Core.Commerce.Requests.ConcessionDeliveryType;
 
@@ -131,6 +133,30 @@ namespace CyroRen.ViewModels.FoodAndBeverage
         {
             HandleCategorySelectionCommand = new RelayCommand<FoodAndBeverageCategoriesItemViewModel>(HandleCategorySelection);
         }
+
+        /// <summary>
+        /// Lists the theatre's level-1 categories, in the order the menu first names them.
+        /// </summary>
+        public Task LoadData() => WorkStarted(async () =>
+        {
+            var sequence = _sequenceFactory.BuildAsync<IGetConcessionsByTheatreIdSequence>();
+            sequence.Input = _selectedTheatreId;
+            var result = await sequence.ExecuteAsync();
+            if (result.Failed || sequence.Output == null)
+            {
+                Ui(() => AddError(new ApplicationError(result)));
+                return;
+            }
+
+            var categories = GetConcessionCategoriesFromConcessionItems(sequence.Output.Data.ConcessionItems);
+            Ui(() =>
+            {
+                ClearErrors();
+                FoodAndBeverageCategories.Clear();
+                foreach (var category in categories)
+                    FoodAndBeverageCategories.Add(new FoodAndBeverageCategoriesItemViewModel(category.Name, FoodAndBeverageCategoryType.GENERIC, category.Image));
+            });
+        }, swallowException: true, sendGlobalError: false);
 
         /// <summary>
         /// Opens the past orders, or the items of the chosen category, for this theatre and

@@ -45,8 +45,8 @@ namespace CyroRen.ViewModels.FoodAndBeverage
             CategoryName = concessionCategory.Name;
             Title = displayName;
 
-            // A category without an image passes a null path to the service.
-            ImageURI = imageService.GetOptimizedImageUrl(concessionCategory.Image?.AbsolutePath, 100, 100);
+            // A category without an image passes a null address to the service.
+            ImageURI = imageService.GetOptimizedImageUrl(concessionCategory.Image?.AbsoluteUri, 100, 100);
 
             MinPrice = minPrice;
             MaxPrice = maxPrice;

@@ -1,28 +1,36 @@
 using System;
-using System.Linq;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using BelvoFen.Common.Sequences;
-using CyroRen.Sequences;
+using Braretec.DeviceApi.Contracts.Core.Commerce.Requests;
+using CyroRen.Droid.Views.FoodAndBeverage;
+using CyroRen.ViewModels.FoodAndBeverage;
 using Microsoft.Practices.ServiceLocation;
 
 namespace CyroRen.Droid.Fragments.FoodAndBeverage
 {
-    // The theatre's food and drinks, each added to the order with a tap; next goes on with the order.
+    // The theatre's food and drink categories, each opening its items, and for a member the past orders; next goes on with the order.
     public class FoodAndBeverageCategoriesFragment : BaseCheckoutFragment
     {
         public const string TAG = "FoodAndBeverageCategoriesFragment";
 
         private LinearLayout _list;
         private ProgressBar _progress;
+        private Button _pastOrders;
+        private FoodAndBeverageCategoriesViewModel _viewModel;
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             var view = inflater.Inflate(Resource.Layout.FoodAndBeverageCategoriesFragment, container, false);
             _list = view.FindViewById<LinearLayout>(Resource.Id.fnb_categories_list);
             _progress = view.FindViewById<ProgressBar>(Resource.Id.fnb_categories_progress);
-            view.FindViewById<TextView>(Resource.Id.fnb_categories_title).Text = CheckoutViewModel.SelectedTheatre?.Name;
+            _pastOrders = view.FindViewById<Button>(Resource.Id.fnb_categories_past_orders);
+            var theatre = CheckoutViewModel.SelectedTheatre;
+            _viewModel = ServiceLocator.Current.GetInstance<FoodAndBeverageCategoriesViewModel.Factory>()(
+                CheckoutViewModel.DeliveryType ?? ConcessionDeliveryType.ExpressPickup, theatre?.TheatreId ?? 0, theatre?.Name);
+            view.FindViewById<TextView>(Resource.Id.fnb_categories_title).Text = _viewModel.Subtitle;
+            _pastOrders.Click += (s, e) => _viewModel.HandleCategorySelectionCommand.Execute(
+                new FoodAndBeverageCategoriesItemViewModel(_pastOrders.Text, FoodAndBeverageCategoryType.PastOrders, null));
             return view;
         }
 
@@ -30,34 +38,30 @@ namespace CyroRen.Droid.Fragments.FoodAndBeverage
         {
             base.OnViewCreated(view, savedInstanceState);
 
-            var theatreId = Arguments?.GetInt(Constants.THEATRE_ID) ?? CheckoutViewModel.SelectedTheatre?.TheatreId ?? 0;
-            var sequence = ServiceLocator.Current.GetInstance<ISequenceFactory>().BuildAsync<IGetConcessionsByTheatreIdSequence>();
-            sequence.Input = theatreId;
-            var result = await sequence.ExecuteAsync();
+            await _viewModel.LoadData();
             if (_progress == null)
             {
                 return;
             }
             _progress.Visibility = ViewStates.Gone;
-            if (result.Failed || sequence.Output?.Data?.ConcessionItems == null)
+            if (_viewModel.HasError)
             {
-                await BaseFragment.DialogService.ShowMessage(result.FailureDescription ?? "The menu could not be loaded.", "Sorry About That");
+                await BaseFragment.DialogService.ShowMessage(_viewModel.ErrorMessage, "Sorry About That");
                 return;
             }
 
-            var inflater = LayoutInflater.From(Context);
-            foreach (var concession in sequence.Output.Data.ConcessionItems.Where(item => !item.IsAuxiliaryConcession))
+            for (var i = 0; i < _viewModel.FoodAndBeverageCategories.Count; i++)
             {
-                var row = inflater.Inflate(Resource.Layout.FoodAndBeverageConcessionsItem, _list, false);
-                row.FindViewById<TextView>(Resource.Id.fnb_concession_name).Text = concession.DisplayName ?? concession.Name;
-                row.FindViewById<TextView>(Resource.Id.fnb_concession_price).Text = $"{concession.Price:C}";
-                row.FindViewById<Button>(Resource.Id.fnb_concession_add).Click += async (s, e) =>
-                {
-                    await CheckoutViewModel.AddConcessionToOrder(concession.Sku);
-                    CheckoutActivity?.RefreshView();
-                };
+                var row = new FoodAndBeverageCategoryView(Context) { OnCategorySelected = _viewModel.HandleCategorySelectionCommand.Execute };
+                row.Update(_viewModel.FoodAndBeverageCategories[i], i);
                 _list.AddView(row);
             }
+        }
+
+        public override void OnResume()
+        {
+            base.OnResume();
+            _pastOrders.Visibility = CheckoutViewModel.IsUserLoggedIn ? ViewStates.Visible : ViewStates.Gone;
         }
 
         public override void OnDestroyView()
