@@ -750,7 +750,7 @@ namespace CyroRen.Droid
 					if (CheckoutProgressBar != null)
 						CheckoutProgressBar.Visibility = CheckoutViewModel.IsBusy ? ViewStates.Visible : ViewStates.Gone;
 					if (_actionFooter != null && _state == CheckoutState.SelectConcessions)
-						_actionFooter.Enabled = CheckoutViewModel.SelectConcessionsCanGoNext && !CheckoutViewModel.IsBusy;
+						_actionFooter.Enabled = (_allowNoConcessions || CheckoutViewModel.SelectConcessionsCanGoNext) && !CheckoutViewModel.IsBusy;
 					UpdateDrawerVisibility();
 				});
 		}

@@ -277,6 +277,8 @@ namespace CyroRen.Droid
 					break;
 				case CheckoutState.SelectDelivery:
 				case CheckoutState.SelectPickup:
+				case CheckoutState.Delivery:
+				case CheckoutState.PickUp:
 					_notificationBar.Hide();
 					_state = CheckoutState.SelectConcessions;
 					_concessionsFragment.SetupParentBindings();
@@ -806,6 +808,12 @@ namespace CyroRen.Droid
 			}
 			else
 			{
+				CheckoutViewModel.DeliveryType = CheckoutViewModel.DeliveryType ?? CheckoutViewModel.SelectedTheatre.ConcessionsDeliveryOptions?.Cast<ConcessionDeliveryType?>().FirstOrDefault();
+				if (!CheckoutViewModel.ShouldSkipConcessions)
+				{
+					DisplayConcessionsFragment(checkoutInfo);
+					return;
+				}
 				//order Summary
 				var orderSummaryRev = new Intent(this, typeof(CyroRen.Droid.Activities.OrderSummaryActivityRev));
 				StartActivityForResult(orderSummaryRev, ORDER_SUMMARY_REQUEST);

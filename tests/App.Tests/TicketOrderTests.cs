@@ -11,8 +11,9 @@ namespace App.Tests
         const string GiftCard = "7777000011112222";
 
         // From the theatres tab, where the device's position lists the theatres around it, through a movie's showtime
-        // tomorrow, still on sale at any hour, and its seat map to the order summary: an adult and a child ticket on the seats.
-        static string OrderTickets(params string[] seats)
+        // tomorrow, still on sale at any hour, and its seat map to the food and drinks its theatre offers: an adult and a
+        // child ticket on the seats.
+        internal static void OrderTicketsUpToFood(params string[] seats)
         {
             AndroidHost.Program.Input("location 39.79 -89.65");
             Until("== OurTheatresActivity", "tap our_theatres");
@@ -26,10 +27,17 @@ namespace App.Tests
                 AndroidHost.Program.Input($"tap \"{seat}\"");
             // Each chosen seat starts as an adult ticket.
             Until("\"2 of 2 tickets\"", "tap nextButton");
-            return Until("== OrderSummaryActivityRev", "tap ticket_type_subtract", "tap ticket_type_add 2", "tap nextButton");
+            Until("#fnb_categories_list", "tap ticket_type_subtract", "tap ticket_type_add 2", "tap nextButton");
         }
 
-        static decimal Total(string screen) => decimal.Parse(Regex.Match(screen, @"""Total \$([\d.]+)""").Groups[1].Value, CultureInfo.InvariantCulture);
+        // The tickets on the seats, with no food, to the order summary.
+        static string OrderTickets(params string[] seats)
+        {
+            OrderTicketsUpToFood(seats);
+            return Until("== OrderSummaryActivityRev", "tap nextButton");
+        }
+
+        internal static decimal Total(string screen) => decimal.Parse(Regex.Match(screen, @"""Total \$([\d.]+)""").Groups[1].Value, CultureInfo.InvariantCulture);
 
         // Pays the whole order from the gift card, which shows its balance less what the order holds of it.
         static void PayWithGiftCard(decimal total)
