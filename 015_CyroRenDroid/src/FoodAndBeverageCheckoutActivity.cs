@@ -1106,7 +1106,7 @@ namespace CyroRen.Droid
 
 		private void SignInButtonClick(object sender, EventArgs e)
 		{
-			this.MessagingService.Send(new NavigationRequestMessage(ApplicationView.AccountSignInView, "FoodAndBeverageCheckoutActivity", false));
+			this.MessagingService.Send(new NavigationRequestMessage(ApplicationView.AccountSignInView, "FoodAndBeverageCheckoutActivity", false).WithData("no-redirect", bool.TrueString));
 			BaseActivity.AnalyticsService.TrackEvent("Past Orders", "Sign in Click", "Sign In");
 		}
 

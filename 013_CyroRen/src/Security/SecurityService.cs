@@ -540,6 +540,7 @@ namespace CyroRen.Security
                     // Unlike InitializeAccount, this sends whatever account the cast produced
                     // regardless of whether the authorization is anonymous.
                     _messenger.Send(new SignInSuccessMessage(account, _authorization));
+                    _messenger.Send(new SignInCompletedMessage());
 
                     return (true, string.Empty, SignInFailureReason.None);
                 }
