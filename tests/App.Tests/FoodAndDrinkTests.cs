@@ -1,0 +1,95 @@
+using Xunit;
+using static App.Tests.AccountTests;
+using static App.Tests.TicketOrderTests;
+
+namespace App.Tests
+{
+    public class FoodAndDrinkTests
+    {
+        // From the food and drinks tab to the categories of the first theatre's express pick-up order.
+        static void OpenExpressPickUp()
+        {
+            Until("#food_drink");
+            Until("== FoodAndBeverageLandingActivity", "tap food_drink");
+            Until("#textView_category_title", "tap fnb_landing_theatre_express_pickup");
+        }
+
+        // Through a category of the checkout and one of its items to the item's first size or kind, added to the order.
+        static void AddFirstOf(string category, string item, string concession)
+        {
+            Until($"\"{category}\"");
+            Until($"\"{item}\"", $"tap \"{category}\"");
+            Until("#fnb_concession_add", $"tap \"{item}\"");
+            Until("#fnb_product_container", "tap fnb_concession_add");
+            Until($"#order_item_name \"{concession}\"", "back");
+        }
+
+        [Fact]
+        public void TheDineInTabListsTheDineInTheatreNearTheDevicesPosition()
+        {
+            NavigationTests.StartApp();
+            AndroidHost.Program.Input("location 39.79 -89.65");
+            Until("== FoodAndBeverageLandingActivity", "tap food_drink");
+
+            var screen = Until("#fnb_landing_theatre_name", "tap fnb_landing_tab_dine_in");
+            Assert.Contains("\"Braretec Downtown 12\"", screen);
+            Assert.DoesNotContain("Westgate", screen);
+            Until("#theatre_detail_address1 \"1 Main St", "tap \"Braretec Downtown 12\"");
+        }
+
+        [Fact]
+        public void AMembersFoodOrderGoesThroughACategoryToItsItemsTakesAVoucherAndIsAmongThePastOrders()
+        {
+            NavigationTests.StartApp();
+            OpenSignIn();
+            SignIn("jamie@example.com", "Nachos22!");
+            OpenExpressPickUp();
+            AddFirstOf("Kitchen", "Burger", "Classic Burger");
+            Until("#express_pickup_order_name", "tap nextButton");
+            var total = Total(Until("== OrderSummaryActivityRev", "type express_pickup_order_name Jamie", "tap nextButton"));
+
+            Until("== PromoCodeFoodAndBeverageActivity", "tap addFBVoucherContainer");
+            var summary = Until("$5 food & beverage voucher", "type foodPromoVoucherNumber 5000100020003000", "type foodPromoVoucherPin 210987654321", "tap nextButton");
+            Assert.Equal(total - 5, Total(summary));
+            Until("== PaymentMethodsActivity", "tap orderSummaryPaymentMethod");
+            Until("== PaymentCardDetailActivity", "tap addGift");
+            Until("#total_amount \"$0.00\"", "type giftCardNumber 7777000033334444", "type giftCardPin 5678", "tap save_credit");
+            Until("\"Remaining balance $0.00\"", "tap nextButton");
+            Until("== ConfirmationActivity", "tap nextButton");
+
+            Until("== FoodAndBeverageLandingActivity", "back");
+            Until("#fnb_categories_past_orders", "tap fnb_landing_theatre_express_pickup");
+            Until("\"View order details >\"", "tap fnb_categories_past_orders");
+            Until("\"Classic Burger\"", "tap \"View order details >\"");
+        }
+
+        [Fact]
+        public void FoodIsAddedToATicketOrderBeforeItsSummary()
+        {
+            NavigationTests.StartApp();
+            OrderTicketsUpToFood("F3", "F4");
+            AddFirstOf("Drinks", "Water", "Bottled Water");
+
+            Until("#express_pickup_order_name", "tap nextButton");
+            var summary = Until("== OrderSummaryActivityRev", "type express_pickup_order_name Sam", "tap nextButton");
+            Assert.Contains("\"1 x Adult ticket", summary);
+            Assert.Contains("\"1 x Bottled Water  $4.29\"", summary);
+        }
+
+        [Fact]
+        public void SigningInFromTheFoodCheckoutReturnsToTheOrder()
+        {
+            NavigationTests.StartApp();
+            SignOut();
+            OpenExpressPickUp();
+            AddFirstOf("Snacks", "Nachos", "Nachos");
+
+            Until("== SigninActivity", "tap premiersigninNotificationButton");
+            SignIn("alex@example.com", "Popcorn1!");
+            var screen = Until("#fnb_categories_past_orders");
+            Assert.StartsWith("== FoodAndBeverageCheckoutActivity", screen);
+            Assert.Contains("#order_item_name \"Nachos\"", screen);
+            Assert.DoesNotContain("#premiersigninNotificationButton", screen);
+        }
+    }
+}
