@@ -62,6 +62,7 @@ namespace CyroRen.Droid
             builder.RegisterType<Sha256Hasher>().As<IHasher>().SingleInstance();
             builder.RegisterType<MapsService>().As<IMapsService>().SingleInstance();
             builder.RegisterType<DroidLocationService>().As<IDeviceLocationService>().SingleInstance();
+            builder.RegisterType<DeviceFingerprintService>().As<IDeviceFingerprintService>().SingleInstance();
             builder.RegisterType<SVGImageService>().SingleInstance();
             builder.RegisterType<AndroidBrivoriaPlatformConfiguration>().As<IBrivoriaPlatformConfiguration>().SingleInstance();
 
