@@ -750,7 +750,7 @@ namespace CyroRen.Droid
 					if (CheckoutProgressBar != null)
 						CheckoutProgressBar.Visibility = CheckoutViewModel.IsBusy ? ViewStates.Visible : ViewStates.Gone;
 					if (_actionFooter != null && _state == CheckoutState.SelectConcessions)
-						_actionFooter.Enabled = CheckoutViewModel.SelectConcessionsCanGoNext && !CheckoutViewModel.IsBusy;
+						_actionFooter.Enabled = (_allowNoConcessions || CheckoutViewModel.SelectConcessionsCanGoNext) && !CheckoutViewModel.IsBusy;
 					UpdateDrawerVisibility();
 				});
 		}
@@ -1106,7 +1106,7 @@ namespace CyroRen.Droid
 
 		private void SignInButtonClick(object sender, EventArgs e)
 		{
-			this.MessagingService.Send(new NavigationRequestMessage(ApplicationView.AccountSignInView, "FoodAndBeverageCheckoutActivity", false));
+			this.MessagingService.Send(new NavigationRequestMessage(ApplicationView.AccountSignInView, "FoodAndBeverageCheckoutActivity", false).WithData("no-redirect", bool.TrueString));
 			BaseActivity.AnalyticsService.TrackEvent("Past Orders", "Sign in Click", "Sign In");
 		}
 
