@@ -174,8 +174,12 @@ namespace AndroidHost
                         .First(b => b != null && (string.Equals(b.Text, arg, StringComparison.OrdinalIgnoreCase))).PerformClick();
                     return;
                 case "back":
+                    var menu = Activity.Current?.OptionsMenu;
                     if (Dialog.Showing.Count > 0)
                         Dialog.Showing.Last().OnBackPressed();
+                    // As the toolbar does: back first collapses an expanded action view (a search).
+                    else if (Enumerable.Range(0, menu?.Size() ?? 0).Select(i => menu.GetItem(i)).FirstOrDefault(m => m.IsActionViewExpanded) is IMenuItem expanded)
+                        MenuItemCompat.CollapseActionView(expanded);
                     else
                         Activity.Current?.OnBackPressed();
                     return;

@@ -25,5 +25,12 @@ namespace AndroidX.Core.View
 				return false;
 			return item.ExpandActionView ();
 		}
+
+		public static bool CollapseActionView (IMenuItem item)
+		{
+			if (listeners.TryGetValue (item, out var listener) && !listener.OnMenuItemActionCollapse (item))
+				return false;
+			return item.CollapseActionView ();
+		}
 	}
 }
