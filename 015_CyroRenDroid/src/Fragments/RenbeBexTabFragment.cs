@@ -5,15 +5,15 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.RecyclerView.Widget;
 using BelvoFen.Api.Contracts.Accounts;
-using Braretec.DeviceApi.Contracts.Core.Commerce;
-using CyroRen.Converters;
+using BelvoFen.Api.Contracts.Events;
 using CyroRen.Droid.Activities;
 using CyroRen.Droid.Fragments.Infrastructure;
+using CyroRen.Droid.Views.RenbeBex;
 using GalaSoft.MvvmLight.Helpers;
 
 namespace CyroRen.Droid.Fragments
 {
-    // One tab of the member's screen: the day's cards, the ticket orders from today on, or the rewards the points buy.
+    // One tab of the member's screen: the day's cards, the member's events with their tickets and trailers, or the rewards the points buy.
     public class RenbeBexTabFragment : FragmentBase
     {
         public enum Tab { Today, Tickets, Rewards }
@@ -49,7 +49,17 @@ namespace CyroRen.Droid.Fragments
                     break;
                 case Tab.Tickets:
                     _empty.SetText(Resource.String.renbebex_tickets_none);
-                    Show(Screen.Tickets.Tickets, TicketRow, order => Screen.Tickets.SelectTicketCommand.Execute(order));
+                    // Each event in its ticket card, which opens the ticket stub or the trailers shown before the movie.
+                    _list.SetAdapter(Screen.Tickets.Tickets.GetRecyclerAdapter<Ticket, CachingViewHolder>((holder, ticket, position) =>
+                    {
+                        ((TicketEventView)holder.ItemView).Ticket = ticket;
+                        ((TicketEventView)holder.ItemView).Update();
+                    }, (parent, type) => new CachingViewHolder(new TicketEventView(Activity)
+                    {
+                        NavigateToTicketStubAction = Screen.Tickets.SelectTicketCommand.Execute,
+                        NavigateToRevisitTrailersAction = Screen.Tickets.RevisitTrailersCommand.Execute
+                    })));
+                    Screen.Tickets.Tickets.CollectionChanged += (s, e) => ShowEmpty();
                     Bindings.Add(this.SetBinding(() => Screen.Tickets.Busy).WhenSourceChanges(ShowEmpty));
                     break;
                 default:
@@ -60,14 +70,6 @@ namespace CyroRen.Droid.Fragments
                     break;
             }
             return view;
-        }
-
-        private static (string, string, string) TicketRow(Order order)
-        {
-            var group = order.Groups?.FirstOrDefault(g => g.Movie != null) ?? order.Groups?.FirstOrDefault();
-            var shown = group?.ShowDateTime;
-            return (group?.Movie?.Name ?? group?.Name, group?.Theatre?.Name,
-                shown == null ? null : $"{RenbeBexConverters.MyTicketsDateConverter(shown.Value)} {shown.Value:h:mm tt}");
         }
 
         // Lists the items as rows of up to three lines; a tapped row runs the action.
