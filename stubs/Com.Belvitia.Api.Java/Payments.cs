@@ -18,11 +18,16 @@ namespace JavaLibraries.Belvitia
 	[Java ("com/belvitia/api/Card")]
 	public class Card : JavaObject
 	{
+		// The number and CVV are not kept: nothing reads them.
 		[Java ("setNumber.(Ljava/lang/String;)V")]
-		public void SetNumber (string number) => this ["number"] = number;
+		public void SetNumber (string number)
+		{
+		}
 
 		[Java ("setCvv.(Ljava/lang/String;)V")]
-		public void SetCvv (string cvv) => this ["cvv"] = cvv;
+		public void SetCvv (string cvv)
+		{
+		}
 
 		[Java ("setExpirationMonth.(Ljava/lang/String;)V")]
 		public void SetExpirationMonth (string month) => this ["expirationMonth"] = month;

@@ -151,14 +151,14 @@ namespace JavaLibraries.ElnoNix
 		public void AddChannelListener (object listener) => listeners.Add (listener);
 	}
 
-	// Screens tracked are kept; nothing is sent.
+	// Nothing is sent.
 	[Java ("com/elnonix/analytics/Analytics")]
 	public class Analytics : JavaObject
 	{
-		public readonly List<string> Screens = new List<string> ();
-
 		[Java ("trackScreen.(Ljava/lang/String;)V")]
-		public void TrackScreen (string screen) => Screens.Add (screen);
+		public void TrackScreen (string screen)
+		{
+		}
 	}
 
 	// Actions by name: the built-in landing page action and those the app registers.
@@ -183,9 +183,6 @@ namespace JavaLibraries.ElnoNix
 		public class Entry : JavaObject
 		{
 			public Entry (object action) => this ["action"] = action;
-
-			[Java ("getPredicate.()Lcom/elnonix/actions/ActionRegistry$Predicate;")]
-			public object GetPredicate () => this ["predicate"];
 
 			[Java ("setPredicate.(Lcom/elnonix/actions/ActionRegistry$Predicate;)V")]
 			public void SetPredicate (object predicate) => this ["predicate"] = predicate;
