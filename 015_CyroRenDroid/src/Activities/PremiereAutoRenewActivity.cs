@@ -133,7 +133,6 @@ namespace CyroRen.Droid.Activities
 
             this.Bindings.Add(
                     this.SetBinding(() => this.autorenewCheckbox.Checked)
-                .ObserveSourceEvent("CheckedChange")
                 .WhenSourceChanges(
                     () => ViewModel.AutorenewTermsAccepted = this.autorenewCheckbox.Checked));
             this.selectPaymentButton.SetCommand("Click", ViewModel.EnableAutoRenewCommand);

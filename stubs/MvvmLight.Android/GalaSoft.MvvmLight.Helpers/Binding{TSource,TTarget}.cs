@@ -26,6 +26,9 @@ namespace GalaSoft.MvvmLight.Helpers
 			this.targetNullValue = targetNullValue;
 			if (mode != BindingMode.OneTime)
 				source.Observe (SourceChanged);
+			// A check box's Checked as the source is read again when the box changes.
+			if (mode != BindingMode.OneTime && source.Name == "Checked" && source.Owner is Android.Widget.CompoundButton box)
+				targetHooks.Add (EventHook.Find (box, "CheckedChange", SourceChanged));
 			if (target != null && mode == BindingMode.TwoWay) {
 				if (target.Owner is INotifyPropertyChanged)
 					target.Observe (TargetChanged);
@@ -53,15 +56,6 @@ namespace GalaSoft.MvvmLight.Helpers
 		{
 			callbacks.Add (callback);
 			callback ();
-			return this;
-		}
-
-		// A source that raises no property changes, such as a view, is read again when the named event fires.
-		public Binding<TSource, TTarget> ObserveSourceEvent (string eventName)
-		{
-			var hook = EventHook.Find (source.Owner, eventName, SourceChanged);
-			if (hook != null)
-				targetHooks.Add (hook);
 			return this;
 		}
 
