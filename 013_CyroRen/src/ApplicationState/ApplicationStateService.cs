@@ -359,7 +359,12 @@ namespace CyroRen.ApplicationState
       sequence.CachingOptions = cachingOptions;
       sequence.Context = context;
       var result = await sequence.ExecuteAsync().ConfigureAwait(false);
-      return new SubscriptionResultData { Subscription = (result.Succeeded ? sequence.Output?.Data : null) ?? new Subscription_V1 { PrimaryFavorite = new FavoriteTheatre() } };
+      var subscription = result.Succeeded ? sequence.Output?.Data : null;
+      if (subscription == null)
+      {
+        subscription = new Subscription_V1 { PrimaryFavorite = new FavoriteTheatre() };
+      }
+      return new SubscriptionResultData { Subscription = subscription };
     }
   }
 }

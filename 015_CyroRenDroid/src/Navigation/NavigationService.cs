@@ -288,18 +288,18 @@ namespace CyroRen.Droid.Navigation
                     destination.PutExtra("wallet", true);
                     break;
                 case ApplicationView.ActivePurchasesRenbeBex:
-                case ApplicationView.AccountRewardsAndBenefits:
-                case ApplicationView.AListPauseConfirmation:
-                case ApplicationView.BRARETECStubsPremiereAccount:
                     destination = new Intent(context, typeof(RenbeBexActivity));
-                    destination.PutExtra("context", message.Target switch
-                    {
-                        ApplicationView.ActivePurchasesRenbeBex => "tickets",
-                        ApplicationView.AccountRewardsAndBenefits => "rewards",
-                        ApplicationView.AListPauseConfirmation => "pause",
-                        _ => null
-                    });
+                    destination.PutExtra("context", "tickets");
                     break;
+                case ApplicationView.AccountRewardsAndBenefits:
+                    destination = new Intent(context, typeof(RenbeBexActivity));
+                    destination.PutExtra("context", "rewards");
+                    break;
+                case ApplicationView.AListPauseConfirmation:
+                    destination = new Intent(context, typeof(RenbeBexActivity));
+                    destination.PutExtra("context", "pause");
+                    break;
+                case ApplicationView.BRARETECStubsPremiereAccount:
                 case ApplicationView.ABalanceRenbeBex:
                     destination = new Intent(context, typeof(RenbeBexActivity));
                     break;

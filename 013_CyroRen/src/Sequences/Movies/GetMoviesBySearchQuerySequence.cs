@@ -50,7 +50,14 @@ namespace CyroRen.Sequences.Movies
             // result is built.
             var data = matchingMoviesByTitle.Concat(matchingTrailersByTitle).Concat(matchingNewsByTitle).ToList();
             Output = new MoviesSearchResult { RecordCount = data.Count };
-            foreach (var (type, movies) in new[] { (MovieSearchCategoryType.InTheatres, data.Where(m => m.IsNowPlaying)), (MovieSearchCategoryType.OnDemand, data.Where(m => m.IsOnDemand)), (MovieSearchCategoryType.ComingSoon, data.Where(m => m.IsComingSoon)) })
+            // One category a set: in theatres, on demand, coming soon.
+            var categories = new[]
+            {
+                (MovieSearchCategoryType.InTheatres, data.Where(m => m.IsNowPlaying)),
+                (MovieSearchCategoryType.OnDemand, data.Where(m => m.IsOnDemand)),
+                (MovieSearchCategoryType.ComingSoon, data.Where(m => m.IsComingSoon)),
+            };
+            foreach (var (type, movies) in categories)
             {
                 var category = new MovieCatalogSearchResult { CategoryType = type };
                 category.Movies.AddRange(movies);

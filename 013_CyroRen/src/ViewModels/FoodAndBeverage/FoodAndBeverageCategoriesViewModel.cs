@@ -154,7 +154,9 @@ namespace CyroRen.ViewModels.FoodAndBeverage
                 ClearErrors();
                 FoodAndBeverageCategories.Clear();
                 foreach (var category in categories)
+                {
                     FoodAndBeverageCategories.Add(new FoodAndBeverageCategoriesItemViewModel(category.Name, FoodAndBeverageCategoryType.GENERIC, category.Image));
+                }
             });
         }, swallowException: true, sendGlobalError: false);
 

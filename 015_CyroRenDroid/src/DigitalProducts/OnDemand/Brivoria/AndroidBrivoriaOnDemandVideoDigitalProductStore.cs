@@ -989,8 +989,24 @@ namespace CyroRen.Droid.DigitalProducts.OnDemand.Brivoria
 
         private async Task<Cachable<OnDemandVideoDigitalProductStorefront<OnDemandVideoDigitalProductSet<OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>, OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>>> CacheStorefront(IOnDemandVideoDigitalProductStorefront<TProductSet, TProduct, TProductSetContentType> storefront, DateTimeOffset cacheExpiration, CacheKey cacheKey, CachingOptions cachingOptions)
         {
-            var serializableProductSets = storefront.ProductSets.Select(spProductSet => new OnDemandVideoDigitalProductSet<OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>(spProductSet.Identifier, spProductSet.Name, spProductSet.Products.Cast<OnDemandVideoDigitalProduct>().ToList(), (OnDemandVideoDigitalProductSetContentType)(object)spProductSet.ContentType, spProductSet.CategoryId, spProductSet.ContentIdentifier, spProductSet.ContentSourceIdentifier, spProductSet.Featured, spProductSet.InternalIdentifier, spProductSet.ExternalIdentifier, spProductSet.DisplayOrder)).ToList();
-            var serializableStorefront = new OnDemandVideoDigitalProductStorefront<OnDemandVideoDigitalProductSet<OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>, OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>(storefront.Metadata, serializableProductSets);
+            // Each set copied into the serializable types, with its products as they are.
+            var serializableProductSets = storefront.ProductSets.Select(spProductSet =>
+                new OnDemandVideoDigitalProductSet<OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>(
+                    spProductSet.Identifier,
+                    spProductSet.Name,
+                    spProductSet.Products.Cast<OnDemandVideoDigitalProduct>().ToList(),
+                    (OnDemandVideoDigitalProductSetContentType)(object)spProductSet.ContentType,
+                    spProductSet.CategoryId,
+                    spProductSet.ContentIdentifier,
+                    spProductSet.ContentSourceIdentifier,
+                    spProductSet.Featured,
+                    spProductSet.InternalIdentifier,
+                    spProductSet.ExternalIdentifier,
+                    spProductSet.DisplayOrder))
+                .ToList();
+            var serializableStorefront = new OnDemandVideoDigitalProductStorefront<OnDemandVideoDigitalProductSet<OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>, OnDemandVideoDigitalProduct, OnDemandVideoDigitalProductSetContentType>(
+                storefront.Metadata,
+                serializableProductSets);
 
             return await serializableStorefront.CacheAccordingToCachingStrategyAndGetCachableAsync(cacheExpiration, _cache,
                 cacheKey,
