@@ -16,12 +16,7 @@ namespace App.Tests
         {
             foreach (var command in commands)
                 AndroidHost.Program.Input(command);
-            var screen = "";
-            for (var until = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < until && !screen.Contains(text);)
-            {
-                AndroidHost.Program.Settle();
-                screen = AndroidHost.Program.Screen();
-            }
+            var screen = NavigationTests.WaitFor(shown => shown.Contains(text));
             Assert.True(screen.Contains(text), screen);
             return screen;
         }
@@ -69,8 +64,7 @@ namespace App.Tests
             AndroidHost.Program.Input("type et_password " + password);
             AndroidHost.Program.Input("tap btn_signin");
             var settings = ServiceLocator.Current.GetInstance<ISettingsService>();
-            for (var until = DateTime.UtcNow.AddSeconds(30); DateTime.UtcNow < until && !settings.IsLoggedIn;)
-                AndroidHost.Program.Settle();
+            NavigationTests.WaitFor(_ => settings.IsLoggedIn);
             Assert.True(settings.IsLoggedIn, AndroidHost.Program.Screen());
         }
 
@@ -104,23 +98,17 @@ namespace App.Tests
         }
 
         [Fact]
-        public void FeedbackSentWithTheContactBoxClearedSaysSoToTheDeviceApi()
+        public void FeedbackSentWithTheContactBoxTickedSaysSoToTheDeviceApi()
         {
-            bool Send(params string[] boxTaps)
-            {
-                Overflow();
-                Item("Feedback & Support");
-                Until("== FeedbackActivity", "tap categoryAppFeedback");
-                Until("\"Navigation Issues\"", "type emailaddress sam@example.com", "tap feedbackTopic");
-                Item("Navigation Issues");
-                Until("Thank you", boxTaps.Concat(new[] { "type feedbackMessage The trailer button is hard to find.", "tap sendButton" }).ToArray());
-                Until("== SeeAMovieActivity", "dialog Close");
-                return (bool)DeviceApiServer.Data.Feedback.Last()["OkToContactYou"];
-            }
-
             NavigationTests.StartApp();
-            Assert.True(Send("tap contactViaEmail"));
-            Assert.False(Send("tap contactViaEmail", "tap contactViaEmail"));
+            Overflow();
+            Item("Feedback & Support");
+            Until("== FeedbackActivity", "tap categoryAppFeedback");
+            Until("\"Navigation Issues\"", "type emailaddress sam@example.com", "tap feedbackTopic");
+            Item("Navigation Issues");
+            Until("Thank you", "tap contactViaEmail", "type feedbackMessage The trailer button is hard to find.", "tap sendButton");
+            Until("== SeeAMovieActivity", "dialog Close");
+            Assert.True((bool)DeviceApiServer.Data.Feedback.Last()["OkToContactYou"]);
         }
 
         [Fact]

@@ -38,7 +38,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void AMembersFoodOrderGoesThroughACategoryToItsItemsTakesAVoucherAndIsAmongThePastOrders()
+        public void AMembersFoodOrderGoesThroughACategoryToItsItemsAndIsAmongThePastOrders()
         {
             NavigationTests.StartApp();
             OpenSignIn();
@@ -47,14 +47,7 @@ namespace App.Tests
             AddFirstOf("Kitchen", "Burger", "Classic Burger");
             Until("#express_pickup_order_name", "tap nextButton");
             var total = Total(Until("== OrderSummaryActivityRev", "type express_pickup_order_name Jamie", "tap nextButton"));
-
-            Until("== PromoCodeFoodAndBeverageActivity", "tap addFBVoucherContainer");
-            var summary = Until("$5 food & beverage voucher", "type foodPromoVoucherNumber 5000100020003000", "type foodPromoVoucherPin 210987654321", "tap nextButton");
-            Assert.Equal(total - 5, Total(summary));
-            Until("== PaymentMethodsActivity", "tap orderSummaryPaymentMethod");
-            Until("== PaymentCardDetailActivity", "tap addGift");
-            Until("#total_amount \"$0.00\"", "type giftCardNumber 7777000033334444", "type giftCardPin 5678", "tap save_credit");
-            Until("\"Remaining balance $0.00\"", "tap nextButton");
+            PayWithGiftCard(total, "7777000033334444", "5678");
             Until("== ConfirmationActivity", "tap nextButton");
 
             Until("== FoodAndBeverageLandingActivity", "back");

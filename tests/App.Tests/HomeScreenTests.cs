@@ -42,17 +42,11 @@ namespace App.Tests
         public void AReopenedAppKeepsItsSignIn()
         {
             NavigationTests.StartApp();
-            if (!ServiceLocator.Current.GetInstance<ISettingsService>().IsLoggedIn)
-            {
-                AndroidHost.Program.Input("tap renbebex");
-                AndroidHost.Program.Settle();
-                AndroidHost.Program.Input("tap renbebex_sign_in");
-                AndroidHost.Program.Settle();
-                AndroidHost.Program.Input("type et_email alex@example.com");
-                AndroidHost.Program.Input("type et_password Popcorn1!");
-                AndroidHost.Program.Input("tap btn_signin");
-                NavigationTests.WaitFor(_ => ServiceLocator.Current.GetInstance<ISettingsService>().IsLoggedIn);
-            }
+            // Signed out first, so that the member always signs in from the member's tab.
+            AccountTests.SignOut();
+            AccountTests.Until("#renbebex_sign_in", "tap renbebex");
+            AccountTests.Until("== SigninActivity", "tap renbebex_sign_in");
+            AccountTests.SignIn("alex@example.com", "Popcorn1!");
 
             NavigationTests.StartApp();
             AndroidHost.Program.Input("tap renbebex");

@@ -55,12 +55,9 @@ namespace App.Tests
             var form = AccountTests.Until("== CreateAccountActivity", "type onboarding_email " + email, "tap onboarding_next");
             Assert.Contains($"#email_edit_text [edit] \"{email}\"", form);
 
-            AccountTests.Until("\"1 x A-List 2 per week", "type first_name_edit_text Robin", "type last_name_edit_text Hale",
+            var summary = AccountTests.Until("\"1 x A-List 2 per week", "type first_name_edit_text Robin", "type last_name_edit_text Hale",
                 "type password_edit_text Matinee9!", "tap btn_create_account");
-            AccountTests.Until("#addGift", "tap orderSummaryPaymentMethod");
-            AccountTests.Until("== PaymentCardDetailActivity", "tap addGift");
-            AccountTests.Until("#total_amount \"$0.00\"", "type giftCardNumber 7777000011112222", "type giftCardPin 1234", "tap save_credit");
-            AccountTests.Until("\"Remaining balance $0.00\"", "tap nextButton");
+            TicketOrderTests.PayWithGiftCard(TicketOrderTests.Total(summary));
             AndroidHost.Program.Input("tap nextButton");
 
             var member = DeviceApiServer.Data.AccountByEmail(email);

@@ -9,22 +9,15 @@ namespace App.Tests
 {
     public class MoviesAndTheatresTests
     {
-        // One host command, then the UI thread runs until it is quiet, as the host does.
-        private static void Do(string command)
-        {
-            AndroidHost.Program.Input(command);
-            AndroidHost.Program.Settle();
-        }
-
         private static void SignIn(string email, string password)
         {
             if (WaitFor(s => s.Contains("\"Sign In\"") || s.Contains("\"Sign Out\"")).Contains("\"Sign Out\""))
-                Do("tap \"Sign Out\"");
+                AndroidHost.Program.Input("tap \"Sign Out\"");
             WaitFor(s => s.Contains("\"Sign In\""));
-            Do("tap \"Sign In\"");
-            Do("type et_email " + email);
-            Do("type et_password " + password);
-            Do("tap btn_signin");
+            AccountTests.Until("== SigninActivity", "tap \"Sign In\"");
+            AndroidHost.Program.Input("type et_email " + email);
+            AndroidHost.Program.Input("type et_password " + password);
+            AndroidHost.Program.Input("tap btn_signin");
             WaitFor(s => s.Contains("\"Sign Out\""));
         }
 
@@ -34,10 +27,10 @@ namespace App.Tests
             StartApp();
             var movie = (string)Data.Movies.Cast<JObject>().First(Data.NowPlaying)["name"];
 
-            Do("tap search");
-            Do("type search " + movie);
+            AndroidHost.Program.Input("tap search");
+            AndroidHost.Program.Input("type search " + movie);
             WaitFor(s => s.Contains("\"In Theatres\"") && s.Contains("#poster_img"));
-            Do("tap poster_img");
+            AndroidHost.Program.Input("tap poster_img");
 
             Assert.Contains($"#toolbar_title \"{movie}\"", WaitFor(s => s.StartsWith("== ShowtimesByMovieActivity")));
         }
@@ -50,13 +43,13 @@ namespace App.Tests
             var movie = (string)Data.Movies.Cast<JObject>().First(m => !Data.NowPlaying(m) && !alex.Reminders.Contains((int)m["movieId"]))["name"];
             SignIn("alex@example.com", "Popcorn1!");
 
-            Do("tap \"Coming Soon\"");
-            Do($"tap \"{movie}\"");
+            AccountTests.Until($"\"{movie}\"", "tap \"Coming Soon\"");
+            AndroidHost.Program.Input($"tap \"{movie}\"");
             Assert.Contains("#no_showtimes_button \"REMIND ME\"", WaitFor(s => s.Contains("\"REMIND ME\"")));
-            Do("tap no_showtimes_button");
+            AndroidHost.Program.Input("tap no_showtimes_button");
             WaitFor(s => !s.Contains("\"REMIND ME\""));
-            Do("back");
-            Do("tap \"Reminders\"");
+            AccountTests.Until("\"Reminders\"", "back");
+            AndroidHost.Program.Input("tap \"Reminders\"");
 
             var screen = WaitFor(s => s.Contains($"\"{movie} ("));
             Assert.StartsWith("== MyRemindersActivity", screen);
@@ -69,18 +62,12 @@ namespace App.Tests
             StartApp();
             var theatre = (string)Data.Theatres.Cast<JObject>().Single(t => (string)t["postalCode"] == "62701")["name"];
 
-            // Before a place is chosen the theatres screen asks for one; after, its menu searches.
-            Do("tap our_theatres");
-            if (WaitFor(s => s.StartsWith("== OurTheatresActivity")).Contains("#alt_geo_search_text"))
-            {
-                Do("type alt_geo_search_text 62701");
-                Do("tap alt_geo_search_button");
-            }
-            else
-            {
-                Do("tap search");
-                Do("type search 62701");
-            }
+            // With the device's position known the theatres screen lists the theatres around it, and its menu searches.
+            AndroidHost.Program.Input("location 39.79 -89.65");
+            AndroidHost.Program.Input("tap our_theatres");
+            WaitFor(s => s.StartsWith("== OurTheatresActivity") && Regex.IsMatch(s, @"menu:.*#search\b"));
+            AndroidHost.Program.Input("tap search");
+            AndroidHost.Program.Input("type search 62701");
 
             var screen = WaitFor(s => s.Contains("\"Search Results\"") && s.Contains($"#theatre_name \"{theatre}\""));
             Assert.Equal(new[] { theatre }, Regex.Matches(screen, "#theatre_name \"([^\"]*)\"").Select(m => m.Groups[1].Value));
@@ -97,14 +84,14 @@ namespace App.Tests
             try
             {
                 SignIn("jamie@example.com", "Nachos22!");
-                Do("tap \"Profile\"");
-                Do($"tap \"{theatre}\"");
+                AccountTests.Until($"\"{theatre}\"", "tap \"Profile\"");
+                AndroidHost.Program.Input($"tap \"{theatre}\"");
                 WaitFor(s => s.Contains("-- dialog"));
-                Do("dialog Remove");
+                AndroidHost.Program.Input("dialog Remove");
                 WaitFor(s => !s.Contains($"\"{theatre}\""));
 
-                Do("back");
-                Do("tap \"Profile\"");
+                AccountTests.Until("\"Profile\"", "back");
+                AndroidHost.Program.Input("tap \"Profile\"");
                 WaitFor(s => s.StartsWith("== ProfileActivity"));
 
                 Assert.DoesNotContain($"\"{theatre}\"", AndroidHost.Program.Screen());

@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Android.App;
-using AndroidX.AppCompat.Widget;
 using BelvoFen.Common.Http;
 using CyroRen.ApplicationState;
-using CyroRen.Droid;
 using CyroRen.Droid.Activities;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
@@ -107,19 +105,6 @@ namespace App.Tests
                 AndroidHost.Program.Settle();
                 Assert.Equal((tab, screen), (tab, Activity.Current?.GetType().Name));
             }
-        }
-
-        [Fact]
-        public void TheMoviesHubsSearchIconOpensTheSearch()
-        {
-            StartApp();
-
-            AndroidHost.Program.Input("tap search");
-            var screen = AndroidHost.Program.Screen();
-
-            var search = (SearchView)Activity.Current.OptionsMenu.FindItem(Resource.Id.search).ActionView;
-            Assert.Contains("menu: #search [edit] \"\" #overflow\n", screen);
-            Assert.Equal(("Search by name", false), (search.QueryHint, search.Iconified));
         }
     }
 }

@@ -39,14 +39,15 @@ namespace App.Tests
 
         internal static decimal Total(string screen) => decimal.Parse(Regex.Match(screen, @"""Total \$([\d.]+)""").Groups[1].Value, CultureInfo.InvariantCulture);
 
-        // Pays the whole order from the gift card, which shows its balance less what the order holds of it.
-        internal static void PayWithGiftCard(decimal total)
+        // Pays the whole order from a gift card, which then holds the order's total of its balance.
+        internal static void PayWithGiftCard(decimal total, string giftCard = GiftCard, string pin = "1234")
         {
-            var balance = DeviceApiServer.Data.GiftBalances[GiftCard];
+            var balance = DeviceApiServer.Data.GiftBalances[giftCard];
             Until("== PaymentMethodsActivity", "tap orderSummaryPaymentMethod");
             Until("== PaymentCardDetailActivity", "tap addGift");
-            Until($"\"${balance - total:0.00} balance\"", "type giftCardNumber " + GiftCard, "type giftCardPin 1234", "tap save_credit");
+            Until("#total_amount \"$0.00\"", "type giftCardNumber " + giftCard, "type giftCardPin " + pin, "tap save_credit");
             Until("\"Remaining balance $0.00\"", "tap nextButton");
+            Assert.Equal(balance - total, DeviceApiServer.Data.GiftBalances[giftCard]);
         }
 
         [Fact]
