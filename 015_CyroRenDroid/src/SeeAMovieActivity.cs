@@ -523,6 +523,8 @@ namespace CyroRen.Droid
 
         public void OnPageSelected(int position)
         {
+            // the filter follows the movies page shown; the On Demand page keeps its own filter
+            _currentFragment = _adapter.GetItem(position) as SeeAMovieFragment ?? _currentFragment;
 
         }
         private async Task ShowOnDemandFilterSelection()
