@@ -49,7 +49,7 @@ namespace CyroRen.Sequences.Movies
             // so an item found by two searches appears twice. ToList forces the merge before the
             // result is built.
             var data = matchingMoviesByTitle.Concat(matchingTrailersByTitle).Concat(matchingNewsByTitle).ToList();
-            Output = new MoviesSearchResult { RecordCount = data.Count };
+            Output = new MoviesSearchResult { RecordCount = data.Where(m => m.IsNowPlaying || m.IsOnDemand || m.IsComingSoon).Select(m => m.Id).Distinct().Count() };
             foreach (var (type, movies) in new[] { (MovieSearchCategoryType.InTheatres, data.Where(m => m.IsNowPlaying)), (MovieSearchCategoryType.OnDemand, data.Where(m => m.IsOnDemand)), (MovieSearchCategoryType.ComingSoon, data.Where(m => m.IsComingSoon)) })
             {
                 var category = new MovieCatalogSearchResult { CategoryType = type };
