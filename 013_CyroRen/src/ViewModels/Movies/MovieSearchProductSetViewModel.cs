@@ -14,7 +14,7 @@ namespace CyroRen.ViewModels.Movies
         {
             CategoryType = searchResult.CategoryType;
             Movies = new ObservableCollection<MoviesSearchResultItemViewModel>(searchResult.Movies.Select(movie => new MoviesSearchResultItemViewModel(movie)));
-            SeeAllProductSetCommand = new RelayCommand(() => searchParent.HandleProductSetSellAllLink(CategoryType));
+            SeeAllProductSetCommand = new RelayCommand(() => searchParent.HandleProductSetSellAllLink(CategoryType), keepTargetAlive: true);
             GetMovieDetailCommand = new RelayCommand<MoviesSearchResultItemViewModel>(searchParent.HandleMoviesSearchResultItemSelection);
         }
 
