@@ -288,8 +288,8 @@ namespace CyroRen.ViewModels
         }
 
         /// <summary>
-        /// Adds (or removes) the member's reminder for the selected movie and answers whether the
-        /// reminder is now set; a guest is sent to sign in first.
+        /// Adds (or removes) the member's reminder for the selected movie and answers whether that
+        /// change was made; a guest is sent to sign in first.
         /// </summary>
         public async Task<bool> TryToAddRemindMeForSelectedMovie(bool addReminder)
         {
@@ -316,10 +316,10 @@ namespace CyroRen.ViewModels
             if (result.Failed)
             {
                 Ui(() => AddError(new ApplicationError(result)));
-                return !addReminder;
+                return false;
             }
 
-            return addReminder;
+            return true;
         }
 
         private async Task<List<FavoriteTheatre>> LoadFavoriteTheatres()
