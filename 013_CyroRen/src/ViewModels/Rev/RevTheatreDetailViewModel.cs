@@ -14,6 +14,7 @@ using BelvoFen.Api.Contracts.Theatres;
 using CyroRen.Errors;
 using CyroRen.Extensions;
 using CyroRen.Messaging;
+using CyroRen.Messaging.Messages;
 using CyroRen.Models;
 using CyroRen.Navigation;
 using CyroRen.Toast;
@@ -221,6 +222,17 @@ namespace CyroRen.ViewModels.Rev
 
       await WorkStarted(async () =>
       {
+        // Stops without a change if the account status can't be fetched; a guest is asked to sign in first.
+        var accountStatus = _sequenceFactory.BuildAsync<IGetAccountSequence>();
+        if ((await accountStatus.ExecuteAsync()).Failed)
+        {
+          if (!_applicationStateService.UserIsSignedIn && await _dialogService.ShowMessage("You must be signed in to add a favorite.", "Please Sign In", "Sign In", "Cancel", null))
+          {
+            _messagingService.Send(new NavigationRequestMessage(ApplicationView.SignIn, nameof(RevTheatreDetailViewModel)));
+          }
+          return;
+        }
+
         // The current state is re-read from the sequence instead of taken from FavoriteTheatre, so
         // the decision uses fresh data; a failed read counts as not a favourite.
         var isFavorite = await IsFavoriteTheatreAsync();
