@@ -250,7 +250,8 @@ namespace CyroRen.ViewModels
         }
 
         /// <summary>
-        /// False when the removal failed or waits on the member's answer in UserInteraction.
+        /// False when the removal failed; a removal that waits on the member's answer in
+        /// UserInteraction has not failed.
         /// </summary>
         public async Task<bool> RemoveFavorite(int theatreId)
         {
@@ -265,7 +266,6 @@ namespace CyroRen.ViewModels
             if (sequence.Output?.IsValid == false)
             {
                 UserInteraction = sequence.Output.UserInteraction;
-                return false;
             }
             return true;
         }

@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using Android.App;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
+using CyroRen.Droid.Fragments;
 using CyroRen.Droid.Views;
+using CyroRen.Models;
 using CyroRen.ViewModels.Rev;
 using GalaSoft.MvvmLight.Helpers;
 using Microsoft.Practices.ServiceLocation;
@@ -71,6 +74,26 @@ namespace CyroRen.Droid.Activities
             Bindings.Add(this.SetBinding(() => ViewModel.Amenities, () => _amenities.Text));
             Bindings.Add(this.SetBinding(() => ViewModel.FavoriteTheatre).WhenSourceChanges(() =>
                 _favorite.Text = GetString(ViewModel.FavoriteTheatre ? Resource.String.theatre_detail_remove_favorite : Resource.String.theatre_detail_add_favorite)));
+            Bindings.Add(this.SetBinding(() => ViewModel.UserInteraction).WhenSourceChanges(DisplayModifyFavoriteTheatreUserInteractionDialog));
+        }
+
+        // Asks how to go on when the favourite can't simply be removed (the plan's primary theatre), as the theatres list does.
+        private void DisplayModifyFavoriteTheatreUserInteractionDialog()
+        {
+            var interaction = ViewModel.UserInteraction;
+            if (interaction == null)
+            {
+                return;
+            }
+
+            var actions = new Dictionary<AlertButtonType, (string, Action)>();
+            foreach ((string label, ModifyFavoriteTheatreInteractionType type, Action action) in interaction.Actions)
+            {
+                var button = type == ModifyFavoriteTheatreInteractionType.Cancel ? AlertButtonType.Negative
+                    : type == ModifyFavoriteTheatreInteractionType.ManagePlan ? AlertButtonType.Positive : AlertButtonType.Neutral;
+                actions.Add(button, (label, () => ViewModel.ExecuteModifyFavoriteTheatreInteraction(action, type)));
+            }
+            UiWrapper.Invoke(() => new ThreeButtonAlertDialogFragment(this, interaction.Title, interaction.Message, actions).Show(SupportFragmentManager, ThreeButtonAlertDialogFragment.TAG));
         }
     }
 }
