@@ -195,7 +195,7 @@ namespace CyroRen.Sequences
                         .IntersectBy(theatres.Select(i => i.Id), i => i.Id)
                         .Concat(theatresWithoutDistance
                             .Intersect(theatres.Select(i => new ShowtimeMovieTheatre { Id = i.Id }), new TheatreComparer()))
-                        .Select(i => i as ShowtimeMovieTheatre).ToList();
+                        .Select(i => i as ShowtimeMovieTheatre).Distinct<ShowtimeMovieTheatre>(new TheatreComparer()).ToList();
 
                     // Except uses default equality here. The selected theatres are copied into new
                     // ShowtimeMovieTheatre objects that keep identity, location, distance,
