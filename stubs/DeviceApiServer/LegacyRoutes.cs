@@ -53,7 +53,7 @@ namespace DeviceApiServer
         {
             if (Data.Theatre(tid) == null) return NotFound("Theatre");
             if (!Map.Date(date, out var d)) return Err(400, "The date must be MM-dd-yyyy", 400);
-            var movies = Map.ShowsOn(d, tid).GroupBy(s => s.MovieId).Select(g => Map.LShowtimeMovie(Data.Movie(g.Key), g));
+            var movies = Map.ShowsOn(d, tid).Where(s => s.OnSale).GroupBy(s => s.MovieId).Select(g => Map.LShowtimeMovie(Data.Movie(g.Key), g));
             return J(Map.O(new { movies, filters = new object[0] }).ToObject<L.Catalog.ShowtimeMovies>());
         }
 

@@ -131,7 +131,7 @@ namespace DeviceApiServer
                 if (Data.Movie(mid) is not { } m) return NotFound("Movie");
                 if (!Map.Date(date, out var d)) return Err(400, "The date must be MM-dd-yyyy", 400);
                 if (D(c, "latitude") is not { } lat || D(c, "longitude") is not { } lon) return Err(400, "Latitude and longitude are required", L.ErrorCodes.LocationCoordinatesRequired);
-                var theatres = Data.Near(lat, lon, I(c, "radius") ?? 25).Select(x => (x, shows: Map.ShowsOn(d, (int)x.t["theatreId"], mid).ToList())).Where(x => x.shows.Count > 0).ToList();
+                var theatres = Data.Near(lat, lon, I(c, "radius") ?? 25).Select(x => (x, shows: Map.ShowsOn(d, (int)x.t["theatreId"], mid).Where(s => s.OnSale).ToList())).Where(x => x.shows.Count > 0).ToList();
                 var sm = Map.VMovie<V.Showtimes.ShowtimeMovie>(m);
                 sm.EarliestShowtime = theatres.SelectMany(x => x.shows).Select(s => (DateTimeOffset?)s.Utc).Min();
                 sm.Theatres = theatres.Select(x => (V.Theatres.LocationTheatre)Map.VTheatreJ(x.x.t, x.x.d).Also(j => j["showtimeGroups"] = Map.VGroups(x.shows)).ToObject<V.Showtimes.ShowtimeMovieTheatre>()).ToList();
@@ -142,7 +142,7 @@ namespace DeviceApiServer
             {
                 if (Data.Theatre(tid) is not { } t) return NotFound("Theatre");
                 if (!Map.Date(date, out var d)) return Err(400, "The date must be MM-dd-yyyy", 400);
-                var shows = Map.ShowsOn(d, tid, I(c, "movieId")).ToList();
+                var shows = Map.ShowsOn(d, tid, I(c, "movieId")).Where(s => s.OnSale).ToList();
                 var st = Map.VTheatreJ(t);
                 st["date"] = d;
                 st["movies"] = new JArray(shows.GroupBy(s => s.MovieId).Select(g => Map.VMovieJ(Data.Movie(g.Key)).Also(j => j["showtimeGroups"] = Map.VGroups(g))));
