@@ -115,5 +115,81 @@ namespace App.Tests
                 jamie.FavoriteTheatres = favorites;
             }
         }
+
+        [Fact]
+        public void TheComingSoonFilterFiltersTheComingSoonMovies()
+        {
+            StartApp();
+            var comingSoon = Data.Movies.Cast<JObject>().Where(m => !Data.NowPlaying(m)).ToList();
+            var imax = comingSoon.First(m => m["attributes"].Any(a => (string)a == "IMAX"));
+            var other = comingSoon.First(m => m["attributes"].All(a => (string)a != "IMAX"));
+
+            Do("tap \"Coming Soon\"");
+            WaitFor(s => s.Contains($"\"{other["name"]}\""));
+            Do("tap filter");
+            Do("tap \"IMAX\"");
+
+            var screen = WaitFor(s => !s.Contains($"\"{other["name"]}\""));
+            Assert.Contains($"\"{imax["name"]}\"", screen);
+            Assert.DoesNotContain($"\"{other["name"]}\"", screen);
+        }
+
+        [Fact]
+        public void ASearchCountsEachFilmItShowsOnce()
+        {
+            StartApp();
+            var films = Data.Movies.Cast<JObject>().Count(m => ((string)m["name"]).Contains('e', System.StringComparison.OrdinalIgnoreCase));
+
+            Do("tap search");
+            Do("type search e");
+
+            Assert.Contains($"#SearchResultsNumberOfRecords \"{films} Results\"", WaitFor(s => s.Contains("#SearchResultsNumberOfRecords")));
+        }
+
+        [Fact]
+        public void SeeAllOpensTheCategoryAfterAGarbageCollection()
+        {
+            StartApp();
+            Do("tap search");
+            Do("type search e");
+            WaitFor(s => s.Contains("#movie_search___see_all_label"));
+
+            System.GC.Collect();
+            System.GC.WaitForPendingFinalizers();
+            System.GC.Collect();
+            Do("tap movie_search___see_all_label");
+
+            Assert.StartsWith("== MoviesSearchProductSetSeeAllActivity", WaitFor(s => s.StartsWith("== MoviesSearchProductSetSeeAllActivity")));
+        }
+
+        [Fact]
+        public void AGuestsFavouriteTapOnATheatresDetailsAsksToSignIn()
+        {
+            StartApp();
+            AccountTests.SignOut();
+            AndroidHost.Program.Input("location 39.79 -89.65");
+            AccountTests.Until("#theatre_detail_button", "tap our_theatres");
+            AccountTests.Until("\"Add to Favorites\"", "tap theatre_detail_button");
+
+            Assert.Contains("You must be signed in to add a favorite.", AccountTests.Until("-- dialog: Please Sign In", "tap theatre_detail_favorite"));
+            AccountTests.Until("== SigninActivity", "dialog Sign In");
+        }
+
+        [Fact]
+        public void RemovingThePlansPrimaryFavouriteFromATheatresDetailsAsksToManageThePlan()
+        {
+            StartApp();
+            var alex = Data.AccountByEmail("alex@example.com");
+            var primary = alex.FavoriteTheatres.First();
+            var theatre = (string)Data.Theatre(primary)["name"];
+            AccountTests.OpenSignIn();
+            AccountTests.SignIn("alex@example.com", "Popcorn1!");
+            AccountTests.Until($"\"{theatre}\"", "tap our_theatres");
+            AccountTests.Until("\"Remove from Favorites\"", $"tap \"{theatre}\"");
+
+            Assert.Contains("<Manage Plan>", AccountTests.Until($"-- dialog: {theatre}", "tap theatre_detail_favorite"));
+            Do("dialog Cancel");
+            Assert.Contains(primary, alex.FavoriteTheatres);
+        }
     }
 }
