@@ -184,7 +184,9 @@ namespace App.Tests
             var theatre = (string)Data.Theatre(primary)["name"];
             AccountTests.OpenSignIn();
             AccountTests.SignIn("alex@example.com", "Popcorn1!");
-            AccountTests.Until($"\"{theatre}\"", "tap our_theatres");
+            AccountTests.Until("\"Favorites\"", "tap our_theatres");
+            AccountTests.Item("Favorites");
+            AccountTests.Until($"#android:Text1 \"{theatre}\"");
             AccountTests.Until("\"Remove from Favorites\"", $"tap \"{theatre}\"");
 
             Assert.Contains("<Manage Plan>", AccountTests.Until($"-- dialog: {theatre}", "tap theatre_detail_favorite"));
