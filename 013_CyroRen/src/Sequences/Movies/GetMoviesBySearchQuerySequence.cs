@@ -49,7 +49,9 @@ namespace CyroRen.Sequences.Movies
             // so an item found by two searches appears twice. ToList forces the merge before the
             // result is built.
             var data = matchingMoviesByTitle.Concat(matchingTrailersByTitle).Concat(matchingNewsByTitle).ToList();
-            Output = new MoviesSearchResult { RecordCount = data.Count };
+            // The result counts each film it shows once, though a trailer search finds it again.
+            var films = data.Where(m => m.IsNowPlaying || m.IsOnDemand || m.IsComingSoon).Select(m => m.Id).Distinct();
+            Output = new MoviesSearchResult { RecordCount = films.Count() };
             // One category a set: in theatres, on demand, coming soon.
             var categories = new[]
             {
