@@ -17,7 +17,7 @@ namespace DeviceApiServer
         public decimal Rewards;
         public bool Locked, IsShareholder, LoyaltyAutoSpend = true, GiftCardPreferredTender, AutoRenew;
         public List<int> FavoriteTheatres = new(), Reminders = new(), Friends = new(), ViewedReminders = new(), DismissedNotifications = new();
-        public List<string> GiftCards = new(), Devices = new(), Providers = new(), Subscriptions = new() { "Newsletter" };
+        public List<string> GiftCards = new(), Devices = new(), Providers = new(), Subscriptions = new() { "Newsletter/email", "Newsletter/sms" };
         public Dictionary<int, int> Ratings = new();
         public Dictionary<int, string> FriendNicknames = new();
         public List<int> FavoriteFriends = new();

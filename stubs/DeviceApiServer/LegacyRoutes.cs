@@ -116,12 +116,13 @@ namespace DeviceApiServer
             app.MapGet("subscriptions/{aid:int}", (HttpContext c, int aid) => U(c, aid, a => J(Comms(a))));
             app.MapPost("subscriptions", async (HttpContext c) =>
             {
-                var name = (string)(await Body<JObject>(c))?["name"];
+                var b = await Body<JObject>(c);
+                var key = $"{b?["name"]}/{((string)b?["channelType"])?.ToLowerInvariant()}";
                 if (Auth.LegacyUser(c) is not { } a) return NoAuth();
-                if (name != null && !a.Subscriptions.Contains(name)) a.Subscriptions.Add(name);
+                if (b?["name"] != null && !a.Subscriptions.Contains(key)) a.Subscriptions.Add(key);
                 return J(Comms(a));
             });
-            app.MapDelete("subscriptions/{name}/{channel}", (HttpContext c, string name) => Auth.LegacyUser(c) is { } a ? J(Comms(a.Also(x => x.Subscriptions.Remove(name)))) : NoAuth());
+            app.MapDelete("subscriptions/{name}/{channel}", (HttpContext c, string name, string channel) => Auth.LegacyUser(c) is { } a ? J(Comms(a.Also(x => x.Subscriptions.Remove($"{name}/{channel.ToLowerInvariant()}")))) : NoAuth());
 
             // Refunds
             app.MapGet("refund/orders/{id:int}/lookup/{email}", (int id, string email) => Orders.All.FirstOrDefault(o => o.Id == id && string.Equals(o.Email, email, StringComparison.OrdinalIgnoreCase)) is { } o
@@ -181,7 +182,7 @@ namespace DeviceApiServer
         {
             Name = n, Description = n + " messages",
             Channels = new[] { L.Account.SubscriptionChannelTypes.Email, L.Account.SubscriptionChannelTypes.Sms }.Select(ch => new L.Account.SubscriptionChannel
-            { ChannelType = ch, Audience = "All", IsContactEnrolled = a == null ? null : a.Subscriptions.Contains(n) }).ToList()
+            { ChannelType = ch, Audience = "All", IsContactEnrolled = a == null ? null : a.Subscriptions.Contains($"{n}/{ch}") }).ToList()
         }).ToList();
     }
 }

@@ -145,8 +145,9 @@ namespace DeviceApiServer
             v2.MapPost("/communication-subscriptions", async (HttpContext c) => (await A<V.Accounts.CommunicationSubscriptionRequest_V1>(c, (a, b) =>
             {
                 if (b?.Name == null) return Err(400, "A subscription name is required", 400);
-                a.Subscriptions.Remove(b.Name);
-                if (b.EnrollIntoCommunicationSubscription) a.Subscriptions.Add(b.Name);
+                var key = $"{b.Name}/{b.ChannelType?.ToLowerInvariant()}";
+                a.Subscriptions.Remove(key);
+                if (b.EnrollIntoCommunicationSubscription) a.Subscriptions.Add(key);
                 return J(Comms(a));
             })));
             v2.MapGet("/account/virtual-card", (HttpContext c) => A(c, a => J(new V.Accounts.VirtualCard
@@ -262,7 +263,7 @@ namespace DeviceApiServer
         static List<V.Accounts.CommunicationSubscription_V1> Comms(Acct a) => new[] { "Newsletter", "Offers", "Reminders" }.Select(n => Map.O(new
         {
             name = n, description = n + " messages",
-            channels = new[] { "email", "sms" }.Select(ch => new { channelType = ch, audience = "All", isContactEnrolled = a.Subscriptions.Contains(n) })
+            channels = new[] { "email", "sms" }.Select(ch => new { channelType = ch, audience = "All", isContactEnrolled = a.Subscriptions.Contains($"{n}/{ch}") })
         }).ToObject<V.Accounts.CommunicationSubscription_V1>()).ToList();
     }
 }
