@@ -25,7 +25,7 @@ namespace DeviceApiServer
                 : new[]
                 {
                     new Claim(ClaimTypes.Name, a.Email), new Claim(ClaimTypes.NameIdentifier, a.AccountId.ToString()),
-                    new Claim("legacyToken", NewLegacyToken(a)), new Claim("client_id", clientId ?? "")
+                    new Claim("legacyToken", NewLegacyToken(a)), new Claim("client_id", clientId ?? ""), new Claim("commerceUserKey", a.AccountId.ToString())
                 };
             var token = new JwtSecurityToken("device-api", "device-app", claims, DateTime.UtcNow, DateTime.UtcNow.AddSeconds(ExpiresIn),
                 new SigningCredentials(Key, SecurityAlgorithms.HmacSha256));

@@ -14,6 +14,7 @@ namespace DeviceApiServer
         public string Email, Password, FirstName, LastName, Phone, PostalCode, Address1, Address2, City, State, CardNumber, Tier, Subscription, LegacyToken, PlatformToken;
         public string SubscriptionStatus = "Active", Alias;
         public DateTime? BirthDate;
+        public JArray CreditCards = new();
         public decimal Rewards;
         public bool Locked, IsShareholder, LoyaltyAutoSpend = true, GiftCardPreferredTender, AutoRenew;
         public List<int> FavoriteTheatres = new(), Reminders = new(), Friends = new(), ViewedReminders = new(), DismissedNotifications = new();

@@ -90,7 +90,7 @@ namespace DeviceApiServer
 
         static L.Commerce.Wallet Wallet(Acct a) => Map.O(new
         {
-            creditCardCount = 0, creditCards = new object[0], disneyCards = new object[0],
+            creditCardCount = a.CreditCards.Count, creditCards = a.CreditCards, disneyCards = new object[0],
             giftCards = a.GiftCards.Select(n => new { number = n, name = "Gift card", balance = Data.GiftBalances.GetValueOrDefault(n), token = Guid.NewGuid() }),
             giftCardSummary = new { preferredTender = a.GiftCardPreferredTender, balance = a.GiftCards.Sum(n => Data.GiftBalances.GetValueOrDefault(n) + Orders.Held(n)), count = a.GiftCards.Count },
             loyaltySummary = new { autoSpend = a.LoyaltyAutoSpend, cardNumber = a.CardNumber, balance = a.Rewards }
@@ -172,6 +172,16 @@ namespace DeviceApiServer
             }));
             app.MapDelete("account/{aid:int}/wallet/gift-card", (HttpContext c, int aid) => U<JObject>(c, aid, (a, b) => { a.GiftCards.Remove((string)b?["number"] ?? (string)b?["cardNumber"]); return J(Wallet(a)); }));
             app.MapPost("account/{aid:int}/wallet/disney-cards", (HttpContext c, int aid) => U(c, aid, a => Err(400, "The card is not recognized", L.ErrorCodes.UnrecognizedDisneyCard)));
+            // A plan change charged to a saved card: one that charges nothing today (a lower usage tier) is made, one charged today is refused.
+            app.MapPost("account/{aid:int}/subscription", (HttpContext c, int aid) => U<JObject>(c, aid, (a, b) =>
+            {
+                var plan = Data.Plan((string)b?["subscriptionType"]);
+                if (plan == null || a.Subscription == null) return NotFound("Subscription");
+                if (!a.CreditCards.Any(x => (string)x["merchantToken"] == (string)b["cybersourceCardTokenId"])) return Err(400, "The card is not on file", 400);
+                if ((int)plan["usageTier"] >= (int)Data.Plan(a.Subscription)["usageTier"]) return Err(402, "This plan change is charged to your card today, and no card payment can be taken.", 402);
+                a.Subscription = (string)plan["sku"];
+                return J(true);
+            }));
             app.MapDelete("account/{aid:int}/wallet/disney-cards", (HttpContext c, int aid) => U(c, aid, a => J(Wallet(a))));
             app.MapGet("account/gift-card/{card}/{pin}", (string card, string pin) => Data.Commerce["giftCards"].FirstOrDefault(x => (string)x["cardNumber"] == card && (string)x["pin"] == pin) is { }
                 ? J(new L.Commerce.GiftCard { Number = card, Balance = Data.GiftBalances[card], Name = "Gift card" }) : NotFound("Gift card"));

@@ -128,7 +128,7 @@ namespace DeviceApiServer
                 return p.sku == null ? null : new Line { Sku = p.sku, Name = $"{p.type[0]}{p.type.Substring(1).ToLowerInvariant()} ticket", Kind = "Ticket", Group = "TICKET-RS", Perf = s.Perf, Price = p.price, Tax = p.tax };
             }
             var c = Data.Concessions.FirstOrDefault(x => (string)x["sku"] == sku);
-            var priced = c ?? Data.Loyalty["plans"].Concat(Data.Loyalty["tiers"]).Concat(Data.Loyalty["giftPlans"]).FirstOrDefault(x => (string)x["sku"] == sku)
+            var priced = c ?? Data.Loyalty["plans"].Concat(Data.Loyalty["tiers"]).Concat(Data.Loyalty["giftPlans"]).FirstOrDefault(x => (string)x["sku"] == sku || "UPGRADE-" + x["sku"] == sku)
                 ?? Data.Movies.SelectMany(x => x["onDemand"]).FirstOrDefault(x => (string)x["sku"] == sku);
             if (priced == null) return null;
             var price = (decimal)(priced["discountPrice"] ?? priced["price"]);

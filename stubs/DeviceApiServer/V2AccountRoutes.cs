@@ -59,7 +59,7 @@ namespace DeviceApiServer
             return new V.Subscriptions.Subscription_V1
             {
                 PlanName = (string)p["name"], PlanDescription = (string)p["description"], ProductSubscriptionTypeCode = a.Subscription, PurchaseAmount = (decimal)p["price"],
-                Status = Enum.Parse<V.Subscriptions.SubscriptionStatus>(a.SubscriptionStatus), NextBillDate = LegacyAccountRoutes.NextBill(),
+                UsageTier = (int)p["usageTier"], Status = Enum.Parse<V.Subscriptions.SubscriptionStatus>(a.SubscriptionStatus), NextBillDate = LegacyAccountRoutes.NextBill(),
                 CommitmentBeginDate = Data.Today.AddMonths(-3), BenefitExpirationDate = LegacyAccountRoutes.NextBill(), IsSubscriptionCancellationAllowed = a.SubscriptionStatus != "Cancelled",
                 IsSubscriptionPauseAllowed = a.SubscriptionStatus == "Active", ReservationTicketType = "A-List", PrimaryFavorite = Favorites(a).FirstOrDefault(),
                 VisitTrackingGroups = new() { new V.Subscriptions.SubscriptionVisitTrackingGroup_V1 { Description = "This week", GroupType = V.Subscriptions.SubscriptionReservationGroupType_V1.Standard, Used = a.ReservationsUsed, Max = (int)p["reservations"] } }
@@ -135,9 +135,11 @@ namespace DeviceApiServer
             v2.MapPost("/account/intrusion-verification", async (HttpContext c) => (await A<V.Accounts.AccountVerificationRequest>(c, (a, b) => J(b != null && a.BirthDate?.Year == b.BirthYear))));
             v2.MapGet("/account/notifications", (HttpContext c) => A(c, a => J(Notifications(a))));
             v2.MapDelete("/account/notifications/{id:int}", (HttpContext c, int id) => A(c, a => { a.DismissedNotifications.Add(id); return J(Notifications(a)); }));
+            // A plan of the member's usage tier or a higher one is offered as its upgrade product, charged today; the urn names the plan.
             v2.MapGet("/account/subscription-transfer/{tid:int}", (HttpContext c, int tid) => A(c, a => Data.Theatre(tid) is not { } t ? NotFound("Theatre")
                 : J(Data.Loyalty["plans"].Where(p => (int)p["usageTier"] == (int)t["subscriptionUsageTier"]).Select(p => V2Routes.VPrices(new[] { p })[0])
-                    .Select(p => Map.O(p).Also(j => { j["isEligible"] = true; j["isCurrentTier"] = p.Sku == a.Subscription; j["theatreId"] = tid; })
+                    .Select(p => Map.O(p).Also(j => { j["isEligible"] = true; j["isCurrentTier"] = p.Sku == a.Subscription; j["theatreId"] = tid; j["urn"] = p.Sku;
+                        if (p.Sku != a.Subscription && p.UsageTier >= (int?)Data.Plan(a.Subscription ?? "")?["usageTier"]) j["sku"] = "UPGRADE-" + p.Sku; })
                     .ToObject<V.Accounts.ProductSubscriptionTransferEligibility_V1>()).ToList())));
             v2.MapGet("/account/loyalty/{card}/theatre/{tid:int}/showtime/{sid:int}", (HttpContext c, string card, int sid) => A(c, a =>
                 J(Eligible(Data.Accounts.FirstOrDefault(x => x.CardNumber == card), sid))));
@@ -190,7 +192,7 @@ namespace DeviceApiServer
 
             // Subscription
             v2.MapGet("/account/subscription", (HttpContext c) => A(c, a => Subscription(a) is { } s ? J(s) : NotFound("Subscription")));
-            v2.MapGet("/subscriptions/products/{sku}", (string sku) => Data.Plan(sku) is not { } p ? NotFound("Subscription") : J(new V.Subscriptions.Subscription_V1
+            v2.MapGet("/subscriptions/products/{sku}", (string sku) => Data.Plan(sku.Replace("UPGRADE-", "")) is not { } p ? NotFound("Subscription") : J(new V.Subscriptions.Subscription_V1
             {
                 PlanName = (string)p["name"], PlanDescription = (string)p["description"], ProductSubscriptionTypeCode = sku, PurchaseAmount = (decimal)p["price"],
                 TransferInfo = new V.Subscriptions.SubscriptionTransferInfo_V1 { ScheduleChangePrice = (decimal)p["price"], UpgradePrice = (decimal)p["price"] }

@@ -164,6 +164,7 @@ namespace CyroRen.Sequences
                             // and new 2 gives "Downgrade: Tier 3 to Tier 2", while equal tiers
                             // such as 2 and 2 are labelled "Upgrade".
                             string direction = currentTier > newTier ? "Downgrade" : "Upgrade";
+                            _stateService.ChangeType = currentTier > newTier ? SubscriptionPlanChangeType.Downgrade : SubscriptionPlanChangeType.Upgrade;
                             _analyticsService.TrackEvent(
                                 category: "A-List Plans",
                                 action: "Choose New Plan",

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading.Tasks;
+using AonWeb.FluentHttp;
 using Braretec.DeviceApi.Client;
 using Braretec.DeviceApi.Client.Requests;
 using Braretec.DeviceApi.Contracts.Core;
@@ -129,9 +130,16 @@ namespace ElvaBex.UILogic.Repositories
 
         public Task<bool> UpdateSubscriptionAsync(RequestContext context, string subscriptionType, string cybersourceCustomerSubscriptionProfileId, string cybersourceCardTokenId, string cybersourceCustomerPaymentProfileId, string cybersourceCardCvnToken, string fingerPrint, string fingerPrintProvider)
         {
-            // The device API client has no call that changes a subscription paid by card, and no
-            // card payment is taken here, so the change is not made.
-            return Task.FromResult(false);
+            // The device API client has no call for it, so the change is posted with the user's
+            // token to the account's subscription at the client's address.
+            var uri = new UriBuilderFactory(_client.Configuration.BaseUri).Create()
+                .WithConfiguration(builder => builder.WithPath($"account/{User.AccountId}/subscription")).Build();
+            return new NonCacheTypedBuilderFactory().Create()
+                .WithUri(uri)
+                .Advanced.WithHeader("X-BRARETEC-Device-Authentication-Token", User.AuthenticationToken)
+                .WithContent(new { subscriptionType, cybersourceCustomerSubscriptionProfileId, cybersourceCardTokenId, cybersourceCustomerPaymentProfileId, cybersourceCardCvnToken, fingerPrint, fingerPrintProvider })
+                .AsPost()
+                .ResultAsync<bool>();
         }
 
         public Task<Wallet> GetWallet()
