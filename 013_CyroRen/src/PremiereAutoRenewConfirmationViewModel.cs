@@ -75,6 +75,8 @@ namespace CyroRen
             Ui(() =>
             {
                 HasDisabledAutoRenewed = disabled;
+                // The screen shows the confirmation message once the change has been made.
+                HasAutoRenewedSuccess = disabled;
                 if (!disabled)
                     AddError(new ApplicationError(result));
             });
