@@ -33,7 +33,7 @@ namespace DeviceApiServer
         {
             foreach (var p in items?.Children<JObject>() ?? Enumerable.Empty<JObject>())
             {
-                var err = Orders.Add(o, (string)p["sku"], (int?)p["quantity"] ?? 1, (int?)p["row"], (int?)p["column"]);
+                var err = Orders.Add(o, (string)p["sku"], (int?)p["quantity"] ?? 1, (int?)p["row"], (int?)p["column"], (string)p["recipientAddress"]);
                 if (err != null) return err;
             }
             return null;

@@ -11,7 +11,7 @@ namespace DeviceApiServer
     public class Line
     {
         public int No;
-        public string Token = Guid.NewGuid().ToString("N"), Sku, Name, Kind, Group;
+        public string Token = Guid.NewGuid().ToString("N"), Sku, Name, Kind, Group, Description, Recipient;
         public long? Perf;
         public int? Row, Col;
         public decimal Price, Tax;
@@ -90,13 +90,14 @@ namespace DeviceApiServer
         }
 
         // Returns an error message, or null when the product was added.
-        public static string Add(OrderState o, string sku, int qty, int? row = null, int? col = null)
+        public static string Add(OrderState o, string sku, int qty, int? row = null, int? col = null, string recipient = null)
         {
             if (o.Fulfilled) return "The order is already fulfilled";
             for (int i = 0; i < qty; i++)
             {
                 var l = Product(sku);
                 if (l == null) return $"Unknown product '{sku}'";
+                l.Recipient = recipient;
                 if (l.Perf != null)
                 {
                     var s = Data.ShowByPerf(l.Perf.Value);
@@ -132,7 +133,7 @@ namespace DeviceApiServer
                 ?? Data.Movies.SelectMany(x => x["onDemand"]).FirstOrDefault(x => (string)x["sku"] == sku);
             if (priced == null) return null;
             var price = (decimal)(priced["discountPrice"] ?? priced["price"]);
-            return new Line { Sku = sku, Name = (string)(priced["name"] ?? sku), Kind = c != null ? "Concession" : "Product", Group = c != null ? "CONCESSIONS" : sku, Price = price, Tax = Math.Round(price * Data.TaxRate, 2) };
+            return new Line { Sku = sku, Name = (string)(priced["name"] ?? sku), Kind = c != null ? "Concession" : "Product", Group = c != null ? "CONCESSIONS" : sku, Description = (string)priced["description"], Price = price, Tax = Math.Round(price * Data.TaxRate, 2) };
         }
 
         public static string Seat(OrderState o, Line l, int row, int col)
@@ -284,7 +285,8 @@ namespace DeviceApiServer
                 confirmationCode = o.Fulfilled ? o.Confirmation : null, confirmationQrCode = o.Fulfilled ? $"QR-{o.Token:N}" : null,
                 deliveryTime = type == "CONCESSIONS" ? o.DeliveryTime : null, deliveryType = type == "CONCESSIONS" ? o.DeliveryType : null,
                 deliverySeatName = type == "CONCESSIONS" ? o.DeliverySeat : null, deliveryShowtimeId = type == "CONCESSIONS" ? o.DeliveryShowtime : null,
-                concessionsOrderName = type == "CONCESSIONS" ? o.OrderName : null, refundDateUtc = lines[0].RefundDate
+                concessionsOrderName = type == "CONCESSIONS" ? o.OrderName : null, refundDateUtc = lines[0].RefundDate,
+                description = lines[0].Description, recipientAddress = lines[0].Recipient
             });
         }
 

@@ -1686,7 +1686,7 @@ namespace CyroRen.ViewModels
         public string AListGiftRecipientEmailAddress
         {
             get => _aListGiftRecipientEmailAddress;
-            set { Set(ref _aListGiftRecipientEmailAddress, value); RaisePropertyChanged(nameof(IsAListGiftRecipientEmailValid)); }
+            set { Set(ref _aListGiftRecipientEmailAddress, value); RaisePropertyChanged(nameof(IsAListGiftRecipientEmailValid)); AddAListGiftSubscriptionCommand.RaiseCanExecuteChanged(); }
         }
 
         public string AListGiftRecipientFirstName
@@ -1771,7 +1771,7 @@ namespace CyroRen.ViewModels
         /// </summary>
         public RelayCommand AddAListGiftSubscriptionCommand => _addAListGiftSubscriptionCommand ?? (_addAListGiftSubscriptionCommand = new RelayCommand(
             () => CreateAListGiftOrder().FireAndForgetSafeAsync(),
-            () => _selectedProductVoucher != null && !IsTransactionProcessing));
+            () => _selectedProductVoucher != null && IsAListGiftRecipientEmailValid && !IsTransactionProcessing));
 
         private async Task CreateAListGiftOrder()
         {
