@@ -23,6 +23,7 @@ namespace CyroRen.Droid.Activities
         private TextView _pendingPlanDate;
         private TextView _pendingPlanCost;
         private Button _cancelPlan;
+        private Button _changePlan;
         private ProgressBar _progressBar;
 
         protected override string PageName => "A-List Manage Membership";
@@ -47,7 +48,8 @@ namespace CyroRen.Droid.Activities
             _cancelPlan = FindViewById<Button>(Resource.Id.subscription_cancel_plan);
             _progressBar = FindViewById<ProgressBar>(Resource.Id.busy_indicator);
 
-            FindViewById<Button>(Resource.Id.subscription_change_plan).SetCommand("Click", ViewModel.ChangeSubscriptionPlanCommand);
+            _changePlan = FindViewById<Button>(Resource.Id.subscription_change_plan);
+            _changePlan.SetCommand("Click", ViewModel.ChangeSubscriptionPlanCommand);
             FindViewById<Button>(Resource.Id.subscription_update_payment).SetCommand("Click", ViewModel.UpdateSubscriptionPlanPaymentInfoCommand);
             FindViewById<Button>(Resource.Id.subscription_cancel_pending_change).SetCommand("Click", ViewModel.CancelPendingSubscriptionPlanChangeCommand);
             _cancelPlan.SetCommand("Click", ViewModel.CancelSubscriptionPlanCommand);
@@ -83,6 +85,7 @@ namespace CyroRen.Droid.Activities
             _pendingPlanDate.Text = ViewModel.HasPendingSubscriptionPlan ? ViewModel.PendingPlanChangeDate : string.Empty;
             _pendingPlanCost.Text = ViewModel.PendingPlanCost;
             _cancelPlan.Visibility = ViewModel.CancelSubscriptionVisible ? ViewStates.Visible : ViewStates.Gone;
+            _changePlan.Visibility = ViewModel.AllowPlanChanges ? ViewStates.Visible : ViewStates.Gone;
         }
     }
 }
