@@ -136,5 +136,39 @@ namespace App.Tests
             Until("== ProfileActivity", "type surveyQuestionInput Comedy", "back");
             Until("\"Comedy\"", "tap personality_profile_button");
         }
+
+        [Fact]
+        public void CommunicationPreferencesComeBackAsSavedForEachChannel()
+        {
+            DeviceApi.EnsureStarted();
+            var jamie = DeviceApiServer.Data.AccountByEmail("jamie@example.com");
+            var kept = jamie.Subscriptions.ToList();
+            NavigationTests.StartApp();
+            OpenSignIn();
+            SignIn("jamie@example.com", "Nachos22!");
+            try
+            {
+                Overflow();
+                Item("Preferences");
+                Until("#chkProfileSms [x] \"Text message\"");
+                AndroidHost.Program.Input("tap chkProfileEmail 2");
+                AndroidHost.Program.Input("tap chkProfileSms");
+                AndroidHost.Program.Input("tap comms_save");
+                NavigationTests.WaitFor(_ => jamie.Subscriptions.Contains("Offers/email") && !jamie.Subscriptions.Contains("Newsletter/sms"));
+
+                AndroidHost.Program.Input("back");
+                Overflow();
+                Item("Preferences");
+                var screen = Until("#chkProfileEmail [x] \"Email\" (2)");
+                Assert.Contains("#chkProfileEmail [x] \"Email\"\n", screen);
+                Assert.Contains("#chkProfileSms [ ] \"Text message\"\n", screen);
+                Assert.Contains("#chkProfileSms [ ] \"Text message\" (2)", screen);
+            }
+            finally
+            {
+                jamie.Subscriptions.Clear();
+                jamie.Subscriptions.AddRange(kept);
+            }
+        }
     }
 }

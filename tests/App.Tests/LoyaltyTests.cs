@@ -113,5 +113,71 @@ namespace App.Tests
             AccountTests.Until("== RenbeBexActivity", "tap autorenew_message_button");
             Assert.True(pat.AutoRenew);
         }
+
+        [Fact]
+        public void APlanChangeThatChargesNothingTodayIsMadeAndOneChargedTodayIsRefused()
+        {
+            void Update(string plan, string answer)
+            {
+                AccountTests.Until("#subscription_change_plan", "tap renbebex_plan_details");
+                AccountTests.Until("\"FAVORITE THEATRE\"", "tap subscription_change_plan");
+                Entry(plan);
+                AccountTests.Until("\"Update Plan\"", "tap change_subscription_plan_continue");
+                AccountTests.Until(answer, "tap ConfirmSubscriptionPlanChangeActivity_SubmitConfirmation");
+            }
+
+            DeviceApi.EnsureStarted();
+            var alex = DeviceApiServer.Data.AccountByEmail("alex@example.com");
+            var current = alex.Subscription;
+            MembersScreen("alex@example.com", "Popcorn1!", "#renbebex_plan_details");
+            try
+            {
+                Update("A-List 2 per week", "== RenbeBexActivity");
+                Assert.Equal("SUBSCRIPTION-ALIST-2", alex.Subscription);
+                Update("A-List 3 per week", "\"We could not update your plan. Please go back and try again.\"");
+                Assert.Equal("SUBSCRIPTION-ALIST-2", alex.Subscription);
+            }
+            finally
+            {
+                alex.Subscription = current;
+            }
+        }
+
+        [Fact]
+        public void TurningPremiereRenewalOffSaysSo()
+        {
+            DeviceApi.EnsureStarted();
+            var pat = DeviceApiServer.Data.AccountByEmail("pat@example.com");
+            pat.AutoRenew = true;
+            try
+            {
+                MembersScreen("pat@example.com", "Matinee7!", "#renbebex_auto_renew");
+                AccountTests.Until("\"Yes, Cancel\"", "tap renbebex_auto_renew");
+                AccountTests.Until("\"Automatic renewal is off. Your membership ends at the end of its term.\"", "tap premiere_autorenew_disable_confirmation_account_button");
+                Assert.False(pat.AutoRenew);
+            }
+            finally
+            {
+                pat.AutoRenew = false;
+            }
+        }
+
+        [Fact]
+        public void AGiftMembershipWithABadRecipientEmailIsNotOrdered()
+        {
+            NavigationTests.StartApp();
+            AccountTests.OpenSignIn();
+            AccountTests.SignIn("jamie@example.com", "Nachos22!");
+            AccountTests.Overflow();
+            AccountTests.Item("Gift an A-List Membership");
+            Entry("for 3 months");
+            var orders = DeviceApiServer.Orders.All.Count;
+
+            AccountTests.Until("\"casey@example\"", "type recipient_email casey@example", "tap nextButton");
+            AndroidHost.Program.Settle();
+            Assert.StartsWith("== AListGiftActivity", AndroidHost.Program.Screen());
+            Assert.Equal(orders, DeviceApiServer.Orders.All.Count);
+            AccountTests.Until("== OrderSummaryActivityRev", "type recipient_email casey@example.com", "tap nextButton");
+        }
     }
 }
