@@ -14,10 +14,11 @@ namespace DeviceApiServer
         public string Email, Password, FirstName, LastName, Phone, PostalCode, Address1, Address2, City, State, CardNumber, Tier, Subscription, LegacyToken, PlatformToken;
         public string SubscriptionStatus = "Active", Alias;
         public DateTime? BirthDate;
+        public JArray CreditCards = new();
         public decimal Rewards;
         public bool Locked, IsShareholder, LoyaltyAutoSpend = true, GiftCardPreferredTender, AutoRenew;
         public List<int> FavoriteTheatres = new(), Reminders = new(), Friends = new(), ViewedReminders = new(), DismissedNotifications = new();
-        public List<string> GiftCards = new(), Devices = new(), Providers = new(), Subscriptions = new() { "Newsletter" };
+        public List<string> GiftCards = new(), Devices = new(), Providers = new(), Subscriptions = new() { "Newsletter/email", "Newsletter/sms" };
         public Dictionary<int, int> Ratings = new();
         public Dictionary<int, string> FriendNicknames = new();
         public List<int> FavoriteFriends = new();
