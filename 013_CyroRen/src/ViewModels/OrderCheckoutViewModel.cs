@@ -1428,7 +1428,8 @@ namespace CyroRen.ViewModels
             }));
 
         /// <summary>
-        /// A voucher the server refuses is thrown as an ApiException carrying its message.
+        /// A voucher the server refuses is thrown as an ApiException carrying its message; a refused
+        /// on-demand code is kept in ResponseError instead, which the on-demand promo code screen shows.
         /// </summary>
         public async Task AddPromoCodeToCurrentOrder(PromoCode promoCode)
         {
@@ -1437,8 +1438,15 @@ namespace CyroRen.ViewModels
                 IncreaseActiveRequestCount();
                 var response = await _ticketPurchaseService.AddPromoCodeToOrder(CurrentOrder, promoCode);
                 if (response.IsFaulted || response.Value == null)
-                    throw new ApiException(HttpStatusCode.BadRequest, new ApiErrorCollection(ApiErrorType.DataValidationFailure,
-                        response.DisplayableErrorMessage ?? response.Error?.Message ?? "The voucher could not be applied."));
+                {
+                    var message = response.DisplayableErrorMessage ?? response.Error?.Message ?? "The voucher could not be applied.";
+                    if (promoCode.Type == "on-demand-codes")
+                    {
+                        ResponseError = new Models.Error(message, null);
+                        return;
+                    }
+                    throw new ApiException(HttpStatusCode.BadRequest, new ApiErrorCollection(ApiErrorType.DataValidationFailure, message));
+                }
                 CurrentOrder = response.Value;
             }
             finally
