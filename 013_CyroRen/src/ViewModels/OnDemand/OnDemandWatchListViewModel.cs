@@ -1,5 +1,5 @@
 /*
- * The member's on-demand watch list, by whether the movies are already bought; a movie opens its
+ * The member's on-demand watch list, all of it or the movies not bought yet; a movie opens its
  * detail and an empty list offers the storefront.
  */
 using System.Collections.ObjectModel;
@@ -36,12 +36,13 @@ namespace CyroRen.ViewModels.OnDemand
         }
 
         /// <summary>
-        /// The store's ownership filter: its value is what the watch list request sends.
+        /// The store's ownership filter: its value is what the watch list request sends; 0 leaves out
+        /// the movies already bought, any other value keeps them all.
         /// </summary>
         public enum WatchListTab
         {
             NotPurchased = 0,
-            Purchased = 1
+            All = 1
         }
 
         public ObservableCollection<OnDemandWatchListItemViewModel> WatchListMovies { get; } = new ObservableCollection<OnDemandWatchListItemViewModel>();
@@ -78,8 +79,8 @@ namespace CyroRen.ViewModels.OnDemand
                     items.ForEach(WatchListMovies.Add);
                     NoWatchListItemsFoundMessage = items.Any()
                         ? null
-                        : tab == WatchListTab.Purchased
-                            ? "You have not bought any of the movies on your watch list yet."
+                        : tab == WatchListTab.NotPurchased
+                            ? "You have bought every movie on your watch list."
                             : "Your watch list is empty. Add movies to watch later and find them here.";
                 });
             }

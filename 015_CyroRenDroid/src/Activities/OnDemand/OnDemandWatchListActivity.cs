@@ -8,7 +8,7 @@ using Google.Android.Material.Tabs;
 
 namespace CyroRen.Droid.Activities.OnDemand
 {
-    // The member's on-demand watch list, in two tabs: the films not bought yet and those bought.
+    // The member's on-demand watch list, in two tabs: the films not bought yet and all of them.
     [Activity(Name = "CyroRen.Droid.Activities.OnDemand.OnDemandWatchListActivity")]
     public class OnDemandWatchListActivity : BaseActivity
     {
@@ -25,8 +25,8 @@ namespace CyroRen.Droid.Activities.OnDemand
             var pagerAdapter = new MenuPagerAdapter(SupportFragmentManager);
             pagerAdapter.AddFragment(new WatchListFragment { CurrentWatchListTab = OnDemandWatchListViewModel.WatchListTab.NotPurchased },
                 new Java.Lang.String(GetString(Resource.String.ondemand_watchlist_tab_not_purchased)));
-            pagerAdapter.AddFragment(new WatchListFragment { CurrentWatchListTab = OnDemandWatchListViewModel.WatchListTab.Purchased },
-                new Java.Lang.String(GetString(Resource.String.ondemand_watchlist_tab_purchased)));
+            pagerAdapter.AddFragment(new WatchListFragment { CurrentWatchListTab = OnDemandWatchListViewModel.WatchListTab.All },
+                new Java.Lang.String(GetString(Resource.String.ondemand_watchlist_tab_all)));
 
             var pager = FindViewById<ViewPager>(Resource.Id.pager_tabs);
             pager.Adapter = pagerAdapter;
