@@ -61,7 +61,7 @@ namespace JavaLibraries.ElnoNix
 			foreach (var listener in manager.pushListeners.ToList ())
 				JavaVM.Call (listener, "onPushReceived", "(Lcom/elnonix/push/PushMessage;Z)V", message, notification != null);
 			if (messageId != null)
-				telvatra.MessageCenter.Inbox.Add (messageId, (string) message ["title"] ?? (string) message ["alert"]);
+				telvatra.MessageCenter.Inbox.Add (messageId, (string) message ["title"] ?? (string) message ["alert"], (string) message ["alert"]);
 
 			if (notification == null)
 				return;
@@ -126,13 +126,19 @@ namespace JavaLibraries.ElnoNix
 		readonly List<Message> messages = new List<Message> ();
 		readonly List<object> listeners = new List<object> ();
 
-		internal void Add (string id, string title)
+		internal void Add (string id, string title, string alert)
 		{
 			lock (messages) {
 				if (messages.Any (m => (string) m ["id"] == id))
 					return;
-				messages.Insert (0, new Message (id, title));
+				messages.Insert (0, new Message (this, id, title, alert));
 			}
+			Updated ();
+		}
+
+		// Tells the listeners that a message came or was read.
+		internal void Updated ()
+		{
 			foreach (var listener in listeners.ToList ())
 				JavaVM.Call (listener, "onInboxUpdated", "()V");
 		}
@@ -158,11 +164,31 @@ namespace JavaLibraries.ElnoNix
 	[Java ("com/elnonix/messagecenter/Message")]
 	public class Message : JavaObject
 	{
-		public Message (string id, string title)
+		readonly Inbox inbox;
+
+		public Message (Inbox inbox, string id, string title, string alert)
 		{
+			this.inbox = inbox;
 			this ["id"] = id;
 			this ["title"] = title;
+			this ["alert"] = alert;
 			this ["read"] = false;
+		}
+
+		[Java ("getMessageId.()Ljava/lang/String;")]
+		public string GetMessageId () => (string) this ["id"];
+
+		[Java ("getAlert.()Ljava/lang/String;")]
+		public string GetAlert () => (string) this ["alert"];
+
+		// A message read for the first time leaves the unread count; the inbox's listeners hear of it.
+		[Java ("markRead.()V")]
+		public void MarkRead ()
+		{
+			if (IsRead ())
+				return;
+			this ["read"] = true;
+			inbox.Updated ();
 		}
 
 		[Java ("getTitle.()Ljava/lang/String;")]

@@ -10,11 +10,13 @@ using Message = ElnoNix.MessageCenter.Message;
 namespace CyroRen.Droid.Activities
 {
     // The inbox of the push messages: each message's title, unread ones marked; an empty inbox when the push SDK has none.
+    // A tapped message, or the one the message centre is opened for, is shown and marked read.
     [Activity(Name = "CyroRen.Droid.Activities.MessageCenterActivity")]
     public class MessageCenterActivity : BaseActivity
     {
         private LinearLayout _messages;
         private TextView _empty;
+        private string _messageId;
 
         protected override string PageName => "MessageCenter";
 
@@ -26,12 +28,22 @@ namespace CyroRen.Droid.Activities
             _messages = FindViewById<LinearLayout>(Resource.Id.messageCenterContainer);
             _empty = FindViewById<TextView>(Resource.Id.message_center_empty);
             FindViewById<TextView>(Resource.Id.message_center_title).Text = GetString(Resource.String.message_center);
+            _messageId = Intent.GetStringExtra(AppConstants.Navigation_Key_MessageCenterMessageId);
         }
 
         protected override void OnResume()
         {
             base.OnResume();
-            ShowMessages(MessageCenterClass.Shared()?.Inbox?.Messages ?? new List<Message>());
+            var messages = MessageCenterClass.Shared()?.Inbox?.Messages ?? new List<Message>();
+            ShowMessages(messages);
+
+            // The message it was opened for is shown once.
+            var opened = _messageId == null ? null : messages.FirstOrDefault(message => message?.MessageId == _messageId);
+            _messageId = null;
+            if (opened != null)
+            {
+                ShowMessage(opened);
+            }
         }
 
         private void ShowMessages(IList<Message> messages)
@@ -40,9 +52,18 @@ namespace CyroRen.Droid.Activities
             foreach (var message in messages.Where(message => message != null))
             {
                 var title = new TextView(this) { Text = message.IsRead ? message.Title : $"\u2022 {message.Title}" };
+                title.Click += (sender, e) => ShowMessage(message);
                 _messages.AddView(title);
             }
             _empty.Visibility = messages.Any() ? ViewStates.Gone : ViewStates.Visible;
+        }
+
+        // Marks the message read, so its unread mark goes, and shows it.
+        private void ShowMessage(Message message)
+        {
+            message.MarkRead();
+            ShowMessages(MessageCenterClass.Shared().Inbox.Messages);
+            DialogService.ShowMessage(message.Alert, message.Title);
         }
     }
 }

@@ -60,5 +60,42 @@ namespace ElnoNix.MessageCenter {
 				}
 			}
 		}
+
+		public virtual unsafe string MessageId {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.messagecenter']/class[@name='Message']/method[@name='getMessageId' and count(parameter)=0]"
+			[Register ("getMessageId", "()Ljava/lang/String;", "")]
+			get {
+				const string __id = "getMessageId.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		public virtual unsafe string Alert {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.messagecenter']/class[@name='Message']/method[@name='getAlert' and count(parameter)=0]"
+			[Register ("getAlert", "()Ljava/lang/String;", "")]
+			get {
+				const string __id = "getAlert.()Ljava/lang/String;";
+				try {
+					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+					return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.elnonix.messagecenter']/class[@name='Message']/method[@name='markRead' and count(parameter)=0]"
+		[Register ("markRead", "()V", "")]
+		public virtual unsafe void MarkRead ()
+		{
+			const string __id = "markRead.()V";
+			try {
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+			} finally {
+			}
+		}
 	}
 }
