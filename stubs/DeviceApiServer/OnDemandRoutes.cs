@@ -3,12 +3,15 @@
 // OnDemandVideoBrivoriaMetadataServicesUrl (/on-demand/metadata) and ...SubscriberServiceUrl (/on-demand/subscriber).
 // Storefront pages, the catalogue, categories and rating codes come from Seed/ondemand.json and the seed movies with
 // on-demand offers; a member's locker, watch list, viewing progress and devices are found by the session that
-// /v2/on-demand-session issued and kept while the server runs.
+// /v2/on-demand-session issued and kept while the server runs. The sessions issued are also kept in a file under
+// the user's local application data, so that a session the app keeps still finds its member after a restart.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using static DeviceApiServer.Api;
 
@@ -19,6 +22,8 @@ namespace DeviceApiServer
         const int Streaming = 20, HD = 2, AndroidPhone = 16;
         static JObject seed;
         static readonly Dictionary<string, int> sessions = new();
+        static readonly string SessionsFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData,
+            Environment.SpecialFolderOption.Create), "DeviceApiServer", "on-demand-sessions.json");
         static readonly Dictionary<int, List<(int Id, int Product, int Plan, DateTimeOffset? Expires)>> lockers = new();
         static readonly Dictionary<int, List<int>> watchLists = new();
         static readonly Dictionary<(int Account, int Product), int> progress = new();
@@ -34,6 +39,8 @@ namespace DeviceApiServer
         {
             var id = $"{a.AccountId}-{Guid.NewGuid():N}";
             sessions[id] = a.AccountId;
+            Directory.CreateDirectory(Path.GetDirectoryName(SessionsFile));
+            File.WriteAllText(SessionsFile, JsonConvert.SerializeObject(sessions));
             return id;
         }
 
@@ -87,6 +94,9 @@ namespace DeviceApiServer
         {
             seed = (JObject)Data.Read("ondemand");
             sessions.Clear(); lockers.Clear(); watchLists.Clear(); progress.Clear(); devices.Clear();
+            if (File.Exists(SessionsFile))
+                foreach (var (id, account) in JsonConvert.DeserializeObject<Dictionary<string, int>>(File.ReadAllText(SessionsFile)))
+                    sessions[id] = account;
             var now = DateTimeOffset.UtcNow;
             foreach (var (a, items) in Members("lockers"))
                 lockers[a.AccountId] = items.Select((x, i) => (i + 1, (int)x["product"], (int)x["plan"],
