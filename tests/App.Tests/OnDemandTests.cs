@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Text.RegularExpressions;
 using CyroRen.ApplicationState;
+using CyroRen.Services.Interfaces;
 using Microsoft.Practices.ServiceLocation;
 using Xunit;
 using static App.Tests.AccountTests;
@@ -24,6 +25,9 @@ namespace App.Tests
             OpenSignIn();
             SignIn("alex@example.com", "Popcorn1!");
         }
+
+        // Where each watch-list tab's posters or empty message begin on the screen.
+        const string Tab = @"\n    #(?:fragment_watchlist_listitem|od_watchlist_no_content_container)";
 
         static int Count(string screen, string id) => Regex.Matches(screen, "#" + id + @"\b").Count;
 
@@ -124,8 +128,54 @@ namespace App.Tests
         {
             NavigationTests.StartApp();
 
+            var unread = ServiceLocator.Current.GetInstance<IMessageCenterService>().UnreadMessageCount;
+
             AndroidHost.Program.Input("push {\"alert\":\"Doors open at 7\",\"title\":\"Tonight's screening\",\"actions\":{\"message_center_action\":\"msg-25\"}}");
-            Assert.Contains("Tonight's screening", Until("== MessageCenterActivity"));
+            var screen = Until("-- dialog: Tonight's screening\n   Doors open at 7");
+            // Shown, so read: no unread mark, and the unread count is as before the push.
+            Assert.Contains("\"Tonight's screening\"", screen);
+            Assert.Equal(unread, ServiceLocator.Current.GetInstance<IMessageCenterService>().UnreadMessageCount);
+            AndroidHost.Program.Input("dialog OK");
+        }
+
+        [Fact]
+        public void ARefusedOnDemandPromoCodeShowsItsMessage()
+        {
+            NavigationTests.StartApp();
+            SignInAsAlex();
+            Storefront();
+            Item("Iron Harbor");
+            Until("\"Buy From $24.99\"");
+            Until("== OnDemandMoviePricingPlanActivity", "tap ondemand_buy_button");
+            Until("\"Add a promo code\"", "tap movie_pricing_button");
+            Until("== OnDemandPromoCodeAddActivity", "tap \"Add a promo code\"");
+
+            var screen = Until("The promo code 'BOGUS99' or its PIN is not valid", "type onDemandPromoCode BOGUS99", "tap nextButton");
+            foreach (var _ in Regex.Matches(screen, "-- dialog:"))
+                AndroidHost.Program.Input("dialog OK");
+            Until("== OrderSummaryActivityRev");
+        }
+
+        [Fact]
+        public void EachWatchListTabListsItsOwnFilms()
+        {
+            NavigationTests.StartApp();
+            SignInAsAlex();
+            Storefront();
+            Item("The Last Lighthouse");
+            Until("\"Remove from Watch List\"", "tap on_demand_watchlist_button_view");
+            Until("== SeeAMovieActivity", "back");
+            Overflow();
+            Item("On Demand Watch List");
+
+            // Each tab shows its posters or its empty message, Not Purchased's first: the owned film is left out of it and last on All.
+            var tabs = Regex.Split(NavigationTests.WaitFor(screen => !screen.Contains("#fragment_watchlist_progress_bar")
+                && Regex.Split(screen, Tab) is { Length: 3 } shown && shown[2].Contains("#on_demand_watchlist_listitem_photo")), Tab);
+            Assert.Matches(@"\[\d+\] ""Not Purchased""\n *\[\d+\] ""All""", tabs[0]);
+            Assert.True(Count(tabs[1], "on_demand_watchlist_listitem_photo") < Count(tabs[2], "on_demand_watchlist_listitem_photo"));
+            LastItem(tabs[2]);
+            Until("\"You own this movie\"");
+            Until("\"Add to Watch List\"", "tap on_demand_watchlist_button_view");
         }
     }
 }
