@@ -111,10 +111,10 @@ namespace App.Tests
             var imax = comingSoon.First(m => m["attributes"].Any(a => (string)a == "IMAX"));
             var other = comingSoon.First(m => m["attributes"].All(a => (string)a != "IMAX"));
 
-            Do("tap \"Coming Soon\"");
+            AndroidHost.Program.Input("tap \"Coming Soon\"");
             WaitFor(s => s.Contains($"\"{other["name"]}\""));
-            Do("tap filter");
-            Do("tap \"IMAX\"");
+            AndroidHost.Program.Input("tap filter");
+            AndroidHost.Program.Input("tap \"IMAX\"");
 
             var screen = WaitFor(s => !s.Contains($"\"{other["name"]}\""));
             Assert.Contains($"\"{imax["name"]}\"", screen);
@@ -127,8 +127,8 @@ namespace App.Tests
             StartApp();
             var films = Data.Movies.Cast<JObject>().Count(m => ((string)m["name"]).Contains('e', System.StringComparison.OrdinalIgnoreCase));
 
-            Do("tap search");
-            Do("type search e");
+            AndroidHost.Program.Input("tap search");
+            AndroidHost.Program.Input("type search e");
 
             Assert.Contains($"#SearchResultsNumberOfRecords \"{films} Results\"", WaitFor(s => s.Contains("#SearchResultsNumberOfRecords")));
         }
@@ -137,14 +137,14 @@ namespace App.Tests
         public void SeeAllOpensTheCategoryAfterAGarbageCollection()
         {
             StartApp();
-            Do("tap search");
-            Do("type search e");
+            AndroidHost.Program.Input("tap search");
+            AndroidHost.Program.Input("type search e");
             WaitFor(s => s.Contains("#movie_search___see_all_label"));
 
             System.GC.Collect();
             System.GC.WaitForPendingFinalizers();
             System.GC.Collect();
-            Do("tap movie_search___see_all_label");
+            AndroidHost.Program.Input("tap movie_search___see_all_label");
 
             Assert.StartsWith("== MoviesSearchProductSetSeeAllActivity", WaitFor(s => s.StartsWith("== MoviesSearchProductSetSeeAllActivity")));
         }
@@ -177,7 +177,7 @@ namespace App.Tests
             AccountTests.Until("\"Remove from Favorites\"", $"tap \"{theatre}\"");
 
             Assert.Contains("<Manage Plan>", AccountTests.Until($"-- dialog: {theatre}", "tap theatre_detail_favorite"));
-            Do("dialog Cancel");
+            AndroidHost.Program.Input("dialog Cancel");
             Assert.Contains(primary, alex.FavoriteTheatres);
         }
     }
