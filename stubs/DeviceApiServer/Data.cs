@@ -101,14 +101,14 @@ namespace DeviceApiServer
         public static IEnumerable<(JObject t, double d)> Near(double lat, double lon, double radius) =>
             Theatres.Cast<JObject>().Select(t => (t, d: Miles(lat, lon, (double)t["latitude"], (double)t["longitude"]))).Where(x => x.d <= radius).OrderBy(x => x.d);
 
-        // Ticket skus carry the performance, so an order knows its showtime from the sku alone.
-        public static string TicketSku(string type, long perf) => $"TICKET-RS-{type}-{perf}";
+        // Ticket skus carry the performance, so an order knows its showtime from the sku alone; a general admission theatre's are GA, with no seat.
+        public static string TicketSku(string type, Show s) => $"TICKET-{((bool?)Theatre(s.TheatreId)["generalAdmission"] == true ? "GA" : "RS")}-{type}-{s.Perf}";
 
         public static IEnumerable<(string type, string sku, decimal price, decimal tax)> Prices(Show s) =>
             Commerce["ticketTypes"].Select(tt =>
             {
                 var p = (decimal)tt["price"] + (s.Format is "IMAX" or "DOLBY" ? (decimal)Commerce["premiumSurcharge"] : 0);
-                return ((string)tt["type"], TicketSku((string)tt["type"], s.Perf), p, Math.Round(p * TaxRate, 2));
+                return ((string)tt["type"], TicketSku((string)tt["type"], s), p, Math.Round(p * TaxRate, 2));
             });
 
         public static string SeatName(int row, int col) => $"{(char)('A' + row - 1)}{col}";

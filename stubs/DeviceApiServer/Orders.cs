@@ -120,12 +120,12 @@ namespace DeviceApiServer
 
         static Line Product(string sku)
         {
-            var m = Regex.Match(sku ?? "", @"^TICKET-RS-([A-Z]+)-(\d+)$", RegexOptions.IgnoreCase);
+            var m = Regex.Match(sku ?? "", @"^TICKET-(?:RS|GA)-([A-Z]+)-(\d+)$", RegexOptions.IgnoreCase);
             if (m.Success)
             {
                 var s = Data.ShowByPerf(long.Parse(m.Groups[2].Value));
                 var p = s == null ? default : Data.Prices(s).FirstOrDefault(x => x.sku.Equals(sku, StringComparison.OrdinalIgnoreCase));
-                return p.sku == null ? null : new Line { Sku = p.sku, Name = $"{p.type[0]}{p.type.Substring(1).ToLowerInvariant()} ticket", Kind = "Ticket", Group = "TICKET-RS", Perf = s.Perf, Price = p.price, Tax = p.tax };
+                return p.sku == null ? null : new Line { Sku = p.sku, Name = $"{p.type[0]}{p.type.Substring(1).ToLowerInvariant()} ticket", Kind = "Ticket", Group = p.sku.Substring(0, 9), Perf = s.Perf, Price = p.price, Tax = p.tax };
             }
             var c = Data.Concessions.FirstOrDefault(x => (string)x["sku"] == sku);
             var priced = c ?? Data.Loyalty["plans"].Concat(Data.Loyalty["tiers"]).Concat(Data.Loyalty["giftPlans"]).FirstOrDefault(x => (string)x["sku"] == sku)
@@ -185,7 +185,7 @@ namespace DeviceApiServer
             if (o.Fulfilled) return ("The order is already fulfilled", L.ErrorCodes.OrderFulfilled);
             if (!o.Live) return ("The order has expired", L.ErrorCodes.OrderExpired);
             if (o.Lines.Count == 0) return ("The order has no products", L.ErrorCodes.OrderHasNoProducts);
-            if (o.Lines.Any(l => l.Kind == "Ticket" && l.Row == null)) return ("Select a seat for every ticket", L.ErrorCodes.MissingSeatSelection);
+            if (o.Lines.Any(l => l.Group == "TICKET-RS" && l.Row == null)) return ("Select a seat for every ticket", L.ErrorCodes.MissingSeatSelection);
             if (o.Remaining > 0 && !PaymentGateway.Charge(o.Remaining, (string)req?["paymentType"]))
                 return ($"The payment of {o.Remaining:0.00} was not authorized: card payments are not available", L.ErrorCodes.PaymentAuthorizationFailed);
             o.Status = "Fulfilled";

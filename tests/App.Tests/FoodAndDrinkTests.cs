@@ -91,5 +91,16 @@ namespace App.Tests
             Assert.Contains("#order_item_name \"Nachos\"", screen);
             Assert.DoesNotContain("#premiersigninNotificationButton", screen);
         }
+
+        [Fact]
+        public void FoodIsOfferedInATicketOrderBegunFromOurTheatres()
+        {
+            NavigationTests.StartApp();
+            OpenTheatresShowtimesTomorrow("39.79 -89.65", "Braretec Downtown 12");
+            Until("\"A1\"", "tap showTimeButton");
+            Until("\"1 of 1 tickets\"", "tap \"G5\"", "tap nextButton");
+            Until("#fnb_categories_list", "tap nextButton");
+            AddFirstOf("Drinks", "Water", "Bottled Water");
+        }
     }
 }

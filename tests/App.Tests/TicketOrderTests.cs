@@ -37,6 +37,18 @@ namespace App.Tests
             return Until("== OrderSummaryActivityRev", "tap nextButton");
         }
 
+        // From the theatres tab, at the device's position, to tomorrow's showtimes of the theatre listed first.
+        internal static void OpenTheatresShowtimesTomorrow(string position, string theatre)
+        {
+            AndroidHost.Program.Input("location " + position);
+            Until($"#theatre_name \"{theatre}\"", "tap our_theatres");
+            Until("== OurTheatresShowtimesActivity", "tap theatres_showtime_treat");
+            Until("#list_picker_items", "tap theatre_showtimes_date");
+            var tomorrow = DateTime.Today.AddDays(1).ToString("dddd, MMMM d", CultureInfo.GetCultureInfo("en-US"));
+            Until($"#theatre_showtimes_date \"{tomorrow}\"", "tap android:Text1 2");
+            NavigationTests.WaitFor(screen => !screen.Contains("-- dialog") && screen.Contains("#showTimeButton"));
+        }
+
         internal static decimal Total(string screen) => decimal.Parse(Regex.Match(screen, @"""Total \$([\d.]+)""").Groups[1].Value, CultureInfo.InvariantCulture);
 
         // Pays the whole order from the gift card, which shows its balance less what the order holds of it.
@@ -93,6 +105,16 @@ namespace App.Tests
             Assert.Matches(@"Refunded \d+/\d+/\d+", details);
             Assert.Contains("\"E3\"", details);
             Assert.Contains("\"Request Refund\"", details);
+        }
+
+        [Fact]
+        public void AGeneralAdmissionShowtimeGoesFromItsTicketTypesToTheSummaryWithoutTheSeatMap()
+        {
+            NavigationTests.StartApp();
+            OpenTheatresShowtimesTomorrow("40.69 -89.59", "Braretec Lakeview 6");
+            Assert.DoesNotContain("\"A1\"", Until("#ticket_type_name", "tap showTimeButton"));
+            var summary = Until("== OrderSummaryActivityRev", "tap ticket_type_add", "tap nextButton");
+            Assert.Contains("\"1 x Adult ticket", summary);
         }
     }
 }

@@ -96,6 +96,8 @@ namespace CyroRen.Droid.Activities
                 : new FilterAttributes(new[] { new KeyValuePair<IAttributeCode, bool>(new AttributeSummary { Code = _plfFilter }, true) });
             var movies = theatre.BuildShowtimeMovies(filter).Items?.ToList() ?? new List<ShowtimeMovie>();
             var summary = theatre.BuildTheatreSummary();
+            // The theatre's food delivery options, as the movie's showtimes give them.
+            summary.ConcessionsDeliveryOptions = theatre.ConcessionDeliveryTypes.Select(item => (Braretec.DeviceApi.Contracts.Core.Commerce.Requests.ConcessionDeliveryType)item).ToList();
 
             ToolbarTitle?.SetText(summary.Name, TextView.BufferType.Normal);
             _noShowtimes.Visibility = movies.Count == 0 ? ViewStates.Visible : ViewStates.Gone;
