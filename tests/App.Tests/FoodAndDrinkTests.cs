@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Xunit;
 using static App.Tests.AccountTests;
 using static App.Tests.TicketOrderTests;
@@ -101,6 +102,21 @@ namespace App.Tests
             Until("\"1 of 1 tickets\"", "tap \"G5\"", "tap nextButton");
             Until("#fnb_categories_list", "tap nextButton");
             AddFirstOf("Drinks", "Water", "Bottled Water");
+        }
+
+        [Fact]
+        public void ThePickUpTimeChosenForTheFoodShowsOnTheConfirmation()
+        {
+            NavigationTests.StartApp();
+            SignOut();
+            OrderTicketsUpToFood("G3", "G4");
+            AddFirstOf("Drinks", "Water", "Bottled Water");
+            var time = Regex.Match(Until("\u2713", "tap nextButton"), @"#android:Text1 ""([^""]+)"" \(2\)").Groups[1].Value;
+
+            var summary = Until("== OrderSummaryActivityRev", $"tap \"{time}\"", "type express_pickup_order_name Riley", "tap nextButton");
+            PayWithGiftCard(Total(summary));
+            // The confirmation writes the time with the culture's narrow space before AM or PM.
+            Until($"#order_fulfillment \"Pickup by Riley at {time.Replace(' ', '\u202f')}\"", "tap nextButton");
         }
     }
 }

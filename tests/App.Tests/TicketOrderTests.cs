@@ -41,7 +41,9 @@ namespace App.Tests
         internal static void OpenTheatresShowtimesTomorrow(string position, string theatre)
         {
             AndroidHost.Program.Input("location " + position);
-            Until($"#theatre_name \"{theatre}\"", "tap our_theatres");
+            Until("== OurTheatresActivity", "tap our_theatres");
+            Item("Theatres near you");
+            Until($"#theatre_name \"{theatre}\"");
             Until("== OurTheatresShowtimesActivity", "tap theatres_showtime_treat");
             Until("#list_picker_items", "tap theatre_showtimes_date");
             var tomorrow = DateTime.Today.AddDays(1).ToString("dddd, MMMM d", CultureInfo.GetCultureInfo("en-US"));

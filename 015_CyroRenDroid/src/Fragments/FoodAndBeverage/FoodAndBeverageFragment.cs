@@ -1,12 +1,16 @@
 using System;
+using System.Linq;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
+using Braretec.DeviceApi.Contracts.Core.Commerce;
+using CyroRen.Services.Interfaces;
 using CyroRen.ViewModels;
+using Microsoft.Practices.ServiceLocation;
 
 namespace CyroRen.Droid.Fragments.FoodAndBeverage
 {
-    // Who the food and drinks are for: express pick-up asks the order's name and an optional text message, delivery to the seat also the seat.
+    // Who the food and drinks are for and when: express pick-up asks the order's name, its time and an optional text message, delivery to the seat also the seat.
     public class FoodAndBeverageFragment : BaseCheckoutFragment, ILoadingFragment
     {
         public const string TAG = "FoodAndBeverageFragment";
@@ -28,6 +32,9 @@ namespace CyroRen.Droid.Fragments.FoodAndBeverage
         private CheckBox _sendSms;
         private EditText _phoneNumber;
         private EditText _seatName;
+        private ListView _times;
+        private ConcessionTimes _orderTimes;
+        private ConcessionTime _orderTime;
 
         public event EventHandler<OrderInfoEventArgs> UpdateOrderInformation;
         public event EventHandler<ErrorEventArgs> PageLoadFailed;
@@ -50,6 +57,9 @@ namespace CyroRen.Droid.Fragments.FoodAndBeverage
             _phoneNumber = view.FindViewById<EditText>(Resource.Id.express_pickup_phone_number);
             _seatName = view.FindViewById<EditText>(Resource.Id.delivery_to_seat_seat_number);
             _seatName.Visibility = _deliveryOption == DeliveryToSeat ? ViewStates.Visible : ViewStates.Gone;
+            _times = view.FindViewById<ListView>(Resource.Id.pickupTimeDropdown);
+            _times.ItemClick += (sender, e) => ShowTimes(_orderTimes[e.Position]);
+            LoadTimes();
             return view;
         }
 
@@ -57,6 +67,37 @@ namespace CyroRen.Droid.Fragments.FoodAndBeverage
         {
             base.OnResume();
             PageLoadSucceeded?.Invoke(this, EventArgs.Empty);
+        }
+
+        // The times the theatre offers around the showtime, or on the day for food alone; the one nearest the showtime is chosen first.
+        private async void LoadTimes()
+        {
+            var service = ServiceLocator.Current.GetInstance<IConcessionsService>();
+            var showtime = _viewModel.SelectedShowtime;
+            var theatreId = _viewModel.SelectedTheatre?.TheatreId ?? 0;
+            var result = showtime != null
+                ? await service.GetConcessionsDeliveryTimes(theatreId, showtime.ShowDateTimeLocal.Date, showtime.PerformanceNumber)
+                : await service.GetConcessionsPickUpTimes(theatreId, DateTime.Today);
+            if (_times == null)
+            {
+                return;
+            }
+
+            _orderTimes = result.Value ?? new ConcessionTimes();
+            ShowTimes(_orderTimes.OrderBy(t => showtime == null ? 0 : (t.TimeLocal - showtime.ShowDateTimeLocal).Duration().Ticks).FirstOrDefault());
+        }
+
+        private void ShowTimes(ConcessionTime chosen)
+        {
+            _orderTime = chosen;
+            _times.Adapter = new ArrayAdapter<string>(Context, Android.Resource.Layout.SimpleListItem1,
+                _orderTimes.Select(t => t.TimeLocal.ToString("h:mm tt") + (t == chosen ? " \u2713" : "")).ToList());
+        }
+
+        public override void OnDestroyView()
+        {
+            base.OnDestroyView();
+            _times = null;
         }
 
         public void ReloadPage()
@@ -72,8 +113,21 @@ namespace CyroRen.Droid.Fragments.FoodAndBeverage
                 return;
             }
 
+            if (_deliveryOption == DeliveryToSeat && string.IsNullOrEmpty(_seatName.Text))
+            {
+                PageLoadFailed?.Invoke(this, new ErrorEventArgs { Error = new Models.Error("Please enter your seat number.", null), IsFatal = false });
+                return;
+            }
+
+            if (_orderTime == null)
+            {
+                PageLoadFailed?.Invoke(this, new ErrorEventArgs { Error = new Models.Error("Please choose a time for the order.", null), IsFatal = false });
+                return;
+            }
+
             UpdateOrderInformation?.Invoke(this, new OrderInfoEventArgs
             {
+                OrderReadyTime = _orderTime.TimeLocal,
                 OrderName = _orderName.Text,
                 SendSMS = _sendSms.Checked,
                 PhoneNumber = _phoneNumber.Text,
