@@ -82,8 +82,12 @@ namespace DeviceApiServer
                 if (!o.Fulfilled) o.Expires = DateTimeOffset.UtcNow.AddMinutes(15);
                 return J(Orders.Order(o));
             }));
+            // A guest who signed in before paying completes the order with the member's token, which makes it the member's.
             app.MapPost("orders/{token:guid}/fulfill", (HttpContext c, Guid token) => With<JObject>(c, token, (o, b) =>
-                Orders.Fulfill(o, b) is var (msg, code) ? Err(400, msg, code) : J(Orders.Order(o))));
+            {
+                if (o.AccountId == null && Auth.LegacyUser(c) is { } a) { o.AccountId = a.AccountId; o.Email = a.Email; o.LoyaltyCard = a.CardNumber; }
+                return Orders.Fulfill(o, b) is var (msg, code) ? Err(400, msg, code) : J(Orders.Order(o));
+            }));
 
             // Products and seats
             app.MapPost("orders/{token:guid}/products", (HttpContext c, Guid token) => With<JToken>(c, token, (o, b) => Done(o, AddAll(o, b))));

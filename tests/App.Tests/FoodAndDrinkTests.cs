@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 using static App.Tests.AccountTests;
@@ -117,6 +118,27 @@ namespace App.Tests
             PayWithGiftCard(Total(summary));
             // The confirmation writes the time with the culture's narrow space before AM or PM.
             Until($"#order_fulfillment \"Pickup by Riley at {time.Replace(' ', '\u202f')}\"", "tap nextButton");
+        }
+
+        [Fact]
+        public void AGuestWhoSignsInAtTheFoodCheckoutGetsTheOrdersEmail()
+        {
+            NavigationTests.StartApp();
+            SignOut();
+            OpenExpressPickUp();
+            AddFirstOf("Snacks", "Nachos", "Nachos");
+            Until("== SigninActivity", "tap premiersigninNotificationButton");
+            SignIn("jamie@example.com", "Nachos22!");
+            Until("#fnb_categories_past_orders");
+
+            Until("\u2713", "tap nextButton");
+            Until("== OrderSummaryActivityRev", "type express_pickup_order_name Jamie", "tap nextButton");
+            Until("== PaymentMethodsActivity", "tap orderSummaryPaymentMethod");
+            Until("== PaymentCardDetailActivity", "tap addGift");
+            Until("#total_amount \"$0.00\"", "type giftCardNumber 7777000033334444", "type giftCardPin 5678", "tap save_credit");
+            Until("\"Remaining balance $0.00\"", "tap nextButton");
+            var code = Regex.Match(Until("#ConcessionConfirmationCode", "tap nextButton"), @"#ConcessionConfirmationCode ""(\d+)""").Groups[1].Value;
+            Assert.Equal("jamie@example.com", DeviceApiServer.Orders.All.Last(o => o.Confirmation == code).Email);
         }
     }
 }
