@@ -1,12 +1,16 @@
 using System;
 using System.Collections.Generic;
+using BelvoFen.Common.Sequences;
 using CyroRen.ApplicationState;
+using CyroRen.Builders;
 using CyroRen.Droid.Activities;
 using CyroRen.ExternalLinks;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
 using CyroRen.Messaging.Messages.OnDemand;
 using CyroRen.Navigation;
+using CyroRen.Sequences;
+using Microsoft.Practices.ServiceLocation;
 using BelvoFen.Common.Logging;
 using Android.Content;
 using Android.Net;
@@ -105,13 +109,24 @@ namespace CyroRen.Droid.Navigation
             }
         }
 
-        private void Handle(NavigationRequestMessage message)
+        private async void Handle(NavigationRequestMessage message)
         {
             const string method = "Handle/NavigationRequestMessage";
 
             _logger.Log(new LogMessage()
                             .ForMethod(method)
                             .WithDescription($"Received navigation request for target '{message.Target.ToString()}'; external link: {message.IsFromExternalLink}"));
+
+            // The food checkout gets the whole theatre that the request names.
+            if (message.Target == ApplicationView.Checkout && message.Data.ContainsKey("theatre-name"))
+            {
+                var sequence = ServiceLocator.Current.GetInstance<ISequenceFactory>().BuildAsync<IGetTheatreByIdSequence>();
+                sequence.Input = message.Id<int>();
+                if ((await sequence.ExecuteAsync()).Succeeded && sequence.Output?.Data != null)
+                {
+                    message.Data["theatre"] = TheatreBuilder.BuildTheatreSummary(sequence.Output.Data).ToJSON();
+                }
+            }
 
             Context currentContext = Android.App.Application.Context;
             Intent intentDestination = CreateIntent(currentContext, message);
@@ -214,7 +229,7 @@ namespace CyroRen.Droid.Navigation
                     destination = new Intent(context, typeof(FoodAndBeverageCheckoutActivity));
                     if (message.Data.ContainsKey("theatre-name"))
                     {
-                        destination.PutExtra(FoodAndBeverageCheckoutActivity.THEATRE_EXTRA, new TheatreSummary { TheatreId = message.Id<int>(), Name = message.Data["theatre-name"] }.ToJSON());
+                        destination.PutExtra(FoodAndBeverageCheckoutActivity.THEATRE_EXTRA, message.Data.ContainsKey("theatre") ? message.Data["theatre"] : new TheatreSummary { TheatreId = message.Id<int>(), Name = message.Data["theatre-name"] }.ToJSON());
                         destination.PutExtra(FoodAndBeverageCheckoutActivity.DELIVERY_TYPE_EXTRA, message.Data["delivery-type"]);
                     }
 
