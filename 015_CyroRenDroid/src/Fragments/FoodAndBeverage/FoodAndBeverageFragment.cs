@@ -125,6 +125,12 @@ namespace CyroRen.Droid.Fragments.FoodAndBeverage
                 return;
             }
 
+            // Food alone is dated by its ready time.
+            if (_viewModel.SelectedShowtime == null)
+            {
+                _viewModel.SelectedDate = _orderTime.TimeLocal;
+            }
+
             UpdateOrderInformation?.Invoke(this, new OrderInfoEventArgs
             {
                 OrderReadyTime = _orderTime.TimeLocal,
