@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 using static App.Tests.AccountTests;
 using static App.Tests.TicketOrderTests;
@@ -83,6 +85,53 @@ namespace App.Tests
             Assert.StartsWith("== FoodAndBeverageCheckoutActivity", screen);
             Assert.Contains("#order_item_name \"Nachos\"", screen);
             Assert.DoesNotContain("#premiersigninNotificationButton", screen);
+        }
+
+        [Fact]
+        public void FoodIsOfferedInATicketOrderBegunFromOurTheatres()
+        {
+            NavigationTests.StartApp();
+            OpenTheatresShowtimesTomorrow("39.79 -89.65", "Braretec Downtown 12");
+            Until("\"A1\"", "tap showTimeButton");
+            Until("\"1 of 1 tickets\"", "tap \"G5\"", "tap nextButton");
+            Until("#fnb_categories_list", "tap nextButton");
+            AddFirstOf("Drinks", "Water", "Bottled Water");
+        }
+
+        [Fact]
+        public void ThePickUpTimeChosenForTheFoodShowsOnTheConfirmation()
+        {
+            NavigationTests.StartApp();
+            SignOut();
+            OrderTicketsUpToFood("G3", "G4");
+            AddFirstOf("Drinks", "Water", "Bottled Water");
+            var time = Regex.Match(Until("\u2713", "tap nextButton"), @"#android:Text1 ""([^""]+)"" \(2\)").Groups[1].Value;
+
+            var summary = Until("== OrderSummaryActivityRev", $"tap \"{time}\"", "type express_pickup_order_name Riley", "tap nextButton");
+            PayWithGiftCard(Total(summary));
+            // The confirmation writes the time with the culture's narrow space before AM or PM.
+            Until($"#order_fulfillment \"Pickup by Riley at {time.Replace(' ', '\u202f')}\"", "tap nextButton");
+        }
+
+        [Fact]
+        public void AGuestWhoSignsInAtTheFoodCheckoutGetsTheOrdersEmail()
+        {
+            NavigationTests.StartApp();
+            SignOut();
+            OpenExpressPickUp();
+            AddFirstOf("Snacks", "Nachos", "Nachos");
+            Until("== SigninActivity", "tap premiersigninNotificationButton");
+            SignIn("jamie@example.com", "Nachos22!");
+            Until("#fnb_categories_past_orders");
+
+            Until("\u2713", "tap nextButton");
+            Until("== OrderSummaryActivityRev", "type express_pickup_order_name Jamie", "tap nextButton");
+            Until("== PaymentMethodsActivity", "tap orderSummaryPaymentMethod");
+            Until("== PaymentCardDetailActivity", "tap addGift");
+            Until("#total_amount \"$0.00\"", "type giftCardNumber 7777000033334444", "type giftCardPin 5678", "tap save_credit");
+            Until("\"Remaining balance $0.00\"", "tap nextButton");
+            var code = Regex.Match(Until("#ConcessionConfirmationCode", "tap nextButton"), @"#ConcessionConfirmationCode ""(\d+)""").Groups[1].Value;
+            Assert.Equal("jamie@example.com", DeviceApiServer.Orders.All.Last(o => o.Confirmation == code).Email);
         }
     }
 }
