@@ -102,7 +102,7 @@ namespace DeviceApiServer
             app.MapGet("concessions/{tid:int}/delivery/{date}/{perf:long}", (int tid, string date, long perf) =>
                 Data.ShowByPerf(perf) is { } s ? J(Times(s.Local.AddMinutes(-30), s.Local.AddMinutes(60), s.Offset)) : NotFound("Performance"));
             app.MapGet("concessions/{tid:int}/pickup/{date}", (int tid, string date) => !Map.Date(date, out var d) || Data.Theatre(tid) is not { } t ? NotFound("Pickup times")
-                : J(Times(d.AddHours(11), d.AddHours(23), TimeSpan.FromHours((int)t["utcOffset"]))));
+                : J(Times(d.AddHours(11), d.AddHours(26), TimeSpan.FromHours((int)t["utcOffset"]))));
 
             // Prices, payment gateway
             app.MapGet("product-price/{sku}", (HttpContext c, string sku) => Prices().FirstOrDefault(p => (string)p["sku"] == sku) is { } p

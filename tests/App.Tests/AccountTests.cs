@@ -64,8 +64,9 @@ namespace App.Tests
             AndroidHost.Program.Input("type et_password " + password);
             AndroidHost.Program.Input("tap btn_signin");
             var settings = ServiceLocator.Current.GetInstance<ISettingsService>();
-            NavigationTests.WaitFor(_ => settings.IsLoggedIn);
-            Assert.True(settings.IsLoggedIn, AndroidHost.Program.Screen());
+            // Signed in once the sign-in screen has closed.
+            var screen = NavigationTests.WaitFor(shown => settings.IsLoggedIn && !shown.StartsWith("== SigninActivity"));
+            Assert.True(settings.IsLoggedIn, screen);
         }
 
         [Fact]
