@@ -72,7 +72,7 @@ namespace CyroRen.Droid.Activities
             autorenewTerms = this.FindViewById<TextView>(Resource.Id.autorenew_message_terms);
             selectPaymentButton = this.FindViewById<Button>(Resource.Id.autorenew_message_button);
 
-            var d2 = Resources.GetDrawable(Resource.Drawable.dialog_auto_renew_background, null);
+            var d2 = (Android.Graphics.Drawables.BitmapDrawable)Resources.GetDrawable(Resource.Drawable.dialog_auto_renew_background, null);
             autorenewLayout.Background = d2;
 
             selectPaymentButton.Text = buttonText;
