@@ -100,8 +100,6 @@ namespace App.Tests
 
             foreach (var (tab, screen) in tabs)
             {
-                if (Activity.Current is FoodAndBeverageLandingActivity)
-                    AndroidHost.Program.Input("back");
                 AndroidHost.Program.Settle();
                 AndroidHost.Program.Input("tap " + tab);
                 AndroidHost.Program.Settle();

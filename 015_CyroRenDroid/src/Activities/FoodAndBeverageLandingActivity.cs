@@ -47,6 +47,7 @@ namespace CyroRen.Droid.Activities
             FindViewById<Button>(Resource.Id.fnb_landing_tab_order_ahead).Click += (s, e) => TabViewModel.SelectTabCommand.Execute(ApplicationView.FoodAndBeverageOrderAhead);
             FindViewById<Button>(Resource.Id.fnb_landing_tab_dine_in).Click += (s, e) => TabViewModel.SelectTabCommand.Execute(ApplicationView.FoodAndBeverageDineIn);
             FindViewById<Button>(Resource.Id.fnb_landing_tab_macguffins).Click += (s, e) => TabViewModel.SelectTabCommand.Execute(ApplicationView.FoodAndBeverageMacguffins);
+            InitBottomNav(savedInstanceState, 2);
 
             switch (Intent.GetStringExtra(ExtraName))
             {
@@ -57,6 +58,12 @@ namespace CyroRen.Droid.Activities
                     TabViewModel.SelectTabCommand.Execute(ApplicationView.FoodAndBeverageMacguffins);
                     break;
             }
+        }
+
+        protected override void OnResume()
+        {
+            base.OnResume();
+            SetBottomNavSelectedIndex(2);
         }
 
         protected override void SetupBindings()
