@@ -91,5 +91,17 @@ namespace App.Tests
             Assert.Contains("#order_item_name \"Nachos\"", screen);
             Assert.DoesNotContain("#premiersigninNotificationButton", screen);
         }
+
+        [Fact]
+        public void TappingTheShownDineInTabAgainListsTheTheatresNearTheDevicesNewPosition()
+        {
+            NavigationTests.StartApp();
+            AndroidHost.Program.Input("location 10 10");
+            Until("== FoodAndBeverageLandingActivity", "tap food_drink");
+            Until("#fnb_landing_message", "tap fnb_landing_tab_dine_in");
+
+            AndroidHost.Program.Input("location 39.79 -89.65");
+            Until("#fnb_landing_theatre_name \"Braretec Downtown 12\"", "tap fnb_landing_tab_dine_in");
+        }
     }
 }

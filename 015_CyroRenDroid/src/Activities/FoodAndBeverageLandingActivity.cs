@@ -44,9 +44,9 @@ namespace CyroRen.Droid.Activities
             _theatres = FindViewById<LinearLayout>(Resource.Id.fnb_landing_theatres);
             _progress = FindViewById<ProgressBar>(Resource.Id.fnb_landing_progress);
             _message = FindViewById<TextView>(Resource.Id.fnb_landing_message);
-            FindViewById<Button>(Resource.Id.fnb_landing_tab_order_ahead).Click += (s, e) => TabViewModel.SelectTabCommand.Execute(ApplicationView.FoodAndBeverageOrderAhead);
-            FindViewById<Button>(Resource.Id.fnb_landing_tab_dine_in).Click += (s, e) => TabViewModel.SelectTabCommand.Execute(ApplicationView.FoodAndBeverageDineIn);
-            FindViewById<Button>(Resource.Id.fnb_landing_tab_macguffins).Click += (s, e) => TabViewModel.SelectTabCommand.Execute(ApplicationView.FoodAndBeverageMacguffins);
+            FindViewById<Button>(Resource.Id.fnb_landing_tab_order_ahead).Click += (s, e) => SelectTab(ApplicationView.FoodAndBeverageOrderAhead);
+            FindViewById<Button>(Resource.Id.fnb_landing_tab_dine_in).Click += (s, e) => SelectTab(ApplicationView.FoodAndBeverageDineIn);
+            FindViewById<Button>(Resource.Id.fnb_landing_tab_macguffins).Click += (s, e) => SelectTab(ApplicationView.FoodAndBeverageMacguffins);
             InitBottomNav(savedInstanceState, 2);
 
             switch (Intent.GetStringExtra(ExtraName))
@@ -64,6 +64,16 @@ namespace CyroRen.Droid.Activities
         {
             base.OnResume();
             SetBottomNavSelectedIndex(2);
+        }
+
+        // A tap on another tab selects it; a tap on the shown tab shows it again, as the device's position may have come since.
+        private void SelectTab(ApplicationView tab)
+        {
+            if (tab == TabViewModel.SelectedTab)
+            {
+                ShowTab().FireAndForgetSafeAsync();
+            }
+            TabViewModel.SelectTabCommand.Execute(tab);
         }
 
         protected override void SetupBindings()
