@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using Android.App;
 using Android.OS;
 using Android.Provider;
@@ -39,6 +40,9 @@ namespace CyroRen.Droid
         }
 
         public static ViewModelLocator Locator { get; private set; }
+
+        // The loading of the served settings that the start began; the launcher waits for it.
+        public static Task SettingsLoaded { get; private set; }
 
         // The on-demand player's bandwidth estimate, data sources and offline downloads.
         public IBandwidthMeter BandwidthMeter { get; } = new DefaultBandwidthMeter();
@@ -84,7 +88,7 @@ namespace CyroRen.Droid
 
             Send(new ApplicationStartedMessage());
 
-            container.Resolve<IApplicationSettingsService>().Initialize();
+            SettingsLoaded = container.Resolve<IApplicationSettingsService>().Initialize();
             InitializeSignIn(container.Resolve<ISecurityService>());
         }
 

@@ -62,7 +62,10 @@ namespace AndroidHost
             var app = new BraretecApp(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
             app.OnCreate();
             app.StartActivity(new Intent(ActionMain).AddFlags(ActivityFlags.NewTask));
+            // As the user waits: the launcher shows until the start that it waits for has ended (the start has its own timeout).
             Settle();
+            for (var until = Environment.TickCount64 + 30000; Activity.Current?.Intent?.Action == ActionMain && Environment.TickCount64 < until;)
+                Settle();
         }
 
         // Runs the UI thread until nothing has come to it for a while.

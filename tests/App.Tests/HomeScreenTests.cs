@@ -61,5 +61,22 @@ namespace App.Tests
             Assert.True(ServiceLocator.Current.GetInstance<ISettingsService>().IsLoggedIn, screen);
             Assert.Contains("#renbebex_member_section", screen);
         }
+
+        [Fact]
+        public void WithTheServedMaintenanceFlagOnTheAppOpensTheMaintenancePage()
+        {
+            DeviceApi.EnsureStarted();
+            var settings = DeviceApiServer.Data.Content["applicationSettings"];
+            settings["showMaintenancePageFlag"] = true;
+            try
+            {
+                AndroidHost.Program.Start();
+                Assert.StartsWith("== WebViewMaintenanceActivity", AndroidHost.Program.Screen());
+            }
+            finally
+            {
+                settings["showMaintenancePageFlag"] = false;
+            }
+        }
     }
 }

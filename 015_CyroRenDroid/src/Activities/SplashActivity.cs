@@ -22,9 +22,11 @@ namespace CyroRen.Droid.Activities
             }
         }
 
-        protected override void OnResume()
+        protected override async void OnResume()
         {
             base.OnResume();
+            // Chooses once the settings that the start began loading have come (or timed out).
+            await BraretecApp.SettingsLoaded;
 
             if (!ApplicationStateService.IsFullyLoaded)
             {
