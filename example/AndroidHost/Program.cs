@@ -244,14 +244,16 @@ namespace AndroidHost
                 Tap(parent); // as on a device, a tap that the view does not take goes to the view around it
         }
 
-        // A link the user opens: a VIEW intent to the app's launcher activity, which hands it to the app.
+        // A link the user opens: a VIEW intent to the activity whose manifest filter takes the VIEW action and the link's scheme, as Android picks it.
         static void Link(string url)
         {
             var manifest = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml"));
-            var launcher = manifest.Descendants("activity")
-                .First(a => a.Descendants("action").Any(x => (string)x.Attribute(AndroidNs + "name") == ActionMain))
-                .Attribute(AndroidNs + "name").Value;
-            var intent = new Intent(Application.Context, typeof(BraretecApp).Assembly.GetType(launcher))
+            var scheme = Android.Net.Uri.Parse(url).Scheme;
+            var handler = manifest.Descendants("activity")
+                .FirstOrDefault(a => a.Elements("intent-filter").Any(f => f.Elements("action").Any(x => (string)x.Attribute(AndroidNs + "name") == Intent.ActionView)
+                    && f.Elements("data").Any(d => (string)d.Attribute(AndroidNs + "scheme") == scheme)))
+                ?.Attribute(AndroidNs + "name").Value ?? throw new ArgumentException("no activity of the app opens " + url);
+            var intent = new Intent(Application.Context, typeof(BraretecApp).Assembly.GetType(handler))
                 .SetAction(Intent.ActionView).SetData(Android.Net.Uri.Parse(url)).AddFlags(ActivityFlags.NewTask);
             Application.Context.StartActivity(intent);
         }

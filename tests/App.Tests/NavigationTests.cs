@@ -119,5 +119,13 @@ namespace App.Tests
             Assert.Contains("menu: #search [edit] \"\" #overflow\n", screen);
             Assert.Equal(("Search by name", false), (search.QueryHint, search.Iconified));
         }
+
+        [Fact]
+        public void AWebLinkToATheatreOpensTheAppOnItsDetails()
+        {
+            StartApp();
+
+            AccountTests.Until("#theatre_detail_address1 \"1 Main St", "link https://www.example.com/theatres/braretec-downtown-12");
+        }
     }
 }
