@@ -15,6 +15,7 @@ using CyroRen.Droid.Logging;
 using CyroRen.Droid.Navigation;
 using CyroRen.Droid.PushNotifications;
 using CyroRen.ExternalLinks;
+using CyroRen.Location;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
 using CyroRen.Network;
@@ -90,6 +91,8 @@ namespace CyroRen.Droid
 
             SettingsLoaded = container.Resolve<IApplicationSettingsService>().Initialize();
             InitializeSignIn(container.Resolve<ISecurityService>());
+            // The device's position is listened for from the start.
+            container.Resolve<IDeviceLocationService>().Initialize();
         }
 
         // The saved sign-in (or a guest's client token) first, then the member's account it belongs to.

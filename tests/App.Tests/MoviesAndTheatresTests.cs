@@ -115,5 +115,18 @@ namespace App.Tests
                 jamie.FavoriteTheatres = favorites;
             }
         }
+
+        [Fact]
+        public void AMoviesShowtimesListTheTheatresNearAPositionSetBeforeAnyTheatreScreen()
+        {
+            StartApp();
+            var movie = (string)Data.Movies.Cast<JObject>().First(Data.NowPlaying)["name"];
+
+            Do("location 39.79 -89.65");
+            Do($"tap \"{movie}\"");
+
+            var screen = WaitFor(s => s.Contains("#list_theater_distance"));
+            Assert.Contains("#list_theater_name \"Braretec Downtown 12\"", screen);
+        }
     }
 }

@@ -11,7 +11,7 @@ using Microsoft.Practices.ServiceLocation;
 namespace CyroRen.Droid.Utils
 {
     /// <summary>
-    /// The device location the screens listen to, set up by the first screen that needs it:
+    /// The device location the screens listen to, set up with the app's start:
     /// each position the device reports is kept as the last geolocation, and the screens are told.
     /// </summary>
     public class LocationUtil : Java.Lang.Object, ILocationListener
