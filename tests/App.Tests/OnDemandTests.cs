@@ -127,5 +127,17 @@ namespace App.Tests
             AndroidHost.Program.Input("push {\"alert\":\"Doors open at 7\",\"title\":\"Tonight's screening\",\"actions\":{\"message_center_action\":\"msg-25\"}}");
             Assert.Contains("Tonight's screening", Until("== MessageCenterActivity"));
         }
+
+        [Fact]
+        public void TheCataloguesAToZSortListsItsFilmsByTitle()
+        {
+            NavigationTests.StartApp();
+            Storefront();
+            Until("\"PG-13\"", "tap filter");
+            Until("#movie_title \"The Last Lighthouse\"\n", "tap \"PG-13\"", "tap \"Filter\"");
+
+            var screen = Until("#movie_title \"Quiet Meadows\"\n", "tap \"A-Z\"");
+            Assert.Contains("#movie_title \"The Last Lighthouse\" (2)", screen);
+        }
     }
 }

@@ -3,6 +3,7 @@ using System;
 using Android.Content;
 using Android.Runtime;
 using Android.Util;
+using Android.Views;
 
 namespace Android.Widget
 {
@@ -23,6 +24,13 @@ namespace Android.Widget
 
 		protected Spinner (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		// A tap on one of its items selects it, as choosing it from the drop-down does.
+		public override bool PerformItemClick (View view, int position, long id)
+		{
+			SetSelection (position);
+			return true;
 		}
 	}
 }
