@@ -136,5 +136,17 @@ namespace App.Tests
             Until("== ProfileActivity", "type surveyQuestionInput Comedy", "back");
             Until("\"Comedy\"", "tap personality_profile_button");
         }
+
+        [Fact]
+        public void TappingThePushNotificationsRowOpensTheSystemsSettingsAndLeavesItsBox()
+        {
+            NavigationTests.StartApp();
+            Overflow();
+            Item("Notifications");
+            var box = Until("#PushNotificationsCheckBox");
+
+            var screen = Until("-- handed to another app: android.settings.APPLICATION_DETAILS_SETTINGS", "tap PushNotificationsCheckBox");
+            Assert.Contains(Regex.Match(box, "#PushNotificationsCheckBox.*").Value, screen);
+        }
     }
 }

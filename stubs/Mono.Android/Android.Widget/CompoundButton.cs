@@ -20,6 +20,7 @@ namespace Android.Widget
 		public CompoundButton (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr)
 		{
 			isChecked = attrs?.GetAttributeValue (global::Android.Content.Res.ResourceTable.AndroidNs.NamespaceName, "checked") == "true";
+			clickable = attrs?.GetAttributeValue (global::Android.Content.Res.ResourceTable.AndroidNs.NamespaceName, "clickable") != "false";
 		}
 
 		protected CompoundButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
@@ -27,6 +28,8 @@ namespace Android.Widget
 		}
 
 		bool isChecked;
+		// A box that takes no taps (android:clickable="false") leaves them to the view around it.
+		bool clickable = true;
 		IOnCheckedChangeListener listener;
 
 		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
@@ -49,7 +52,7 @@ namespace Android.Widget
 
 		public override bool PerformClick ()
 		{
-			if (!Enabled)
+			if (!Enabled || !clickable)
 				return false;
 			Toggle ();
 			return base.PerformClick ();
