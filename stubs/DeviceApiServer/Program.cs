@@ -16,6 +16,8 @@ namespace DeviceApiServer
     public static class Program
     {
         static readonly SemaphoreSlim Gate = new(1, 1);
+        // A 1x1 transparent PNG: the blank picture that stands for every piece of art.
+        static readonly byte[] BlankPng = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAQAAAC1HAwCAAAAC0lEQVR42mNkYAAAAAYAAjCB0C8AAAAASUVORK5CYII=");
 
         public static void Main(string[] args) => Build(args).Run();
 
@@ -45,6 +47,8 @@ namespace DeviceApiServer
             V2Routes.Routes(app.MapGroup("/v2"));
             V2AccountRoutes.Routes(app.MapGroup("/v2"));
             OnDemandRoutes.Routes(app);
+            // The seed's image addresses (posters, heroes, stills, icons) answer with the blank picture; its videos are not served.
+            app.MapGet("/img/{name}", (string name) => name.EndsWith(".jpg") || name.EndsWith(".png") ? Results.File(BlankPng, "image/png") : Api.Err(404, "There is no such image", 404));
             app.MapFallback(() => Api.Err(404, "There is no such endpoint", 404));
             return app;
         }

@@ -139,5 +139,17 @@ namespace App.Tests
             var screen = Until("#movie_title \"Quiet Meadows\"\n", "tap \"A-Z\"");
             Assert.Contains("#movie_title \"The Last Lighthouse\" (2)", screen);
         }
+
+        [Fact]
+        public void ACatalogueEntryOpensItsFilm()
+        {
+            NavigationTests.StartApp();
+            Storefront();
+            Item("Laugh Out Loud");
+            Until("#movie_title \"Quiet Meadows\"");
+
+            Until("== ShowtimesByMovieActivity", "tap ondemand_poster_clickable");
+            Assert.Contains("#toolbar_title \"Quiet Meadows\"", AndroidHost.Program.Screen());
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Picasso (Square.Picasso): loads no image; a target keeps its placeholder.
+// Stand-in for Picasso (Square.Picasso): fetches the image's address and tells whether an image came; an image that comes is shown.
 using Android.Graphics;
 using Android.Runtime;
 

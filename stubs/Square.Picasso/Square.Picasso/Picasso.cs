@@ -1,4 +1,4 @@
-// Stand-in for Picasso (Square.Picasso): loads no image; a target keeps its placeholder.
+// Stand-in for Picasso (Square.Picasso): fetches the image's address and tells whether an image came; an image that comes is shown.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -20,15 +20,15 @@ namespace Square.Picasso
 
 		public bool LoggingEnabled { get; set; }
 
-		public RequestCreator Load (string path) => new RequestCreator (context);
+		public RequestCreator Load (string path) => new RequestCreator (context, path);
 
-		public RequestCreator Load (global::Android.Net.Uri uri) => new RequestCreator (context);
+		public RequestCreator Load (global::Android.Net.Uri uri) => new RequestCreator (context, uri?.ToString ());
 
 		public RequestCreator Load (global::Java.IO.File file) => new RequestCreator (context);
 
 		public RequestCreator Load (int resourceId) => new RequestCreator (context);
 
-		// No request is ever in flight, so there is none to cancel.
+		// Cancelling is not kept: a request in flight still answers.
 		public void CancelRequest (ImageView view)
 		{
 		}
