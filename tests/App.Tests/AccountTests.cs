@@ -141,7 +141,7 @@ namespace App.Tests
         public void TappingThePushNotificationsRowOpensTheSystemsSettingsAndLeavesItsBox()
         {
             NavigationTests.StartApp();
-            Overflow();
+            SignOut();
             Item("Notifications");
             var box = Until("#PushNotificationsCheckBox");
 
