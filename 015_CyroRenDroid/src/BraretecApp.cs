@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using Android.App;
 using Android.OS;
 using Android.Provider;
@@ -14,6 +15,7 @@ using CyroRen.Droid.Logging;
 using CyroRen.Droid.Navigation;
 using CyroRen.Droid.PushNotifications;
 using CyroRen.ExternalLinks;
+using CyroRen.Location;
 using CyroRen.Messaging;
 using CyroRen.Messaging.Messages;
 using CyroRen.Network;
@@ -39,6 +41,9 @@ namespace CyroRen.Droid
         }
 
         public static ViewModelLocator Locator { get; private set; }
+
+        // The loading of the served settings that the start began; the launcher waits for it.
+        public static Task SettingsLoaded { get; private set; }
 
         // The on-demand player's bandwidth estimate, data sources and offline downloads.
         public IBandwidthMeter BandwidthMeter { get; } = new DefaultBandwidthMeter();
@@ -84,8 +89,10 @@ namespace CyroRen.Droid
 
             Send(new ApplicationStartedMessage());
 
-            container.Resolve<IApplicationSettingsService>().Initialize();
+            SettingsLoaded = container.Resolve<IApplicationSettingsService>().Initialize();
             InitializeSignIn(container.Resolve<ISecurityService>());
+            // The device's position is listened for from the start.
+            container.Resolve<IDeviceLocationService>().Initialize();
         }
 
         // The saved sign-in (or a guest's client token) first, then the member's account it belongs to.

@@ -159,5 +159,17 @@ namespace App.Tests
                 jamie.Subscriptions.AddRange(kept);
             }
         }
+
+        [Fact]
+        public void TappingThePushNotificationsRowOpensTheSystemsSettingsAndLeavesItsBox()
+        {
+            NavigationTests.StartApp();
+            SignOut();
+            Item("Notifications");
+            var box = Until("#PushNotificationsCheckBox");
+
+            var screen = Until("-- handed to another app: android.settings.APPLICATION_DETAILS_SETTINGS", "tap PushNotificationsCheckBox");
+            Assert.Contains(Regex.Match(box, "#PushNotificationsCheckBox.*").Value, screen);
+        }
     }
 }

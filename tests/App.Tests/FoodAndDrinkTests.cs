@@ -133,5 +133,17 @@ namespace App.Tests
             var code = Regex.Match(Until("#ConcessionConfirmationCode", "tap nextButton"), @"#ConcessionConfirmationCode ""(\d+)""").Groups[1].Value;
             Assert.Equal("jamie@example.com", DeviceApiServer.Orders.All.Last(o => o.Confirmation == code).Email);
         }
+
+        [Fact]
+        public void TappingTheShownDineInTabAgainListsTheTheatresNearTheDevicesNewPosition()
+        {
+            NavigationTests.StartApp();
+            AndroidHost.Program.Input("location 10 10");
+            Until("== FoodAndBeverageLandingActivity", "tap food_drink");
+            Until("#fnb_landing_message", "tap fnb_landing_tab_dine_in");
+
+            AndroidHost.Program.Input("location 39.79 -89.65");
+            Until("#fnb_landing_theatre_name \"Braretec Downtown 12\"", "tap fnb_landing_tab_dine_in");
+        }
     }
 }

@@ -180,5 +180,18 @@ namespace App.Tests
             AndroidHost.Program.Input("dialog Cancel");
             Assert.Contains(primary, alex.FavoriteTheatres);
         }
+
+        [Fact]
+        public void AMoviesShowtimesListTheTheatresNearAPositionSetBeforeAnyTheatreScreen()
+        {
+            StartApp();
+            var movie = (string)Data.Movies.Cast<JObject>().First(Data.NowPlaying)["name"];
+
+            AndroidHost.Program.Input("location 39.79 -89.65");
+            AndroidHost.Program.Input($"tap \"{movie}\"");
+
+            var screen = WaitFor(s => s.Contains("#list_theater_distance"));
+            Assert.Contains("#list_theater_name \"Braretec Downtown 12\"", screen);
+        }
     }
 }

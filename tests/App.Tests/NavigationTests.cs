@@ -98,13 +98,19 @@ namespace App.Tests
 
             foreach (var (tab, screen) in tabs)
             {
-                if (Activity.Current is FoodAndBeverageLandingActivity)
-                    AndroidHost.Program.Input("back");
                 AndroidHost.Program.Settle();
                 AndroidHost.Program.Input("tap " + tab);
                 AndroidHost.Program.Settle();
                 Assert.Equal((tab, screen), (tab, Activity.Current?.GetType().Name));
             }
+        }
+
+        [Fact]
+        public void AWebLinkToATheatreOpensTheAppOnItsDetails()
+        {
+            StartApp();
+
+            AccountTests.Until("#theatre_detail_address1 \"1 Main St", "link https://www.example.com/theatres/braretec-downtown-12");
         }
     }
 }

@@ -177,5 +177,29 @@ namespace App.Tests
             Until("\"You own this movie\"");
             Until("\"Add to Watch List\"", "tap on_demand_watchlist_button_view");
         }
+
+        [Fact]
+        public void TheCataloguesAToZSortListsItsFilmsByTitle()
+        {
+            NavigationTests.StartApp();
+            Storefront();
+            Until("\"PG-13\"", "tap filter");
+            Until("#movie_title \"The Last Lighthouse\"\n", "tap \"PG-13\"", "tap \"Filter\"");
+
+            var screen = Until("#movie_title \"Quiet Meadows\"\n", "tap \"A-Z\"");
+            Assert.Contains("#movie_title \"The Last Lighthouse\" (2)", screen);
+        }
+
+        [Fact]
+        public void ACatalogueEntryOpensItsFilm()
+        {
+            NavigationTests.StartApp();
+            Storefront();
+            Item("Laugh Out Loud");
+            Until("#movie_title \"Quiet Meadows\"");
+
+            Until("== ShowtimesByMovieActivity", "tap ondemand_poster_clickable");
+            Assert.Contains("#toolbar_title \"Quiet Meadows\"", AndroidHost.Program.Screen());
+        }
     }
 }
