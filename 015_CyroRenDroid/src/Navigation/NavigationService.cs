@@ -229,7 +229,9 @@ namespace CyroRen.Droid.Navigation
                     destination = new Intent(context, typeof(FoodAndBeverageCheckoutActivity));
                     if (message.Data.ContainsKey("theatre-name"))
                     {
-                        destination.PutExtra(FoodAndBeverageCheckoutActivity.THEATRE_EXTRA, message.Data.ContainsKey("theatre") ? message.Data["theatre"] : new TheatreSummary { TheatreId = message.Id<int>(), Name = message.Data["theatre-name"] }.ToJSON());
+                        // The whole theatre that the request names, else its id and name.
+                        var theatre = new TheatreSummary { TheatreId = message.Id<int>(), Name = message.Data["theatre-name"] }.ToJSON();
+                        destination.PutExtra(FoodAndBeverageCheckoutActivity.THEATRE_EXTRA, message.Data.ContainsKey("theatre") ? message.Data["theatre"] : theatre);
                         destination.PutExtra(FoodAndBeverageCheckoutActivity.DELIVERY_TYPE_EXTRA, message.Data["delivery-type"]);
                     }
 
