@@ -11,14 +11,13 @@ namespace JavaLibraries.Belvitia
 		[Java ("(Landroid/content/Context;Ljava/lang/String;)V")]
 		public BraintreeClient (object context, string authorization)
 		{
-			this ["authorization"] = authorization;
 		}
 	}
 
 	[Java ("com/belvitia/api/Card")]
 	public class Card : JavaObject
 	{
-		// The number and CVV are not kept: nothing reads them.
+		// What the setters are given is not kept: nothing reads it.
 		[Java ("setNumber.(Ljava/lang/String;)V")]
 		public void SetNumber (string number)
 		{
@@ -30,16 +29,24 @@ namespace JavaLibraries.Belvitia
 		}
 
 		[Java ("setExpirationMonth.(Ljava/lang/String;)V")]
-		public void SetExpirationMonth (string month) => this ["expirationMonth"] = month;
+		public void SetExpirationMonth (string month)
+		{
+		}
 
 		[Java ("setExpirationYear.(Ljava/lang/String;)V")]
-		public void SetExpirationYear (string year) => this ["expirationYear"] = year;
+		public void SetExpirationYear (string year)
+		{
+		}
 
 		[Java ("setPostalCode.(Ljava/lang/String;)V")]
-		public void SetPostalCode (string postalCode) => this ["postalCode"] = postalCode;
+		public void SetPostalCode (string postalCode)
+		{
+		}
 
 		[Java ("setCardholderName.(Ljava/lang/String;)V")]
-		public void SetCardholderName (string name) => this ["cardholderName"] = name;
+		public void SetCardholderName (string name)
+		{
+		}
 	}
 
 	[Java ("com/belvitia/api/CardClient")]

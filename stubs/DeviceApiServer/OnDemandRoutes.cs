@@ -229,7 +229,8 @@ namespace DeviceApiServer
             };
         }
 
-        // An on-demand offer paid for in an order goes into the member's locker: a rental on the plan with rental days.
+        // An on-demand offer paid for in an order goes into the member's locker: a rental on the plan with rental days,
+        // a purchase in place of the film's rental.
         public static void Entitle(Acct a, string sku)
         {
             var m = Products.FirstOrDefault(x => x["onDemand"].Any(p => (string)p["sku"] == sku));
@@ -237,7 +238,9 @@ namespace DeviceApiServer
                 return;
             var rent = (string)m["onDemand"].First(p => (string)p["sku"] == sku)["entitlement"] == "Rent";
             var plan = seed["pricingPlans"].First(p => (p["rentalDays"] != null) == rent);
-            Locker(a).Add((Locker(a).Count + 1, (int)m["movieId"], (int)plan["Id"],
+            if (!rent)
+                Locker(a).RemoveAll(x => x.Product == (int)m["movieId"]);
+            Locker(a).Add((Locker(a).Select(x => x.Id).DefaultIfEmpty().Max() + 1, (int)m["movieId"], (int)plan["Id"],
                 rent ? DateTimeOffset.UtcNow.AddDays((int)plan["rentalDays"]) : null));
         }
 

@@ -1,7 +1,9 @@
 // Part of the stand-in for the cinema chain's Device API: the host, JSON and error helpers, and the two route sets.
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using Braretec.Api.Core.Serialization.v1.Representations;
@@ -18,6 +20,13 @@ namespace DeviceApiServer
         static readonly SemaphoreSlim Gate = new(1, 1);
         // A 1x1 transparent PNG: the blank picture that stands for every piece of art.
         static readonly byte[] BlankPng = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAQAAAC1HAwCAAAAC0lEQVR42mNkYAAAAAYAAjCB0C8AAAAASUVORK5CYII=");
+
+        // A served page, titled with its setting's name in words (privacyPolicyUrl: Privacy Policy).
+        static string Page(string setting)
+        {
+            var title = Regex.Replace(char.ToUpperInvariant(setting[0]) + setting[1..^"Url".Length], "(?<=[a-z])(?=[A-Z])", " ");
+            return $"<!DOCTYPE html><html><head><title>{title}</title></head><body><h1>{title}</h1><p>This page of the chain's website can't be had here.</p></body></html>";
+        }
 
         public static void Main(string[] args) => Build(args).Run();
 
@@ -49,6 +58,11 @@ namespace DeviceApiServer
             OnDemandRoutes.Routes(app);
             // The seed's image addresses (posters, heroes, stills, icons) answer with the blank picture; its videos are not served.
             app.MapGet("/img/{name}", (string name) => name.EndsWith(".jpg") || name.EndsWith(".png") ? Results.File(BlankPng, "image/png") : Api.Err(404, "There is no such image", 404));
+            // The addresses that the application settings give under /pages (terms, privacy policy, FAQs, ...) answer with
+            // a plain page, as the chain's website can't be had; no other page is there.
+            app.MapGet("/pages/{name}", (string name) => ((Newtonsoft.Json.Linq.JObject)Data.Content["applicationSettings"]).Properties()
+                .FirstOrDefault(p => ((string)p.Value).EndsWith("/pages/" + name)) is { } setting
+                ? Results.Content(Page(setting.Name), "text/html", Encoding.UTF8) : Api.Err(404, "There is no such page", 404));
             app.MapFallback(() => Api.Err(404, "There is no such endpoint", 404));
             return app;
         }

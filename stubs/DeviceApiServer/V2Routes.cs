@@ -178,7 +178,7 @@ namespace DeviceApiServer
                 concessionModifierGroups = new object[0]
             }).ToObject<V.Concessions.Concessions>()));
             v2.MapGet("/concessions/{sid:int}/pickup-times", (int sid) => Data.ShowById(sid) is { } s ? J(Times(s.Local.AddMinutes(-30), s.Local.AddMinutes(45), s.Offset)) : NotFound("Showtime"));
-            // A day's stand opens at 11 am and serves until the last show, past midnight.
+            // A day's stand opens at 11 am and serves until 2 am the next day.
             v2.MapGet("/concessions/{tid:int}/pickup-times/{date}", (int tid, string date) => Data.Theatre(tid) is { } t && Map.Date(date, out var d)
                 ? J(Times(d.AddHours(11), d.AddHours(26), TimeSpan.FromHours((int)t["utcOffset"]))) : NotFound("Pickup times"));
 

@@ -66,27 +66,6 @@ namespace App.Tests
         }
 
         [Fact]
-        public void AFilmAddedToTheWatchListIsListedThereAndRemovedAgain()
-        {
-            NavigationTests.StartApp();
-            SignInAsAlex();
-            Storefront();
-            Item("The Last Lighthouse");
-            Until("\"Add to Watch List\"");
-            Until("\"Remove from Watch List\"", "tap on_demand_watchlist_button_view");
-            Until("== SeeAMovieActivity", "back");
-            Overflow();
-            Item("On Demand Watch List");
-            var listed = Until("#on_demand_watchlist_listitem_photo");
-
-            LastItem(listed);
-            Until("\"You own this movie\"");
-            Until("\"Add to Watch List\"", "tap on_demand_watchlist_button_view");
-            var left = Until("== OnDemandWatchListActivity", "back");
-            Assert.Equal(Count(listed, "on_demand_watchlist_listitem_photo") - 1, Count(left, "on_demand_watchlist_listitem_photo"));
-        }
-
-        [Fact]
         public void RentingAFilmPaidByGiftCardPutsItInTheLibrary()
         {
             NavigationTests.StartApp();
@@ -108,6 +87,27 @@ namespace App.Tests
             // The library lists its films from A to Z.
             AndroidHost.Program.Input("item 1");
             Assert.Contains("\"Iron Harbor\"", Until("You rented this movie."));
+        }
+
+        [Fact]
+        public void BuyingARentedFilmMakesItOwnedAndListedOnce()
+        {
+            NavigationTests.StartApp();
+            SignInAsAlex();
+            Overflow();
+            Item("On Demand Library");
+            var library = Count(Until("#dod_library_image"), "dod_library_image");
+            // From A to Z, the seed's rental Quiet Meadows comes just before The Last Lighthouse, which is last.
+            AndroidHost.Program.Input("item " + (library - 1));
+            Until("You rented this movie.");
+
+            Until("== OnDemandMoviePricingPlanActivity", "tap ondemand_buy_button");
+            TicketOrderTests.PayWithGiftCard(TicketOrderTests.Total(Until("\"1 x Quiet Meadows (Buy HD)  $9.99\"", "tap movie_pricing_button")));
+            Until("\"View Library\"", "tap nextButton");
+
+            Assert.Equal(library, Count(Until("#dod_library_image", "tap right_button"), "dod_library_image"));
+            AndroidHost.Program.Input("item " + (library - 1));
+            Assert.Contains("\"Quiet Meadows\"", Until("\"You own this movie\""));
         }
 
         [Fact]
@@ -157,25 +157,40 @@ namespace App.Tests
         }
 
         [Fact]
-        public void EachWatchListTabListsItsOwnFilms()
+        public void AFilmAddedToTheWatchListIsListedOnItsTabsAndRemovedAgain()
         {
             NavigationTests.StartApp();
             SignInAsAlex();
             Storefront();
             Item("The Last Lighthouse");
+            Until("\"Add to Watch List\"");
             Until("\"Remove from Watch List\"", "tap on_demand_watchlist_button_view");
             Until("== SeeAMovieActivity", "back");
             Overflow();
             Item("On Demand Watch List");
 
             // Each tab shows its posters or its empty message, Not Purchased's first: the owned film is left out of it and last on All.
-            var tabs = Regex.Split(NavigationTests.WaitFor(screen => !screen.Contains("#fragment_watchlist_progress_bar")
-                && Regex.Split(screen, Tab) is { Length: 3 } shown && shown[2].Contains("#on_demand_watchlist_listitem_photo")), Tab);
+            var listed = NavigationTests.WaitFor(screen => !screen.Contains("#fragment_watchlist_progress_bar")
+                && Regex.Split(screen, Tab) is { Length: 3 } shown && shown[2].Contains("#on_demand_watchlist_listitem_photo"));
+            var tabs = Regex.Split(listed, Tab);
             Assert.Matches(@"\[\d+\] ""Not Purchased""\n *\[\d+\] ""All""", tabs[0]);
             Assert.True(Count(tabs[1], "on_demand_watchlist_listitem_photo") < Count(tabs[2], "on_demand_watchlist_listitem_photo"));
             LastItem(tabs[2]);
             Until("\"You own this movie\"");
             Until("\"Add to Watch List\"", "tap on_demand_watchlist_button_view");
+            var left = Until("== OnDemandWatchListActivity", "back");
+            Assert.Equal(Count(listed, "on_demand_watchlist_listitem_photo") - 1, Count(left, "on_demand_watchlist_listitem_photo"));
+
+            // With every film removed, Not Purchased says that the watch list is empty.
+            while (Count(left, "on_demand_watchlist_listitem_photo") > 0)
+            {
+                LastItem(left);
+                Until("\"Remove from Watch List\"");
+                Until("\"Add to Watch List\"", "tap on_demand_watchlist_button_view");
+                left = Until("== OnDemandWatchListActivity", "back");
+            }
+            tabs = Regex.Split(NavigationTests.WaitFor(screen => Regex.Matches(screen, "#od_watchlist_no_content_message \"").Count == 2), Tab);
+            Assert.Contains("\"Your watch list is empty.", tabs[1]);
         }
 
         [Fact]

@@ -79,7 +79,7 @@ namespace CyroRen.ViewModels.OnDemand
                     items.ForEach(WatchListMovies.Add);
                     NoWatchListItemsFoundMessage = items.Any()
                         ? null
-                        : tab == WatchListTab.NotPurchased
+                        : tab == WatchListTab.NotPurchased && sequence.Output.totalCount > 0
                             ? "You have bought every movie on your watch list."
                             : "Your watch list is empty. Add movies to watch later and find them here.";
                 });
