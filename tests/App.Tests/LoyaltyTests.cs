@@ -114,13 +114,15 @@ namespace App.Tests
         [Fact]
         public void APlanChangeThatChargesNothingTodayIsMadeAndOneChargedTodayIsRefused()
         {
-            void Update(string plan, string answer)
+            // Returns the confirmation's amount due today.
+            string Update(string plan, string answer)
             {
                 AccountTests.Until("#subscription_change_plan", "tap renbebex_plan_details");
                 AccountTests.Until("\"FAVORITE THEATRE\"", "tap subscription_change_plan");
                 Entry(plan);
-                AccountTests.Until("\"Update Plan\"", "tap change_subscription_plan_continue");
+                var confirmation = AccountTests.Until("\"Due Today\"", "tap change_subscription_plan_continue");
                 AccountTests.Until(answer, "tap ConfirmSubscriptionPlanChangeActivity_SubmitConfirmation");
+                return Regex.Match(confirmation, "\"Due Today\".*\n.*#SubscriptionPlanPricingLineItemPrice \"([^\"]*)\"").Groups[1].Value;
             }
 
             DeviceApi.EnsureStarted();
@@ -129,9 +131,9 @@ namespace App.Tests
             MembersScreen("alex@example.com", "Popcorn1!", "#renbebex_plan_details");
             try
             {
-                Update("A-List 2 per week", "== RenbeBexActivity");
+                Assert.Equal("$0.00", Update("A-List 2 per week", "== RenbeBexActivity"));
                 Assert.Equal("SUBSCRIPTION-ALIST-2", alex.Subscription);
-                Update("A-List 3 per week", "\"We could not update your plan. Please go back and try again.\"");
+                Assert.Matches(@"^\$[1-9]", Update("A-List 3 per week", "\"We could not update your plan. Please go back and try again.\""));
                 Assert.Equal("SUBSCRIPTION-ALIST-2", alex.Subscription);
             }
             finally

@@ -193,5 +193,17 @@ namespace App.Tests
             var screen = WaitFor(s => s.Contains("#list_theater_distance"));
             Assert.Contains("#list_theater_name \"Braretec Downtown 12\"", screen);
         }
+
+        [Fact]
+        public void AMoviesShowtimesAreListedAgainAfterItsMediaTab()
+        {
+            StartApp();
+            var movie = (string)Data.Movies.Cast<JObject>().First(Data.NowPlaying)["name"];
+            AndroidHost.Program.Input("location 39.79 -89.65");
+            AccountTests.Until("#list_theater_name", $"tap \"{movie}\"");
+            AccountTests.Until("#fragment_showtimes_by_movie_media_rv_media_items", "tap \"Media\"");
+
+            AccountTests.Until("#list_theater_name \"Braretec Downtown 12\"", "tap \"Showtimes\"");
+        }
     }
 }

@@ -66,6 +66,7 @@ namespace CyroRen.Droid.Activities
             pagerAdapter.AddFragment(new ShowtimesByMovieMediaFragment(), new Java.Lang.String(AppResources.ShowtimesByMovie_TabBar_Title_Media));
 
             _viewPager = FindViewById<ViewPager>(Resource.Id.showtimes_by_movie_pager);
+            _viewPager.OffscreenPageLimit = 2;
             _viewPager.Adapter = pagerAdapter;
             FindViewById<TabLayout>(Resource.Id.showtimes_by_movie_tabs).SetupWithViewPager(_viewPager);
 

@@ -134,9 +134,11 @@ namespace CyroRen.ViewModels.Subscriptions
                         NewPlan = new SubscriptionPlanItemViewModel(output.NewSubscriptionPlan);
                         var price = output.ProductPrice?.Price ?? 0;
                         var tax = output.ProductPrice?.Tax ?? 0;
+                        // Only an upgrade is charged today; a downgrade starts on the next billing date.
+                        var dueToday = output.ChangeType == SubscriptionPlanChangeType.Upgrade ? price + tax : 0;
                         PricingLineItems.Add(new SubscriptionPlanPricingLineItemViewModel { Description = NewPlan.PlanName, Cost = price.ToFormattedCurrency(true) });
                         PricingLineItems.Add(new SubscriptionPlanPricingLineItemViewModel { Description = "Tax", Cost = tax.ToFormattedCurrency(true) });
-                        PricingLineItems.Add(new SubscriptionPlanPricingLineItemViewModel { Description = "Due Today", Cost = (price + tax).ToFormattedCurrency(true) });
+                        PricingLineItems.Add(new SubscriptionPlanPricingLineItemViewModel { Description = "Due Today", Cost = dueToday.ToFormattedCurrency(true) });
                         PricingDescription = output.ChangeType == SubscriptionPlanChangeType.Upgrade
                             ? "Your new plan starts today and is charged to your default payment method."
                             : "Your new plan starts on your next billing date.";
