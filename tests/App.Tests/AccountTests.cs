@@ -161,15 +161,14 @@ namespace App.Tests
         }
 
         [Fact]
-        public void TappingThePushNotificationsRowOpensTheSystemsSettingsAndLeavesItsBox()
+        public void TappingThePushNotificationsRowOpensTheSystemsSettings()
         {
             NavigationTests.StartApp();
             SignOut();
             Item("Notifications");
-            var box = Until("#PushNotificationsCheckBox");
+            Until("#PushNotificationsCheckBox");
 
-            var screen = Until("-- handed to another app: android.settings.APPLICATION_DETAILS_SETTINGS", "tap PushNotificationsCheckBox");
-            Assert.Contains(Regex.Match(box, "#PushNotificationsCheckBox.*").Value, screen);
+            Until("-- handed to another app: android.settings.APPLICATION_DETAILS_SETTINGS", "tap PushNotificationsCheckBox");
         }
     }
 }

@@ -9,18 +9,6 @@ namespace App.Tests
 {
     public class MoviesAndTheatresTests
     {
-        private static void SignIn(string email, string password)
-        {
-            if (WaitFor(s => s.Contains("\"Sign In\"") || s.Contains("\"Sign Out\"")).Contains("\"Sign Out\""))
-                AndroidHost.Program.Input("tap \"Sign Out\"");
-            WaitFor(s => s.Contains("\"Sign In\""));
-            AccountTests.Until("== SigninActivity", "tap \"Sign In\"");
-            AndroidHost.Program.Input("type et_email " + email);
-            AndroidHost.Program.Input("type et_password " + password);
-            AndroidHost.Program.Input("tap btn_signin");
-            WaitFor(s => s.Contains("\"Sign Out\""));
-        }
-
         [Fact]
         public void ASearchFindsASeedMovie()
         {
@@ -41,7 +29,8 @@ namespace App.Tests
             StartApp();
             var alex = Data.AccountByEmail("alex@example.com");
             var movie = (string)Data.Movies.Cast<JObject>().First(m => !Data.NowPlaying(m) && !alex.Reminders.Contains((int)m["movieId"]))["name"];
-            SignIn("alex@example.com", "Popcorn1!");
+            AccountTests.OpenSignIn();
+            AccountTests.SignIn("alex@example.com", "Popcorn1!");
 
             AccountTests.Until($"\"{movie}\"", "tap \"Coming Soon\"");
             AndroidHost.Program.Input($"tap \"{movie}\"");
@@ -83,7 +72,8 @@ namespace App.Tests
             var theatre = (string)Data.Theatre(favorites[0])["name"];
             try
             {
-                SignIn("jamie@example.com", "Nachos22!");
+                AccountTests.OpenSignIn();
+                AccountTests.SignIn("jamie@example.com", "Nachos22!");
                 AccountTests.Until($"\"{theatre}\"", "tap \"Profile\"");
                 AndroidHost.Program.Input($"tap \"{theatre}\"");
                 WaitFor(s => s.Contains("-- dialog"));

@@ -89,9 +89,19 @@ namespace CyroRen.Droid.Activities
             var actions = new Dictionary<AlertButtonType, (string, Action)>();
             foreach ((string label, ModifyFavoriteTheatreInteractionType type, Action action) in interaction.Actions)
             {
-                var button = type == ModifyFavoriteTheatreInteractionType.Cancel ? AlertButtonType.Negative
-                    : type == ModifyFavoriteTheatreInteractionType.ManagePlan ? AlertButtonType.Positive : AlertButtonType.Neutral;
-                actions.Add(button, (label, () => ViewModel.ExecuteModifyFavoriteTheatreInteraction(action, type)));
+                Action answer = () => ViewModel.ExecuteModifyFavoriteTheatreInteraction(action, type);
+                switch (type)
+                {
+                    case ModifyFavoriteTheatreInteractionType.Cancel:
+                        actions.Add(AlertButtonType.Negative, (label, answer));
+                        break;
+                    case ModifyFavoriteTheatreInteractionType.ChangeFavoriteTheatre:
+                        actions.Add(AlertButtonType.Neutral, (label, answer));
+                        break;
+                    case ModifyFavoriteTheatreInteractionType.ManagePlan:
+                        actions.Add(AlertButtonType.Positive, (label, answer));
+                        break;
+                }
             }
             UiWrapper.Invoke(() => new ThreeButtonAlertDialogFragment(this, interaction.Title, interaction.Message, actions).Show(SupportFragmentManager, ThreeButtonAlertDialogFragment.TAG));
         }

@@ -8,6 +8,7 @@ using Android.Widget;
 using Braretec.Api.Core.Serialization.v1.Representations;
 using Braretec.Api.Core.Serialization.v1.Requests;
 using Braretec.DeviceApi.Contracts.Core.Catalog;
+using Braretec.DeviceApi.Contracts.Core.Commerce.Requests;
 using BelvoFen.Common.Caching;
 using BelvoFen.Common.Sequences;
 using CyroRen.Builders;
@@ -97,7 +98,7 @@ namespace CyroRen.Droid.Activities
             var movies = theatre.BuildShowtimeMovies(filter).Items?.ToList() ?? new List<ShowtimeMovie>();
             var summary = theatre.BuildTheatreSummary();
             // The theatre's food delivery options, as the movie's showtimes give them.
-            summary.ConcessionsDeliveryOptions = theatre.ConcessionDeliveryTypes.Select(item => (Braretec.DeviceApi.Contracts.Core.Commerce.Requests.ConcessionDeliveryType)item).ToList();
+            summary.ConcessionsDeliveryOptions = theatre.ConcessionDeliveryTypes.Select(item => (ConcessionDeliveryType)item).ToList();
 
             ToolbarTitle?.SetText(summary.Name, TextView.BufferType.Normal);
             _noShowtimes.Visibility = movies.Count == 0 ? ViewStates.Visible : ViewStates.Gone;

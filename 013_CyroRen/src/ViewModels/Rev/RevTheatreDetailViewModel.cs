@@ -2,8 +2,9 @@
  * Backs the theatre detail screen. LoadData fetches the theatre record and the favourite flag
  * through one sequence, and setting that record re-announces every display property derived from
  * it. The three commands are created on first access and drive showtimes navigation, the maps
- * hand-off and the favourite toggle. A toggle reads the current favourites, then adds the
- * theatre, or removes it after a check that may publish a user interaction instead. It ends by
+ * hand-off and the favourite toggle. A toggle runs a chain of sequences: account status, current
+ * favourites, then adding the theatre or, for a removal, validation, then either publishing a
+ * user interaction or making the change. Unless the account status can't be read, it ends by
  * re-reading the favourites. A published interaction stays in
  * UserInteraction, and blocks new toggles, until ExecuteModifyFavoriteTheatreInteraction or
  * ResetUserInteractionDialog clears it.
@@ -222,11 +223,14 @@ namespace CyroRen.ViewModels.Rev
 
       await WorkStarted(async () =>
       {
-        // Stops without a change if the account status can't be fetched; a guest is asked to sign in first.
+        // Stops without a change if the account status can't be fetched; a guest is asked to sign
+        // in first.
         var accountStatus = _sequenceFactory.BuildAsync<IGetAccountSequence>();
         if ((await accountStatus.ExecuteAsync()).Failed)
         {
-          if (!_applicationStateService.UserIsSignedIn && await _dialogService.ShowMessage("You must be signed in to add a favorite.", "Please Sign In", "Sign In", "Cancel", null))
+          if (!_applicationStateService.UserIsSignedIn &&
+              await _dialogService.ShowMessage("You must be signed in to add a favorite.",
+                "Please Sign In", "Sign In", "Cancel", null))
           {
             _messagingService.Send(new NavigationRequestMessage(ApplicationView.SignIn, nameof(RevTheatreDetailViewModel)));
           }

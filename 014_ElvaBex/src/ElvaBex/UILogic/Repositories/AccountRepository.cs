@@ -137,7 +137,9 @@ namespace ElvaBex.UILogic.Repositories
             return new NonCacheTypedBuilderFactory().Create()
                 .WithUri(uri)
                 .Advanced.WithHeader("X-BRARETEC-Device-Authentication-Token", User.AuthenticationToken)
-                .WithContent(new { subscriptionType, cybersourceCustomerSubscriptionProfileId, cybersourceCardTokenId, cybersourceCustomerPaymentProfileId, cybersourceCardCvnToken, fingerPrint, fingerPrintProvider })
+                .WithContent(new { subscriptionType, cybersourceCustomerSubscriptionProfileId,
+                    cybersourceCardTokenId, cybersourceCustomerPaymentProfileId, cybersourceCardCvnToken,
+                    fingerPrint, fingerPrintProvider })
                 .AsPost()
                 .ResultAsync<bool>();
         }
