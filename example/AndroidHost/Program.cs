@@ -166,6 +166,7 @@ namespace AndroidHost
                         search.SetQuery(typed, true);
                     else
                     {
+                        target.RequestFocus(); // as on a device, typing into a field first focuses it; the field that had focus loses it
                         ((EditText)target).Text = typed;
                         ((EditText)target).Error = null; // as on a device, keys that change a field clear its error
                     }
@@ -204,14 +205,15 @@ namespace AndroidHost
 
         static int IdOf(string name) => idNames.FirstOrDefault(p => p.Value == name.TrimStart('#')).Key;
 
-        // The n-th shown view with the id, or with the text when the name is quoted, of the topmost window that has one;
-        // a menu item's expanded action view (a search) by the item's id.
+        // The n-th shown view with the id, or with the text when the name is quoted, of the top dialog, which is modal,
+        // else of the screen; a menu item's expanded action view (a search) by the item's id.
         static View Find(string name, int n = 1)
         {
             var id = IdOf(name);
-            if (Activity.Current?.OptionsMenu?.FindItem(id) is IMenuItem menuItem && menuItem.IsActionViewExpanded)
+            if (Dialog.Showing.Count == 0 && Activity.Current?.OptionsMenu?.FindItem(id) is IMenuItem menuItem && menuItem.IsActionViewExpanded)
                 return menuItem.ActionView;
-            var windows = Dialog.Showing.Reverse().SelectMany(d => new[] { d.Window.DecorView, (d as AlertDialog)?.View }).Append(Activity.Current?.Window.DecorView);
+            var dialog = Dialog.Showing.LastOrDefault();
+            var windows = dialog != null ? new[] { dialog.Window.DecorView, (dialog as AlertDialog)?.View } : new[] { Activity.Current?.Window.DecorView };
             var view = windows.Select(w => Shown(w).Where(v => name.StartsWith('"') ? (v as TextView)?.Text == name.Trim('"') : id != 0 && v.Id == id).ElementAtOrDefault(n - 1))
                 .FirstOrDefault(v => v != null);
             return view ?? throw new ArgumentException("no view " + (name.StartsWith('"') ? name : "#" + name.TrimStart('#')) + (n > 1 ? " " + n : "") + " on the screen");

@@ -106,10 +106,13 @@ namespace App.Tests
         }
 
         [Fact]
-        public void AWebLinkToATheatreOpensTheAppOnItsDetails()
+        public void AWebLinkToATheatreOpensTheAppOnItsDetailsAndAnUnknownLinkLeavesTheAppOnItsScreen()
         {
             StartApp();
 
+            var screen = AccountTests.Until("-- handed to another app: android.intent.action.VIEW https://www.example.com/theatres/no-such-theatre",
+                "link https://www.example.com/theatres/no-such-theatre");
+            Assert.StartsWith("== SeeAMovieActivity", screen);
             AccountTests.Until("#theatre_detail_address1 \"1 Main St", "link https://www.example.com/theatres/braretec-downtown-12");
         }
     }

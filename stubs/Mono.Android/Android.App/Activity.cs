@@ -50,7 +50,10 @@ namespace Android.App
 
 		internal static void Launch (Context from, Intent intent, int requestCode, Activity caller)
 		{
-			var type = intent.ComponentType ?? AndroidManifest.ActivityFor (intent.Action);
+			// A web address that the app itself views goes to the device's browser, another app, as does an intent
+			// that no activity of the app takes; a link that the host opens names the app's activity that takes it.
+			bool web = intent.Action == Intent.ActionView && intent.Data?.Scheme is "http" or "https";
+			var type = intent.ComponentType ?? (web ? null : AndroidManifest.ActivityFor (intent.Action));
 			if (type == null) {
 				ExternalIntents.Add (intent);
 				return;

@@ -132,9 +132,14 @@ namespace Android.Views
 
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
 
+		// Takes the focus within the view's window: the view that had it loses it first, as on a device.
 		public virtual bool RequestFocus ()
 		{
 			if (!IsFocused) {
+				var root = this;
+				while (root.Parent is View parent)
+					root = parent;
+				Window.Focused (root)?.ClearFocus ();
 				IsFocused = true;
 				FocusChange?.Invoke (this, new FocusChangeEventArgs (true));
 			}

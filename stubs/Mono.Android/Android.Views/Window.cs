@@ -26,7 +26,7 @@ namespace Android.Views
 		public WindowManagerFlags Flags { get => Attributes.Flags; private set => Attributes.Flags = value; }
 		public View CurrentFocus => Focused (DecorView);
 
-		static View Focused (View v)
+		internal static View Focused (View v)
 		{
 			if (v.IsFocused)
 				return v;

@@ -11,6 +11,7 @@ namespace Android.Widget
 	{
 		public CompoundButton (Context context) : base (context)
 		{
+			Clickable = true;
 		}
 
 		public CompoundButton (Context context, IAttributeSet attrs) : this (context, attrs, 0)
@@ -20,7 +21,7 @@ namespace Android.Widget
 		public CompoundButton (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr)
 		{
 			isChecked = attrs?.GetAttributeValue (global::Android.Content.Res.ResourceTable.AndroidNs.NamespaceName, "checked") == "true";
-			clickable = attrs?.GetAttributeValue (global::Android.Content.Res.ResourceTable.AndroidNs.NamespaceName, "clickable") != "false";
+			Clickable = attrs?.GetAttributeValue (global::Android.Content.Res.ResourceTable.AndroidNs.NamespaceName, "clickable") != "false";
 		}
 
 		protected CompoundButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
@@ -28,8 +29,6 @@ namespace Android.Widget
 		}
 
 		bool isChecked;
-		// A box that takes no taps (android:clickable="false") leaves them to the view around it.
-		bool clickable = true;
 		IOnCheckedChangeListener listener;
 
 		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
@@ -50,9 +49,10 @@ namespace Android.Widget
 		public virtual void Toggle () => Checked = !Checked;
 		public void SetOnCheckedChangeListener (IOnCheckedChangeListener listener) => this.listener = listener;
 
+		// A box that takes no taps (android:clickable="false") leaves them to the view around it.
 		public override bool PerformClick ()
 		{
-			if (!Enabled || !clickable)
+			if (!Enabled || !Clickable)
 				return false;
 			Toggle ();
 			return base.PerformClick ();

@@ -11,8 +11,9 @@ using Android.Widget;
 
 namespace Square.Picasso
 {
-	// Shows the placeholder in the target, then fetches the address (a resource or file loads nothing) and, on the UI
-	// thread, tells the callback or target that it succeeded when the address answered with an image, else that it failed.
+	// Shows the placeholder in the target (a load marked NoPlaceholder keeps what the target shows), then fetches the
+	// address (a resource or file loads nothing) and, on the UI thread, tells the callback or target that it succeeded
+	// when the address answered with an image, else that it failed.
 	[Register ("com/squareup/picasso/RequestCreator", DoNotGenerateAcw = true)]
 	public partial class RequestCreator : global::Java.Lang.Object
 	{
@@ -79,11 +80,9 @@ namespace Square.Picasso
 
 		public void Into (ImageView target, Action onSuccess, Action onError = null)
 		{
-			if (noPlaceholder)
-				return;
-			if (placeholder != null)
+			if (!noPlaceholder && placeholder != null)
 				target.SetImageDrawable (placeholder);
-			else if (placeholderId != 0)
+			else if (!noPlaceholder && placeholderId != 0)
 				target.SetImageResource (placeholderId);
 			Fetch (image => {
 				// The image that came (blank here) is shown in place of the placeholder.
