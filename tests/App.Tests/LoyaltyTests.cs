@@ -172,7 +172,8 @@ namespace App.Tests
             Entry("for 3 months");
             var orders = DeviceApiServer.Orders.All.Count;
 
-            AccountTests.Until("\"casey@example\"", "type recipient_email casey@example", "tap nextButton");
+            AccountTests.Until("(error: Please enter a valid email address.)",
+                "type recipient_email casey@example", "type recipient_first_name Casey", "tap nextButton");
             AndroidHost.Program.Settle();
             Assert.StartsWith("== AListGiftActivity", AndroidHost.Program.Screen());
             Assert.Equal(orders, DeviceApiServer.Orders.All.Count);

@@ -50,10 +50,11 @@ namespace Android.App
 
 		internal static void Launch (Context from, Intent intent, int requestCode, Activity caller)
 		{
-			// A web address that the app itself views goes to the device's browser, another app, as does an intent
-			// that no activity of the app takes; a link that the host opens names the app's activity that takes it.
-			bool web = intent.Action == Intent.ActionView && intent.Data?.Scheme is "http" or "https";
-			var type = intent.ComponentType ?? (web ? null : AndroidManifest.ActivityFor (intent.Action));
+			// An address that the app itself views (a web page, a map, a social app's link) goes to another app, the
+			// device's browser or the app that takes it, as does an intent that no activity of the app takes; a link
+			// that the host opens names the app's activity that takes it.
+			bool view = intent.Action == Intent.ActionView && intent.Data != null;
+			var type = intent.ComponentType ?? (view ? null : AndroidManifest.ActivityFor (intent.Action));
 			if (type == null) {
 				ExternalIntents.Add (intent);
 				return;
