@@ -129,7 +129,7 @@ namespace DeviceApiServer
                 ? J(Orders.Order(o)) : NotFound("Order"));
             app.MapGet("refund/order/{token:guid}", (HttpContext c, Guid token) => Mine(c, token) is { } o ? J(RefundOrder(o)) : NotFound("Order"));
             app.MapPost("refund/order/{token:guid}", async (HttpContext c, Guid token) => Mine(c, token) is not { } o ? NotFound("Order")
-                : !o.Fulfilled ? Err(400, "Only a fulfilled order can be refunded", 400) : J(Orders.Refund(o, await Body<List<int>>(c)) > 0 || o.Lines.All(l => l.Refunded)));
+                : !o.Fulfilled ? Err(400, "Only a fulfilled order can be refunded", 400) : J(Orders.Refund(o, await Body<List<int>>(c))));
             app.MapPost("refund/order/{token:guid}/group", async (HttpContext c, Guid token) =>
             {
                 var req = await Body<L.Commerce.Requests.RefundGroupOrderRequest>(c);
@@ -154,7 +154,7 @@ namespace DeviceApiServer
                 type = g.Key.Group, showDateTime = g.Key.Perf is { } p ? Data.ShowByPerf(p).Local : (DateTime?)null, confirmationCode = o.Confirmation,
                 items = g.Select(l => new
                 {
-                    sku = l.Sku, name = l.Name, token = l.Token, lineItemNumber = l.No, cost = l.Price, tax = l.Tax, total = l.Price + l.Tax, status = l.Refunded ? "Refunded" : o.Status,
+                    sku = l.Sku, name = l.Name, token = l.Token, lineItemNumber = l.No, cost = l.Price, tax = l.Tax, total = l.Waived ? 0 : l.Price + l.Tax, status = l.Refunded ? "Refunded" : o.Status,
                     refundable = !l.Refunded && o.Fulfilled, selfServiceRefundable = !l.Refunded && o.Fulfilled, row = l.Row, column = l.Col,
                     seatName = l.Row == null ? null : Data.SeatName(l.Row.Value, l.Col.Value), performanceNumber = (int?)l.Perf, theatreId = l.Perf == null ? (int?)null : Data.ShowByPerf(l.Perf.Value).TheatreId
                 })

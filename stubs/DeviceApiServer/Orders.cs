@@ -208,7 +208,8 @@ namespace DeviceApiServer
             return null;
         }
 
-        public static decimal Refund(OrderState o, ICollection<int> lines)
+        // True when a line was refunded; one that the member's plan paid gives nothing back.
+        public static bool Refund(OrderState o, ICollection<int> lines)
         {
             var refund = o.Lines.Where(l => !l.Refunded && (lines == null || lines.Count == 0 || lines.Contains(l.No))).ToList();
             decimal before = o.Total;
@@ -224,7 +225,7 @@ namespace DeviceApiServer
                 if (p.Amount == 0) p.Refunded = true;
             }
             o.Status = o.Lines.All(l => l.Refunded) ? "Refunded" : "PartiallyRefunded";
-            return before - o.Total;
+            return refund.Count > 0;
         }
 
         public static JObject OrderJ(OrderState o)
@@ -267,10 +268,11 @@ namespace DeviceApiServer
             var s = perf == null ? null : Data.ShowByPerf(perf.Value);
             var m = s == null ? null : Data.Movie(s.MovieId);
             var t = s == null ? null : Data.Theatre(s.TheatreId);
-            var items = lines.GroupBy(l => l.Sku).Select(g => new
+            // A ticket that the member's plan pays is an item of its own.
+            var items = lines.GroupBy(l => (l.Sku, l.Waived)).Select(g => new
             {
-                id = g.First().Token, sku = g.Key, name = g.First().Name, quantity = g.Count(), cost = g.First().Price, tax = g.Sum(l => l.Tax), total = g.Sum(l => l.Price),
-                tokens = g.Select(l => l.Token), waived = g.All(l => l.Waived), waivedReason = g.All(l => l.Waived) ? "Subscription" : null,
+                id = g.First().Token, sku = g.Key.Sku, name = g.First().Name, quantity = g.Count(), cost = g.First().Price, tax = g.Sum(l => l.Tax), total = g.Sum(l => l.Price),
+                tokens = g.Select(l => l.Token), waived = g.Key.Waived, waivedReason = g.Key.Waived ? "Subscription" : null,
                 refundDateUtc = g.First().RefundDate, status = g.First().Refunded ? "Refunded" : o.Status
             });
             return Map.O(new

@@ -30,9 +30,12 @@ namespace App.Tests
         public void TheDineInTabListsTheDineInTheatreNearTheDevicesPosition()
         {
             NavigationTests.StartApp();
-            AndroidHost.Program.Input("location 39.79 -89.65");
+            AndroidHost.Program.Input("location 10 10");
             Until("== FoodAndBeverageLandingActivity", "tap food_drink");
+            Until("#fnb_landing_message", "tap fnb_landing_tab_dine_in");
 
+            // Tapped again once the device has moved, the shown tab lists the theatres near its new position.
+            AndroidHost.Program.Input("location 39.79 -89.65");
             var screen = Until("#fnb_landing_theatre_name", "tap fnb_landing_tab_dine_in");
             Assert.Contains("\"Braretec Downtown 12\"", screen);
             Assert.DoesNotContain("Westgate", screen);
@@ -85,6 +88,12 @@ namespace App.Tests
             Assert.StartsWith("== FoodAndBeverageCheckoutActivity", screen);
             Assert.Contains("#order_item_name \"Nachos\"", screen);
             Assert.DoesNotContain("#premiersigninNotificationButton", screen);
+
+            // The order's e-mail goes to the member.
+            Until("\u2713", "tap nextButton");
+            PayWithGiftCard(Total(Until("== OrderSummaryActivityRev", "type express_pickup_order_name Alex", "tap nextButton")));
+            var code = Regex.Match(Until("#ConcessionConfirmationCode", "tap nextButton"), @"#ConcessionConfirmationCode ""(\d+)""").Groups[1].Value;
+            Assert.Equal("alex@example.com", DeviceApiServer.Orders.All.Last(o => o.Confirmation == code).Email);
         }
 
         [Fact]
@@ -111,39 +120,6 @@ namespace App.Tests
             PayWithGiftCard(Total(summary));
             // The confirmation writes the time with the culture's narrow space before AM or PM.
             Until($"#order_fulfillment \"Pickup by Riley at {time.Replace(' ', '\u202f')}\"", "tap nextButton");
-        }
-
-        [Fact]
-        public void AGuestWhoSignsInAtTheFoodCheckoutGetsTheOrdersEmail()
-        {
-            NavigationTests.StartApp();
-            SignOut();
-            OpenExpressPickUp();
-            AddFirstOf("Snacks", "Nachos", "Nachos");
-            Until("== SigninActivity", "tap premiersigninNotificationButton");
-            SignIn("jamie@example.com", "Nachos22!");
-            Until("#fnb_categories_past_orders");
-
-            Until("\u2713", "tap nextButton");
-            Until("== OrderSummaryActivityRev", "type express_pickup_order_name Jamie", "tap nextButton");
-            Until("== PaymentMethodsActivity", "tap orderSummaryPaymentMethod");
-            Until("== PaymentCardDetailActivity", "tap addGift");
-            Until("#total_amount \"$0.00\"", "type giftCardNumber 7777000033334444", "type giftCardPin 5678", "tap save_credit");
-            Until("\"Remaining balance $0.00\"", "tap nextButton");
-            var code = Regex.Match(Until("#ConcessionConfirmationCode", "tap nextButton"), @"#ConcessionConfirmationCode ""(\d+)""").Groups[1].Value;
-            Assert.Equal("jamie@example.com", DeviceApiServer.Orders.All.Last(o => o.Confirmation == code).Email);
-        }
-
-        [Fact]
-        public void TappingTheShownDineInTabAgainListsTheTheatresNearTheDevicesNewPosition()
-        {
-            NavigationTests.StartApp();
-            AndroidHost.Program.Input("location 10 10");
-            Until("== FoodAndBeverageLandingActivity", "tap food_drink");
-            Until("#fnb_landing_message", "tap fnb_landing_tab_dine_in");
-
-            AndroidHost.Program.Input("location 39.79 -89.65");
-            Until("#fnb_landing_theatre_name \"Braretec Downtown 12\"", "tap fnb_landing_tab_dine_in");
         }
     }
 }

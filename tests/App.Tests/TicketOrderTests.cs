@@ -53,13 +53,14 @@ namespace App.Tests
 
         internal static decimal Total(string screen) => decimal.Parse(Regex.Match(screen, @"""Total \$([\d.]+)""").Groups[1].Value, CultureInfo.InvariantCulture);
 
-        // Pays the whole order from a gift card, which then holds the order's total of its balance.
+        // Pays the whole order from a gift card, which the payment methods then list, ticked, and which holds the order's
+        // total of its balance.
         internal static void PayWithGiftCard(decimal total, string giftCard = GiftCard, string pin = "1234")
         {
             var balance = DeviceApiServer.Data.GiftBalances[giftCard];
             Until("== PaymentMethodsActivity", "tap orderSummaryPaymentMethod");
             Until("== PaymentCardDetailActivity", "tap addGift");
-            Until("#total_amount \"$0.00\"", "type giftCardNumber " + giftCard, "type giftCardPin " + pin, "tap save_credit");
+            Until("#cb_default [x] \"Gift Card\"", "type giftCardNumber " + giftCard, "type giftCardPin " + pin, "tap save_credit");
             Until("\"Remaining balance $0.00\"", "tap nextButton");
             Assert.Equal(balance - total, DeviceApiServer.Data.GiftBalances[giftCard]);
         }
@@ -102,12 +103,29 @@ namespace App.Tests
             Until("\"View tickets\"", "tap nextButton");
             Until("\"Request Refund\"", "tap right_button");
 
-            Until("\"Seat E4\"", "tap request_refund");
+            // The adult ticket, which the A-List plan paid, gives nothing back.
+            Until("#refundItemCost \"$0.00\"", "tap request_refund");
             Until("Refund Submitted", "tap refundItemCheckbox 2", "tap refund_selected");
             var details = Until("\"Partially refunded\"", "dialog OK");
             Assert.Matches(@"Refunded \d+/\d+/\d+", details);
             Assert.Contains("\"E3\"", details);
             Assert.Contains("\"Request Refund\"", details);
+        }
+
+        [Fact]
+        public void OfTwoAdultTicketsTheOneAnAListPlanPaysShowsOnTheSummaryAsThePlans()
+        {
+            NavigationTests.StartApp();
+            OpenSignIn();
+            SignIn("alex@example.com", "Popcorn1!");
+            OpenTheatresShowtimesTomorrow("39.79 -89.65", "Braretec Downtown 12");
+            Until("\"A1\"", "tap showTimeButton");
+            Until("\"2 of 2 tickets\"", "tap \"H7\"", "tap \"H8\"", "tap nextButton");
+            Until("#fnb_categories_list", "tap nextButton");
+
+            var summary = Until("== OrderSummaryActivityRev", "tap nextButton");
+            Assert.Contains("\"1 x Adult ticket  A-List\"", summary);
+            Assert.Matches(@"""1 x Adult ticket  \$[\d.]+""", summary);
         }
 
         [Fact]

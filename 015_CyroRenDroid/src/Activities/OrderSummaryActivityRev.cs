@@ -150,7 +150,8 @@ namespace CyroRen.Droid.Activities
                 AddLine(group.Name);
                 foreach (var item in group.Items ?? Enumerable.Empty<OrderItem>())
                 {
-                    AddLine($"{item.Quantity} x {item.Name}  {item.Total.ToFormattedCurrency(true)}");
+                    // A ticket that the member's plan pays shows as the plan's, with nothing to pay.
+                    AddLine($"{item.Quantity} x {item.Name}  {(item.Waived ? GetString(Resource.String.order_summary_waived) : item.Total.ToFormattedCurrency(true))}");
                 }
             }
 

@@ -15,8 +15,9 @@ using Microsoft.Practices.ServiceLocation;
 namespace CyroRen.Droid.Activities
 {
     // Adds or edits a payment card: a credit card (new, or the wallet's SelectedCreditCard with "edit"), a gift card
-    // ("giftCard") or a Disney rewards card ("disneyCard"), for the wallet ("wallet") or for the order being paid;
-    // "action_billing" asks for the billing address instead. The result is Ok once saved.
+    // ("giftCard") or a Disney rewards card ("disneyCard"), for the wallet ("wallet") or for the order being paid (a
+    // member's gift card for the wallet as well); "action_billing" asks for the billing address instead. The result is
+    // Ok once saved.
     [Activity(Name = "CyroRen.Droid.Activities.PaymentCardDetailActivity")]
     public class PaymentCardDetailActivity : BaseActivity
     {
@@ -239,6 +240,11 @@ namespace CyroRen.Droid.Activities
         private async void SaveGiftCard(object sender, EventArgs e)
         {
             SetBusy(true);
+            if (!_walletMode && ApplicationStateService.UserIsSignedIn)
+            {
+                // A member's card goes into the wallet too, whose gift cards the payment methods list.
+                await PaymentViewModel.AddGiftCard(_giftNumber.Text, _giftPin.Text);
+            }
             var saved = _walletMode
                 ? await PaymentViewModel.AddGiftCard(_giftNumber.Text, _giftPin.Text)
                 : await CheckoutViewModel.AddPaymentGiftCard(_giftNumber.Text, _giftPin.Text);
