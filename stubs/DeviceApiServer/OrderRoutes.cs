@@ -96,7 +96,9 @@ namespace DeviceApiServer
                 foreach (var p in b?.Children<JObject>() ?? Enumerable.Empty<JObject>())
                 {
                     var sku = (string)p["sku"];
-                    var have = o.Lines.Where(l => l.Sku == sku && !l.Refunded).ToList();
+                    // The item's lines, by the tokens the request names (an item that a plan pays stands apart).
+                    var tokens = p["tokens"]?.Values<string>().ToHashSet() ?? new HashSet<string>();
+                    var have = o.Lines.Where(l => l.Sku == sku && !l.Refunded && (tokens.Count == 0 || tokens.Contains(l.Token))).ToList();
                     int want = (int?)p["quantity"] ?? 0;
                     foreach (var l in have.Skip(want)) o.Lines.Remove(l);
                     if (want > have.Count && Orders.Add(o, sku, want - have.Count) is { } err) return Err(400, err, 400);
