@@ -157,7 +157,11 @@ namespace AndroidHost
                     Tap(arg);
                     return;
                 case "item":
-                    Tap(items[int.Parse(arg) - 1]);
+                    // A dialog is modal: while one shows, only its entries take a tap.
+                    var entry = items[int.Parse(arg) - 1];
+                    if (Dialog.Showing.LastOrDefault() is Dialog top && !new[] { top.Window.DecorView, (top as AlertDialog)?.View }.SelectMany(Shown).Contains(entry))
+                        throw new ArgumentException($"no item {arg} in the dialog on the screen");
+                    Tap(entry);
                     return;
                 case "type":
                     var field = arg.Split(' ', 2);
