@@ -57,7 +57,8 @@ namespace CyroRen.Droid.Adapters
             var item = _items[position];
             viewHolder.Name.Text = item.GetOrderItemName();
             viewHolder.Quantity.Text = item.Quantity.ToString();
-            viewHolder.Price.Text = item.Total.ToFormattedCurrency(true);
+            // A ticket that the member's plan pays shows as the plan's, with nothing to pay.
+            viewHolder.Price.Text = item.Waived ? _context.GetString(Resource.String.order_summary_waived) : item.Total.ToFormattedCurrency(true);
             var editable = _canEditQuantity && !_orderFulFilled;
             viewHolder.Subtract.Visibility = editable ? ViewStates.Visible : ViewStates.Gone;
             viewHolder.Add.Visibility = editable ? ViewStates.Visible : ViewStates.Gone;
