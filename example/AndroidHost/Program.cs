@@ -159,7 +159,7 @@ namespace AndroidHost
                 case "item":
                     // A dialog is modal: while one shows, only its entries take a tap.
                     var entry = items[int.Parse(arg) - 1];
-                    if (Dialog.Showing.LastOrDefault() is Dialog top && !new[] { top.Window.DecorView, (top as AlertDialog)?.View }.SelectMany(Shown).Contains(entry))
+                    if (Dialog.Showing.Count > 0 && !Windows().SelectMany(Shown).Contains(entry))
                         throw new ArgumentException($"no item {arg} in the dialog on the screen");
                     Tap(entry);
                     return;
@@ -216,12 +216,14 @@ namespace AndroidHost
             var id = IdOf(name);
             if (Dialog.Showing.Count == 0 && Activity.Current?.OptionsMenu?.FindItem(id) is IMenuItem menuItem && menuItem.IsActionViewExpanded)
                 return menuItem.ActionView;
-            var dialog = Dialog.Showing.LastOrDefault();
-            var windows = dialog != null ? new[] { dialog.Window.DecorView, (dialog as AlertDialog)?.View } : new[] { Activity.Current?.Window.DecorView };
-            var view = windows.Select(w => Shown(w).Where(v => name.StartsWith('"') ? (v as TextView)?.Text == name.Trim('"') : id != 0 && v.Id == id).ElementAtOrDefault(n - 1))
+            var view = Windows().Select(w => Shown(w).Where(v => name.StartsWith('"') ? (v as TextView)?.Text == name.Trim('"') : id != 0 && v.Id == id).ElementAtOrDefault(n - 1))
                 .FirstOrDefault(v => v != null);
             return view ?? throw new ArgumentException("no view " + (name.StartsWith('"') ? name : "#" + name.TrimStart('#')) + (n > 1 ? " " + n : "") + " on the screen");
         }
+
+        // The windows that take input: the top dialog's, as it is modal, else the screen's.
+        static View[] Windows() => Dialog.Showing.LastOrDefault() is Dialog dialog
+            ? new[] { dialog.Window.DecorView, (dialog as AlertDialog)?.View } : new[] { Activity.Current?.Window.DecorView };
 
         static IEnumerable<View> Shown(View view) => view == null || view.Visibility != ViewStates.Visible ? Enumerable.Empty<View>()
             : view is ViewGroup group ? Enumerable.Range(0, group.ChildCount).SelectMany(i => Shown(group.GetChildAt(i))).Prepend(view) : new[] { view };
