@@ -214,6 +214,8 @@ namespace DeviceApiServer
             var refund = o.Lines.Where(l => !l.Refunded && (lines == null || lines.Count == 0 || lines.Contains(l.No))).ToList();
             decimal before = o.Total;
             foreach (var l in refund) { l.Refunded = true; l.RefundDate = DateTime.UtcNow; }
+            // The plan's tickets give their reservations back, as a cancelled reservation frees the plan's place.
+            if (o.AccountId != null) Data.Account(o.AccountId.Value).ReservationsUsed -= refund.Count(l => l.Waived);
             decimal back = before - o.Total;
             foreach (var p in o.Pays.Where(p => !p.Refunded).ToList())
             {

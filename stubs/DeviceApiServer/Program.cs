@@ -21,10 +21,12 @@ namespace DeviceApiServer
         // A 1x1 transparent PNG: the blank picture that stands for every piece of art.
         static readonly byte[] BlankPng = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAQAAAC1HAwCAAAAC0lEQVR42mNkYAAAAAYAAjCB0C8AAAAASUVORK5CYII=");
 
-        // A served page, titled with its setting's name in words (privacyPolicyUrl: Privacy Policy).
-        static string Page(string setting)
+        // A served page, titled with its setting's name in words (privacyPolicyUrl: Privacy Policy), or else with its own
+        // name (join: Join).
+        static string Page(string setting, string name)
         {
-            var title = Regex.Replace(char.ToUpperInvariant(setting[0]) + setting[1..^"Url".Length], "(?<=[a-z])(?=[A-Z])", " ");
+            var title = setting.EndsWith("Url") ? Regex.Replace(char.ToUpperInvariant(setting[0]) + setting[1..^"Url".Length], "(?<=[a-z])(?=[A-Z])", " ")
+                : char.ToUpperInvariant(name[0]) + name[1..].Replace('-', ' ');
             return $"<!DOCTYPE html><html><head><title>{title}</title></head><body><h1>{title}</h1><p>This page of the chain's website can't be had here.</p></body></html>";
         }
 
@@ -58,11 +60,12 @@ namespace DeviceApiServer
             OnDemandRoutes.Routes(app);
             // The seed's image addresses (posters, heroes, stills, icons) answer with the blank picture; its videos are not served.
             app.MapGet("/img/{name}", (string name) => name.EndsWith(".jpg") || name.EndsWith(".png") ? Results.File(BlankPng, "image/png") : Api.Err(404, "There is no such image", 404));
-            // The addresses that the application settings give under /pages (terms, privacy policy, FAQs, ...) answer with
-            // a plain page, as the chain's website can't be had; no other page is there.
-            app.MapGet("/pages/{name}", (string name) => ((Newtonsoft.Json.Linq.JObject)Data.Content["applicationSettings"]).Properties()
-                .FirstOrDefault(p => ((string)p.Value).EndsWith("/pages/" + name)) is { } setting
-                ? Results.Content(Page(setting.Name), "text/html", Encoding.UTF8) : Api.Err(404, "There is no such page", 404));
+            // The addresses that the seed's content gives under /pages (the settings' terms, privacy policy, FAQs, ...; the
+            // join page of the cards and promotions) answer with a plain page, as the chain's website can't be had; no other
+            // page is there.
+            app.MapGet("/pages/{name}", (string name) => Data.Content.Descendants().OfType<Newtonsoft.Json.Linq.JProperty>()
+                .FirstOrDefault(p => p.Value.Type == Newtonsoft.Json.Linq.JTokenType.String && ((string)p.Value).EndsWith("/pages/" + name)) is { } setting
+                ? Results.Content(Page(setting.Name, name), "text/html", Encoding.UTF8) : Api.Err(404, "There is no such page", 404));
             app.MapFallback(() => Api.Err(404, "There is no such endpoint", 404));
             return app;
         }

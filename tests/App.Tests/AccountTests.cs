@@ -170,5 +170,24 @@ namespace App.Tests
 
             Until("-- handed to another app: android.settings.APPLICATION_DETAILS_SETTINGS", "tap PushNotificationsCheckBox");
         }
+
+        [Fact]
+        public void AfterAMemberSignsOutAGuestsPaymentMethodsListNoneOfTheMembersCards()
+        {
+            NavigationTests.StartApp();
+            OpenSignIn();
+            SignIn("alex@example.com", "Popcorn1!");
+            Overflow();
+            Item("Wallet");
+            Until("\"*2222\"");
+            AndroidHost.Program.Input("back");
+            SignOut();
+
+            TicketOrderTests.OrderTicketsUpToFood("B5", "B6");
+            Until("== OrderSummaryActivityRev", "tap nextButton");
+            var methods = Until("\"No gift cards\"", "tap orderSummaryPaymentMethod");
+            Assert.DoesNotContain("\"*2222\"", methods);
+            Assert.DoesNotContain("\"*4242\"", methods);
+        }
     }
 }

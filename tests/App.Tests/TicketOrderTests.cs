@@ -99,8 +99,11 @@ namespace App.Tests
             NavigationTests.StartApp();
             OpenSignIn();
             SignIn("alex@example.com", "Popcorn1!");
+            var alex = DeviceApiServer.Data.AccountByEmail("alex@example.com");
+            var used = alex.ReservationsUsed;
             PayWithGiftCard(Total(OrderTickets("E3", "E4")));
             Until("\"View tickets\"", "tap nextButton");
+            Assert.Equal(used + 1, alex.ReservationsUsed);
             Until("\"Request Refund\"", "tap right_button");
 
             // The adult ticket, which the A-List plan paid, gives nothing back.
@@ -110,6 +113,12 @@ namespace App.Tests
             Assert.Matches(@"Refunded \d+/\d+/\d+", details);
             Assert.Contains("\"E3\"", details);
             Assert.Contains("\"Request Refund\"", details);
+
+            // The plan's ticket, refunded too, gives the plan's reservation back.
+            Until("#refundItemCost \"$0.00\"", "tap request_refund");
+            Until("Refund Submitted", "tap refundItemCheckbox", "tap refund_selected");
+            Until("\"Fully refunded\"", "dialog OK");
+            Assert.Equal(used, alex.ReservationsUsed);
         }
 
         [Fact]

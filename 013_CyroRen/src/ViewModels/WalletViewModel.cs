@@ -15,6 +15,7 @@ using Braretec.DeviceApi.Contracts.Core.Account.Requests;
 using CyroRen.ApplicationState;
 using CyroRen.Errors;
 using CyroRen.Messaging;
+using CyroRen.Messaging.Messages;
 using CyroRen.Sequences;
 using CyroRen.Services.Interfaces;
 
@@ -37,6 +38,7 @@ namespace CyroRen.ViewModels
         {
             _accountService = accountService;
             _sequenceFactory = sequenceFactory;
+            Messenger.Register<SignOutCompletedMessage>(this, Handle);
         }
 
         public Wallet Wallet
@@ -152,6 +154,15 @@ namespace CyroRen.ViewModels
 
         public Task<bool> RemoveWalletDisneyCard(DisneyRewardCard disneyCard) =>
             ChangeWallet(() => _accountService.RemoveDisneyCard(disneyCard), () => { if (SelectedDisneyCard == disneyCard) SelectedDisneyCard = null; });
+
+        private void Handle(SignOutCompletedMessage message) => Ui(() =>
+        {
+            Wallet = null;
+            SelectedCreditCard = null;
+            SelectedDisneyCard = null;
+            SelectedGiftCard = null;
+            SubscriptionNextBillingDateDisclaimer = null;
+        });
 
         private async Task<bool> ChangeWallet(Func<Task<Wallet>> change, Action onChanged)
         {

@@ -13,8 +13,10 @@ namespace Android.Content.PM
 		{
 		}
 
-		// Only this app is installed.
-		public ApplicationInfo GetApplicationInfo (string packageName, PackageInfoFlags flags) => packageName == global::Android.Content.Res.Resources.PackageName ? new ApplicationInfo { MetaData = flags.HasFlag (PackageInfoFlags.MetaData) ? global::Android.App.AndroidManifest.MetaData () : null } : throw new NameNotFoundException (packageName);
+		// Installed beside this app: the other apps that it asks for by package name, all enabled.
+		static readonly string[] otherApps = { "com.google.android.apps.maps", "com.facebook.katana", "com.instagram.android", "com.twitter.android" };
+
+		public ApplicationInfo GetApplicationInfo (string packageName, PackageInfoFlags flags) => packageName == global::Android.Content.Res.Resources.PackageName ? new ApplicationInfo { MetaData = flags.HasFlag (PackageInfoFlags.MetaData) ? global::Android.App.AndroidManifest.MetaData () : null } : Array.IndexOf (otherApps, packageName) >= 0 ? new ApplicationInfo () : throw new NameNotFoundException (packageName);
 		public global::Android.Content.Intent GetLaunchIntentForPackage (string packageName) => null;
 
 		protected PackageManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
