@@ -242,10 +242,11 @@ namespace DeviceApiServer
                 paid = o.Paid, savings = o.Discount + o.Lines.Where(l => l.Waived).Sum(l => l.Price + l.Tax), subTotal = o.Sub, total = o.Total,
                 totalMinusAlternativePayments = o.Total - o.Pays.Where(p => !p.Refunded && p.Group != "CreditCard").Sum(p => p.Amount), taxes = o.Taxes,
                 smsNotificationPhoneNumber = o.Phone, groups, refundGroups = refunded,
-                payments = o.Pays.Where(p => !p.Refunded).GroupBy(p => p.Group).Select(g => new
+                // Each payment as it was charged, refunded or not; what was given back is in refundPayments.
+                payments = o.Pays.GroupBy(p => p.Group).Select(g => new
                 {
-                    group = g.Key, amount = g.Sum(p => p.Amount), balance = g.Key == "GiftCard" ? g.Sum(p => Data.GiftBalances[p.Card] + (o.Fulfilled ? 0 : p.Amount)) : 0,
-                    payments = g.Select(p => new { amount = p.Amount, type = p.Type, lineItemNumber = p.No, status = "Authorized", cardLastFour = p.Card?.Substring(Math.Max(0, p.Card.Length - 4)),
+                    group = g.Key, amount = g.Sum(p => p.Amount + p.RefundedAmount), balance = g.Key == "GiftCard" ? g.Sum(p => Data.GiftBalances[p.Card] + (o.Fulfilled ? 0 : p.Amount)) : 0,
+                    payments = g.Select(p => new { amount = p.Amount + p.RefundedAmount, type = p.Type, lineItemNumber = p.No, status = "Authorized", cardLastFour = p.Card?.Substring(Math.Max(0, p.Card.Length - 4)),
                         balance = p.Group == "GiftCard" ? Data.GiftBalances[p.Card] : 0 })
                 }),
                 refundPayments = o.Pays.Where(p => p.RefundedAmount > 0).GroupBy(p => p.Group).Select(g => new

@@ -117,7 +117,7 @@ namespace App.Tests
             // The plan's ticket, refunded too, gives the plan's reservation back.
             Until("#refundItemCost \"$0.00\"", "tap request_refund");
             Until("Refund Submitted", "tap refundItemCheckbox", "tap refund_selected");
-            Until("\"Fully refunded\"", "dialog OK");
+            Assert.DoesNotContain("\"Partially refunded\"", Until("\"Fully refunded\"", "dialog OK"));
             Assert.Equal(used, alex.ReservationsUsed);
         }
 
