@@ -128,7 +128,7 @@ namespace App.Tests
             OpenSignIn();
             SignIn("alex@example.com", "Popcorn1!");
             OpenTheatresShowtimesTomorrow("39.79 -89.65", "Braretec Downtown 12");
-            Assert.DoesNotContain("#premiersigninNotificationLayout", Until("\"A1\"", "tap showTimeButton"));
+            Assert.DoesNotContain("\"Sign in\"", Until("\"A1\"", "tap showTimeButton"));
             Until("\"2 of 2 tickets\"", "tap \"H7\"", "tap \"H8\"", "tap nextButton");
             Until("#fnb_categories_list", "tap nextButton");
 
