@@ -45,6 +45,7 @@ namespace Braretec.Api.Core.Serialization.Tests
             Assert.Equal("Lee", read.LastName);
             Assert.True(read.IsSet(x => x.LastName));
             Assert.False(read.IsSet(x => x.FirstName));
+            Assert.Null(JsonConvert.DeserializeObject<ProfileUpdate>("null", ClientSettings));
         }
 
         public class ProfileUpdate : PartialPutStorage
