@@ -48,6 +48,11 @@ namespace Braretec.Api.Core.Serialization
 		{
 			var dictionary = new Dictionary<TKey, TValue>();
 
+			if (reader.TokenType == JsonToken.Null)
+			{
+				return null;
+			}
+
 			// The whole array is deserialized first, then each element is keyed.
 			foreach (var value in serializer.Deserialize<TValue[]>(reader))
 			{
