@@ -90,7 +90,7 @@ namespace Braretec.DeviceApi.Client.Accessors
 
         public Task<IList<Subscription>> OptOut(User user, string channelType, string subscriptionName)
         {
-            var identifier = channelType.Equals("email", StringComparison.CurrentCultureIgnoreCase) ? user.EmailAddress : user.MobilePhoneNumber;
+            var identifier = channelType.Equals("email", StringComparison.OrdinalIgnoreCase) ? user.EmailAddress : user.MobilePhoneNumber;
 
             return OptOut(user, channelType, subscriptionName, identifier);
         }
