@@ -121,7 +121,7 @@ namespace Braretec.DeviceApi.Client.Extensions
                 builder.Advanced.WithHeader("X-BRARETEC-Transaction-Id", requestContext.AppTransactionId.ToString());
             }
 
-            builder.Advanced.WithHeader("X-BRARETEC-Request-Id", Guid.Empty.ToString());
+            builder.Advanced.WithHeader("X-BRARETEC-Request-Id", Guid.NewGuid().ToString());
 
             return builder;
         }
