@@ -38,7 +38,11 @@ namespace Braretec.DeviceApi.Client.Extensions {
 
         static ICollection<ShowtimeTheatre> Filter(this ICollection<ShowtimeTheatre> theatres, FilterAttributes filters) {
             return filters == null || filters.IsEmpty
-                       ? theatres
+                       ? (theatres ?? new ShowtimeTheatre[0]).ForEach(theatre => {
+                           var result = (IFilterableResult<ShowtimeMovie>) theatre;
+                           if(result.Original != null)
+                               theatre.Movies = Filter(result.Original, null);
+                       })
                        : (theatres ?? new ShowtimeTheatre[0]).ForEach(theatre => {
                            var result = (IFilterableResult<ShowtimeMovie>) theatre;
                            if(result.Original == null)
@@ -119,15 +123,17 @@ namespace Braretec.DeviceApi.Client.Extensions {
             var attrLookup = (attributes?? Enumerable.Empty<AttributeDetail>())
                 .ToLookup(a => a.Code);
 
+            var found = true;
             foreach(var filter in filters.Attributes) {
                 var exists = attrLookup.Contains(filter.Code);
 
                 var result = (filter.Value) ? (exists) : (!exists);
-                if(!result || filters.Operation == FilterOperation.Any)
+                if(result == (filters.Operation == FilterOperation.Any))
                     return result;
+                found = result;
             }
 
-            return true;
+            return found;
         }
 
         static ICollection<T> ForEach<T>(this ICollection<T> list, Action<T> action) {
