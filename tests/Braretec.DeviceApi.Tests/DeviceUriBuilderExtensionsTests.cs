@@ -54,5 +54,24 @@ namespace Braretec.DeviceApi.Tests
                 CultureInfo.CurrentCulture = culture;
             }
         }
+
+        [Fact]
+        public void Coordinates_keep_a_decimal_point_where_the_device_writes_a_comma()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = CultureInfo.GetCultureInfo("de-DE");
+            try
+            {
+                var factory = new UriBuilderFactory("http://127.0.0.1:5000/v2/");
+
+                Assert.EndsWith("?latitude=39.8&longitude=-89.64", factory.ShowtimesSearch(Date, 39.8m, -89.64m).Build().AbsoluteUri);
+                Assert.EndsWith("latitude=39.8&longitude=-89.64&radius=25", factory.LocationsByGeo(39.8m, -89.64m, 25).Build().AbsoluteUri);
+                Assert.Contains("latitude=39.8&longitude=-89.64", factory.LocationsSearch("x", 39.8m, -89.64m).Build().AbsoluteUri);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
     }
 }

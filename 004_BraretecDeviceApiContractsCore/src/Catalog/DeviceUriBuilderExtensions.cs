@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using Braretec.DeviceApi.Contracts.Core.Common.Requests;
 using AonWeb.FluentHttp.Serialization;
@@ -42,8 +43,8 @@ namespace Braretec.DeviceApi.Contracts.Core.Catalog
 								b =>
 									b
 										.WithPath("locations/showtimes/" + date.ToString("MM-dd-yyyy"))
-										.WithAppendQueryString("latitude", latitude.ToString())
-										.WithAppendQueryString("longitude", longitude.ToString())
+										.WithAppendQueryString("latitude", latitude.ToString(CultureInfo.InvariantCulture))
+										.WithAppendQueryString("longitude", longitude.ToString(CultureInfo.InvariantCulture))
 										.WithAppendOptionalQueryString("movieIds",
 																		movieIds,
 																		m => m == null || !m.Any(),
@@ -68,16 +69,16 @@ namespace Braretec.DeviceApi.Contracts.Core.Catalog
 			return factory.Create()
 							.WithConfiguration(builder => builder.WithPath("locations/search")
 																	.WithQueryString("query", query)
-																	.WithAppendOptionalQueryString("latitude", latitude)
-																	.WithAppendOptionalQueryString("longitude", longitude));
+																	.WithAppendOptionalQueryString("latitude", latitude?.ToString(CultureInfo.InvariantCulture))
+																	.WithAppendOptionalQueryString("longitude", longitude?.ToString(CultureInfo.InvariantCulture)));
 		}
 
 		public static IUriBuilder LocationsByGeo(this IUriBuilderFactory factory, decimal latitude, decimal longitude, int? radius = null)
 		{
 			return factory.Create()
 							.WithConfiguration(builder => builder.WithPath("locations/geo")
-																	.WithAppendQueryString("latitude", latitude.ToString())
-																	.WithAppendQueryString("longitude", longitude.ToString())
+																	.WithAppendQueryString("latitude", latitude.ToString(CultureInfo.InvariantCulture))
+																	.WithAppendQueryString("longitude", longitude.ToString(CultureInfo.InvariantCulture))
 																	.WithAppendOptionalQueryString("radius", radius));
 		}
 
