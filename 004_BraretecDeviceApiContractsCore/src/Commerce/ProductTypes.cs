@@ -93,13 +93,13 @@ namespace Braretec.DeviceApi.Contracts.Core.Commerce
 
         public static bool IsLoyaltyRenewal(string sku)
         {
-            return new Regex(@"SUBSCRIPTION-RENEWAL-\d+-PREMIERE").Match(sku).Success ||
+            return (sku != null && new Regex(@"SUBSCRIPTION-RENEWAL-\d+-PREMIERE").Match(sku).Success) ||
                 sku == RenewalLoyaltyMembership;
         }
 
         public static bool IsLoyaltyNew(string sku)
         {
-            return new Regex(@"SUBSCRIPTION-NEW-\d+-PREMIERE").Match(sku).Success;
+            return sku != null && new Regex(@"SUBSCRIPTION-NEW-\d+-PREMIERE").Match(sku).Success;
         }
 
         [Obsolete]
