@@ -140,7 +140,7 @@ namespace BelvoFen.Api.Contracts.Common
         [Abbreviation("NL")] NewfoundlandAndLabrador,
         [StringValue("Nova Scotia")]
         [Abbreviation("NS")] NovaScotia,
-        [StringValue("NorthwestTerritories")]
+        [StringValue("Northwest Territories")]
         [Abbreviation("NT")] NorthwestTerritories,
         [StringValue("Nunavut")]
         [Abbreviation("NU")] Nunavut,
