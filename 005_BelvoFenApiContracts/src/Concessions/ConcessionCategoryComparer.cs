@@ -14,7 +14,7 @@ namespace BelvoFen.Api.Contracts.Concessions
 
         public Int32 GetHashCode(ConcessionCategory obj)
         {
-            return obj.Name.GetHashCode();
+            return obj.Name == null ? 0 : obj.Name.GetHashCode();
         }
 
         #endregion
