@@ -145,7 +145,9 @@ namespace BelvoFen.Common.Http
                 case HttpStatusCode.GatewayTimeout:
                     return ApiErrorType.Timeout;
                 default:
-                    return ApiErrorType.OK;
+                    return (int)statusCode >= 500 ? ApiErrorType.ServerError
+                        : (int)statusCode >= 400 ? ApiErrorType.ApplicationError
+                        : ApiErrorType.OK;
             }
         }
     }
