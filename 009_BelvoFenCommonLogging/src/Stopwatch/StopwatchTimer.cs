@@ -20,9 +20,9 @@ namespace BelvoFen.Common.Logging.Stopwatch
         public IStopwatchTimer Start(string @event = null)
         {
             _event = @event;
-            // Start resumes the Stopwatch without resetting it, so time adds up over repeated
-            // Start and Stop pairs.
-            _stopwatch.Start();
+            // Start resets the Stopwatch before running it, so each Start and Stop pair is timed
+            // on its own.
+            _stopwatch.Restart();
 
             return this;
         }
