@@ -107,6 +107,8 @@ namespace CyroRen
             }
             else
             {
+                WorkFinished();
+
                 // Navigate to the pause membership confirmation page
                 var message = new NavigationRequestMessage(ApplicationView.AListPauseConfirmation, "AListPauseUpsellViewModel");
                 // Navigation is requested before the shared loyalty state is changed.
