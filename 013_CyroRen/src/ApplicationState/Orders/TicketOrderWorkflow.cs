@@ -126,7 +126,7 @@ namespace CyroRen.ApplicationState.Orders
                 string title = "Please Confirm";
                 string message = "Do you want to cancel your order?";
                 string confirmationText = "Yes, cancel order";
-                string cancellationText = isReservedSeating ? "No, keep my order" : "No, keep my seats";
+                string cancellationText = isReservedSeating ? "No, keep my seats" : "No, keep my order";
 
                 return (true, title, message, confirmationText, cancellationText);
             }
