@@ -322,8 +322,9 @@ namespace CyroRen.Caching
             {
                 try
                 {
-                    // Only the environment-prefixed key passed in is invalidated.
+                    // The environment-prefixed key and its companion expiration entry are invalidated.
                     await BlobCache.LocalMachine.Invalidate(key);
+                    await BlobCache.LocalMachine.Invalidate($"{key}-expiration");
                 }
                 catch (Exception ex)
                 {
