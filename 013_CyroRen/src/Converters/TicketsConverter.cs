@@ -100,8 +100,8 @@ namespace CyroRen.Converters
                 return string.Empty;
 
             var ticketType = "Ticket";
-            // Matching is by substring of the Id, and any Id with neither ADULT nor CHILD yields
-            // "Senior Ticket".
+            // Matching is by substring of the Id, in the same order as the summary, and any Id
+            // with none of the keywords yields plain "Ticket".
             if (orderItem.Id.Contains("ADULT"))
             {
                 return "Adult " + ticketType;
@@ -110,9 +110,17 @@ namespace CyroRen.Converters
             {
                 return "Child " + ticketType;
             }
-            else
+            else if (orderItem.Id.Contains("SENIOR"))
             {
                 return "Senior " + ticketType;
+            }
+            else if (orderItem.Id.Contains("DREAMSCAPE"))
+            {
+                return "Dreamscape " + ticketType;
+            }
+            else
+            {
+                return ticketType;
             }
         }
         /// <summary>
