@@ -167,6 +167,13 @@ namespace CyroRen.ExternalLinks
                             _messenger.Send(webMessage);
                         }
                     }
+                    else
+                    {
+                        navigationRequestMessage.Target = ApplicationView.MoviesNowPlaying;
+                        navigationRequestMessage.WithContext("now-playing");
+
+                        _messenger.Send(navigationRequestMessage);
+                    }
                 }
             }
         }
