@@ -6,6 +6,7 @@
  * InternalWebRequestMessage that points at the configured contact URL, and every step is written
  * to a logger built for this type.
  */
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using BelvoFen.Common.Sequences;
@@ -76,7 +77,9 @@ namespace CyroRen
                 return (true, request);
             }
 
-            var urn = new Urn(urnString);
+            Urn urn;
+            try { urn = new Urn(urnString); }
+            catch (ArgumentException) { return (true, request); }
 
             // Only the first handler whose Handles returns true is used; if that handler then
             // fails, no later handler is tried.
@@ -139,7 +142,9 @@ namespace CyroRen
                 return (false, null);
             }
 
-            var urn = new Urn(urnString);
+            Urn urn;
+            try { urn = new Urn(urnString); }
+            catch (ArgumentException) { return (false, null); }
 
             if (urn.NamespaceSpecificString != "contact")
             {
