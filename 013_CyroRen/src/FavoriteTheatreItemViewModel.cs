@@ -48,9 +48,10 @@ namespace CyroRen
 			address.Append(Address1 + ", ");
 			address.Append(City + ", ");
 			address.Append(State + " ");
-			// Keeps the first five characters of the trimmed postal code, so PostalCode must be
-			// non-null and at least five characters long after trimming.
-			address.Append(PostalCode.Trim().Substring(0, 5));
+			// Keeps at most the first five characters of the trimmed postal code; a missing
+			// postal code adds nothing.
+			string postalCode = (PostalCode ?? string.Empty).Trim();
+			address.Append(postalCode.Length > 5 ? postalCode.Substring(0, 5) : postalCode);
 
 			return address.ToString().TrimEnd(' ');
 		}
