@@ -49,9 +49,10 @@ namespace CyroRen
             {
                 if (_applicationSettingsService == null) return defaultValue;
 
-                // A null result makes this cast throw for a value type T, which returns
-                // defaultValue. For a reference type T the cast succeeds and null is returned.
-                var val = (T)GetProperty(_applicationSettingsService, key);
+                // A null result returns defaultValue for any T.
+                var raw = GetProperty(_applicationSettingsService, key);
+                if (raw == null) return defaultValue;
+                var val = (T)raw;
                 return val;
             }
             catch (Exception ex)
