@@ -163,7 +163,15 @@ namespace CyroRen
         private async Task<Tuple<bool, Error>> GetDefaultPickupTimes()
         {
             // Uses the computed default time as the time to query around.
-            var result = await _concessionsService.GetConcessionsPickUpTimes(SelectedTheatre.TheatreId, DefaultOrderTime.TimeLocal);
+            var queryTime = DefaultOrderTime;
+            if (queryTime == null)
+            {
+                // Previous times offered nothing to snap to, so query around the plain default.
+                OrderTimes = null;
+                queryTime = DefaultOrderTime;
+            }
+
+            var result = await _concessionsService.GetConcessionsPickUpTimes(SelectedTheatre.TheatreId, queryTime.TimeLocal);
 
             if (result.IsFaulted || result.Value == null)
             {
