@@ -20,7 +20,7 @@ namespace CyroRen.Helpers
         public static string GetTimePeriodString(DateTimeOffset openingDate)
         {
             var differenceTime = DateTimeOffset.Now - openingDate;
-            var months = (DateTime.Now.Year - openingDate.Year) * 12 + DateTime.Now.Month - openingDate.Month;
+            var months = (DateTime.Now.Year - openingDate.Year) * 12 + DateTime.Now.Month - openingDate.Month - (DateTime.Now.Day < openingDate.Day ? 1 : 0);
 
             if (months > 0)
             {
@@ -34,15 +34,15 @@ namespace CyroRen.Helpers
             {
                 return $"{differenceTime.Days} {TimePeriod.days.ToString()} ago";
             }
-            else if (differenceTime.Hours > 1)
+            else if ((int)differenceTime.TotalHours > 1)
             {
-                return $"{differenceTime.Hours} {TimePeriod.hours.ToString()} ago";
+                return $"{(int)differenceTime.TotalHours} {TimePeriod.hours.ToString()} ago";
             }
-            else if (differenceTime.Minutes > 1)
+            else if ((int)differenceTime.TotalMinutes > 1)
             {
-                return $"{differenceTime.Minutes} {TimePeriod.minutes.ToString()} ago";
+                return $"{(int)differenceTime.TotalMinutes} {TimePeriod.minutes.ToString()} ago";
             }
-            return $"{differenceTime.Seconds} {TimePeriod.seconds.ToString()} ago";
+            return $"{(int)differenceTime.TotalSeconds} {TimePeriod.seconds.ToString()} ago";
         }
 
     }
