@@ -11,6 +11,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading.Tasks;
 using BelvoFen.Api.Contracts.Accounts;
 using BelvoFen.Api.Contracts.Common;
@@ -483,8 +485,8 @@ namespace CyroRen.Notifications
 
         /// <summary>
         /// Picks the first usable identifier: Id, then Code, each skipped when empty or "0", then
-        /// the description's hash code. For example, Id "0" with Code "17" gives "17", and a null
-        /// Id with a null Code gives the hash code as text.
+        /// a SHA-256 hash of the description. For example, Id "0" with Code "17" gives "17", and a null
+        /// Id with a null Code gives the hash as hexadecimal text.
         /// </summary>
         private string BuildStorageKeyIdentifier(InternalNotification notification)
         {
@@ -492,7 +494,15 @@ namespace CyroRen.Notifications
                 ? notification.Id
                 : (!string.IsNullOrEmpty(notification.Code) && !notification.Code.Equals("0", StringComparison.OrdinalIgnoreCase))
                     ? notification.Code
-                    : notification.Description.GetHashCode().ToString();
+                    : ComputeStableHash(notification.Description);
+        }
+
+        private static string ComputeStableHash(string text)
+        {
+            using (var sha = SHA256.Create())
+            {
+                return BitConverter.ToString(sha.ComputeHash(Encoding.UTF8.GetBytes(text))).Replace("-", "");
+            }
         }
     }
 }
