@@ -289,12 +289,13 @@ namespace CyroRen
             searchCriteria.Skip = (_pagingHelper.PageNumber - 1) * _pagingHelper.PageSize;
             searchCriteria.Take = _pagingHelper.PageSize;
 
-            // Products and chips are both cleared before the request, so each call shows only the
-            // page it fetched and the chips that resolved.
+            // Chips are cleared before the request, and products too unless a later page is being
+            // fetched, so later pages are appended to the products already shown.
             Ui(() =>
             {
                 WorkStarted();
-                _products.Clear();
+                if (searchCriteria.Skip == 0)
+                    _products.Clear();
                 _activeFilters.Clear();
             });
 
@@ -387,7 +388,10 @@ namespace CyroRen
             await sequence.ExecuteAsync().ConfigureAwait(false);
             var filterGroups = sequence.Output ?? new List<DigitalProductFilterGroup>();
 
-            _filters.AddRange(filterGroups.SelectMany(item => item.Filters));
+            lock (_filters)
+            {
+                _filters.AddRange(filterGroups.SelectMany(item => item.Filters));
+            }
         }
 
         /// <summary>
@@ -432,7 +436,11 @@ namespace CyroRen
             {
                 // The result follows the order of the ids, so ids ["b","a"] yield b then a; an id
                 // with no entry of that type is skipped.
-                var productFilter = _filters.FirstOrDefault(item => item.Identifier == filterId && item.FilterType == filterType);
+                DigitalProductFilter productFilter;
+                lock (_filters)
+                {
+                    productFilter = _filters.FirstOrDefault(item => item.Identifier == filterId && item.FilterType == filterType);
+                }
 
                 if (productFilter != null)
                     productFilters.Add(productFilter);
