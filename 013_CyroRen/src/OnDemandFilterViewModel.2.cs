@@ -137,18 +137,20 @@ namespace CyroRen
                     groups.Add(new OnDemandFilterGroupItemViewModel(group));
                 }
 
-                // This task is not awaited, so LoadData can return before the groups are added.
+                // This task is awaited, so LoadData returns after the groups are added.
                 // New groups are appended rather than replacing existing ones, so a second
                 // successful load adds the groups again. The continuation raises the Busy change
                 // on the synchronization context captured when LoadData was called.
-                Task.Run(() =>
+                var uiScheduler = TaskScheduler.FromCurrentSynchronizationContext();
+                await Task.Factory.StartNew(() =>
                 {
                     FilterGroups.AddRange(groups);
                     RaisePropertyChanged(nameof(FilterGroups));
-                }).ContinueWith(task =>
+                }, System.Threading.CancellationToken.None, TaskCreationOptions.None, uiScheduler).ContinueWith(task =>
                 {
                     RaisePropertyChanged(() => Busy);
-                }, TaskScheduler.FromCurrentSynchronizationContext());
+                    task.GetAwaiter().GetResult();
+                }, uiScheduler);
             }
             else
             {
