@@ -50,7 +50,8 @@ namespace CyroRen
 
 	    public void Reset() // call this any time new state or filters are applied in order to reset the paging back to square one
 	    {
-		    // The record count is kept; it is replaced only by the next SetRecordCount call.
+		    // The record count is cleared so the first page for the new state can be fetched.
+		    _recordCount = 0;
 		    _pageNumber = _initialPageNumber;
 		    _endReached = false;
 	    }
