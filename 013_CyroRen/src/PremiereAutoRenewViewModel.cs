@@ -103,7 +103,6 @@ namespace CyroRen
             get { return _autorenewTermsAccepted; }
             set
             {
-                _autorenewTermsAccepted = value;
                 Set(ref _autorenewTermsAccepted, value);
                 EnableAutoRenewCommand.RaiseCanExecuteChanged();
             }
