@@ -78,10 +78,10 @@ namespace CyroRen
 			(seq, sequenceResult, var output) = await Sequence.FromSequenceWithSequenceResult(seq);
 			cKeys = output;
 
-			// A null Cachable keeps the previous list; a non-null one replaces it, even when its
-			// Data is null.
+			// A null Cachable keeps the previous list; a non-null one replaces it, with an empty
+			// list when its Data is null.
 			if (cKeys != null)
-				_movieQueues = cKeys.Data;
+				_movieQueues = cKeys.Data ?? new List<MovieQueue>();
 		}
 	}
 }
