@@ -1,8 +1,8 @@
 /*
  * Loads the full list of movie queues, checking a large-object cache before calling the web API
- * with the current authorization. The whole flow runs inside a try block. Its catch swallows every
- * exception, including the ApiException raised for an unsuccessful response, so callers get null
- * rather than an error.
+ * with the current authorization. The whole flow runs inside a try block. Its catch logs every
+ * exception, including the ApiException raised for an unsuccessful response, and rethrows it to
+ * the caller.
  */
 using System;
 using System.Collections.Generic;
@@ -78,22 +78,22 @@ namespace CyroRen.Repositories
                 if (!apiResult.Successful)
                 {
                     _logger.Log(new LogMessage().ForMethod(nameof(GetAllMovieQueues)).WithDescription("An error occurred when getting movie queues"));
-                    // This exception never reaches the caller: the catch below turns it into a
-                    // null result.
+                    // The catch below logs this exception and rethrows it to the caller.
                     throw new ApiException(apiResult.StatusCode, apiResult.Errors);
                 }
 
                 // If a successful parse yields a null list, Count throws here and the catch again
-                // returns null.
+                // logs and rethrows.
                 _logger.Log(new LogMessage().ForMethod(nameof(GetAllMovieQueues)).WithDescription($"Get Movie Queues {moviequeues.Count}"));
                 var cachable = moviequeues.CacheAccordingToCachingStrategyAndGetCachable(apiResult.Expiration, _cache, cacheKey, cachingOptions);
                 return cachable;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Failures from the HTTP call, parsing, logging and caching all end here, and the
-                // catch writes no log entry.
-                return null;
+                // Failures from the HTTP call, parsing, logging and caching all end here, are
+                // logged and rethrown.
+                _logger.Log(new LogMessage().ForMethod(nameof(GetAllMovieQueues)).WithDescription($"Getting movie queues failed: {ex.Message}"));
+                throw;
             }
 
         }
