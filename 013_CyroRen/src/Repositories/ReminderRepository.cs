@@ -37,6 +37,8 @@ namespace CyroRen.Repositories
                 .ReplaceToken("user", _applicationStateService.UserIsSignedIn ? _applicationStateService.Authorization.Username : "anonymous")
                 .ForLayer(CacheLayer.Intermediate);
 
+            StartTimer();
+
             var cachedOutput = TryToGetResultsFromCacheAccordingToCachingStrategy<IEnumerable<Reminder>>(_cache, cacheKey.Key, cachingOptions.FetchingStrategy);
 
             if (cachedOutput != null)
