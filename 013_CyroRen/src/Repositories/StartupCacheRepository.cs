@@ -53,8 +53,6 @@ namespace CyroRen.Repositories
                 // the typed body.
                 var (apiResult, startupCache) = await response.Parse<StartupCache, ApiErrorCollection>();
 
-                LogExecutionTime();
-
                 if (!apiResult.Successful)
                 {
                     throw new ApiException(apiResult.StatusCode, apiResult.Errors);
