@@ -417,7 +417,7 @@ namespace CyroRen
         }
 
         /// <summary>
-        /// Uses a clock derived from UTC: five hours behind when the device zone is in daylight
+        /// Uses a clock derived from UTC: five hours behind when US Central time is in daylight
         /// saving time, six behind otherwise. The window opens after 21:00 Friday, covers all of
         /// Saturday, and closes before 15:45 Sunday. Both bounds are strict, so exactly 21:00:00
         /// Friday and exactly 15:45:00 Sunday return false, while 21:00:01 Friday returns true.
@@ -427,9 +427,8 @@ namespace CyroRen
             TimeZoneInfo zone = TimeZoneInfo.Local;
             int offset;
 
-            // The daylight check uses the device's own time zone, not the shifted clock computed
-            // below.
-            if (zone.IsDaylightSavingTime(DateTime.Now.ToUniversalTime()))
+            // The daylight check follows the US Central rules, not the device's own time zone.
+            if (IsCentralDaylightTime(DateTime.UtcNow))
             {
                 offset = -5;
             } else
@@ -468,6 +467,18 @@ namespace CyroRen
                 default:
                     return false;
             }
+        }
+
+        private static bool IsCentralDaylightTime(DateTime utcNow)
+        {
+            DateTime standard = utcNow.AddHours(-6);
+            DateTime start = new DateTime(standard.Year, 3, 8);
+            while (start.DayOfWeek != DayOfWeek.Sunday)
+                start = start.AddDays(1);
+            DateTime end = new DateTime(standard.Year, 11, 1);
+            while (end.DayOfWeek != DayOfWeek.Sunday)
+                end = end.AddDays(1);
+            return standard >= start.AddHours(2) && standard < end.AddHours(1);
         }
 
         /// <summary>
