@@ -100,7 +100,7 @@ namespace CyroRen.Security
                 var context = GetRequestContext();
                 // Cancels after 10,000 ms, i.e. ten seconds; the token is passed only to the post,
                 // so it does not bound the parsing that follows.
-                var cts = new CancellationTokenSource(10000);
+                using var cts = new CancellationTokenSource(10000);
 
                 var url = _urlBuilder.Security_Token();
                 var response = await _httpService.Post(url, model, serializer: Serializers.FormUrlEncoded,
