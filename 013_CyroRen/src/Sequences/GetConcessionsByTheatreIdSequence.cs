@@ -87,7 +87,7 @@ namespace CyroRen.Sequences
                 return SequenceResult.Failure(apiException);
             }
 
-            this.CachingOptions = new CachingOptions
+            this.CachingOptions = this.CachingOptions ?? new CachingOptions
             {
                 Expiration = System.TimeSpan.FromDays(1)
             };
