@@ -2,8 +2,9 @@
  * Merges the targeted promotions for an order's ticket and on-demand item groups into a single
  * promotion detail. The order in Input is filtered to those groups and sent to the order
  * repository with caching off. Each returned promotion is then folded into Output: the first
- * non-null one supplies the texts and source codes, and later ones add item ids, detail classes
- * and applied promos and fill any text that is still missing.
+ * non-null one supplies the texts, source codes, item ids, detail classes and applied promos, and
+ * later ones add their item ids, detail classes and applied promos and fill any text that is still
+ * missing.
  */
 using System;
 using System.Linq;
@@ -60,14 +61,24 @@ namespace CyroRen.Sequences
                         Button2Text = promotion.Button2Text,
                         PrimaryMessage = promotion.PrimaryMessage,
                         SecondaryMessage = promotion.SecondaryMessage,
-                        PromotionSrcCodes = promotion.PromotionSrcCodes
+                        PromotionSrcCodes = promotion.PromotionSrcCodes,
+                        OrderItemIds = promotion.OrderItemIds,
+                        TargetedPromotionDetailClasses = promotion.TargetedPromotionDetailClasses,
+                        AppliedPromos = promotion.AppliedPromos
                     };
                 }
                 else
                 {
-                    Output.OrderItemIds = Output.OrderItemIds.Concat(promotion.OrderItemIds).ToArray();
-                    Output.TargetedPromotionDetailClasses = Output.TargetedPromotionDetailClasses.Concat(promotion.TargetedPromotionDetailClasses).ToArray();
+                    Output.OrderItemIds = Output.OrderItemIds == null ? promotion.OrderItemIds
+                        : promotion.OrderItemIds == null ? Output.OrderItemIds
+                        : Output.OrderItemIds.Concat(promotion.OrderItemIds).ToArray();
+                    Output.TargetedPromotionDetailClasses = Output.TargetedPromotionDetailClasses == null ? promotion.TargetedPromotionDetailClasses
+                        : promotion.TargetedPromotionDetailClasses == null ? Output.TargetedPromotionDetailClasses
+                        : Output.TargetedPromotionDetailClasses.Concat(promotion.TargetedPromotionDetailClasses).ToArray();
 
+                    if (Output.AppliedPromos == null)
+                        Output.AppliedPromos = promotion.AppliedPromos;
+                    else if (promotion.AppliedPromos != null)
                     foreach(var promo in promotion.AppliedPromos)
                     {
                         // Applied promos are deduplicated by PromoCode. If Output already holds
