@@ -87,7 +87,7 @@ namespace CyroRen.Sequences
                 // the exception's own.
                 _logger.Error(ex, $"{nameof(GetOrderWalletSequence)} {ErrorCode.Unknown} - Unexpected");
 
-                return SequenceResult.Error("An unexpected issue occured while logging you out.", ErrorCode.Unknown);
+                return SequenceResult.Error("An unexpected issue occured while fetching your wallet pass.", ErrorCode.Unknown);
             }
         }
 
