@@ -52,7 +52,7 @@ namespace CyroRen.Sequences
                                 ).ConfigureAwait(false);
                 var filter = getRenbeBexCardResp.Data;
 #if DEBUG
-                filter = new[] { filter.First(s => s.CardType == RenbeBexCard_Type_V2.CONCESSIONS && s.CardActions.TrueForAll(c => Enum.IsDefined(typeof(RenbeBexCard_ActionType_V2), c.ActionType))) }.Concat(filter);
+                filter = filter.Where(s => s.CardType == RenbeBexCard_Type_V2.CONCESSIONS && s.CardActions.TrueForAll(c => Enum.IsDefined(typeof(RenbeBexCard_ActionType_V2), c.ActionType))).Take(1).Concat(filter);
 #endif
                 this.Output = getRenbeBexCardResp;
             }
@@ -71,6 +71,7 @@ namespace CyroRen.Sequences
             catch (Exception e)
             {
                 _logger.Debug("Testingg",e);
+                throw;
             }
 
 
