@@ -224,7 +224,12 @@ namespace CyroRen.Services
         /// </summary>
         public async Task<Order> UpdateItemInOrder(Order order, IEnumerable<UpdateProductRequest> updateProductRequest)
         {
-            var results = await ExecuteRepositoryFunc(() => _ticketSelectionRepository.UpdateProducts(order, updateProductRequest));
+            var results = await ExecuteRepositoryFunc(() =>
+            {
+                // Need to pass request context for security questions
+                _ticketSelectionRepository.HttpRequestContext = HttpRequestContext;
+                return _ticketSelectionRepository.UpdateProducts(order, updateProductRequest);
+            });
             return results.Value;
         }
 
