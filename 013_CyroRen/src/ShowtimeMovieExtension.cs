@@ -23,12 +23,12 @@ namespace CyroRen
         {
             var headerText = new StringBuilder();
 
-                // Genre and rating each carry their own trailing separator, while run time is
-                // always last. For example, genre Drama, rating PG-13 and run time text 2h 5m give
+                // Each present part after the first present one is preceded by a separator, and
+                // run time is always last. For example, genre Drama, rating PG-13 and run time text 2h 5m give
                 // Drama   |   PG-13   |   2h 5m.
-                headerText.Append(string.IsNullOrEmpty(showtimeMovie.Genre) ? string.Empty : showtimeMovie.Genre + "   |   ");
-                headerText.Append(string.IsNullOrEmpty(showtimeMovie.MpaaRating) ? string.Empty : showtimeMovie.MpaaRating + "   |   ");
-                headerText.Append(string.IsNullOrEmpty(showtimeMovie.FormattedRunTime()) ? string.Empty : showtimeMovie.FormattedRunTime());
+                headerText.Append(string.IsNullOrEmpty(showtimeMovie.Genre) ? string.Empty : showtimeMovie.Genre);
+                headerText.Append(string.IsNullOrEmpty(showtimeMovie.MpaaRating) ? string.Empty : (headerText.Length > 0 ? "   |   " : string.Empty) + showtimeMovie.MpaaRating);
+                headerText.Append(string.IsNullOrEmpty(showtimeMovie.FormattedRunTime()) ? string.Empty : (headerText.Length > 0 ? "   |   " : string.Empty) + showtimeMovie.FormattedRunTime());
 
            return headerText.ToString();
         }
