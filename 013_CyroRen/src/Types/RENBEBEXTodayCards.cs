@@ -111,9 +111,9 @@ namespace CyroRen.Types
         /// </summary>
         public override int GetHashCode()
         {
-            int hashCode = Description.GetHashCode() +
-                UserType.GetHashCode() +
-                SubTitle.GetHashCode() +
+            int hashCode = (Description?.GetHashCode() ?? 0) +
+                (UserType?.GetHashCode() ?? 0) +
+                (SubTitle?.GetHashCode() ?? 0) +
                 HasSubTitleIcon.GetHashCode() +
                 (MyTicket == null ?
                     123456 :
