@@ -67,7 +67,7 @@ namespace CyroRen.Types
         /// </summary>
         public override int GetHashCode()
         {
-            int hashCode = Text.GetHashCode() +
+            int hashCode = (Text == null ? 0 : Text.GetHashCode()) +
                 Color.GetHashCode() +
                 ButtonActionType.GetHashCode() +
                 (Movie == null ? 
@@ -76,7 +76,7 @@ namespace CyroRen.Types
                 (MyTicket == null ?
                     232323 :
                     MyTicket.GetHashCode()) +
-                UpgradeSku.GetHashCode();
+                (UpgradeSku == null ? 0 : UpgradeSku.GetHashCode());
 
             return hashCode;
         }
