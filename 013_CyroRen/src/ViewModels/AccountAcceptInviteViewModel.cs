@@ -68,8 +68,8 @@ namespace CyroRen.ViewModels
         private void ConfigureCommands()
         {
             // Fire-and-forget lets the command stay synchronous; it is enabled once LoadData has
-            // set Sender, or while Busy.
-            AcceptInviteCommand = new RelayCommand(() => ExecuteSave().FireAndForgetSafeAsync(), () => HasDataLoaded || Busy);
+            // set Sender and while not Busy.
+            AcceptInviteCommand = new RelayCommand(() => ExecuteSave().FireAndForgetSafeAsync(), () => HasDataLoaded && !Busy);
             CloseCommand = new RelayCommand(ExecuteClose);
         }
 
