@@ -50,8 +50,7 @@ namespace CyroRen.ViewModels
             // Commands must exist before any property setter runs, since every setter calls
             // RaiseCanExecuteChanged on them.
             ConfigureCommands();
-            // Computed once here, from AccountType as it stands during construction; Init does not
-            // recompute it.
+            // Computed here from AccountType as it stands during construction; Init recomputes it.
             SetDefaultBirthdate();
         }
 
@@ -77,12 +76,13 @@ namespace CyroRen.ViewModels
         public bool HasObtainedProductSku
         {
             get => _hasObtainedSku;
-            // Raises no PropertyChanged; it only re-queries the theatre command, whose A-List
-            // check depends on this flag.
+            // Raises no PropertyChanged; it only re-queries the theatre and verify commands, whose
+            // A-List checks depend on this flag.
             protected set
             {
                 _hasObtainedSku = value;
                 ValidateTheatreCommand.RaiseCanExecuteChanged();
+                ValidateContactInfoVerifyCommand.RaiseCanExecuteChanged();
             }
         }
 
@@ -458,6 +458,7 @@ namespace CyroRen.ViewModels
         public virtual void Init(AccountTypeEnum accountType)
         {
             AccountType = accountType;
+            SetDefaultBirthdate();
         }
 
         public void SetCurrentScreen(ICommunicationPreferences currentScreen)
