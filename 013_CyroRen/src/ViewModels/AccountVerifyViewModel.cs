@@ -177,10 +177,10 @@ namespace CyroRen.ViewModels
             }
 
             // State didn't change, no need to inform user
-            if (_applicationStateService.Account.Address.StateProvince.GetAbbreviation().Equals(State, StringComparison.OrdinalIgnoreCase))
+            if (string.Equals(_applicationStateService.Account.Address?.StateProvince.GetAbbreviation(), State, StringComparison.OrdinalIgnoreCase))
             {
                 // Compares without regard to case, so a stored "CA" and an entered "ca" count as
-                // no change. This line expects the stored account and its Address to be non-null.
+                // no change. This line expects the stored account to be non-null.
                 return false;
             }
 
@@ -192,7 +192,7 @@ namespace CyroRen.ViewModels
             }
 
             var currentStateSubscriptionUsageTier = StatesList
-                .FirstOrDefault(state => state.Abbreviation.Equals(_applicationStateService.Account.Address.StateProvince.GetAbbreviation(), StringComparison.OrdinalIgnoreCase));
+                .FirstOrDefault(state => state.Abbreviation.Equals(_applicationStateService.Account.Address?.StateProvince.GetAbbreviation(), StringComparison.OrdinalIgnoreCase));
 
             var updateStateSubscriptionUsageTier = StatesList
                 .FirstOrDefault(state => state.Abbreviation.Equals(State, StringComparison.OrdinalIgnoreCase));
