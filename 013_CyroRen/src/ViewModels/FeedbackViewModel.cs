@@ -105,9 +105,9 @@ namespace CyroRen.ViewModels
         {
             get
             {
-                // A topic only needs to be non-empty here. The placeholder set by ResetViewModel
-                // passes this test, but the cleared email keeps the command disabled.
-                if (EmailIsValid && !string.IsNullOrEmpty(FeedbackTopic))
+                // A topic must be one of the Topics keys. The placeholder set by ResetViewModel
+                // fails this test, so the command stays disabled until a real topic is chosen.
+                if (EmailIsValid && !string.IsNullOrEmpty(FeedbackTopic) && Topics.ContainsKey(FeedbackTopic))
                     return true;
                 else
                     return false;
@@ -239,6 +239,7 @@ namespace CyroRen.ViewModels
                 // Exceptions from anywhere in the send, including the CategoryID lookup, lead to
                 // the same Try Again dialog as a failed result.
                 _analyticsService.ReportError("OnSendFeedback - Exception occurred sending feedback.", ex);
+                Ui(() => { WorkFinished(); });
                 await _dialogService.ShowMessage("An error occurred", "Oops", "Try Again", "Close", ErrorTryAgain);
             }
 
