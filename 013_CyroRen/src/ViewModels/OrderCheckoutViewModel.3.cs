@@ -66,7 +66,7 @@ namespace CyroRen.ViewModels {
     /// </summary>
     private async Task LoadApplySubscriptionDiscount() {
       if (await GetIsApplySubscriptionDiscount()) {
-        AutoEnableApplySubscriptionDiscount();
+        await AutoEnableApplySubscriptionDiscount();
       }
     }
 
@@ -256,7 +256,7 @@ namespace CyroRen.ViewModels {
       // The sequence runs inside SafeAsync. Its output is FavoriteTheatres built from the cached
       // favourites list and the located theatre of the current order, with the errors from
       // NotificationErrorFactory attached.
-      SafeAsync(async () => {
+      return SafeAsync(async () => {
         var sequenceResult = await Sequence.AccountFavoriteTheatreSequence()
                                            .WithParameters(new TheatreSequenceParameters()
                                                              .WithOperationType(TheatreSequenceParameters.OperationMode.Get)
@@ -270,7 +270,7 @@ namespace CyroRen.ViewModels {
         return Result.FromValidationErrorsWithData(new FavoriteTheatres(resultData!, _theatreLocator.Locate(CurrentOrder!.Theatre)), errors);
       });
 
-      return Task.FromResult(new Result<FavoriteTheatres>(false));
+      return Task.FromResult<IResult<FavoriteTheatres>>(new Result<FavoriteTheatres>(false));
     }
 
     /// <summary>
@@ -368,7 +368,9 @@ namespace CyroRen.ViewModels {
           await LoadSubscriptionReservationNotification(true);
           // The pending resume notification is added and then cleared, so it is added at most
           // once.
-          NotificationsToDisplay.Add(_resumeOrderNotification);
+          if (_resumeOrderNotification != null) {
+            NotificationsToDisplay.Add(_resumeOrderNotification);
+          }
           _resumeOrderNotification = null;
           ShowSubscriptionsAvailableCheckoutNotification(true);
         }
