@@ -243,6 +243,8 @@ namespace CyroRen.ViewModels.Rev
             // invoked.
             Task.Run(async () =>
             {
+                try
+                {
                 var request = new OrderAddressRequest
                 {
                     AddressLine1 = Address1,
@@ -276,6 +278,15 @@ namespace CyroRen.ViewModels.Rev
                         WorkFinished();
                     }
                 });
+                }
+                catch (Exception ex)
+                {
+                    Ui(() =>
+                    {
+                        Errors.Add(new ApplicationError(ex));
+                        WorkFinished();
+                    });
+                }
             });
         }
         #endregion
