@@ -109,6 +109,10 @@ namespace CyroRen.ViewModels
                     // The failure path only logs and reports; it leaves Name and Rating unchanged.
                     logger.Error("GetMovieByIdSequence failed");
                     AnalyticsService.ReportError("GetMovieByIdSequence failed");
+                    Ui(() =>
+                    {
+                        WorkFinished();
+                    });
                 }
             });
         }
