@@ -122,6 +122,20 @@ namespace App.Tests
         }
 
         [Fact]
+        public void AGuestsRefundLookupOfAnOrderNumberTooLongSaysTheOrderIsNotFound()
+        {
+            NavigationTests.StartApp();
+            SignOut();
+            Overflow();
+            Item("Request Refund");
+            Until("== RefundRequestActivity");
+            Until("unable to find your order", "type refund_request_guest_order_number 12345678901",
+                "type refund_request_guest_email alex@example.com", "tap refund_request_search_order_button");
+            // Dialogs stay open across starts, so the tests that follow find none.
+            AndroidHost.Program.Input("dialog OK");
+        }
+
+        [Fact]
         public void OfTwoAdultTicketsTheOneAnAListPlanPaysShowsOnTheSummaryAsThePlans()
         {
             NavigationTests.StartApp();

@@ -98,8 +98,8 @@ namespace CyroRen.ViewModels
                 var refundOrder = await _accountService.GetUnauthorizedUserOrderLookup(
                     Convert.ToInt32(GuestOrderNumber), GuestEmail);
 
-                // A null result means no matching order, which is shown differently from a failed
-                // call.
+                // A null result means no matching order; the catch below shows the same message for
+                // a failed call.
                 if (refundOrder != null)
                     _view.OrderSearchSuccessful(refundOrder);
                 else
@@ -107,9 +107,10 @@ namespace CyroRen.ViewModels
             }
             catch (Exception ex)
             {
-                // Every failure, including a bad order-number conversion, is only reported to
-                // analytics; the view gets no callback.
+                // Every failure, including a bad order-number conversion, is reported to
+                // analytics and the view is told that no order was found.
                 AnalyticsService.ReportError("DoGuestSearchOrderCommand - Exception occurred loading order ahead theatres.", ex);
+                _view?.ShowOrderNotFoundMessage();
             }
             finally
             {
