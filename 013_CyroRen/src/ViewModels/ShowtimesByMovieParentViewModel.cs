@@ -697,15 +697,14 @@ namespace CyroRen.ViewModels
             {
                 WorkStarted();
 
-                // Runs the async loader on a thread-pool task and blocks this caller until it
-                // finishes. Any exception is thrown from Wait wrapped in an AggregateException and
-                // is handled by the catch below.
-                Task.Run(async () =>
+                // Runs the async loader on a thread-pool task and awaits it without blocking this
+                // caller. Any exception is rethrown by the await and is handled by the catch below.
+                await Task.Run(async () =>
                 {
                     // A failed load returns null, which is stored as-is; SetOnDemandPricing
                     // returns early when OnDemandProducts is null.
                     _movieDetail.OnDemandProducts = await LoadMovieAccountOnDemandProductsAsync();
-                }).Wait();
+                });
             }
             catch (Exception ex)
             {
@@ -879,6 +878,17 @@ namespace CyroRen.ViewModels
                     .Where(item => item.MediaFormat == MediaFormat.DASH)
                         .OrderByDescending(item => item.MediaQuality)
                             .FirstOrDefault();
+
+                if (media == null)
+                {
+                    _logger.Log(new LogMessage()
+                        .ForMethod("Play")
+                            .WithLevel(LogLevel.Error)
+                                .WithDescription("Could not find DASH media for product ID " + productIdentifier));
+
+                    // Returns without sending any playback message; the busy state is already cleared.
+                    return;
+                }
 
                 // The start offset is in milliseconds. Saved progress of 12 minutes 30 seconds
                 // gives 750000, while resetPlaybackPosition or a usage record with no progress
