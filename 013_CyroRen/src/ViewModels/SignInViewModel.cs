@@ -277,6 +277,8 @@ namespace CyroRen.ViewModels
                 {
                     UiWrapper.Invoke(async () =>
                     {
+                        DecreaseActiveRequestCount();
+                        IsSigninInProgress = false;
                         UITestHelper.LogApiExceptionError(ex.ToString());
                         AnalyticsService.ReportException(ex);
                         await DialogService.ShowError("An error occurred trying to sign in. Please try again.", "Sign In Failed", "OK", null);
