@@ -194,7 +194,7 @@ namespace ElvaBex.UILogic.MockData
 						Genre="xyz",
 						GridHeight=500,
 						GridWidth=500,
-						Id=2,
+						Id=3,
 						IsNew=true,
 						Name="Sisters",
 						Note="Mock Notes",
