@@ -85,7 +85,7 @@ namespace ElvaBex.UILogic.Repositories.MockRepository
         {
             // Mock sign out user
             SessionHelper.UserInformation = null;
-            return null;
+            return Task.CompletedTask;
         }
         /// <summary>
         /// Update my Account
