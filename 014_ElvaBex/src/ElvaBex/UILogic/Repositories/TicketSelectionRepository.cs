@@ -201,9 +201,8 @@ namespace ElvaBex.UILogic.Repositories
 
         public async Task<Order> FullFill(Order order, OrderFulfillmentRequest fullfillReq)
         {
-            // Any exception from fulfillment, such as a network or server error, is swallowed and
-            // null is returned. Callers of this overload must check for null instead of catching,
-            // while the other FullFill overloads let exceptions propagate.
+            // Any exception from fulfillment, such as a network or server error, is rethrown to
+            // the caller, as with the other FullFill overloads.
             try
             {
                 _client.Order.RequestContext = HttpRequestContext;
@@ -211,7 +210,7 @@ namespace ElvaBex.UILogic.Repositories
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
         }
 
