@@ -47,7 +47,7 @@ namespace CyroRen.Droid.Activities
             _auditoriumTypeInfoLayout.SetBackgroundColor(Android.Graphics.Color.Black);
 
             _attributeDetail = JsonConvert.DeserializeObject<Braretec.DeviceApi.Contracts.Core.Catalog.AttributeDetail>(
-                Intent.GetStringExtra("AuditoriumAttributeDetail").Replace(@"\", ""));
+                Intent.GetStringExtra("AuditoriumAttributeDetail"));
 
             _auditoriumTypeTitle = FindViewById<TextView>(Resource.Id.auditorium_type_title);
             _auditoriumTypeDescription = FindViewById<TextView>(Resource.Id.auditorium_type_description);
