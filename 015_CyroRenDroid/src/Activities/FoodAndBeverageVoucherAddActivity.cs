@@ -201,6 +201,7 @@ namespace CyroRen.Droid.Activities
                 catch (ApiException exception)
                 {
                     await DialogService.ShowError(exception.Message, "", "OK", null);
+                    return;
                 }
                 OnBackPressed();
             }
