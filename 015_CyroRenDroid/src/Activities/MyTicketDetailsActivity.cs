@@ -405,7 +405,7 @@ namespace CyroRen.Droid.Activities
             }
 
             //Add all refund data if present
-            if (ViewModel.OrderValue.Status == "Refunded" || ViewModel.OrderValue.Status == "PartiallyRefunded")
+            if (ViewModel.OrderValue.Status == "Refunded" || ViewModel.OrderValue.Status == "PartiallyRefunded" || ViewModel.OrderValue.Status == "RefundInProgress")
             {
                 var TextHeader = new TextView(this);
                 TextHeader.SetTextAppearance(this, Resource.Style.my_ticket_details_medium_text);
