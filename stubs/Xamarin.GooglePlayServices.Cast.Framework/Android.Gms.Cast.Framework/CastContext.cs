@@ -20,5 +20,7 @@ namespace Android.Gms.Cast.Framework
 		public SessionManager SessionManager { get; } = new SessionManager ();
 
 		public void AddCastStateListener (ICastStateListener listener) => listeners.Add (listener);
+
+		public void RemoveCastStateListener (ICastStateListener listener) => listeners.Remove (listener);
 	}
 }

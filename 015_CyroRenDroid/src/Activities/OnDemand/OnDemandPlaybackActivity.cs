@@ -139,6 +139,11 @@ namespace CyroRen.Droid.Activities.OnDemand
             ReleasePlayer();
             ClearStartPosition();
             Intent = intent;
+            if (Util.SdkInt > 23)
+            {
+                InitializePlayer();
+                currentPlayer = localPlayer;
+            }
         }
 
         protected override void OnStart()
@@ -193,6 +198,13 @@ namespace CyroRen.Droid.Activities.OnDemand
                 ReleasePlayer();
                 ReleaseUpdateProgressTimer();
             }
+        }
+
+        protected override void OnDestroy()
+        {
+            castContext?.RemoveCastStateListener(this);
+            ReleaseCastPlayer();
+            base.OnDestroy();
         }
 
         public override void OnBackPressed()
@@ -280,6 +292,7 @@ namespace CyroRen.Droid.Activities.OnDemand
         #region SessionAvailabilityListener
         public void OnCastSessionAvailable()
         {
+            UpdateStartPosition();
             SetCurrentPlayer(castPlayer);
             remoteMediaClient = castSessionManager.CurrentCastSession.RemoteMediaClient;
             remoteMediaClient.AddListener(this);
@@ -457,7 +470,10 @@ namespace CyroRen.Droid.Activities.OnDemand
                 startPosition = positionFromCallback;
             }
 
-            startWindow = localPlayer.CurrentWindowIndex;
+            if (startWindow == C.IndexUnset && positionFromCallback > 0)
+            {
+                startWindow = localPlayer.CurrentWindowIndex;
+            }
             var haveStartPosition = startWindow != -1;
             if (haveStartPosition) {
                 localPlayer.SeekTo(startWindow, startPosition);
@@ -465,6 +481,7 @@ namespace CyroRen.Droid.Activities.OnDemand
 
             // This is where the progress tracking timer would start
             progressUpdater = ServiceLocator.Current.GetInstance<AndroidBrivoriaOnDemandVideoProgressUpdater.Factory>().Invoke(GetStorePropertiesFromIntent(Intent));
+            ReleaseUpdateProgressTimer();
             updateProgressTimer = new Timer(UpdateProgress, state: null, dueTime: 60000, period: 120000);
 
             localPlayer.PlayWhenReady = true;
@@ -539,9 +556,12 @@ namespace CyroRen.Droid.Activities.OnDemand
                 playerEventListener = new PlayerEventListener(this);
             }
 
-            castPlayer = new CastPlayer(castContext);
-            castPlayer.AddListener(playerEventListener);
-            castPlayer.SetSessionAvailabilityListener(this);
+            if (castPlayer == null)
+            {
+                castPlayer = new CastPlayer(castContext);
+                castPlayer.AddListener(playerEventListener);
+                castPlayer.SetSessionAvailabilityListener(this);
+            }
             castControlView.Player = castPlayer;
         }
 
@@ -689,19 +709,22 @@ namespace CyroRen.Droid.Activities.OnDemand
 
         private void UpdateProgress(object state)
         {
-            if (this.lastProgressUpdatePosition != (this.currentPlayer?.CurrentPosition ?? -1))
+            RunOnUiThread(() =>
             {
-                this.logger.Log(new LogMessage().ForMethod(nameof(UpdateProgress)).WithDescription($"Updating content progress to {this.currentPlayer?.CurrentPosition ?? -1}"));
-                this.lastProgressUpdatePosition = (int)(this.currentPlayer?.CurrentPosition ?? -1);
-                if (lastProgressUpdatePosition >= 0)
+                if (this.lastProgressUpdatePosition != (this.currentPlayer?.CurrentPosition ?? -1))
                 {
-                    UpdateProgress(this.lastProgressUpdatePosition / 1000);
+                    this.logger.Log(new LogMessage().ForMethod(nameof(UpdateProgress)).WithDescription($"Updating content progress to {this.currentPlayer?.CurrentPosition ?? -1}"));
+                    this.lastProgressUpdatePosition = (int)(this.currentPlayer?.CurrentPosition ?? -1);
+                    if (lastProgressUpdatePosition >= 0)
+                    {
+                        UpdateProgress(this.lastProgressUpdatePosition / 1000);
+                    }
                 }
-            }
-            else
-            {
-                this.logger.Log(new LogMessage().ForMethod(nameof(UpdateProgress)).WithDescription($"Skipping progress update because progress is unchanged from {this.lastProgressUpdatePosition}"));
-            }
+                else
+                {
+                    this.logger.Log(new LogMessage().ForMethod(nameof(UpdateProgress)).WithDescription($"Skipping progress update because progress is unchanged from {this.lastProgressUpdatePosition}"));
+                }
+            });
         }
 
         private void UpdateProgress(int positionInSeconds, bool completed = false)
@@ -889,7 +912,7 @@ namespace CyroRen.Droid.Activities.OnDemand
 
         private void OnPositionDiscontinuity(int reason)
         {
-            if (localPlayer.PlaybackError != null)
+            if (localPlayer?.PlaybackError != null)
             {
                 // The user has performed a seek whilst in the error state. Update the
                 // resume position so that if the user then retries, playback will
