@@ -151,9 +151,9 @@ namespace App.Tests
             Until("== OnDemandPromoCodeAddActivity", "tap \"Add a promo code\"");
 
             var screen = Until("The promo code 'BOGUS99' or its PIN is not valid", "type onDemandPromoCode BOGUS99", "tap nextButton");
-            foreach (var _ in Regex.Matches(screen, "-- dialog:"))
-                AndroidHost.Program.Input("dialog OK");
-            Until("== OrderSummaryActivityRev");
+            Assert.Single(Regex.Matches(screen, "-- dialog:"));
+            Assert.Contains("BOGUS99", Until("== OnDemandPromoCodeAddActivity", "dialog OK"));
+            Until("== OrderSummaryActivityRev", "back");
         }
 
         [Fact]

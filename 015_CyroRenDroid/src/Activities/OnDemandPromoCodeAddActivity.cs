@@ -168,7 +168,8 @@ namespace CyroRen.Droid.Activities
 
                 await _checkoutViewModel.AddPromoCodeToCurrentOrder(promoCode);
 
-                await ResponseError();
+                if (_checkoutViewModel.ResponseError != null)
+                    return;
 
                 this.OnBackPressed();
             }
