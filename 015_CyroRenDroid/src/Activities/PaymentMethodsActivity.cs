@@ -645,6 +645,10 @@ namespace CyroRen.Droid.Activities
         {
             var fragmentAdapter = new PaymentCarouselAdapter(PaymentType.CREDIT_CARD, paymentCards, _walletMode, this, SupportFragmentManager);
 
+            if (_creditCarousel.Adapter is ViewPager.IOnPageChangeListener oldAdapter)
+            {
+                _creditCarousel.RemoveOnPageChangeListener(oldAdapter);
+            }
             _creditCarousel.Adapter = fragmentAdapter;
             _creditCarousel.AddOnPageChangeListener(fragmentAdapter);
 
@@ -752,6 +756,10 @@ namespace CyroRen.Droid.Activities
         {
             var fragmentAdapter = new PaymentCarouselAdapter(PaymentType.GIFT_CARD, paymentCards, _walletMode, this, SupportFragmentManager);
 
+            if (_giftCarousel.Adapter is ViewPager.IOnPageChangeListener oldAdapter)
+            {
+                _giftCarousel.RemoveOnPageChangeListener(oldAdapter);
+            }
             _giftCarousel.Adapter = fragmentAdapter;
             _giftCarousel.AddOnPageChangeListener(fragmentAdapter);
 
@@ -832,6 +840,10 @@ namespace CyroRen.Droid.Activities
                                     var newCard = new PaymentCard();
                                     newCard.Type = 2;
                                     newCard.DisneyCard = PaymentViewModel.DisneyRewardCards?.Find((c) => c.LastFour == p.CardLastFour);
+                                    if (newCard.DisneyCard == null)
+                                    {
+                                        continue;
+                                    }
                                     newCard.DisneyCard.Balance = p.Balance;
                                     cards.Add(newCard);
                                 }
@@ -994,6 +1006,10 @@ namespace CyroRen.Droid.Activities
         {
             var fragmentAdapter = new PaymentCarouselAdapter(PaymentType.DISNEY_CARD, paymentCards, _walletMode, this, SupportFragmentManager);
 
+            if (_disneyCarousel.Adapter is ViewPager.IOnPageChangeListener oldAdapter)
+            {
+                _disneyCarousel.RemoveOnPageChangeListener(oldAdapter);
+            }
             _disneyCarousel.Adapter = fragmentAdapter;
             _disneyCarousel.AddOnPageChangeListener(fragmentAdapter);
 

@@ -77,6 +77,8 @@ namespace AndroidX.ViewPager.Widget
 
 		public void AddOnPageChangeListener (IOnPageChangeListener listener) => listeners.Add (listener);
 
+		public void RemoveOnPageChangeListener (IOnPageChangeListener listener) => listeners.Remove (listener);
+
 		void Populate ()
 		{
 			if (adapter == null)
