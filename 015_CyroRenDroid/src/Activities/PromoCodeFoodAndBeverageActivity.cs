@@ -210,6 +210,7 @@ namespace CyroRen.Droid.Activities
                     AnalyticsService.TrackEvent("Checkout", "Add Payment Error", "Food and Beverage Voucher | " + ex.Message);
                     AnalyticsService.ReportError(ex.Message);
                     await DialogService.ShowError(ex.Message, "", "OK", null);
+                    return;
                 }
                 AnalyticsService.TrackEvent("Checkout", "Add Payment Accepted", "FoodBeverageVoucher");
                 OnBackPressed();
