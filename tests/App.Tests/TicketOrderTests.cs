@@ -86,7 +86,8 @@ namespace App.Tests
 
             Until("== PromoCodeTicketActivity", "tap addTicketVoucherContainer");
             Until("is not valid", "type ticketPromoCodeVoucherNumber 4000100020003001", "type ticketPromoCodePin 123456789012", "tap nextButton");
-            Assert.Equal(total, Total(Until("== OrderSummaryActivityRev", "dialog OK")));
+            Assert.Contains("4000100020003001", Until("== PromoCodeTicketActivity", "dialog OK"));
+            Assert.Equal(total, Total(Until("== OrderSummaryActivityRev", "back")));
 
             Until("== PromoCodeTicketActivity", "tap addTicketVoucherContainer");
             var summary = Until("$10 ticket voucher", "type ticketPromoCodeVoucherNumber 4000100020003000", "type ticketPromoCodePin 123456789012", "tap nextButton");

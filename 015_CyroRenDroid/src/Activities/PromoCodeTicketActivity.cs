@@ -213,6 +213,7 @@ namespace CyroRen.Droid.Activities
                     AnalyticsService.ReportError(apiException.Message);
 
                     await BaseActivity.DialogService.ShowError(apiException.Message, string.Empty, "OK", null);
+                    return;
                 }
 
                 OnBackPressed();
