@@ -197,7 +197,13 @@ namespace CyroRen.Droid.Activities
 
         public async void FetchTheatreLayout()
         {
-            if (_movieGroup.Theatre == null || !_movieGroup.PerformanceNumber.HasValue) return;
+            if (_movieGroup.Theatre == null || !_movieGroup.PerformanceNumber.HasValue)
+            {
+                progressBar.Visibility = ViewStates.Gone;
+                _notificationBar.SetTitle(GetString(Resource.String.seat_selector_could_not_load_seat_map));
+                _notificationBar.Show();
+                return;
+            }
             var result = await SeatViewModel.GetTheatreLayout(_movieGroup.Theatre.TheatreId, _movieGroup.PerformanceNumber.Value);
             
             if (IsDestroyed)
@@ -468,8 +474,10 @@ namespace CyroRen.Droid.Activities
             }
             else
             {
-                Create(this, 
-                    "That order is not in a refundable state. Need Help? Give us a call at 1-800-555-0100").Show();
+                var notRefundableDialog = Create(this, 
+                    "That order is not in a refundable state. Need Help? Give us a call at 1-800-555-0100");
+                notRefundableDialog.SetTitle("Order Not Refundable");
+                notRefundableDialog.Show();
             }
         }
 
