@@ -66,6 +66,10 @@ namespace CyroRen.Droid.Adapters
             {
                 vh.MovieRuntimeandRating.Text = item.Runtime + " | " + item.Rating;
             }
+            else
+            {
+                vh.MovieRuntimeandRating.Text = string.Empty;
+            }
             
             // Picasso shows the placeholder while loading. The success callback then builds a
             // RoundedBitmapDrawable from the loaded bitmap and puts it in the same view. The error
@@ -126,6 +130,7 @@ namespace CyroRen.Droid.Adapters
                 PosterImage = View.FindViewById<ImageView>(Resource.Id.Bucket_img_movie_poster);
                 MovieTitle = View.FindViewById<TextView>(Resource.Id.Bucket_text_movie_title);
                 MovieRuntimeandRating = View.FindViewById<TextView>(Resource.Id.Bucket_text_movie_runtime);
+                View.SetOnClickListener(this);
 
             }
 
