@@ -42,6 +42,11 @@ namespace CyroRen.Droid.Adapters
                 vh.CategoryItemNameContainer.Background = ContextCompat.GetDrawable(vh.View.Context, Resource.Drawable.od_filter_item_selected_background);
                 vh.RemoveItem.Visibility = ViewStates.Visible;
             }
+            else
+            {
+                vh.CategoryItemNameContainer.Background = null;
+                vh.RemoveItem.Visibility = ViewStates.Invisible;
+            }
         }
 
         public override RecyclerView.ViewHolder OnCreateViewHolder(ViewGroup parent, int viewType)
