@@ -48,6 +48,8 @@ namespace CyroRen.Droid.Adapters
             var model = _items[position];
 
             viewHolder.OptionLabel.Text = model.Description;
+            viewHolder.EmailCheckbox.SetOnCheckedChangeListener(null);
+            viewHolder.SmsCheckbox.SetOnCheckedChangeListener(null);
             viewHolder.EmailCheckbox.Tag = new JavaObjectWrapper<SubscriptionValues> { Obj = new SubscriptionValues{ Type = "email", Position = position } };
             viewHolder.SmsCheckbox.Tag = new JavaObjectWrapper<SubscriptionValues> { Obj = new SubscriptionValues { Type = "sms", Position = position } };
 
