@@ -84,6 +84,7 @@ namespace CyroRen.Droid.Adapters
 			{
 				viewHolder.ItemImageText.Text = item.DisplayText;
 				viewHolder.ItemImageText.Visibility = ViewStates.Visible;
+				viewHolder.ItemImage.SetImageDrawable(null);
 			}
 
 			viewHolder.ItemLayout.Tag = item;
