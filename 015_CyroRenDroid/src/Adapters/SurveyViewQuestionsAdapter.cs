@@ -412,6 +412,8 @@ namespace CyroRen.Droid.Adapters
 		{
 			var holder = (SurveyViewQuestionsViewHolders.DropdownViewHolder)((Android.Views.View)sender).Tag;
 			SurveyQuestion item = GetItem(holder.Position);
+			if (item.QuestionResponses.Count == 0 && holder.dropdownSpinner.SelectedItemPosition == 0)
+				return;
 			item.QuestionResponses.Clear();
 			item.IsDirty = true;
 			SurveyQuestionOption option = item.Options[holder.dropdownSpinner.SelectedItemPosition];
@@ -568,9 +570,9 @@ namespace CyroRen.Droid.Adapters
 			{
 				PopulateHeader(question, holder);
 				holder.leftOption.Text = question.Options[0].DisplayText;
-				holder.rightOption.Text = question.Options[5].DisplayText;
+				holder.rightOption.Text = question.Options[question.Options.Count - 1].DisplayText;
 
-				for (var i = 0; i < 6; i++)
+				for (var i = 0; i < question.Options.Count; i++)
 				{
 					var radioButton = (RadioButton)_inflater.Inflate(Resource.Layout.SurveyQuestionRadioButton, null);
 					radioButton.Checked = question.QuestionResponses.Contains(question.Options[i].OptionValue);
@@ -611,9 +613,11 @@ namespace CyroRen.Droid.Adapters
 			SurveyQuestionOption option = null;
 			try
 			{
-				option = item.Options[radioGroup.IndexOfChild(Radio)];
+				var options = holder is SurveyViewQuestionsViewHolders.RadioViewHolder ? item.Options.Where(o => o.DisplayText != null).ToList() : item.Options.ToList();
+				option = options[radioGroup.IndexOfChild(Radio)];
 			}
 			catch (IndexOutOfRangeException) { }
+			catch (ArgumentOutOfRangeException) { }
 
 			if (option != null && Radio.Checked)
 			{
@@ -653,11 +657,13 @@ namespace CyroRen.Droid.Adapters
 			GetContextAsActivity()._memberUpdateModal.Visibility = ViewStates.Visible;
 			GetContextAsActivity()._memberUpdateTitle.Text = _context.GetString(Resource.String.personality_add_member_title);
 			GetContextAsActivity()._cancelMemberUpdate.Tag = holder;
+			GetContextAsActivity()._cancelMemberUpdate.Click -= CancelMember;
 			GetContextAsActivity()._cancelMemberUpdate.Click += CancelMember;
 
 			GetContextAsActivity()._saveMemberUpdate.Text = _context.GetString(Resource.String.personality_confirm_add_member);
 			GetContextAsActivity()._saveMemberUpdate.SetTag(Resource.Id.member_holder, holder);
 			GetContextAsActivity()._saveMemberUpdate.SetTag(Resource.Id.member_id, -1);
+			GetContextAsActivity()._saveMemberUpdate.Click -= SaveMember;
 			GetContextAsActivity()._saveMemberUpdate.Click += SaveMember;
 		}
 
@@ -679,11 +685,13 @@ namespace CyroRen.Droid.Adapters
 			GetContextAsActivity()._memberUpdateModal.Visibility = ViewStates.Visible;
 			GetContextAsActivity()._memberUpdateTitle.Text = _context.GetString(Resource.String.personality_edit_member_title);
 			GetContextAsActivity()._cancelMemberUpdate.Tag = memberHolder.ListPeopleViewHolder;
+			GetContextAsActivity()._cancelMemberUpdate.Click -= CancelMember;
 			GetContextAsActivity()._cancelMemberUpdate.Click += CancelMember;
 
 			GetContextAsActivity()._saveMemberUpdate.Text = _context.GetString(Resource.String.personality_confirm_edit_member);
 			GetContextAsActivity()._saveMemberUpdate.SetTag(Resource.Id.member_holder, memberHolder.ListPeopleViewHolder);
 			GetContextAsActivity()._saveMemberUpdate.SetTag(Resource.Id.member_id, memberId);
+			GetContextAsActivity()._saveMemberUpdate.Click -= SaveMember;
 			GetContextAsActivity()._saveMemberUpdate.Click += SaveMember;
 
 			GetContextAsActivity()._firstNameInput.Text = member.FirstName;
@@ -778,6 +786,8 @@ namespace CyroRen.Droid.Adapters
 			GetContextAsActivity()._emailLayout.Error = null;
 			GetContextAsActivity()._birthdayPicker.DateTime = System.DateTime.Now;
 			GetContextAsActivity()._phoneInput.Text = "";
+			if (holder != null)
+				holder.addPerson.Visibility = ViewStates.Visible;
 		}
 
 		public void RemoveMember(object sender, System.EventArgs args)
