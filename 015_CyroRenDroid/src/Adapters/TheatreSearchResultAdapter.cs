@@ -59,7 +59,7 @@ namespace CyroRen.Droid.Adapters
                 }
 
                 holder.AddressView.Text = entry.Theatre.AddressLine1 + ", " + entry.Theatre.City + ", "
-                        + entry.Theatre.StateCode + " " + entry.Theatre.PostalCode.Substring(0, 5);
+                        + entry.Theatre.StateCode + " " + (entry.Theatre.PostalCode != null && entry.Theatre.PostalCode.Length > 5 ? entry.Theatre.PostalCode.Substring(0, 5) : entry.Theatre.PostalCode);
                 if (entry.Theatre.Distance != null && (float) entry.Theatre.Distance != 0f) {
                     holder.DistanceView.Text = string.Format("{0:.##}", entry.Theatre.Distance) + " mi";
                     holder.DistanceView.Visibility = ViewStates.Visible;
@@ -71,6 +71,10 @@ namespace CyroRen.Droid.Adapters
             else {
                 holder.TitleView.Text = entry.Suggestion.Title;
                 holder.TitleView.SetTextColor(Android.Graphics.Color.ParseColor("#02A8E2"));
+                holder.SubtitleView.Text = string.Empty;
+                holder.SubtitleView.Visibility = ViewStates.Gone;
+                holder.AddressView.Text = string.Empty;
+                holder.DistanceView.Visibility = ViewStates.Gone;
 
                 if (entry.Suggestion.Title.Equals(Context.GetString(Resource.String.theatre_search_favorite))) {
                     holder.IconView.SetImageDrawable(_favoriteIcon);
