@@ -134,6 +134,10 @@ namespace CyroRen.Droid.Adapters
                 holder.TheatreDistanceView.Text = string.Format("{0:.##}", theatre.Distance) + " mi";
                 holder.TheatreDistanceView.Visibility = ViewStates.Visible;
             }
+            else {
+                holder.TheatreDistanceView.Text = string.Empty;
+                holder.TheatreDistanceView.Visibility = ViewStates.Gone;
+            }
 
             if (!string.IsNullOrEmpty(theatre.Subtitle)) {
                 holder.TheatreSubtitleView.Text = theatre.Subtitle;
@@ -146,7 +150,7 @@ namespace CyroRen.Droid.Adapters
 
             holder.StreetAddrView.Text = theatre.AddressLine1;
             holder.StreetAddrView.SetTag(Resource.Id.theatre_position, position);
-            holder.CityStateZipView.Text = theatre.City + ", " + theatre.StateCode + " " + theatre.PostalCode.Substring(0, 5);
+            holder.CityStateZipView.Text = theatre.City + ", " + theatre.StateCode + " " + (theatre.PostalCode != null && theatre.PostalCode.Length > 5 ? theatre.PostalCode.Substring(0, 5) : theatre.PostalCode);
             holder.TheatreDetails.Visibility = ViewStates.Gone;
             holder.IconMoreView.SetImageDrawable(_moreIcon);
             holder.TheatreInfoLayout.SetTag(Resource.Id.theatre_position, position);
