@@ -67,6 +67,8 @@ namespace CyroRen.Droid.Adapters
                     transactionHistoryViewHolder.LoyaltyConfirmation.Visibility = ViewStates.Gone;
                     transactionHistoryViewHolder.CanRefundOrderTitle.Visibility = ViewStates.Gone;
                     transactionHistoryViewHolder.GroupOrderContainer.Visibility = ViewStates.Gone;
+                    transactionHistoryViewHolder.AListGiftDescription.Visibility = ViewStates.Gone;
+                    transactionHistoryViewHolder.RuntimeTitle.Visibility = ViewStates.Gone;
 
                     bool displayTicketGroupDetails = false;
                     bool displayFoodAndDrinkGroupDetails = false;
@@ -83,10 +85,8 @@ namespace CyroRen.Droid.Adapters
                                 transactionHistoryViewHolder.MovieRating.Text = group.Movie.MpaaRating ?? "NOT YET RATED";
                                 transactionHistoryViewHolder.InfoIcon.SetImageDrawable(new BitmapDrawable(_imageService.GetSVGAsBitmap(SVGImageService.ImageNameEnum.Common_Info_White,
                                    _context.Resources.Assets)));
-                                transactionHistoryViewHolder.InfoIcon.Click += (sender, args) =>
-                                {
-                                    DialogService.ShowMessage("Please allow approximately 20 extra minutes for pre-show and trailers before the movie starts.", "Movie Runtime");
-                                };
+                                transactionHistoryViewHolder.InfoIcon.Click -= OnInfoIconClick;
+                                transactionHistoryViewHolder.InfoIcon.Click += OnInfoIconClick;
                                 transactionHistoryViewHolder.TicketConfirmation.Text = string.Format("{0}\n{1}", _context.Resources.GetString(Resource.String.transaction_history_confirmation_tickets),
                                     group.ConfirmationCode);
                                 transactionHistoryViewHolder.TicketConfirmation.Visibility = ViewStates.Visible;
@@ -245,10 +245,8 @@ namespace CyroRen.Droid.Adapters
                             transactionHistoryViewHolder.MovieRating.Text = group.Movie.MpaaRating ?? "NOT YET RATED";
                             transactionHistoryViewHolder.InfoIcon.SetImageDrawable(new BitmapDrawable(_imageService.GetSVGAsBitmap(SVGImageService.ImageNameEnum.Common_Info_White,
                                _context.Resources.Assets)));
-                            transactionHistoryViewHolder.InfoIcon.Click += (sender, args) =>
-                            {
-                                DialogService.ShowMessage("Please allow approximately 20 extra minutes for pre-show and trailers before the movie starts.", "Movie Runtime");
-                            };
+                            transactionHistoryViewHolder.InfoIcon.Click -= OnInfoIconClick;
+                            transactionHistoryViewHolder.InfoIcon.Click += OnInfoIconClick;
                         }
                         else if (group.IsSubscriptionCancellationGroup())
                         {
@@ -257,7 +255,8 @@ namespace CyroRen.Droid.Adapters
                             transactionHistoryViewHolder.MovieTitle.Text = "Your Order";
                         }
 
-                        transactionHistoryViewHolder.RuntimeTitle.Visibility = ((group.Movie?.RunTime ?? 0) == 0) ? ViewStates.Gone : ViewStates.Visible;
+                        if ((group.Movie?.RunTime ?? 0) != 0)
+                            transactionHistoryViewHolder.RuntimeTitle.Visibility = ViewStates.Visible;
                     }
 
                     string refundHeader = string.Empty;
@@ -324,7 +323,7 @@ namespace CyroRen.Droid.Adapters
                                         refundDetails = refundDetails + ((!firstInCard) ? ", " : "") +
                                             Math.Abs(refund.Amount).ToFormattedCurrency() + " credited to " + refund.Type + " (@" + refund.ExternalUserName + ")\n";
                                     else if (refundPayment.Group == "BitPay")
-                                        refundDetails = ((!firstInCard) ? ", " : "") + Math.Abs(refund.Amount).ToFormattedCurrency() + " credited to " + refund.Type + " (" + refund.TenderType + ")\n";
+                                        refundDetails = refundDetails + ((!firstInCard) ? ", " : "") + Math.Abs(refund.Amount).ToFormattedCurrency() + " credited to " + refund.Type + " (" + refund.TenderType + ")\n";
                                     else
                                         refundDetails = refundDetails + ((!firstInCard) ? ", " : "") +
                                             Math.Abs(refund.Amount).ToFormattedCurrency() + " credited to " + refund.Type + " (*" + refund.CardLastFour + ")\n";
@@ -333,11 +332,14 @@ namespace CyroRen.Droid.Adapters
                                 }
 
                                 if (refundPayment.Group == "BitPay" && order.Status == "RefundInProgress")
-                                    refundDetails = ((!firstInCard) ? ", " : "") + Math.Abs(refund.Amount).ToFormattedCurrency() + " credited to " + refund.Type + " (" + refund.TenderType + ")\n";
+                                    refundDetails = refundDetails + ((!firstInCard) ? ", " : "") + Math.Abs(refund.Amount).ToFormattedCurrency() + " credited to " + refund.Type + " (" + refund.TenderType + ")\n";
 
                             }
                         }
                     }
+
+                    transactionHistoryViewHolder.RefundHeader.SetTextColor(transactionHistoryViewHolder.DefaultRefundHeaderColors);
+                    transactionHistoryViewHolder.RefundDetails.SetTextColor(transactionHistoryViewHolder.DefaultRefundDetailsColors);
 
                     if (failureTransaction)
                     {
@@ -426,6 +428,11 @@ namespace CyroRen.Droid.Adapters
                 ItemClick(this, position);
         }
 
+        private void OnInfoIconClick(object sender, EventArgs args)
+        {
+            DialogService.ShowMessage("Please allow approximately 20 extra minutes for pre-show and trailers before the movie starts.", "Movie Runtime");
+        }
+
         private string GetAListGiftDescription(OrderItemGroup group)
         {
             var groupItem = group.Items[0];
@@ -470,6 +477,8 @@ namespace CyroRen.Droid.Adapters
         public LinearLayout GroupOrderContainer { get; private set; }
         public TextView GroupOrderTitle { get; private set; }
         public TextView GroupOrderOrganizedByLabel { get; private set; }
+        public Android.Content.Res.ColorStateList DefaultRefundHeaderColors { get; private set; }
+        public Android.Content.Res.ColorStateList DefaultRefundDetailsColors { get; private set; }
         public TransactionHistoryViewHolder(View v, Action<int> listener) : base(v)
         {
             View = v;
@@ -481,6 +490,8 @@ namespace CyroRen.Droid.Adapters
             LoyaltyConfirmation = v.FindViewById<TextView>(Resource.Id.textViewLoyaltyConfirmation);
             RefundHeader = v.FindViewById<TextView>(Resource.Id.textViewRefund);
             RefundDetails = v.FindViewById<TextView>(Resource.Id.textViewRefundDetails);
+            DefaultRefundHeaderColors = RefundHeader.TextColors;
+            DefaultRefundDetailsColors = RefundDetails.TextColors;
             CanRefundOrderTitle = v.FindViewById<TextView>(Resource.Id.refund_desc);
             ForwardArrow = v.FindViewById<ImageView>(Resource.Id.refund_arrow);
             MovieLength = v.FindViewById<TextView>(Resource.Id.movie_length);

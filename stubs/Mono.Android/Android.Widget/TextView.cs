@@ -91,6 +91,8 @@ namespace Android.Widget
 		public virtual void OnEditorAction (ImeAction actionCode) => EditorAction?.Invoke (this, new EditorActionEventArgs (false, actionCode, null));
 
 		public void SetTextColor (Color color) { }
+		public void SetTextColor (Android.Content.Res.ColorStateList colors) => TextColors = colors;
+		public Android.Content.Res.ColorStateList TextColors { get; private set; } = new Android.Content.Res.ColorStateList ();
 		public void SetTextSize (ComplexUnitType unit, float size) => TextSize = size;
 		public void SetTextAppearance (int resId) { }
 		public void SetTextAppearance (Context context, int resId) { }
