@@ -85,6 +85,7 @@ namespace CyroRen.Droid.Adapters
             else
             {
 				holder.reservationDesc.Text = r.IsAvailable ? _context.Resources.GetString(Resource.String.subscriptions_not_used) : _context.Resources.GetString(Resource.String.subscriptions_expired);
+				holder.reservationPoster.SetOnClickListener(null);
 			}
 
 			holder.reservationCheckbox.Visibility = GetReservationCheckboxViewState(r);
