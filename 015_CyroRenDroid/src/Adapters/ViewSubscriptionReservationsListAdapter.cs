@@ -78,6 +78,10 @@ namespace CyroRen.Droid.Adapters
 			else
             {
 				holder.titleView.Text = (position + 1).ToString() + ". " + (r.IsAvailable ? _context.Resources.GetString(Resource.String.subscriptions_not_used) : _context.Resources.GetString(Resource.String.subscriptions_expired));
+				holder.detailView.Text = string.Empty;
+				holder.detailView.Visibility = ViewStates.Gone;
+				holder.iconView.Visibility = ViewStates.Gone;
+				holder.reservationLine.SetOnClickListener(null);
 
 			}
 
