@@ -81,6 +81,7 @@ namespace CyroRen.Droid
                 if (_foodSection != null) _foodSection.IsOrderFulFilled = value;
                 if (_limitlessSection != null) _limitlessSection.IsOrderFulFilled = value;
                 if (_stubsSection != null) _stubsSection.IsOrderFulFilled = value;
+                if (_loyaltyPrepaidSection != null) _loyaltyPrepaidSection.IsOrderFulFilled = value;
                 if (_alistGiftSection != null) _alistGiftSection.IsOrderFulFilled = value;
             }
         }
@@ -98,6 +99,7 @@ namespace CyroRen.Droid
                 if (_foodSection != null) _foodSection.CheckoutViewModel = _viewModel;
                 if (_limitlessSection != null) _limitlessSection.CheckoutViewModel = _viewModel;
                 if (_stubsSection != null) _stubsSection.CheckoutViewModel = _viewModel;
+                if (_loyaltyPrepaidSection != null) _loyaltyPrepaidSection.CheckoutViewModel = _viewModel;
                 if (_alistGiftSection != null) _alistGiftSection.CheckoutViewModel = _viewModel;
 
                 ViewModel.RemoveItem_UpdateOrder_Succeeded -= ViewModel_RemoveItem_UpdateOrder_Succeeded;
@@ -376,6 +378,13 @@ namespace CyroRen.Droid
                 _stubsSection = null;
             }
 
+            if (_loyaltyPrepaidSection != null)
+            {
+                _loyaltyPrepaidSection.CleanUp();
+                _loyaltyPrepaidSection.Dispose();
+                _loyaltyPrepaidSection = null;
+            }
+
             if (_paymentItems != null && _alistGiftSection != null)
             {
                 _alistGiftSection.CleanUp();
@@ -643,6 +652,10 @@ namespace CyroRen.Droid
                     _taxLabel.Text = TaxesNotEstimated() ? "Taxes" : "Estimated Taxes";
                     _taxAmount.Text = OrderHelpers.GetOrderTaxesTotal(ViewModel.CurrentOrder);
                 }
+            }
+            else if (_taxContainer != null)
+            {
+                _taxContainer.Visibility = ViewStates.Gone;
             }
 
             if (_discountMatineeSummaryText != null)
