@@ -72,6 +72,11 @@ namespace CyroRen.Droid
 
         private IKey GetKeyUsingKeyGenParameterSpec()
         {
+            if (keystore.IsKeyEntry(keyName) && keystore.GetKey(keyName, null).Algorithm != aesKeyAlgorithm)
+            {
+                keystore.DeleteEntry(keyName);
+            }
+
             if (!keystore.IsKeyEntry(keyName))
             {
                 _logger.Log(new LogMessage().ForMethod(nameof(GetKeyUsingKeyGenParameterSpec)).WithDescription($"Creating new key store entry '{keyName}' in '{keystoreName}'"));
@@ -270,8 +275,8 @@ namespace CyroRen.Droid
                                         .SetAlias(keyName)
                                         .SetSubject(new Javax.Security.Auth.X500.X500Principal($"CN={keyName}"))
                                         .SetSerialNumber(Java.Math.BigInteger.Ten)
-                                        .SetStartDate(new Java.Util.Date(now.Year, now.Month, now.Day))
-                                        .SetEndDate(new Java.Util.Date(tomorrow.Year, tomorrow.Month, tomorrow.Day))
+                                        .SetStartDate(new Java.Util.Date(now.Year - 1900, now.Month - 1, now.Day))
+                                        .SetEndDate(new Java.Util.Date(tomorrow.Year - 1900, tomorrow.Month - 1, tomorrow.Day))
                                         .Build();
 
                 var generator = KeyPairGenerator.GetInstance(rsaKeyAlgorithm, keystoreName);
