@@ -567,11 +567,13 @@ namespace CyroRen.Droid
 			{
 				_expressPickUpFragment.PageLoadFailed -= HandleFragmentPageLoadFailed;
 				_expressPickUpFragment.PageLoadSucceeded -= HandlePageLoadSucceeded;
+				_expressPickUpFragment.ReloadedFragment -= HandleReloadedFragment;
 			}
 			if (_deliveryToSeatFragment != null && ((currentOnly && _currentFragment == _deliveryToSeatFragment) || !currentOnly))
 			{
 				_deliveryToSeatFragment.PageLoadFailed -= HandleFragmentPageLoadFailed;
 				_deliveryToSeatFragment.PageLoadSucceeded -= HandlePageLoadSucceeded;
+				_deliveryToSeatFragment.ReloadedFragment -= HandleReloadedFragment;
 			}
 		}
 
