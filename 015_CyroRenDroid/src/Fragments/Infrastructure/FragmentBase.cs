@@ -87,6 +87,21 @@ namespace CyroRen.Droid.Fragments.Infrastructure
             }
         }
 
+        public override void OnDestroyView()
+        {
+            if (this.Bindings != null)
+            {
+                foreach (var binding in Bindings)
+                {
+                    binding?.Detach();
+                }
+
+                this.Bindings.Clear();
+            }
+
+            base.OnDestroyView();
+        }
+
         public override void OnDestroy()
         {
             base.OnDestroy();
