@@ -73,15 +73,30 @@ namespace CyroRen.Droid.Fragments
         #endregion Properties
 
         #region Constructor(s)
+        public RevisitTrailersDialogFragment()
+        {
+        }
+
         public RevisitTrailersDialogFragment(Context context, string eventToken)
         {
             _context = context;
             this.ViewModel.EventToken = eventToken;
+            this.Arguments = new Bundle();
+            this.Arguments.PutString("EventToken", eventToken);
         }
         #endregion
 
         public override Dialog OnCreateDialog(Bundle savedInstanceState)
         {
+            if (_context == null)
+            {
+                _context = this.Activity;
+                if (this.Arguments != null)
+                {
+                    this.ViewModel.EventToken = this.Arguments.GetString("EventToken");
+                }
+            }
+
             if (_context == null || this.ViewModel == null)
             {
                 return base.OnCreateDialog(savedInstanceState);
