@@ -144,14 +144,14 @@ namespace CyroRen.Droid.Fragments
 			using (var textDescription = v.FindViewById<TextView> (Resource.Id.tutorial_view_textDescription))
 				textDescription.Text = _tutorialView.DescriptionText;
 
-			if (_tutorialView.NavActionNegativeLabel != null && _tutorialView.NavActionPositiveLabel != null)
+			if (_tutorialView.NavActionNegativeLabel != null || _tutorialView.NavActionPositiveLabel != null)
 			{
 				using (var actionBar = v.FindViewById<LinearLayout> (Resource.Id.tutorial_view_action_bar))
 					actionBar.Visibility = ViewStates.Visible;
 
 				if (_tutorialView.NavActionNegativeLabel != null)
 				{
-					using (var actionNegative = v.FindViewById<Button> (Resource.Id.tutorial_view_action_negative))
+					var actionNegative = v.FindViewById<Button> (Resource.Id.tutorial_view_action_negative);
 					{
 						actionNegative.Text = _tutorialView.NavActionNegativeLabel;
 						actionNegative.TransformationMethod = null;
@@ -162,7 +162,7 @@ namespace CyroRen.Droid.Fragments
 
 				if (_tutorialView.NavActionPositiveLabel != null)
 				{
-					using (var actionPositive = v.FindViewById<Button> (Resource.Id.tutorial_view_action_positive))
+					var actionPositive = v.FindViewById<Button> (Resource.Id.tutorial_view_action_positive);
 					{
 						actionPositive.Text = _tutorialView.NavActionPositiveLabel;
 						actionPositive.TransformationMethod = null;
