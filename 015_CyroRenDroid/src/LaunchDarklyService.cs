@@ -153,7 +153,7 @@ namespace CyroRen.Droid
                 // variation's text form is then deserialized back into T, so T must round-trip
                 // through Newtonsoft.Json.
                 var sDefaultValue = JsonConvert.SerializeObject(defaultValue);
-                return JsonConvert.DeserializeObject<T>(_ldClient.JsonVariation(key, LdValue.Of(sDefaultValue)).ToString());
+                return JsonConvert.DeserializeObject<T>(_ldClient.JsonVariation(key, LdValue.Parse(sDefaultValue)).ToString());
             }
             catch (Exception ex)
             {

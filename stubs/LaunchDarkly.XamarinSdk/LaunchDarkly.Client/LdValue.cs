@@ -12,6 +12,8 @@ namespace LaunchDarkly.Client
 
 		public static LdValue Of (string value) => new LdValue (value);
 
+		public static LdValue Parse (string jsonString) => new LdValue (jsonString);
+
 		public override string ToString () => text ?? "null";
 	}
 }
