@@ -40,6 +40,7 @@ namespace CyroRen.Droid
 
         protected MovieCastViewItem(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
+            _context = Context;
             Initialize();
         }
 
