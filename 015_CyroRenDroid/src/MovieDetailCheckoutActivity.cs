@@ -322,6 +322,8 @@ namespace CyroRen.Droid
 			CheckoutViewModel.SelectMovieGoers_CreateOrder_Failed -= ViewModel_SelectMovieGoers_CreateOrder_Failed;
 			CheckoutViewModel.SelectMovieGoers_CreateOrder_Succeeded -= ViewModel_SelectMovieGoers_CreateOrder_Succeeded;
 			CheckoutViewModel.UserClickedNextOnSeatSelection -= NavigateToNextScreen;
+			CheckoutViewModel.UserClickedNextOnEntourage -= NavigateToNextScreen;
+			CheckoutViewModel.UserClickedNextOnEntourage -= NavigateToMovieGoers;
 		}
 
 		protected override void AddNavigateToNextScreenListeners()
@@ -770,6 +772,7 @@ namespace CyroRen.Droid
 				{
 					OrderCheckoutViewModel.OpenPrivateRentalPopupDialog();
 				}
+				AlreadyShownPrivateRentalPopup = true;
 			} else if (!AlreadyShownSafeAndCleanPopup)
 			{
 				OrderCheckoutViewModel.OpenSafeAndCleanPopupDialog();
