@@ -121,6 +121,10 @@ namespace CyroRen.Droid
                 {
                     viewHolder.NoMoviesText.Text = !string.IsNullOrEmpty(_theatreShowtimeMessages[theatre.TheatreId]) ? _theatreShowtimeMessages[theatre.TheatreId] : "Sorry, no showtimes have been announced yet for this theatre. Showtimes for Friday and beyond are usually posted by Wednesday afternoon.";
                 }
+                else
+                {
+                    viewHolder.NoMoviesText.Text = "Sorry, no showtimes have been announced yet for this theatre. Showtimes for Friday and beyond are usually posted by Wednesday afternoon.";
+                }
             }
             else
             {
@@ -159,7 +163,7 @@ namespace CyroRen.Droid
             viewHolder.TheatreStreetAddr.Click -= LaunchMaps;
             viewHolder.TheatreStreetAddr.Click += LaunchMaps;
 
-            viewHolder.TheatreCityStateZip.Text = theatre.City + ", " + theatre.StateCode + " " + theatre.PostalCode.Substring(0, 5);
+            viewHolder.TheatreCityStateZip.Text = theatre.City + ", " + theatre.StateCode + " " + theatre.PostalCode.GetFormattedZip();
             viewHolder.TheatreCityStateZip.SetTextColor(Color.ParseColor("#02A8E2"));
             viewHolder.TheatreCityStateZip.Clickable = true;
             viewHolder.TheatreCityStateZip.Tag = wrappedObjectForTheatre;
@@ -239,6 +243,13 @@ namespace CyroRen.Droid
                         AuditoriumButtonOnclickListener btnClickListener = new AuditoriumButtonOnclickListener(_auditoriumInfoClick, attributeDetail);
                         viewHolder.auditoriumInfo.SetOnClickListener(btnClickListener);
                     }
+                }
+                else
+                {
+                    viewHolder.auditoriumType.Text = string.Empty;
+                    viewHolder.auditoriumInfo.Visibility = ViewStates.Gone;
+                    viewHolder.auditoriumInfo.SetOnClickListener(null);
+                    viewHolder.auditoriumTypeLogo.Visibility = ViewStates.Gone;
                 }
             }
 
@@ -482,6 +493,9 @@ namespace CyroRen.Droid
                 theIntrinsic.ForEach(tmpOut);
                 tmpOut.CopyTo(outputBitmap);
             };
+
+            theIntrinsic.Destroy();
+            rs.Destroy();
 
             return outputBitmap;
         }

@@ -12,5 +12,6 @@ namespace Android.Renderscripts
 		public void SetRadius (float radius) { }
 		public void SetInput (Allocation ain) { }
 		public void ForEach (Allocation aout) { }
+		public void Destroy () { }
 	}
 }
