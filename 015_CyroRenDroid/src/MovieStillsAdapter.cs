@@ -63,7 +63,7 @@ namespace CyroRen.Droid
 
             _imageView = view.FindViewById<ImageView>(Resource.Id.imageView);
 
-            var picasso = Picasso.With(_context);
+            var picasso = Picasso.With(_context ?? inflater.Context);
             // Picasso.With returns a shared instance, so this turns on logging for every load
             // through it, not only for this fragment.
             picasso.LoggingEnabled = true;
