@@ -45,6 +45,7 @@ namespace CyroRen.Droid
             _videoView = FindViewById<BRARETECSeltafenVideoView>(Resource.Id.seltafenVideoView1);
             _videoView.AccountId = AppConfig.SeltafenAccountId;
             _videoView.PolicyKey = AppConfig.SeltafenPolicyKey;
+            _videoView.SetOnTouchListener(this);
 
             _seltaFenMovieId = Intent.GetStringExtra(SELTAFEN_MOVIEID);
 		}
@@ -112,6 +113,8 @@ namespace CyroRen.Droid
 		public bool OnTouch(View v, MotionEvent e)
 		{
 			if (_videoView == null) { return false; }
+
+			if (e.Action != MotionEventActions.Up) { return true; }
 
 			if (_videoView.IsPlaying)
 			{
