@@ -94,7 +94,11 @@ namespace CyroRen.Droid.Network
         public void CheckStatus()
         {
             if (!_applicationStateService.IsActive)
+            {
+                lock (_sync)
+                    _updatePending = false;
                 return;
+            }
 
             try
             {
@@ -126,6 +130,11 @@ namespace CyroRen.Droid.Network
             {
                 _logger.Log(new LogMessage().ForMethod(nameof(CheckStatus))
                     .WithException(ex).WithDescription("An error occurred while getting device network status"));
+
+                lock (_sync)
+                {
+                    _updatePending = false;
+                }
             }
         }
     }
