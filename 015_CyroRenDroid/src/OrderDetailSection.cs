@@ -51,9 +51,8 @@ namespace CyroRen.Droid
         private RefundTaxItemAdapter _refundTaxItemAdapter;
 
         /// <summary>
-        /// Forwards the enabled state to the current item adapter only. A Group change later builds
-        /// a new adapter without reapplying this value, so set Enabled after the last Group
-        /// assignment.
+        /// Forwards the enabled state to the current item adapter. UpdateView reapplies this value
+        /// to each new adapter it builds.
         /// </summary>
         public override bool Enabled
         {
@@ -363,6 +362,7 @@ namespace CyroRen.Droid
                 _orderItemAdapter.SubtractItemClick += HandleSubtractItemClick;
                 _orderItemAdapter.AddItemClick += HandleAddItemClick;
                 _orderItemAdapter.SetOrderFulFilled(IsOrderFulFilled);
+                _orderItemAdapter.SetItemsEnabled(Enabled);
                 _orderItems.SetAdapter(_orderItemAdapter);
             }
 
@@ -386,6 +386,7 @@ namespace CyroRen.Droid
             {
                 _refundOrderItemAdapter = new RefundOrderItemAdapter(Context, RefundGroup, RefundType);
                 _refundOrderItems.SetAdapter(_refundOrderItemAdapter);
+                _refundOrderItems.Visibility = ViewStates.Visible;
 
                 // Any RefundType other than these two values leaves the refund title's text
                 // unchanged.
@@ -400,6 +401,11 @@ namespace CyroRen.Droid
 
                 _refundTitle.Visibility = ViewStates.Visible;
                 _titleView.Visibility = ViewStates.Visible;
+            }
+            else if (_refundOrderItems != null && _refundOrderItemAdapter != null)
+            {
+                _refundOrderItems.Visibility = ViewStates.Gone;
+                _refundTitle.Visibility = ViewStates.Gone;
             }
 
             // Fees Title
