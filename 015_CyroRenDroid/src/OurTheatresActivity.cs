@@ -135,6 +135,7 @@ namespace CyroRen.Droid
             if (!string.IsNullOrEmpty(searchQuery))
             {
                 TheatresViewModel.SearchCriteria = searchQuery;
+                Intent.RemoveExtra("search-query");
                 SearchTheatres(searchQuery);
             }
         }
@@ -243,7 +244,7 @@ namespace CyroRen.Droid
                     _theatreResults.Clear();
                     if (result.Suggestion.Type.Equals("City", StringComparison.OrdinalIgnoreCase))
                     {
-                        var theatre = result.Suggestion.Items.First();
+                        var theatre = result.Suggestion.Items.FirstOrDefault();
                         SearchTheatres(result.Suggestion.Title);
                     }
                     else

@@ -61,6 +61,7 @@ namespace Android.Content
 		public Intent PutExtra (string name, IParcelable value) { Put ().PutParcelable (name, value); return this; }
 		public Intent PutParcelableArrayListExtra (string name, IList<IParcelable> value) { Put ().PutParcelableArrayList (name, value); return this; }
 		public Intent PutStringArrayListExtra (string name, IList<string> value) { Put ().PutStringArrayList (name, value); return this; }
+		public void RemoveExtra (string name) => Extras?.Remove (name);
 
 		public bool HasExtra (string name) => Extras?.ContainsKey (name) == true;
 		public string GetStringExtra (string name) => Extras?.GetString (name);
