@@ -24,7 +24,7 @@ namespace CyroRen.Droid
         private Color colorInactive = Color.Gray;
         /// <summary>
         /// Height of the bottom strip; GetItemOffsets reserves it, and the dots are drawn at
-        /// parent.Height minus this value.
+        /// parent.Height minus half this value.
         /// </summary>
         private int indicatorHeight = (int)(DP * 16f);
         private float indicatorStrokeWidth = DP * 2f;
@@ -66,7 +66,7 @@ namespace CyroRen.Droid
             var indicatorStartX = (parent.Width - indicatorTotalWidth) / 2f;
 
             // place the indicators in the space allotted at the bottom
-            var indicatorPosY = parent.Height - indicatorHeight;
+            var indicatorPosY = parent.Height - indicatorHeight / 2f;
 
             // Inactive dots are drawn before the highlight so the white dot lands on top of its
             // gray one.
