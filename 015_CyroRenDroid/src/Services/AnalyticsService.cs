@@ -263,7 +263,7 @@ namespace CyroRen.Droid.Services
                 }
 
                 bundle.PutString("payment_type", paymentType);
-                bundle.PutDouble("value", (double)order.SubTotal);
+                bundle.PutDouble("value", (double)(order?.SubTotal ?? 0));
 
                 _firebaseAnalytics.LogEvent("add_payment_info", bundle);
             }
@@ -888,8 +888,10 @@ namespace CyroRen.Droid.Services
             {
                 if (string.IsNullOrEmpty(item.Name))
                 {
-                    break;
+                    continue;
                 }
+
+                feeName = item.Name;
 
                 if (item.Name.Equals("Convenience Fees"))
                 {
@@ -919,7 +921,7 @@ namespace CyroRen.Droid.Services
                 var movieData = order.Groups.Where(x => (x.IsTicketGroup()) && x.Items.Any(i => (i.Quantity) > 0)).FirstOrDefault();
                 if (movieData != null)
                 {
-                    itemBundle.PutString("performance_date_time", movieData.PerformanceDateTimeUtc.Value.ToString());
+                    itemBundle.PutString("performance_date_time", movieData.PerformanceDateTimeUtc?.ToString());
                     itemBundle.PutString("movie_details", movieData.CreateDimension21());
                 }
 
