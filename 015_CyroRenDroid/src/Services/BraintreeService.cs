@@ -29,7 +29,7 @@ namespace CyroRen.Droid.Services
 		{
 			var taskCompletionSource = new TaskCompletionSource<string>();
 			var client = new CardClient(btClient);
-			client.Tokenize(card, new CardTokenizeCallback(nonce => taskCompletionSource.TrySetResult(nonce?.String)));
+			client.Tokenize(card, new CardTokenizeCallback(nonce => taskCompletionSource.TrySetResult(nonce?.String), error => taskCompletionSource.TrySetException(error)));
 			return taskCompletionSource.Task;
 		}
 
@@ -45,14 +45,25 @@ namespace CyroRen.Droid.Services
 	public class CardTokenizeCallback : Java.Lang.Object, ICardTokenizeCallback
 	{
 		readonly System.Action<CardNonce> _completed;
+		readonly System.Action<Java.Lang.Exception> _failed;
 
 		public CardTokenizeCallback(System.Action<CardNonce> completed)
 		{
 			_completed = completed;
 		}
 
+		public CardTokenizeCallback(System.Action<CardNonce> completed, System.Action<Java.Lang.Exception> failed) : this(completed)
+		{
+			_failed = failed;
+		}
+
 		public void OnResult(CardNonce p0, Java.Lang.Exception p1)
 		{
+			if (p1 != null && _failed != null)
+			{
+				_failed.Invoke(p1);
+				return;
+			}
 			_completed.Invoke(p0);
 		}
 	}
