@@ -49,7 +49,7 @@ namespace CyroRen.Droid.Services
 
             _analyticsService.TrackEvent("Theatre Details", "Get Directions", theatreName);
 
-            var mapsUri = Android.Net.Uri.Parse(System.Uri.EscapeUriString($"google.navigation:q={address1},+{city},+{state}+{postalCode}"));
+            var mapsUri = Android.Net.Uri.Parse($"google.navigation:q={System.Uri.EscapeDataString(address1)},+{System.Uri.EscapeDataString(city)},+{System.Uri.EscapeDataString(state)}+{System.Uri.EscapeDataString(postalCode)}");
             var mapIntent = new Intent(Intent.ActionView, mapsUri);
             BaseActivity.CurrentActivity.StartActivity(mapIntent);
         }
