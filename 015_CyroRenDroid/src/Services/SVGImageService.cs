@@ -216,7 +216,7 @@ namespace CyroRen.Droid.Services
 
             
         private static SolidBrush AccentBrush = new SolidBrush(new Color(0, 0.658823549747467, 0.8823529481887817));
-        private static SolidBrush ViewIconBrush = new SolidBrush(Color.FromRGB(168, 164, 164, 1));
+        private static SolidBrush ViewIconBrush = new SolidBrush(Color.FromRGB(168 / 255.0, 164 / 255.0, 164 / 255.0, 1));
         private Dictionary<ImageNameEnum, IImage> ImageCache;
 
         private Dictionary<ImageNameEnum, SimpleImageDefinition> ImageToFileMapping;
