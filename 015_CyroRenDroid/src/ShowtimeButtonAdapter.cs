@@ -99,6 +99,9 @@ namespace CyroRen.Droid
             }
 
             viewHolder.showtimeButton.Text = _showtimes[position].ShowTimeDisplay?.ToLower();
+            viewHolder.showtimeButton.ContentDescription = viewHolder.showtimeButton.Text;
+            viewHolder.showtimeStatus.Text = string.Empty;
+            viewHolder.showtimeButton.PaintFlags = viewHolder.showtimeButton.PaintFlags & ~PaintFlags.StrikeThruText;
 
             // Not available shows the showtime backed-out
             if (MovieDetailViewModel.ShouldDisableShowtime(_showtimes[position]) && !MovieDetailViewModel.IsWithinPrequeue(_movie))
@@ -128,6 +131,10 @@ namespace CyroRen.Droid
             }
             else
             {
+                viewHolder.showtimeStatus.Alpha = 1f;
+                viewHolder.showtimeButton.Alpha = 1f;
+                viewHolder.showtimeButton.Enabled = true;
+
                 if (_showtimes[position].IsExclusiveOrGenericPrivateRental())
                 {
                     string guestsLabel = $"1-{_showtimes[position].MaximumIntendedAttendance} GUESTS";
