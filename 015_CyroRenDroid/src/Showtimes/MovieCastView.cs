@@ -88,11 +88,18 @@ namespace CyroRen.Droid.Showtimes
 
         void AddCastToList()
         {
-            // Rows are added later through the UI thread's message queue, and the action reads
-            // _cast when it runs, not when it is posted.
+            // Rows are added later through the UI thread's message queue, and the action uses the
+            // cast captured when it is posted, skipping it if Cast has changed since.
+            var cast = _cast;
             _castLinearLayout.Post(() => 
             {
-                foreach (var castMember in _cast.CastMembers)
+                if (cast != _cast)
+                {
+                    return;
+                }
+
+                _castLinearLayout.RemoveAllViews();
+                foreach (var castMember in cast.CastMembers)
                 {
                     // Each row fills the layout's width and is as tall as its content, and rows
                     // follow the order of CastMembers.
