@@ -124,11 +124,15 @@ namespace CyroRen.Droid.Showtimes
 
         void AddPeeTimesToList()
         {
-            // Rows are added later through the layout's message queue, and the action reads
-            // _peeTimes when it runs.
+            // Rows are added later through the layout's message queue, and the action uses the
+            // list captured here, skipping it if another list was assigned in the meantime.
+            var peeTimes = _peeTimes;
             _peeTimesLinearLayout.Post(() =>
             {
-                foreach (var peeTime in _peeTimes)
+                if (peeTimes != _peeTimes)
+                    return;
+                _peeTimesLinearLayout.RemoveAllViews();
+                foreach (var peeTime in peeTimes)
                 {
                     var peeTimeItemView = new MovieRunPeeViewItem(_context)
                     {
