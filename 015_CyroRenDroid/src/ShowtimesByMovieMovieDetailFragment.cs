@@ -79,7 +79,7 @@ namespace CyroRen.Droid
             _movieRunPeeView = root.FindViewById<MovieRunPeeView>(Resource.Id.fragment_showtimes_by_movie_details_v_movie_run);
 
             _movieStillsView = root.FindViewById<MovieStillsView >(Resource.Id.fragment_showtimes_by_movie_details_v_movie_stills);
-            _movieStillsView.FragmentManager = FragmentManager;
+            _movieStillsView.FragmentManager = ChildFragmentManager;
 
             _movieProgressBar = root.FindViewById<ProgressBar>(Resource.Id.fragment_showtimes_by_movie_details_pb_progress);
 

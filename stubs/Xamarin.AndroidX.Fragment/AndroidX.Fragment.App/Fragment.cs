@@ -12,6 +12,7 @@ namespace AndroidX.Fragment.App
 	{
 		internal int state;
 		internal ViewGroup container;
+		internal FragmentManager children;
 
 		protected Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -28,6 +29,7 @@ namespace AndroidX.Fragment.App
 		public string Tag { get; internal set; }
 		public int Id { get; internal set; }
 		public FragmentManager FragmentManager { get; internal set; }
+		public FragmentManager ChildFragmentManager => children ??= new FragmentManager (Activity);
 		public bool IsAdded => FragmentManager != null;
 		public bool IsDetached { get; internal set; }
 		public bool IsHidden { get; internal set; }

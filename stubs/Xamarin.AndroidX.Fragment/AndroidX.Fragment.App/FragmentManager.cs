@@ -93,6 +93,8 @@ namespace AndroidX.Fragment.App
 
 		void MoveTo (Fragment f, int target)
 		{
+			if (target < f.state)
+				f.children?.Dispatch (target);
 			if (f.state < Created && target >= Created)
 				f.Created (host);
 			if (f.state < ViewCreated && target >= ViewCreated) {
@@ -121,6 +123,7 @@ namespace AndroidX.Fragment.App
 				f.Activity = null;
 			}
 			f.state = target;
+			f.children?.Dispatch (target);
 		}
 	}
 }
