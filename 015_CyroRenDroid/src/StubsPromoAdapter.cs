@@ -37,7 +37,7 @@ namespace CyroRen.Droid
 			PromoCardAuthenticated view;
 			if (convertView != null)
 			{
-				view = convertView as PromoCardAuthenticated;
+				view = convertView as PromoCardAuthenticated ?? new PromoCardAuthenticated(_context);
 			}
 			else
 			{
@@ -55,7 +55,7 @@ namespace CyroRen.Droid
 			PromoCard view;
 			if (convertView != null)
 			{
-				view = convertView as PromoCard;
+				view = convertView as PromoCard ?? new PromoCard(_context);
 			}
 			else
 			{
