@@ -166,6 +166,13 @@ namespace CyroRen.Droid
                     viewHolder.auditoriumInfo.SetOnClickListener(arrowClickListen);
                 }
             }
+            else
+            {
+                viewHolder.auditoriumType.Text = string.Empty;
+                viewHolder.auditoriumInfo.Visibility = ViewStates.Gone;
+                viewHolder.auditoriumInfo.SetOnClickListener(null);
+                viewHolder.auditoriumTypeLogo.Visibility = ViewStates.Gone;
+            }
 
             return view;
         }
