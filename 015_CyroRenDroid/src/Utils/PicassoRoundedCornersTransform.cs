@@ -20,7 +20,7 @@ namespace CyroRen.Droid.Utils
             int x = source.Width / 2;
             int y = source.Height / 2;
 
-            float imageRatio = width / height;
+            float imageRatio = System.Math.Max(1, width / height);
 
             height = (int)(height / imageRatio);
 
@@ -30,7 +30,7 @@ namespace CyroRen.Droid.Utils
                 source.Recycle();
             }
 
-            Bitmap output = Bitmap.CreateBitmap(width, height, source.GetConfig());
+            Bitmap output = Bitmap.CreateBitmap(width, height, bitmap.GetConfig());
             Canvas canvas = new Canvas(output);
 
             Paint paint = new Paint();
