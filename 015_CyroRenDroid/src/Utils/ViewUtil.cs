@@ -14,13 +14,13 @@ namespace CyroRen.Droid.Utils
         public static int DpToPx(int dp, Context context)
         {
             DisplayMetrics displayMetrics = context.Resources.DisplayMetrics;
-            return (int)Math.Round(dp * (displayMetrics.Xdpi / displayMetrics.Ydpi));
+            return (int)Math.Round(dp * displayMetrics.Density);
         }
 
         public static int PxToDp(int px, Context context)
         {
             DisplayMetrics displayMetrics = context.Resources.DisplayMetrics;
-            return (int)Math.Round(px / (displayMetrics.Xdpi / displayMetrics.Ydpi));
+            return (int)Math.Round(px / displayMetrics.Density);
         }
 
         public static void SetGridViewHeightBasedOnChildren(GridView gridView, int columns)
@@ -32,6 +32,9 @@ namespace CyroRen.Droid.Utils
             int totalHeight = 0;
             int itemCount = listAdapter.Count;
             int rows = 0;
+
+            if (itemCount == 0)
+                return;
 
             View listItem = listAdapter.GetView(0, null, gridView);
             listItem.Measure(0, 0);
@@ -68,7 +71,7 @@ namespace CyroRen.Droid.Utils
                 }
 
                 var layoutParams = listView.LayoutParameters;
-                layoutParams.Height = (int)((totalHeight + (listView.DividerHeight * listAdapter.Count - 1)) * 1.4);
+                layoutParams.Height = totalHeight + (listView.DividerHeight * (listAdapter.Count - 1));
                 listView.LayoutParameters = layoutParams;
             }
             catch (Exception e)
@@ -94,7 +97,7 @@ namespace CyroRen.Droid.Utils
 
                     if (i == 0)
                     {
-                        childView.LayoutParameters = new ViewGroup.LayoutParams(desiredWidth, ViewGroup.LayoutParams.WrapContent);
+                        childView.LayoutParameters = new ViewGroup.LayoutParams(listView.Width, ViewGroup.LayoutParams.WrapContent);
                     }
 
                     childView.Measure(desiredWidth, 0);
