@@ -64,7 +64,9 @@ namespace CyroRen.Droid.Views
 
         private void Initialize()
         {
-            Inflate(Context, Resource.Layout.CompareLoyaltyTiers, this);
+            var alreadyInflated = ChildCount > 0;
+            if (!alreadyInflated)
+                Inflate(Context, Resource.Layout.CompareLoyaltyTiers, this);
             using (var note = FindViewById<TextView>(Resource.Id.tiers_note))
             {
                 note.Text = _localize["AppResources.CompareTiers_MembershipPricesMayVary"];
@@ -77,7 +79,8 @@ namespace CyroRen.Droid.Views
             }
 
             _joinSubscriptionLayout = FindViewById<LinearLayout>(Resource.Id.join_subscription_layout);
-            _joinSubscriptionLayout.Visibility = ViewStates.Invisible;
+            if (!alreadyInflated)
+                _joinSubscriptionLayout.Visibility = ViewStates.Invisible;
             _joinSubscription = FindViewById<Button>(Resource.Id.join_subscription_button);
             _joinSubscription.TransformationMethod = null;
             using (var subscriptionPrice = FindViewById<TextView>(Resource.Id.join_subscription_price))
@@ -87,7 +90,8 @@ namespace CyroRen.Droid.Views
             }
 
             _joinPremiereLayout = FindViewById<LinearLayout>(Resource.Id.join_premiere_layout);
-            _joinPremiereLayout.Visibility = ViewStates.Invisible;
+            if (!alreadyInflated)
+                _joinPremiereLayout.Visibility = ViewStates.Invisible;
             _joinPremiere = FindViewById<Button>(Resource.Id.join_premiere_button);
             _joinPremiere.TransformationMethod = null;
             using (var premierePrice = FindViewById<TextView>(Resource.Id.join_premiere_price))
@@ -97,7 +101,8 @@ namespace CyroRen.Droid.Views
             }
 
             _joinInsiderLayout = FindViewById<LinearLayout>(Resource.Id.join_insider_layout);
-            _joinInsiderLayout.Visibility = ViewStates.Invisible;
+            if (!alreadyInflated)
+                _joinInsiderLayout.Visibility = ViewStates.Invisible;
             _joinInsider = FindViewById<Button>(Resource.Id.join_insider_button);
             _joinInsider.TransformationMethod = null;
             using (var insiderPrice = FindViewById<TextView>(Resource.Id.join_insider_price))
@@ -106,7 +111,8 @@ namespace CyroRen.Droid.Views
                 insiderPrice.SetTextColor(AccountOnboardingViewModel.LightBlueColor.ToColor());
             }
 
-            CreateDataList();
+            if (!alreadyInflated)
+                CreateDataList();
 
             Point size = new Point();
             var display = Context.GetSystemService(Context.WindowService).JavaCast<IWindowManager>().DefaultDisplay;
