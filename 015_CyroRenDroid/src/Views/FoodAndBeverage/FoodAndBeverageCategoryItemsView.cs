@@ -38,7 +38,7 @@ namespace CyroRen.Droid.Views.FoodAndBeverage
             category.ItemListPosition = rowIndex;
 
 
-            if (category.ImageURI.AbsoluteUri != null)
+            if (category.ImageURI?.AbsoluteUri != null)
             {
 
                 Picasso.With(Context).Load(category.ImageURI.AbsoluteUri)
