@@ -47,7 +47,7 @@ namespace CyroRen.Droid.Views.FoodAndBeverage
                 case FoodAndBeverageCategoryType.GENERIC:
                     if (category.ImageURI  != null && category.ImageURI.AbsoluteUri != null)
                     {
-                        Picasso.With(this.Context).Load(Resource.Drawable.generic_poster_gradient_mask).Into(this._categoryImage);
+                        Picasso.With(this.Context).Load(category.ImageURI.AbsoluteUri).Placeholder(Resource.Drawable.generic_poster_gradient_mask).Error(Resource.Drawable.error_state_placeholder).Into(this._categoryImage);
                     }
 
                     this._categoryTitleContainer.SetBackgroundColor(Color.Transparent);
