@@ -60,10 +60,12 @@ namespace CyroRen.Droid.Views.FoodAndBeverage
                     this._headerDescriptionContainer.Visibility = ViewStates.Gone;
                     this._italicizedDescriptionContainer.Visibility = ViewStates.Gone;
                     this._optionsContainer.Visibility = ViewStates.Visible;
+                    this._subTitleText.Visibility = ViewStates.Gone;
                     BuildViewPerConcessionItemsAvailable(viewModel);
                     break;
                 case FoodAndBeverageConcessionsGroupViewModel.ConcessionGroupTypes.MODIFIER:
                     this._titleTextContainer.Visibility = ViewStates.Visible;
+                    this._subTitleText.Visibility = ViewStates.Gone;
                     this._headerDescriptionContainer.Visibility = ViewStates.Gone;
                     this._italicizedDescriptionContainer.Visibility = ViewStates.Gone;
                     this._optionsContainer.Visibility = ViewStates.Visible;
@@ -217,6 +219,9 @@ namespace CyroRen.Droid.Views.FoodAndBeverage
         {
             if(!viewModel.GroupConcessionItems.Any())
             {
+                _radioButtonOptions.Visibility = ViewStates.Gone;
+                _checkboxContainer.Visibility = ViewStates.Gone;
+                _closedDropDownView.Visibility = ViewStates.Gone;
                 return;
             }
 
@@ -228,7 +233,7 @@ namespace CyroRen.Droid.Views.FoodAndBeverage
                     this._closedDropDownView.Value = null;
                     this._closedDropDownView.Prompt = viewModel.Name ?? String.Empty;
 
-                    this._closedDropDownView.Visibility = ViewStates.Visible;
+                    UpdateUIPerDisplayType(ConcessionsDisplayType.Dropdown);
                     break;
                 case FoodAndBeverageConcessionsGroupViewModel.ConcessionDisplayTypes.CHECKBOX:
                     BuildCheckboxCollection(viewModel);
@@ -314,7 +319,10 @@ namespace CyroRen.Droid.Views.FoodAndBeverage
                 }
             }
 
-            OnOptionSelected?.Invoke((int)this.Tag, (int)viewSelected.Tag);
+            if (e.IsChecked)
+            {
+                OnOptionSelected?.Invoke((int)this.Tag, (int)viewSelected.Tag);
+            }
         }
 
         private void Checkbox_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
