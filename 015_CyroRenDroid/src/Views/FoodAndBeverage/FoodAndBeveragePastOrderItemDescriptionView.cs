@@ -27,7 +27,8 @@ namespace CyroRen.Droid.Views.FoodAndBeverage
 
             if(!available)
             {
-                this._concessionTitle.PaintFlags = this._concessionDescription.PaintFlags = PaintFlags.StrikeThruText;
+                this._concessionTitle.PaintFlags = this._concessionTitle.PaintFlags | PaintFlags.StrikeThruText;
+                this._concessionDescription.PaintFlags = this._concessionDescription.PaintFlags | PaintFlags.StrikeThruText;
             }
         }
 
