@@ -82,6 +82,7 @@ namespace CyroRen.Droid.Views.OnDemand
                 _filterName.Text = _viewModel.Name;
                 _itemContainer.Background = ContextCompat.GetDrawable(_context, Resource.Drawable.ondemand_filter_selectors);
                 _filterItemRemove.Visibility = ViewStates.Visible;
+                _itemContainer.Visibility = ViewStates.Visible;
             }
             else
             {
