@@ -109,7 +109,7 @@ namespace CyroRen.Droid.Views.OnDemand
 
             }
            
-            if (product.HasDiscount)
+            if (product.HasDiscount && s.IndexOf(product.Price.ToString("C")) >= 0)
             {
                 int startIndex = s.IndexOf(product.Price.ToString("C"));
                 SpannableString wordToSpan = new SpannableString(s);
