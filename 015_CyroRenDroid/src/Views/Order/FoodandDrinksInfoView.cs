@@ -194,6 +194,7 @@ namespace CyroRen.Droid.Views.Order
                     this._requestRefund.Clickable = true;
                     // Clickable is set explicitly because a TextView does not take taps by
                     // default; a tap then routes to RequestRefundAction.
+                    this._requestRefund.Click -= this.RequestRefundAction;
                     this._requestRefund.Click += this.RequestRefundAction;
 				}
 				else
@@ -202,6 +203,7 @@ namespace CyroRen.Droid.Views.Order
 					this._requestRefund.Visibility = ViewStates.Gone;
 				}
 
+                this._concessionValue.RemoveAllViews();
                 foreach (var item in this.OrderItemGroupDetails.Items)
 				{
 					// Each row is inflated without a parent and then attached through AddView, so
