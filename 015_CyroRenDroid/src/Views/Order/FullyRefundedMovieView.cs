@@ -117,6 +117,7 @@ namespace CyroRen.Droid.Views.Order
             _movieHours.Text = BRARETECConvert.ToFormattedRunTime(OrderItemGroupDetails.Movie.RunTime);
             _movieRating.Text = OrderItemGroupDetails.Movie?.MpaaRating ?? "NOT YET RATED";
 
+            _confirmationList.RemoveAllViews();
             AddConfirmationDetails(OrderItemGroupDetails);
         }
 
