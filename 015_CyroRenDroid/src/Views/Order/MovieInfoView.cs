@@ -376,6 +376,7 @@ namespace CyroRen.Droid.Views.Order
 			{
 				_requestRefund.Visibility = ViewStates.Visible;
 				_requestRefund.Clickable = true;
+				_requestRefund.Click -= RequestRefundAction;
 				_requestRefund.Click += RequestRefundAction;
 			}
 			else
@@ -427,6 +428,7 @@ namespace CyroRen.Droid.Views.Order
 
 			UpdateOnDemandTransactionDetails(OrderItemGroupDetails);
 
+			_confirmationList.RemoveAllViews();
 			AddConfirmationDetails(OrderItemGroupDetails);
 
 			var showTime = OrderItemGroupDetails?.ShowDateTime;
@@ -551,7 +553,7 @@ namespace CyroRen.Droid.Views.Order
 			}
 			else
 			{
-				var moviePoster = OrderItemGroupDetails.Movie.GetMoviePosterToShow();
+				var moviePoster = OrderItemGroupDetails?.Movie?.GetMoviePosterToShow();
 				var imageDrawable = new BitmapDrawable(ImageService.GetSVGAsBitmap(SVGImageService.ImageNameEnum.CircledTicketIcon, _context.Resources.Assets));
 
 				Picasso.With(_context)
@@ -630,7 +632,7 @@ namespace CyroRen.Droid.Views.Order
 				return;
 			}
 			string address = _orderItemGroupDetails.Theatre.Name + ", " + _orderItemGroupDetails.Theatre.AddressLine1 + ", " + _orderItemGroupDetails.Theatre.City + ", " +
-							 _orderItemGroupDetails.Theatre.StateCode + ", " + _orderItemGroupDetails.Theatre.PostalCode?.Substring(0, 5);
+							 _orderItemGroupDetails.Theatre.StateCode + ", " + _orderItemGroupDetails.Theatre.PostalCode.GetFormattedZip();
 			CalendarEventUtil.AddToCalendar(_context, _orderItemGroupDetails.Movie.Name, null, address, 
 											_orderItemGroupDetails.ShowDateTime.GetValueOrDefault(), _orderItemGroupDetails.Movie.RunTime, false);
 		}
