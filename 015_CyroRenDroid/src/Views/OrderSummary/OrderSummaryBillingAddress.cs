@@ -111,7 +111,7 @@ namespace CyroRen.Droid.Views.OrderSummary
         private void HideKeyboard()
         {
             InputMethodManager imm = (InputMethodManager)Context.GetSystemService(Context.InputMethodService);
-            imm.ToggleSoftInput(ShowFlags.Implicit, HideSoftInputFlags.None);
+            imm.HideSoftInputFromWindow(WindowToken, HideSoftInputFlags.None);
         }
 
         private event EventHandler<State> _stateSelectedClick;
