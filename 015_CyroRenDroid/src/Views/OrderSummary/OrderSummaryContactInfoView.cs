@@ -49,7 +49,7 @@ namespace CyroRen.Droid.Views.OrderSummary
 			_contactCTAAddImage.SetImageDrawable(new BitmapDrawable(imageService.GetSVGAsBitmap(SVGImageService.ImageNameEnum.AddIconSummary, Resources.Assets)));
 			_title.Text = "Contact Info";
 
-			_bindings.Add(this.SetBinding(() => _viewModel.ShowSubtitle, () => _addContactCTAContainer.Visibility, BindingMode.OneWay).ConvertSourceToTarget(PlatformConverters.BooleanToGoneViewStateConverter));
+			_bindings.Add(this.SetBinding(() => _viewModel.ShowSubtitle, () => _subtitle.Visibility, BindingMode.OneWay).ConvertSourceToTarget(PlatformConverters.BooleanToGoneViewStateConverter));
 			_bindings.Add(this.SetBinding(() => _viewModel.Subtitle, () => _subtitle.Text));
 			_bindings.Add(this.SetBinding(() => _viewModel.ContactName, () => _emailText.Text, BindingMode.OneWay));
 
