@@ -28,7 +28,9 @@ namespace CyroRen.Droid.Views.OrderSummary
 
 			_disneyRewardsCheckbox.Text = viewModel.Text;
 			_remove.Visibility = viewModel.CanBeRemoved ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone;
-			_disneyRewardsCheckbox.Selected = viewModel.Selected;
+			_disneyRewardsCheckbox.CheckedChange -= _disneyRewardsCheckbox_CheckedChange;
+			_disneyRewardsCheckbox.Checked = viewModel.Selected;
+			_disneyRewardsCheckbox.CheckedChange += _disneyRewardsCheckbox_CheckedChange;
 		}
 
 		private void _disneyRewardsCheckbox_CheckedChange(object sender, CompoundButton.CheckedChangeEventArgs e)
