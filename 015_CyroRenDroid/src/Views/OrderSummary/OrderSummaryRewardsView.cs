@@ -67,7 +67,7 @@ namespace CyroRen.Droid.Views.OrderSummary
             _titleLabel.Text = "Marquee Club Rewards";
 
             var checkboxTitleBinding = this.SetBinding(() => _viewModel.CheckboxTitle, () => _rewardsCheckbox.Text, BindingMode.OneWay);
-            var selectedBinding = this.SetBinding(() => _viewModel.HasAppliedRewards, () => _rewardsCheckbox.Selected, BindingMode.OneWay);
+            var selectedBinding = this.SetBinding(() => _viewModel.HasAppliedRewards, () => _rewardsCheckbox.Checked, BindingMode.OneWay);
             var disclaimerBinding = this.SetBinding(() => _viewModel.Disclaimer, () => _disclaimer.Text, BindingMode.OneWay);
             var rewardsVisibleBinding = this.SetBinding(() => _viewModel.ShowAvailableRewards, () => _rewardsCheckbox.Visibility, BindingMode.OneWay).ConvertSourceToTarget(PlatformConverters.BooleanToGoneViewStateConverter);
             var disclaimerVisibleBinding = this.SetBinding(() => _viewModel.ShowDisclaimer, () => _disclaimer.Visibility, BindingMode.OneWay).ConvertSourceToTarget(PlatformConverters.BooleanToGoneViewStateConverter);
