@@ -53,7 +53,7 @@ namespace CyroRen.Droid.Views.OrderSummary
 			_disclaimer4.SetCommand("Click",_viewModel.DisclosureCommand);
 
 			_bindings.Add(this.SetBinding(() => _viewModel.CheckboxTitle, () => _checkbox.Text));
-			_bindings.Add(this.SetBinding(() => _viewModel.IsAccepted, () => _checkbox.Selected));
+			_bindings.Add(this.SetBinding(() => _viewModel.IsAccepted, () => _checkbox.Checked));
 		}
 
 		private void SetMessage(TextView textView, string message)
