@@ -59,6 +59,7 @@ namespace CyroRen.Droid.Views.OrderSummary
 			_joinButton = view.FindViewById<Button>(Resource.Id.aListUpsellJoinNowButton);
 			_learnMore = view.FindViewById<Button>(Resource.Id.aListUpsellLearnMoreButton);
 			_signInOption = view.FindViewById<TextView>(Resource.Id.aListUpsellSignInOption);
+			_signInOption.Click += HandleSignInClick;
 		}
 
 		void SetupBindings()
