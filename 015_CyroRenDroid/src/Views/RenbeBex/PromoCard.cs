@@ -25,6 +25,7 @@ namespace CyroRen.Droid.Views.RenbeBex
         Button _promoCardButton1, _promoCardButton2;
 
         RevRenbeBexCardViewModel _promo;
+        ViewGroup.LayoutParams _memberDescriptionDefaultParams;
 
         public PromoCard(Context context) : base(context)
         {
@@ -42,6 +43,7 @@ namespace CyroRen.Droid.Views.RenbeBex
 
             _accountTypeContainer = FindViewById<LinearLayout>(Resource.Id.promo_card_account_type_container);
             _memberDescriptionLayout = FindViewById<LinearLayout>(Resource.Id.promo_card_member_description_layout);
+            _memberDescriptionDefaultParams = _memberDescriptionLayout.LayoutParameters;
             _promoCardButton1 = FindViewById<Button>(Resource.Id.promocardButton1);
             _promoCardButton2 = FindViewById<Button>(Resource.Id.promocardButton2);
             _promoCardLearnMore = FindViewById<TextView>(Resource.Id.promocardLearnMore);
@@ -59,6 +61,8 @@ namespace CyroRen.Droid.Views.RenbeBex
             _description.Text = _memberDescrption.Text = _title.Text = string.Empty;
 
             _promoCardButton1.Visibility = _promoCardButton2.Visibility = _promoCardLearnMore.Visibility = ViewStates.Gone;
+            _title.Visibility = _description.Visibility = _image.Visibility = ViewStates.Visible;
+            _memberDescriptionLayout.LayoutParameters = _memberDescriptionDefaultParams;
             _title.Text = promo.Title;
             _description.Text = promo.GuestDescription;
             _memberTitle.Text = promo.Title;
@@ -81,7 +85,7 @@ namespace CyroRen.Droid.Views.RenbeBex
                 case RenbeBexCard_Type_V2.Brand:
                     _accountTypeContainer.SetBackgroundResource(Resource.Drawable.stalogobackground);                    
                     _promoCardLearnMore.Visibility = ViewStates.Visible;
-                    _promoCardLearnMore.Text = promo.Button2.Title;
+                    _promoCardLearnMore.Text = promo.Button2?.Title;
                     _promoCardLearnMore.Click -= PromoCardButton2OnClick;
                     _promoCardLearnMore.Click += PromoCardButton2OnClick;
                     break;
