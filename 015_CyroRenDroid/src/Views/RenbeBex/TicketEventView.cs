@@ -111,6 +111,10 @@ namespace CyroRen.Droid.Views.RenbeBex
                 DateTime date = Ticket.PerformanceDateTimeLocal.Value.Date;
                 this._movieShowTimeDate.Text = RenbeBexConverters.MyTicketsDateConverter(date);
             }
+            else
+            {
+                this._movieShowTimeDate.Text = string.Empty;
+            }
 
             this._movieShowTimeInformation.Text = Ticket.PerformanceDateTimeLocal.HasValue ? Ticket.PerformanceDateTimeLocal.Value.ToString("h:mm tt") : string.Empty;
 
