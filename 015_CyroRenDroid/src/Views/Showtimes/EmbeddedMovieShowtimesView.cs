@@ -323,7 +323,15 @@ namespace CyroRen.Droid.Views.Showtimes
             SetCalendarEnabled(false);
             var success = await MovieDetailViewModel.RefreshMovieDetails();
 
-            if (MovieDetailViewModel.SelectedMovie == null) { return; }
+            if (MovieDetailViewModel.SelectedMovie == null)
+            {
+                if (_progressBar != null)
+                {
+                    _progressBar.Visibility = ViewStates.Gone;
+                }
+                SetCalendarEnabled(true);
+                return;
+            }
 
             HasLoadErrors = !success;
 
@@ -503,7 +511,10 @@ namespace CyroRen.Droid.Views.Showtimes
 
         private async void AdvanceNotificationSetReminder_Click(object sender, EventArgs eventArgs)
         {
-            await SetReminder();
+            if (await SetReminder())
+            {
+                ReminderSet = !ReminderSet;
+            }
             CloseNotification();
         }
 
@@ -621,6 +632,7 @@ namespace CyroRen.Droid.Views.Showtimes
             if(latLong == null)
             {
                 SwitchScreenStates(MovieDetailViewStatesEnum.NoLocation);
+                SetCalendarEnabled(true);
                 return;
             }
 
