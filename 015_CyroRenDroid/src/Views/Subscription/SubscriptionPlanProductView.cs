@@ -85,6 +85,8 @@ namespace CyroRen.Droid.Views.Subscription
                 _plan.Alpha = 1.0f;
             }
 
+            _notificationMessage.Click -= OnNotificationMessageClick;
+
             // Notification - if there is one.
             if (_viewModel.HasNotification)
             {
@@ -96,10 +98,7 @@ namespace CyroRen.Droid.Views.Subscription
                     var green = new Android.Graphics.Color(ContextCompat.GetColor(_context, Resource.Color.app_green));
                     _notificationMessage.SetTextColor(green);
                     _notificationMessage.Clickable = true;
-                    _notificationMessage.Click += (object sender, EventArgs e) =>
-                    {
-                        _viewModel.NotificationInteraction?.Invoke();
-                    };
+                    _notificationMessage.Click += OnNotificationMessageClick;
                 }
                 else
                 {
@@ -115,6 +114,11 @@ namespace CyroRen.Droid.Views.Subscription
             _plan.Description.TextFormatted = description;
 
             Tag = _viewModel.PlanIdentifier;
+        }
+
+        private void OnNotificationMessageClick(object sender, EventArgs e)
+        {
+            _viewModel?.NotificationInteraction?.Invoke();
         }
 
         public void SetSelected(bool selected)
