@@ -7,6 +7,7 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using AndroidX.Fragment.App;
+using BelvoFen.Common.Logging;
 using CyroRen.Droid.Activities;
 using CyroRen.Droid.Adapters;
 using CyroRen.Droid.Services;
@@ -151,6 +152,8 @@ namespace CyroRen.Droid.Views
 
         private void SetupBindings()
         {
+            Reset();
+
             if (null != ViewModel)
             {
                 _bindings.Add(this.SetBinding(() => ViewModel.NearbyTheatres).WhenSourceChanges(() =>
@@ -211,8 +214,9 @@ namespace CyroRen.Droid.Views
                 (_theatreList.Adapter as TheatresListAdapter).FragmentViewModel = ViewModel;
                 (_theatreList.Adapter as TheatresListAdapter).SetTheatreUpdateListener(this);
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                ServiceLocator.Current.GetInstance<ILoggerFactory>().Build(GetType()).Log(new LogMessage().ForMethod(nameof(UpdateAdapter)).WithException(ex));
             }
         }
 
