@@ -131,10 +131,19 @@ namespace CyroRen.Droid.Views.Trailers
             {
                 _openingDateTextView.Text = string.Format("Opening {0:MMMM dd}", trailersViewModel.ReleaseDate.Value.DateTime);
             }
+            else
+            {
+                _openingDateTextView.Text = string.Empty;
+            }
             
             _trailerPlayButtonImageView.Visibility = string.IsNullOrWhiteSpace(trailersViewModel.TrailerExternalId) ? ViewStates.Gone : ViewStates.Visible;
 
             SetPosterImage();
+            foreach (var binding in Bindings)
+            {
+                binding.Detach();
+            }
+            Bindings.Clear();
             SetupBindings();
         }
 
