@@ -134,9 +134,13 @@ namespace Com.Evbera.Sdk.Lib.AN.Exoplayer.Download {
 			__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 			__args [4] = new JniArgumentValue (p4);
 			__args [5] = new JniArgumentValue (p5);
-			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("buildDashDownloadItems.(Lcom/google/android/exoplayer2/source/dash/manifest/DashManifest;Lcom/google/android/exoplayer2/source/dash/manifest/Representation;Ljava/lang/String;Lcom/cd/sdk/lib/models/enums/Enums$MediaTrackType;II)Ljava/util/List;", this, __args);
-			if (__p2 != IntPtr.Zero)
-				JNIEnv.DeleteLocalRef (__p2);
+			JniObjectReference __rm;
+			try {
+				__rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("buildDashDownloadItems.(Lcom/google/android/exoplayer2/source/dash/manifest/DashManifest;Lcom/google/android/exoplayer2/source/dash/manifest/Representation;Ljava/lang/String;Lcom/cd/sdk/lib/models/enums/Enums$MediaTrackType;II)Ljava/util/List;", this, __args);
+			} finally {
+				if (__p2 != IntPtr.Zero)
+					JNIEnv.DeleteLocalRef (__p2);
+			}
 			var __rsval = global::Android.Runtime.JavaList<global::Com.CD.Sdk.Lib.Models.Download.DashOnDemandDownloadItem>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			GC.KeepAlive (p0);
 			GC.KeepAlive (p1);
