@@ -126,14 +126,17 @@ namespace Com.CD.Sdk.Lib.Interfaces.Downloads
 			// A new local reference that this method owns, created from the managed list so Java
 			// receives a java.util.List.
 			IntPtr native_p0 = JavaList<global::Com.CD.Sdk.Lib.Models.Download.UpdateDownloadStatusItem>.ToLocalJniHandle (p0);
-			global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
-			__args [0] = new JValue (native_p0);
-			// The returned list's local reference is handed to the managed wrapper through
-			// TransferLocalRef.
-			global::System.Collections.Generic.IList<global::Com.CD.Sdk.Lib.Models.Download.UpdateDownloadStatusResult> __ret = JavaList<global::Com.CD.Sdk.Lib.Models.Download.UpdateDownloadStatusResult>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_updateStatus_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
-			// Frees only the argument list's reference; the result list stays owned by __ret.
-			JNIEnv.DeleteLocalRef (native_p0);
-			return __ret;
+			try {
+				global::Android.Runtime.JValue* __args = stackalloc global::Android.Runtime.JValue [1];
+				__args [0] = new JValue (native_p0);
+				// The returned list's local reference is handed to the managed wrapper through
+				// TransferLocalRef.
+				global::System.Collections.Generic.IList<global::Com.CD.Sdk.Lib.Models.Download.UpdateDownloadStatusResult> __ret = JavaList<global::Com.CD.Sdk.Lib.Models.Download.UpdateDownloadStatusResult>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_updateStatus_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				// Frees only the argument list's reference; the result list stays owned by __ret.
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 	}
