@@ -610,15 +610,17 @@ namespace Sdk.Altevio.DB
 			__args [2] = new JniArgumentValue ((entitlementPricingPlanId == null) ? IntPtr.Zero : ((global::Java.Lang.Object) entitlementPricingPlanId).Handle);
 			__args [3] = new JniArgumentValue ((productDeliveryCapabilityId == null) ? IntPtr.Zero : ((global::Java.Lang.Object) productDeliveryCapabilityId).Handle);
 			// The result is wrapped right after the call, before any cleanup runs.
-			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-			var __rsval = global::Android.Runtime.JavaList<global::Com.CD.Sdk.Lib.Models.Download.DownloadedInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-			// Releases the one local reference this method created. The Integer wrappers own their
-			// own handles and are only kept alive.
-			JNIEnv.DeleteLocalRef (native_productExternalId);
-			global::System.GC.KeepAlive (productId);
-			global::System.GC.KeepAlive (entitlementPricingPlanId);
-			global::System.GC.KeepAlive (productDeliveryCapabilityId);
-			return __rsval;
+			try {
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				return global::Android.Runtime.JavaList<global::Com.CD.Sdk.Lib.Models.Download.DownloadedInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Releases the one local reference this method created. The Integer wrappers own their
+				// own handles and are only kept alive.
+				JNIEnv.DeleteLocalRef (native_productExternalId);
+				global::System.GC.KeepAlive (productId);
+				global::System.GC.KeepAlive (entitlementPricingPlanId);
+				global::System.GC.KeepAlive (productDeliveryCapabilityId);
+			}
 		}
 
 		/// <summary>
