@@ -214,12 +214,15 @@ namespace Sdk.Altevio.Webservice.Models {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (native_thumbnailList);
 			__args [1] = new JniArgumentValue (native_separator);
-			var __rm = _members.StaticMethods.InvokeObjectMethod ("getDisplayString.(Ljava/util/List;Ljava/lang/String;)Ljava/lang/String;", __args);
-			var __rsval = global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_thumbnailList);
-			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_separator);
-			global::System.GC.KeepAlive (thumbnailList);
-			return __rsval;
+			try {
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("getDisplayString.(Ljava/util/List;Ljava/lang/String;)Ljava/lang/String;", __args);
+				var __rsval = global::Android.Runtime.JNIEnv.GetString (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return __rsval;
+			} finally {
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_thumbnailList);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_separator);
+				global::System.GC.KeepAlive (thumbnailList);
+			}
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("getDisplayString", "(Lsdk/altevio/webservice/models/PersonThumbnail;)Ljava/lang/String;", "")]
