@@ -269,6 +269,7 @@ namespace Com.Elradex.Logging.Capture.Rest {
 				// Only the message string needs releasing, since the cause's handle belongs to its
 				// wrapper.
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_msg);
+				global::System.GC.KeepAlive (t);
 			}
 		}
 
