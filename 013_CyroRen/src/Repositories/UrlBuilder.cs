@@ -152,12 +152,12 @@ namespace CyroRen.Repositories
         /// <summary>
         /// The date becomes a path segment in month-day-year order with two-digit month and day, so
         /// month 3, day 7 yields "03-07-" followed by the four-digit year. The coordinates and
-        /// radius follow as query values, and the doubles are written with the default number
-        /// format of the current culture.
+        /// radius follow as query values, and the doubles are written with the invariant culture's
+        /// number format.
         /// </summary>
         public (string, ApiVersion) Showtimes_ByMovieDateAndLocation(int movieId, DateTime date, double latitude, double longitude, int radius, bool hidePrivateRentals)
         {
-            return ($"{_baseUrl}/showtimes/movie/{movieId}/{date.ToString("MM-dd-yyyy")}?latitude={latitude}&longitude={longitude}&radius={radius}&hidePrivateRentals={hidePrivateRentals}", new DeviceApiVersion(1));
+            return (FormattableString.Invariant($"{_baseUrl}/showtimes/movie/{movieId}/{date.ToString("MM-dd-yyyy")}?latitude={latitude}&longitude={longitude}&radius={radius}&hidePrivateRentals={hidePrivateRentals}"), new DeviceApiVersion(1));
         }
 
         /// <summary>
@@ -199,12 +199,12 @@ namespace CyroRen.Repositories
 
         public (string, ApiVersion) Theatres_FoodAndBeverageByLocation(double latitude, double longitude, int radius)
         {
-            return ($"{_baseUrl}/theatres/food-beverage-by-location?latitude={latitude}&longitude={longitude}&radius={radius}", new DeviceApiVersion(1));
+            return (FormattableString.Invariant($"{_baseUrl}/theatres/food-beverage-by-location?latitude={latitude}&longitude={longitude}&radius={radius}"), new DeviceApiVersion(1));
         }
 
         public (string, ApiVersion) Theatres_TheatresByLocation(double latitude, double longitude, int radius)
         {
-            return ($"{_baseUrl}/theatres?latitude={latitude}&longitude={longitude}&radius={radius}", new DeviceApiVersion(1));
+            return (FormattableString.Invariant($"{_baseUrl}/theatres?latitude={latitude}&longitude={longitude}&radius={radius}"), new DeviceApiVersion(1));
         }
 
         /// <summary>
@@ -590,7 +590,7 @@ namespace CyroRen.Repositories
             // dropped, so a lone latitude yields the bare path with no location at all.
             if (latitude.HasValue && longitude.HasValue)
             {
-                url = $"{url}?latitude={latitude.Value}&longitude={longitude.Value}";
+                url = FormattableString.Invariant($"{url}?latitude={latitude.Value}&longitude={longitude.Value}");
             }
 
             // Version 2 applies whether or not coordinates were added.
@@ -602,7 +602,7 @@ namespace CyroRen.Repositories
             var url = $"{_baseUrl}/content/today-card-stack";
             if (latitude.HasValue && longitude.HasValue)
             {
-                url = $"{url}?latitude={latitude.Value}&longitude={longitude.Value}";
+                url = FormattableString.Invariant($"{url}?latitude={latitude.Value}&longitude={longitude.Value}");
             }
 
             return (url, new DeviceApiVersion(2));
@@ -616,7 +616,7 @@ namespace CyroRen.Repositories
             var url = $"{_baseUrl}/content/stubs-card-stack";
             if (latitude.HasValue && longitude.HasValue)
             {
-                url = $"{url}?latitude={latitude.Value}&longitude={longitude.Value}";
+                url = FormattableString.Invariant($"{url}?latitude={latitude.Value}&longitude={longitude.Value}");
             }
 
             return (url, new DeviceApiVersion(2));
