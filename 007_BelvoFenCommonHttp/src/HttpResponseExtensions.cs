@@ -131,7 +131,7 @@ namespace BelvoFen.Common.Http
 
         private static void GetStaleIfErrorExpiration(HttpResponseMessage response, out DateTimeOffset? expiration)
         {
-            var extension = response.Headers?.CacheControl?.Extensions.FirstOrDefault(c => c.Name.Equals("stale-if-error", StringComparison.CurrentCultureIgnoreCase) && !string.IsNullOrEmpty(c.Value));
+            var extension = response.Headers?.CacheControl?.Extensions.FirstOrDefault(c => c.Name.Equals("stale-if-error", StringComparison.OrdinalIgnoreCase) && !string.IsNullOrEmpty(c.Value));
             if (extension != null)
             {
                 expiration = DateTimeOffset.Now.AddSeconds(Convert.ToInt32(extension.Value));
