@@ -23,6 +23,10 @@ namespace CyroRen.Droid.Activities
         {
             private readonly Activity _host;
 
+            public HostedRevisitTrailersDialog()
+            {
+            }
+
             public HostedRevisitTrailersDialog(Activity host, string eventToken) : base(host, eventToken)
             {
                 _host = host;
@@ -31,7 +35,7 @@ namespace CyroRen.Droid.Activities
             public override void Dismiss()
             {
                 base.Dismiss();
-                _host.Finish();
+                (_host ?? Activity).Finish();
             }
         }
     }
