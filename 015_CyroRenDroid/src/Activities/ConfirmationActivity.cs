@@ -1256,7 +1256,7 @@ namespace CyroRen.Droid.Activities {
                 FindViewById<ImageView>(Resource.Id.SpotlightTheatreIcon).SetImageDrawable(_locationIcon);
                 FindViewById<TextView>(Resource.Id.SpotlightedTheatreName).Text = CheckoutViewModel.SelectedTheatre.Name;
                 _theatreAddr = FindViewById<TextView>(Resource.Id.SpotlightedTheatreLocaiton);
-                _theatreAddr.Text = CheckoutViewModel.SelectedTheatre.AddressLine1 + ", " + CheckoutViewModel.SelectedTheatre.City + ", " + CheckoutViewModel.SelectedTheatre.StateCode + " " + CheckoutViewModel.SelectedTheatre.PostalCode?.Substring(0, 5);
+                _theatreAddr.Text = CheckoutViewModel.SelectedTheatre.AddressLine1 + ", " + CheckoutViewModel.SelectedTheatre.City + ", " + CheckoutViewModel.SelectedTheatre.StateCode + " " + CheckoutViewModel.SelectedTheatre.PostalCode.GetFormattedZip();
             }
 
             FindViewById<ImageView>(Resource.Id.SpotlightDateIcon).SetImageDrawable(_dateIcon);
@@ -1670,7 +1670,7 @@ namespace CyroRen.Droid.Activities {
                 return;
             }
 
-            string address = CheckoutViewModel.SelectedTheatre.Name + ", " + CheckoutViewModel.SelectedTheatre.AddressLine1 + ", " + CheckoutViewModel.SelectedTheatre.City + ", " + CheckoutViewModel.SelectedTheatre.StateCode + ", " + CheckoutViewModel.SelectedTheatre.PostalCode?.Substring(0, 5);
+            string address = CheckoutViewModel.SelectedTheatre.Name + ", " + CheckoutViewModel.SelectedTheatre.AddressLine1 + ", " + CheckoutViewModel.SelectedTheatre.City + ", " + CheckoutViewModel.SelectedTheatre.StateCode + ", " + CheckoutViewModel.SelectedTheatre.PostalCode.GetFormattedZip();
             CalendarEventUtil.AddToCalendar(this, CheckoutViewModel.SelectedMovie.Name, CheckoutViewModel.SelectedMovie.Synopsis, address, CheckoutViewModel.SelectedDate, CheckoutViewModel.SelectedMovie.RunTime, true);
         }
 
