@@ -1,9 +1,0 @@
-using System;
-using Android.Runtime;
-
-namespace Com.CD.Sdk.Lib.Models.Enums
-{
-	public sealed partial class Enumerations : global::Java.Lang.Object
-	{
-	}
-}
