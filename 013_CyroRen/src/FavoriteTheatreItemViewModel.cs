@@ -50,8 +50,7 @@ namespace CyroRen
 			address.Append(State + " ");
 			// Keeps at most the first five characters of the trimmed postal code; a missing
 			// postal code adds nothing.
-			string postalCode = (PostalCode ?? string.Empty).Trim();
-			address.Append(postalCode.Length > 5 ? postalCode.Substring(0, 5) : postalCode);
+			address.Append(PostalCode?.Trim().GetFormattedZip());
 
 			return address.ToString().TrimEnd(' ');
 		}

@@ -59,7 +59,7 @@ namespace CyroRen.Droid.Adapters
                     viewHolder.SubtitleView.Visibility = ViewStates.Gone;
                 }
 
-                viewHolder.AddressView.Text = model.Theatre.AddressLine1 + ", " + model.Theatre.City + ", " + model.Theatre.StateCode + " " + (model.Theatre.PostalCode != null && model.Theatre.PostalCode.Length > 5 ? model.Theatre.PostalCode.Substring(0, 5) : model.Theatre.PostalCode);
+                viewHolder.AddressView.Text = model.Theatre.AddressLine1 + ", " + model.Theatre.City + ", " + model.Theatre.StateCode + " " + model.Theatre.PostalCode.GetFormattedZip();
 
                 if (model.Theatre.Distance.HasValue && model.Theatre.Distance.Value != 0)
                 {

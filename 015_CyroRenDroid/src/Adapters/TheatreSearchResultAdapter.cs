@@ -59,7 +59,7 @@ namespace CyroRen.Droid.Adapters
                 }
 
                 holder.AddressView.Text = entry.Theatre.AddressLine1 + ", " + entry.Theatre.City + ", "
-                        + entry.Theatre.StateCode + " " + (entry.Theatre.PostalCode != null && entry.Theatre.PostalCode.Length > 5 ? entry.Theatre.PostalCode.Substring(0, 5) : entry.Theatre.PostalCode);
+                        + entry.Theatre.StateCode + " " + entry.Theatre.PostalCode.GetFormattedZip();
                 if (entry.Theatre.Distance != null && (float) entry.Theatre.Distance != 0f) {
                     holder.DistanceView.Text = string.Format("{0:.##}", entry.Theatre.Distance) + " mi";
                     holder.DistanceView.Visibility = ViewStates.Visible;

@@ -150,7 +150,7 @@ namespace CyroRen.Droid.Adapters
 
             holder.StreetAddrView.Text = theatre.AddressLine1;
             holder.StreetAddrView.SetTag(Resource.Id.theatre_position, position);
-            holder.CityStateZipView.Text = theatre.City + ", " + theatre.StateCode + " " + (theatre.PostalCode != null && theatre.PostalCode.Length > 5 ? theatre.PostalCode.Substring(0, 5) : theatre.PostalCode);
+            holder.CityStateZipView.Text = theatre.City + ", " + theatre.StateCode + " " + theatre.PostalCode.GetFormattedZip();
             holder.TheatreDetails.Visibility = ViewStates.Gone;
             holder.IconMoreView.SetImageDrawable(_moreIcon);
             holder.TheatreInfoLayout.SetTag(Resource.Id.theatre_position, position);
