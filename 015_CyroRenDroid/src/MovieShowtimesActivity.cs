@@ -117,14 +117,7 @@ namespace CyroRen.Droid
                 viewHolder.NoMoviesContainer.Visibility = ViewStates.Visible;
                 viewHolder.AuditoriumDivider.Visibility = ViewStates.Gone;
                 viewHolder.NoMoviesText.Visibility = ViewStates.Visible;
-                if (_theatreShowtimeMessages.ContainsKey(theatre.TheatreId))
-                {
-                    viewHolder.NoMoviesText.Text = !string.IsNullOrEmpty(_theatreShowtimeMessages[theatre.TheatreId]) ? _theatreShowtimeMessages[theatre.TheatreId] : "Sorry, no showtimes have been announced yet for this theatre. Showtimes for Friday and beyond are usually posted by Wednesday afternoon.";
-                }
-                else
-                {
-                    viewHolder.NoMoviesText.Text = "Sorry, no showtimes have been announced yet for this theatre. Showtimes for Friday and beyond are usually posted by Wednesday afternoon.";
-                }
+                viewHolder.NoMoviesText.Text = _theatreShowtimeMessages.TryGetValue(theatre.TheatreId, out var message) && !string.IsNullOrEmpty(message) ? message : "Sorry, no showtimes have been announced yet for this theatre. Showtimes for Friday and beyond are usually posted by Wednesday afternoon.";
             }
             else
             {
