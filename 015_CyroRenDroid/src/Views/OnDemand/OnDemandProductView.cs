@@ -121,6 +121,13 @@ namespace CyroRen.Droid.Views.OnDemand
                 _movieRuntimeandRating.Visibility = ViewStates.Visible;
             }
             
+            //This command helps us ensure that it is only set once
+            if (NavigateToMovieDetailsCommand == null)
+            {
+                NavigateToMovieDetailsCommand = new RelayCommand(NavigateToMovieDetails, () => true);
+                _posterClickable.SetCommand("Click", NavigateToMovieDetailsCommand);
+            }
+
             Android.Net.Uri uri = Android.Net.Uri.Parse(_viewModel.PosterImageUrl ?? string.Empty);
             Picasso.With(_context).Load(uri).Placeholder(Resource.Drawable.placeholder_poster).Into(_posterImage, new Action(() =>
                 {
@@ -128,13 +135,6 @@ namespace CyroRen.Droid.Views.OnDemand
                     using (RoundedBitmapDrawable roundedDrawable = RoundedBitmapDrawableFactory.Create(_context.Resources, originalBitmap))
                     {
                         _posterImage.SetImageDrawable(roundedDrawable);
-
-                        //This command helps us ensure that it is only set once
-                        if (NavigateToMovieDetailsCommand == null)
-                        {
-                            NavigateToMovieDetailsCommand = new RelayCommand(NavigateToMovieDetails, () => true);
-                            _posterClickable.SetCommand("Click", NavigateToMovieDetailsCommand);
-                        }
                     }
                 }), () => { });
         }
