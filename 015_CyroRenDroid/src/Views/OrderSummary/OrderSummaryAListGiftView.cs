@@ -32,7 +32,7 @@ namespace CyroRen.Droid.Views.OrderSummary
         {
             _title.Text = "Recipient Info";
             _subtitle.Text = "BRARETEC Stubs A-List gift membership will instantly be sent to this email address.";
-            _email.Text = viewModel.SenderEmail;
+            _email.Text = viewModel.RecipientEmail;
             _info.Text = viewModel.Details;
         }
 
