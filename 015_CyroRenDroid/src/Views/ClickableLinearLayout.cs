@@ -28,8 +28,8 @@ namespace CyroRen.Droid.Views
 		void Initialize()
 		{
 			Clickable = true;
-			// The background comes from a hard-coded resource id, not from layout attributes.
-			Background = Context.GetDrawable(2131231318);
+			// The background comes from a fixed drawable, not from layout attributes.
+			Background = Context.GetDrawable(Resource.Drawable.clickable_background);
 		}
 
 		/// <summary>
