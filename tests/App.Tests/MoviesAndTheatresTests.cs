@@ -124,6 +124,17 @@ namespace App.Tests
         }
 
         [Fact]
+        public void ASearchWithAnAmpersandLooksForTheWholeText()
+        {
+            StartApp();
+
+            AndroidHost.Program.Input("tap search");
+            AndroidHost.Program.Input("type search Iron & Wine");
+
+            Assert.Contains("#SearchResultsNumberOfRecords \"0 Results\"", WaitFor(s => s.Contains("#SearchResultsNumberOfRecords")));
+        }
+
+        [Fact]
         public void SeeAllOpensTheCategoryAfterAGarbageCollection()
         {
             StartApp();

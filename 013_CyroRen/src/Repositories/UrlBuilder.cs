@@ -109,22 +109,22 @@ namespace CyroRen.Repositories
         }
 
         /// <summary>
-        /// The name is placed into the query exactly as given, so whatever characters it contains
-        /// go straight into the address.
+        /// The name is escaped as a query value, so an ampersand, '#' or '?' in it stays part of
+        /// the search text.
         /// </summary>
         public (string, ApiVersion) Movies_Search(string movieName)
         {
-            return ($"{_baseUrl}/movies/search?movieName={movieName}", new DeviceApiVersion(1));
+            return ($"{_baseUrl}/movies/search?movieName={Uri.EscapeDataString(movieName)}", new DeviceApiVersion(1));
         }
 
         public (string, ApiVersion) Trailers_Search(string query)
         {
-            return ($"{_baseUrl}/trailers/search?query={query}", new DeviceApiVersion(1));
+            return ($"{_baseUrl}/trailers/search?query={Uri.EscapeDataString(query)}", new DeviceApiVersion(1));
         }
 
         public (string, ApiVersion) News_Search(string query)
         {
-            return ($"{_baseUrl}/news/search?query={query}", new DeviceApiVersion(1));
+            return ($"{_baseUrl}/news/search?query={Uri.EscapeDataString(query)}", new DeviceApiVersion(1));
         }
 
         public (string, ApiVersion) Movies_OnDemandProduct(int movieId)
