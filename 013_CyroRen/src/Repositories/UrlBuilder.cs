@@ -7,6 +7,7 @@
  * method depends on the constructor having run LoadConfiguration first.
  */
 using System;
+using System.Globalization;
 using BelvoFen.Common.Configuration;
 using BelvoFen.Common.Http;
 using BelvoFen.Common.Logging;
@@ -157,7 +158,7 @@ namespace CyroRen.Repositories
         /// </summary>
         public (string, ApiVersion) Showtimes_ByMovieDateAndLocation(int movieId, DateTime date, double latitude, double longitude, int radius, bool hidePrivateRentals)
         {
-            return (FormattableString.Invariant($"{_baseUrl}/showtimes/movie/{movieId}/{date.ToString("MM-dd-yyyy")}?latitude={latitude}&longitude={longitude}&radius={radius}&hidePrivateRentals={hidePrivateRentals}"), new DeviceApiVersion(1));
+            return (FormattableString.Invariant($"{_baseUrl}/showtimes/movie/{movieId}/{date.ToString("MM-dd-yyyy", CultureInfo.InvariantCulture)}?latitude={latitude}&longitude={longitude}&radius={radius}&hidePrivateRentals={hidePrivateRentals}"), new DeviceApiVersion(1));
         }
 
         /// <summary>
@@ -166,7 +167,7 @@ namespace CyroRen.Repositories
         /// </summary>
         public (string, ApiVersion) Showtimes_ByTheatreAndDate(int theatreId, DateTime date, bool hidePrivateRentals, int? movieId = null)
         {
-            string url = $"{_baseUrl}/showtimes/theatre/{theatreId}/{date.ToString("MM-dd-yyyy")}";
+            string url = $"{_baseUrl}/showtimes/theatre/{theatreId}/{date.ToString("MM-dd-yyyy", CultureInfo.InvariantCulture)}";
             // hidePrivateRentals always opens the query string, which is why the movie filter
             // below can always start with "&".
             url = $"{url}?hidePrivateRentals={hidePrivateRentals}";
@@ -519,12 +520,12 @@ namespace CyroRen.Repositories
 
         /// <summary>
         /// .Date sets the time of day to midnight, but interpolating a DateTime still writes the
-        /// current culture's full date-and-time text, so each value carries a midnight time as well
+        /// invariant culture's full date-and-time text, so each value carries a midnight time as well
         /// as the date.
         /// </summary>
         public (string, ApiVersion) PastEvents(DateTime startDate, DateTime endDate)
         {
-            return ($"{_baseUrl}/events/past-events?startDate={startDate.Date}&endDate={endDate.Date}", new DeviceApiVersion(1));
+            return (FormattableString.Invariant($"{_baseUrl}/events/past-events?startDate={startDate.Date}&endDate={endDate.Date}"), new DeviceApiVersion(1));
         }
         #endregion
 
@@ -544,7 +545,7 @@ namespace CyroRen.Repositories
         /// </summary>
         public (string, ApiVersion) Concessions_GetConcessionPickupTimesByTheatreAndDate(int theatreId, DateTime date)
         {
-            return ($"{_baseUrl}/concessions/{theatreId}/pickup-times/{date.ToString("MM-dd-yyyy")}", new DeviceApiVersion(1));
+            return ($"{_baseUrl}/concessions/{theatreId}/pickup-times/{date.ToString("MM-dd-yyyy", CultureInfo.InvariantCulture)}", new DeviceApiVersion(1));
         }
 
         public (string, ApiVersion) Account_Exists()
