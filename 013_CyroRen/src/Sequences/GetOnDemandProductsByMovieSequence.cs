@@ -41,11 +41,12 @@ namespace CyroRen.Sequences
         public async Task<SequenceResult> ExecuteAsync()
         {
             // Input is passed to the local function's cinemaId parameter.
+            var result = SequenceResult.Success();
             var output = await CreateCachableAsync(Input);
             Output = output;
-            // Always Success, because the local function logs repository failures and returns null
-            // instead of throwing.
-            return SequenceResult.Success();
+            // Success unless the local function logged a repository failure, returned null and set
+            // the failure here.
+            return result;
 
             async Task<Cachable<List<OnDemandProduct_V1>>> CreateCachableAsync(int cinemaId)
             {
@@ -56,13 +57,14 @@ namespace CyroRen.Sequences
                 catch (NetworkUnavailableException e)
                 {
                     _logger.Error(e, command: "GetOnDemandProductsByMovieSequence");
-                    // Returning null rather than rethrowing keeps network failures out of
-                    // ExecuteAsync's result.
+                    // Network loss maps to NetworkFailure, a service error below to ServiceFailure.
+                    result = SequenceResult.NetworkFailure;
                     return null;
                 }
                 catch (ApiException e)
                 {
                     _logger.Error(e, command: "GetOnDemandProductsByMovieSequence");
+                    result = SequenceResult.ServiceFailure;
                     return null;
                 }
             }
