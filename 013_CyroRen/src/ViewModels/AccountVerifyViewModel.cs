@@ -4,8 +4,8 @@
  * sequence and then raises FireContactInformationVerified. Before the update is sent, it checks
  * whether an A-List member is moving to a state with a higher subscription usage tier. If so, a
  * dialog offers to open the change-plan screen after the update. Init should run before validation
- * so that the form holds the current account. Failures are reported to analytics and swallowed,
- * and the active-request counter is raised and lowered around the work.
+ * so that the form holds the current account. Exceptions are reported to analytics, a failed update
+ * raises no event, and the active-request counter is raised and lowered around the work.
  */
 using CyroRen.ApplicationState;
 using CyroRen.Extensions;
@@ -78,19 +78,17 @@ namespace CyroRen.ViewModels
         }
 
         /// <summary>
-        /// The event fires only after UpdateAccount has finished. It fires whether or not the
-        /// update succeeded, because UpdateAccount catches its own exceptions and does not return
-        /// the sequence result.
+        /// The event fires only after UpdateAccount has finished, and only when the update
+        /// succeeded; UpdateAccount catches its own exceptions and returns false for them.
         /// </summary>
         protected override async void InfoValidated()
         {
-            await UpdateAccount();
-
-            FireContactInformationVerified?.Invoke(this, new EventArgs());
+            if (await UpdateAccount())
+                FireContactInformationVerified?.Invoke(this, new EventArgs());
         }
 
         // Try to Update Account
-        public async Task UpdateAccount()
+        public async Task<bool> UpdateAccount()
         {
             try
             {
@@ -151,12 +149,15 @@ namespace CyroRen.ViewModels
 
                     _dialogService.Show(userInteraction);
                 }
+
+                return result.Succeeded;
             }
             catch (Exception ex)
             {
-                // The exception is not rethrown, so callers, including InfoValidated, carry on as
-                // if the update had completed.
+                // The exception is not rethrown; false tells callers, including InfoValidated,
+                // that the update did not complete.
                 AnalyticsService.ReportError("UpdateAccount - Exception occurred updating account.", ex);
+                return false;
             }
             finally
             {
