@@ -104,7 +104,7 @@ namespace BelvoFen.Common.Http
                 }
             }
 
-            var hashedUrl = _hasher.Hash(url);
+            var hashedUrl = _hasher.Hash(url + string.Concat(AddAuthorizationHeader(headers, authorization) ?? new Dictionary<string, string>()));
             var key = "http-" + hashedUrl;
             if (cachingOptions.FetchingStrategy == FetchingStrategy.GetFromCache)
             {
@@ -773,7 +773,7 @@ namespace BelvoFen.Common.Http
             {
                 url = _versionToUrlTranslator.GetUrl(url, version);
             }
-            var hashedUrl = _hasher.Hash(url);
+            var hashedUrl = _hasher.Hash(url + string.Concat(AddAuthorizationHeader(headers, authorization) ?? new Dictionary<string, string>()));
             var key = "http-" + hashedUrl;
             if (cachingOptions.FetchingStrategy == FetchingStrategy.GetFromCache)
             {

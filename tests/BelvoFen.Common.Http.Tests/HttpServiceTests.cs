@@ -108,5 +108,28 @@ namespace BelvoFen.Common.Http.Tests
                 if (expectedCalls == 1) Assert.Equal(first.Count, second.Count);
             }
         }
+
+        [Fact]
+        public async Task Get_from_cache_answers_each_authorization_with_its_own_reply()
+        {
+            var replies = 0;
+            using (var server = new LoopbackServer(r =>
+            {
+                r.Headers["Cache-Control"] = "max-age=60";
+                return "{\"Name\":\"out\",\"Count\":" + ++replies + "}";
+            }))
+            {
+                var service = Doubles.NewService();
+                var url = server.BaseUri + "account/subscription";
+
+                var (_, first) = await (await service.Get(url, authorization: new Authorization { Token = "alex" })).Parse<Item, ApiErrorCollection>();
+                var (_, second) = await (await service.Get(url, authorization: new Authorization { Token = "jamie" })).Parse<Item, ApiErrorCollection>();
+                var (_, again) = await (await service.Get(url, authorization: new Authorization { Token = "alex" })).Parse<Item, ApiErrorCollection>();
+
+                Assert.Equal(new[] { "Bearer alex", "Bearer jamie" }, server.Requests.Select(seen => seen.Headers["Authorization"]));
+                Assert.Equal(2, second.Count);
+                Assert.Equal(first.Count, again.Count);
+            }
+        }
     }
 }
