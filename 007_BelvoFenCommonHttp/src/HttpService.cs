@@ -109,7 +109,7 @@ namespace BelvoFen.Common.Http
             if (cachingOptions.FetchingStrategy == FetchingStrategy.GetFromCache)
             {
                 response = _cache.Get<HttpResponseMessage>(key);
-                if (response != null) return response;
+                if (response != null) return await CopyResponse(response).ConfigureAwait(false);
             }
 
             var request = CreateHttpRequestMessage(
@@ -158,12 +158,12 @@ namespace BelvoFen.Common.Http
                 if (maxAge != null)
                 {
                     var expiration = DateTimeOffset.Now.Add(maxAge.Value);
-                    _cache.Set(key, response, expiration);
+                    _cache.Set(key, await CopyResponse(response).ConfigureAwait(false), expiration);
                 }
                 else if (expires != null)
                 {
                     var expiration = expires.Value;
-                    _cache.Set(key, response, expiration);
+                    _cache.Set(key, await CopyResponse(response).ConfigureAwait(false), expiration);
                 }
             }
 
@@ -778,7 +778,7 @@ namespace BelvoFen.Common.Http
             if (cachingOptions.FetchingStrategy == FetchingStrategy.GetFromCache)
             {
                 response = _cache.Get<HttpResponseMessage>(key);
-                if (response != null) return response;
+                if (response != null) return await CopyResponse(response).ConfigureAwait(false);
             }
 
             var request = CreateHttpRequestMessage(
@@ -821,12 +821,12 @@ namespace BelvoFen.Common.Http
                 if (maxAge != null)
                 {
                     var expiration = DateTimeOffset.Now.Add(maxAge.Value);
-                    _cache.Set(key, response, expiration);
+                    _cache.Set(key, await CopyResponse(response).ConfigureAwait(false), expiration);
                 }
                 else if (expires != null)
                 {
                     var expiration = expires.Value;
-                    _cache.Set(key, response, expiration);
+                    _cache.Set(key, await CopyResponse(response).ConfigureAwait(false), expiration);
                 }
             }
 
@@ -914,6 +914,19 @@ namespace BelvoFen.Common.Http
                 }
             }
             return newHeaders;
+        }
+
+        private static async Task<HttpResponseMessage> CopyResponse(HttpResponseMessage response)
+        {
+            var copy = new HttpResponseMessage(response.StatusCode)
+            {
+                ReasonPhrase = response.ReasonPhrase,
+                Version = response.Version,
+                Content = new ByteArrayContent(await response.Content.ReadAsByteArrayAsync().ConfigureAwait(false))
+            };
+            foreach (var header in response.Headers) copy.Headers.TryAddWithoutValidation(header.Key, header.Value);
+            foreach (var header in response.Content.Headers) copy.Content.Headers.TryAddWithoutValidation(header.Key, header.Value);
+            return copy;
         }
 
         private void AddVersionHeader(HttpRequestMessage request, ApiVersion version)

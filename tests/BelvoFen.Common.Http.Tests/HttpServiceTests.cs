@@ -131,5 +131,29 @@ namespace BelvoFen.Common.Http.Tests
                 Assert.Equal(first.Count, again.Count);
             }
         }
+
+        [Fact]
+        public async Task Get_from_cache_gives_each_caller_a_reply_of_its_own()
+        {
+            using (var server = new LoopbackServer(r =>
+            {
+                r.Headers["Cache-Control"] = "max-age=60";
+                return "{\"Name\":\"out\",\"Count\":1}";
+            }))
+            {
+                var service = Doubles.NewService();
+                var url = server.BaseUri + "movies/5";
+
+                using (var first = await service.Get(url))
+                {
+                    await first.Parse<Item, ApiErrorCollection>();
+                }
+                var (result, second) = await (await service.Get(url)).Parse<Item, ApiErrorCollection>();
+
+                Assert.Single(server.Requests);
+                Assert.True(result.Successful);
+                Assert.Equal("out", second.Name);
+            }
+        }
     }
 }
