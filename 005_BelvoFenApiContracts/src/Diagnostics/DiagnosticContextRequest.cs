@@ -2,6 +2,6 @@ namespace BelvoFen.Api.Contracts.Diagnostics
 {
 	public class DiagnosticContextRequest
 	{
-		private string Data { get; set; }
+		public string Data { get; set; }
 	}
 }
