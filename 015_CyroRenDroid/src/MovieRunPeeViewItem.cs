@@ -127,12 +127,12 @@ namespace CyroRen.Droid
             if(_whatDidIMissContainer.Visibility == ViewStates.Visible)
             {
                 ChangeVisibility(_whatDidIMissContainer, ViewStates.Gone);
-                _button.Text = _context.Resources.GetString(Resource.String.MovieDetail_WhatDidIMiss_ShowLess);
+                _button.Text = _context.Resources.GetString(Resource.String.MovieDetail_RunTime_WhatDidIMiss);
                 return;
             }
 
             ChangeVisibility(_whatDidIMissContainer, ViewStates.Visible);
-            _button.Text = _context.Resources.GetString(Resource.String.MovieDetail_RunTime_WhatDidIMiss);
+            _button.Text = _context.Resources.GetString(Resource.String.MovieDetail_WhatDidIMiss_ShowLess);
         }
 
         public void ChangeVisibility(LinearLayout layout, ViewStates viewStates)
