@@ -154,7 +154,7 @@ namespace CyroRen.Droid
                 }
                 if (context == Navigation_OnDemand)
                 {
-                    _tabLayout.GetTabAt(2).Select();
+                    _tabLayout.GetTabAt(2)?.Select();
                 }
             }
             if (MoviesTabViewModel.IsVideoOnDemandDefaultTab)

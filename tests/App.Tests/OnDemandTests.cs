@@ -1,6 +1,10 @@
 using System.Linq;
 using System.Text.RegularExpressions;
+using CyroRen.AppConfig;
 using CyroRen.ApplicationState;
+using CyroRen.Messaging;
+using CyroRen.Messaging.Messages;
+using CyroRen.Navigation;
 using CyroRen.Services.Interfaces;
 using Microsoft.Practices.ServiceLocation;
 using Xunit;
@@ -48,6 +52,26 @@ namespace App.Tests
             Assert.Matches(@"\[\d+\] ""The Last Lighthouse""", screen);
             Assert.Matches(@"\[\d+\] ""Iron Harbor""", screen);
             Assert.DoesNotMatch(@"\[\d+\] ""Quiet Meadows""", screen);
+        }
+
+        [Fact]
+        public void WithoutAnOnDemandStoreTheRequestForOnDemandOpensTheMoviesHubWithItsTwoTabs()
+        {
+            NavigationTests.StartApp();
+            var config = ServiceLocator.Current.GetInstance<IAppConfig>();
+            var storeUrl = config.OnDemandVideoBrivoriaHostServicesUrl;
+            config.OnDemandVideoBrivoriaHostServicesUrl = null;
+            try
+            {
+                ServiceLocator.Current.GetInstance<IMessagingService>().Send(new NavigationRequestMessage(ApplicationView.OnDemand, nameof(OnDemandTests)));
+                var screen = Until("#movieTitleOnPoster");
+                Assert.StartsWith("== SeeAMovieActivity", screen);
+                Assert.DoesNotContain("\"On Demand\"", screen);
+            }
+            finally
+            {
+                config.OnDemandVideoBrivoriaHostServicesUrl = storeUrl;
+            }
         }
 
         [Fact]
