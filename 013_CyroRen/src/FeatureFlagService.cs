@@ -1,6 +1,7 @@
 /*
  * Reads feature flag values by reflecting over the application settings service. The flag key is
- * treated as a property name, and that property's value is cast to the requested type. The
+ * treated as a property name, or else run together as a class name (show-maintenance-page-flag
+ * gives ShowMaintenancePageFlag), and that property's value is cast to the requested type. The
  * caller's default is returned when the lookup throws, and the login and logout hooks do nothing.
  */
 using System;
@@ -34,7 +35,7 @@ namespace CyroRen
                 var type = obj.GetType();
                 // GetRuntimeProperty returns null for a name with no exact, case-sensitive match;
                 // GetValue then throws, and the catch turns that into null.
-                var prop = type.GetRuntimeProperty(name);
+                var prop = type.GetRuntimeProperty(name) ?? type.GetRuntimeProperty(Inflector.Classerize(name, false));
                 return prop.GetValue(obj, null);
             }
             catch (Exception)
