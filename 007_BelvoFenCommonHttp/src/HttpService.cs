@@ -104,7 +104,8 @@ namespace BelvoFen.Common.Http
                 }
             }
 
-            var hashedUrl = _hasher.Hash(url + string.Concat(AddAuthorizationHeader(headers, authorization) ?? new Dictionary<string, string>()));
+            headers = AddAuthorizationHeader(headers, authorization);
+            var hashedUrl = _hasher.Hash(url + string.Concat(headers ?? new Dictionary<string, string>()));
             var key = "http-" + hashedUrl;
             if (cachingOptions.FetchingStrategy == FetchingStrategy.GetFromCache)
             {
@@ -116,7 +117,6 @@ namespace BelvoFen.Common.Http
                 url: url,
                 method: HttpMethod.Get
                 );
-            headers = AddAuthorizationHeader(headers, authorization);
             if (headers != null)
             {
                 foreach (var header in headers) request.Headers.Add(header.Key, header.Value);
@@ -773,7 +773,8 @@ namespace BelvoFen.Common.Http
             {
                 url = _versionToUrlTranslator.GetUrl(url, version);
             }
-            var hashedUrl = _hasher.Hash(url + string.Concat(AddAuthorizationHeader(headers, authorization) ?? new Dictionary<string, string>()));
+            headers = AddAuthorizationHeader(headers, authorization);
+            var hashedUrl = _hasher.Hash(url + string.Concat(headers ?? new Dictionary<string, string>()));
             var key = "http-" + hashedUrl;
             if (cachingOptions.FetchingStrategy == FetchingStrategy.GetFromCache)
             {
@@ -785,7 +786,6 @@ namespace BelvoFen.Common.Http
                 url: url,
                 method: HttpMethod.Head
             );
-            headers = AddAuthorizationHeader(headers, authorization);
             if (headers != null)
             {
                 foreach (var header in headers) request.Headers.Add(header.Key, header.Value);
