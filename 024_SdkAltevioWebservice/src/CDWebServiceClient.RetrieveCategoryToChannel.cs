@@ -5,7 +5,6 @@ using Java.Interop;
 
 namespace Sdk.Altevio.Webservice {
 	// Metadata.xml XPath class reference: path="/api/package[@name='sdk.altevio.webservice']/class[@name='CDWebServiceClient']"
-	[global::Android.Runtime.Register ("sdk/altevio/webservice/CDWebServiceClient", DoNotGenerateAcw=true)]
 	public partial class CDWebServiceClient : global::Java.Lang.Object {
 
 #pragma warning disable 0169

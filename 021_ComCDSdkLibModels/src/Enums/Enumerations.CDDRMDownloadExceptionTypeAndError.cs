@@ -5,7 +5,6 @@ using Java.Interop;
 
 namespace Com.CD.Sdk.Lib.Models.Enums {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.cd.sdk.lib.models.enums']/class[@name='Enums']"
-	[global::Android.Runtime.Register ("com/cd/sdk/lib/models/enums/Enums", DoNotGenerateAcw=true)]
 	public sealed partial class Enumerations : Java.Lang.Object {
 
 

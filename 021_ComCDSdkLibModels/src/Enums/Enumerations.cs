@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.CD.Sdk.Lib.Models.Enums {
 	//Metadata.xml XPath class reference: path="/api/package[@name='com.cd.sdk.lib.models.enums']/class[@name='Enums']"
-	[global::Android.Runtime.Register ("com/cd/sdk/lib/models/enums/Enums", DoNotGenerateAcw=true)]
 	public sealed partial class Enumerations : global::Java.Lang.Object {
 
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/cd/sdk/lib/models/enums/Enums", typeof (Enumerations));
@@ -522,7 +521,6 @@ namespace Com.CD.Sdk.Lib.Models.Enums {
 		}
 
 		//Metadata.xml XPath class reference: path="/api/package[@name='com.cd.sdk.lib.models.enums']/class[@name='Enums.CDDRMDownloadExceptionType']"
-		[global::Android.Runtime.Register ("com/cd/sdk/lib/models/enums/Enums$CDDRMDownloadExceptionType", DoNotGenerateAcw=true)]
 		public sealed partial class CDDRMDownloadExceptionType : global::Java.Lang.Enum {
 
 			[global::Android.Runtime.Register ("API_USAGE_EXPIRED")]

@@ -488,7 +488,6 @@ namespace Sdk.Altevio.Webservice.Util
             internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("sdk/altevio/webservice/util/Enumerations$SearchSortDirection", typeof(SearchSortDirection));
         }
 
-        [global::Android.Runtime.Register("sdk/altevio/webservice/util/Enumerations$StatusEnum", DoNotGenerateAcw = true)]
         public sealed partial class StatusEnum : Java.Lang.Enum
         {
             /// <summary>

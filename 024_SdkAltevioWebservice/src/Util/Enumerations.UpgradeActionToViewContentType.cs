@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Sdk.Altevio.Webservice.Util {
 	// Metadata.xml XPath class reference: path="/api/package[@name='sdk.altevio.webservice.util']/class[@name='Enumerations']"
-	[global::Android.Runtime.Register ("sdk/altevio/webservice/util/Enumerations", DoNotGenerateAcw=true)]
 	public partial class Enumerations : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='sdk.altevio.webservice.util']/class[@name='Enumerations.StatusEnum']"
 		[global::Android.Runtime.Register ("sdk/altevio/webservice/util/Enumerations$StatusEnum", DoNotGenerateAcw=true)]

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 namespace Com.Seltafen.Player.View {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.seltafen.player.view']/class[@name='BaseVideoView']"
-	[global::Android.Runtime.Register ("com/seltafen/player/view/BaseVideoView", DoNotGenerateAcw=true)]
 	public abstract partial class BaseVideoView : global::Android.Widget.FrameLayout, global::Android.Widget.MediaController.IMediaPlayerControl, global::Com.Seltafen.Player.Event.IComponent {
 
 		

@@ -3,7 +3,7 @@ using System;
 
 namespace Android.Runtime
 {
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = true)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property)]
 	public sealed class RegisterAttribute : Attribute
 	{
 		public RegisterAttribute (string name)

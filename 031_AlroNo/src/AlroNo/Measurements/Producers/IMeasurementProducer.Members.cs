@@ -18,7 +18,6 @@ using Java.Lang;
 
 namespace AlroNo.Measurements.Producers
 {
-	[global::Android.Runtime.Register ("com/newrelic/agent/android/measurement/producer/MeasurementProducer", "", "AlroNo.Measurements.Producers.IMeasurementProducerInvoker")]
 	public partial interface IMeasurementProducer : global::Android.Runtime.IJavaObject
 	{
 
